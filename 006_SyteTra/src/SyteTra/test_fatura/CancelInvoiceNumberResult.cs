@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace SyteTra.test_fatura
+{
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://tempuri.org/")]
+	public class CancelInvoiceNumberResult
+	{
+		private Result serviceResultField;
+
+		private string serviceResultDescriptionField;
+
+		public Result ServiceResult
+		{
+			get
+			{
+				return this.serviceResultField;
+			}
+			set
+			{
+				this.serviceResultField = value;
+			}
+		}
+
+		public string ServiceResultDescription
+		{
+			get
+			{
+				return this.serviceResultDescriptionField;
+			}
+			set
+			{
+				this.serviceResultDescriptionField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace SyteTra.test_fatura
+{
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://tempuri.org/")]
+	public class InvoicePackResult
+	{
+		private Result serviceResultField;
+
+		private string serviceResultDescriptionField;
+
+		private int errorCodeField;
+
+		private InvoiceInfoResult[] invoicesField;
+
+		public Result ServiceResult
+		{
+			get
+			{
+				return this.serviceResultField;
+			}
+			set
+			{
+				this.serviceResultField = value;
+			}
+		}
+
+		public string ServiceResultDescription
+		{
+			get
+			{
+				return this.serviceResultDescriptionField;
+			}
+			set
+			{
+				this.serviceResultDescriptionField = value;
+			}
+		}
+
+		public int ErrorCode
+		{
+			get
+			{
+				return this.errorCodeField;
+			}
+			set
+			{
+				this.errorCodeField = value;
+			}
+		}
+
+		public InvoiceInfoResult[] Invoices
+		{
+			get
+			{
+				return this.invoicesField;
+			}
+			set
+			{
+				this.invoicesField = value;
+			}
+		}
+	}
+}

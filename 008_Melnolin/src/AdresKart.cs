@@ -1,0 +1,40 @@
+using System;
+using System.Data;
+using VelroVia;
+using VelroVia.Fonksiyon;
+
+namespace Melnolin
+{
+    public class AdresKart : AdresTb
+    {
+        public AdresKart() { }
+        public AdresKart(Sirket sirket) : base(sirket) { }
+
+        /// <summary>
+        /// Blocks the save when two live rows share a fiyat_kodu, and reports that code through
+        /// kodu.
+        /// </summary>
+        public bool Guncelle(ref string kodu)
+        {
+            DataTable copy = this.Copy();
+
+            foreach (DataRow dRow in Rows)
+            {
+                if (dRow.RowState == DataRowState.Deleted)
+                    continue;
+
+                // The code is read from the column fiyat_kodu, exactly as named here.
+                kodu = dRow["fiyat_kodu"].StrX();
+
+                copy.DefaultView.RowFilter = "fiyat_kodu = '" + kodu.Replace("'", "''") + "'";
+                // A count above one means another row has the same code as this one.
+                if (copy.DefaultView.Count > 1)
+                    return false;
+            }
+
+            // Cleared on success so the caller does not see a leftover code.
+            kodu = "";
+            return base.Guncelle();
+        }
+    }
+}

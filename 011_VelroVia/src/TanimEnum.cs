@@ -1,0 +1,176 @@
+using System;
+using VelroVia.MelnolinRapor; 
+
+namespace VelroVia
+{
+    /// <summary>
+    /// Hayir is pinned to zero, so a default or unset value reads as not cancelled. Evet is 1 and
+    /// Beklet is 2.
+    /// </summary>
+    public enum Iptal : byte { Hayir = 0, Evet, Beklet }
+    public enum Irsaliye : byte { [SValue("Tüm İrsaliyeler")] Tum, [SValue("Bağlı İrsaliye")] Bagli, [SValue("Açık İrsaliye")] Acik }
+    public enum FiyatTip : byte { [SValue("ALIŞ")] Alis, [SValue("Satış")] Satis }
+    public enum IskTip : byte { [SValue("Orandan > Tutar") ] Oran, [SValue("Tutardan > Oran")] Tutar }
+    public enum IadeTur : byte { [SValue("İade Hariç ") ] Haric, [SValue("İadeli İşlem")] Iadeli, [SValue("Sadece İade")] ISadece }
+    /// <summary>
+    /// The captions carry the user-facing meaning: print, ask before printing, or save only. The
+    /// numeric order is implicit from zero.
+    /// </summary>
+    public enum KayittaYaz : byte { [SValue("Hayır")] Hayir, [SValue("Evet Yazdır")] Yazdir, [SValue("Sor Yazdır")] SorYaz, [SValue("Kayıt")] Kayit }
+    public enum KdvTip : byte { [SValue("Dahil")] Dahil, [SValue("Hariç")] Haric, [SValue("Yok")] Yok }
+    public enum KisiTip : byte { [SValue("Alt Kişi")] AltK, [SValue("Asıl Kişi")] AsilK }
+    public enum KosulTip : byte { [SValue("1.ye İskonto")] Iskonto, [SValue("2.ye İskonto")] Iskonto2, [SValue("Bedelsiz")] Bedelsiz, [SValue("Fiş Toplam")] FToplam, [SValue("Kupon Oran")] KOran, [SValue("Kupon Tutar")] KTutar }
+    /// <summary>
+    /// Tumu is pinned to 9, apart from the yes and no values at 0 and 1. This keeps a room between
+    /// them.
+    /// </summary>
+    public enum HET : byte { [SValue("HAYIR")] Hayir, [SValue("Evet")] Evet, [SValue("TÜMÜ")] Tumu = 9 }
+    public enum GecerliTarih : byte { [SValue("İşlem Tarih")] IslemT, [SValue("Aktarım Tarih")] AktarimT }
+    public enum GC : byte { [SValue("Giriş")] Giris, [SValue("Cikis")] Cikis }
+    public enum GelGid : byte { [SValue("EFatura Alış")] GelenEFatura, [SValue("EFatura Satış")] GidenEFatura, [SValue("EArşiv Satış")] GidenEArsiv, [SValue("EIrsaliye Alış")] GelenEIrsaliye, [SValue("EIrsaliye Satış")] GidenEIrsaliye, [SValue("EMüstahsil Satış")] GidenEMustahsil }
+    /// <summary>
+    /// Numbering starts at 1, so a zero value is not a defined member. Later members follow on as 2
+    /// to 6.
+    /// </summary>
+    public enum IhbarTip : byte { [SValue("Normal")] Normal = 1, [SValue("Geçici Beklet")] Beklet, [SValue("İşlem Durduruldu")] Durdur, [SValue("Avukata Verildi")] Avukat, [SValue("Dosya İcrada")] Icrada, [SValue("Kara Liste")] KaraListe }
+    public enum IslemTur : byte { [SValue("Tüm İşlem")] Tum = 0, [SValue("Fatura İşlem")] FIslem, [SValue("Vallavex Pos İşlem")] VallavexPos }
+
+    public enum IslemTip : byte
+    {
+        /// <summary>
+        /// The codes have gaps between groups: stock from 1, current account at 21 and 30 to 36,
+        /// deletions at 51, 55 and 71. A new member needs an explicit number inside its group.
+        /// </summary>
+        [SValue("Stok Ekstre")] SEkstre = 1,
+        [SValue("Stok Kalan Değiş")] StokKalanD = 4, [SValue("Stok AFiyat Değiş")] StokAFiyatD = 5, [SValue("Stok SFiyat Değiş")] StokSFiyatD = 6,
+        [SValue("İnternet Aktif")] InternetA = 7, [SValue("İnternet Pasif")] InternetP = 8,
+        [SValue("Tüm Kart Aktar")] TumKartA = 10, [SValue("Tüm Stok Aktar")] TumStokA = 11, [SValue("Tüm Cari Aktar")] TumCariA = 12,
+        [SValue("Cari Ekstre")] CEkstre = 21,
+        [SValue("Cari Değiştir")] CariDegis = 30, [SValue("Satıcı Değiştir")] SaticiDegis = 31, [SValue("Paket Durum")] PaketDurum = 32, [SValue("Sipariş Yazdır")] SiparisYaz = 33, [SValue("İptal Yazdır")] IptalYazdir = 34, [SValue("Adisyon Yazdır")] AdisyonYaz = 35, [SValue("Etiket Yazdır")] EtiketYaz = 36,
+        [SValue("Stok Sil")] StokSil = 51, [SValue("Arşiv Sil")] ArsivSil = 55,
+        [SValue("Cari Sil")] CariSil = 71
+    }
+
+    public delegate void FiyatListDetayRwChangedDlgt(FiyatListDetayTb sender, FiyatListDetayRwChangedEventArgs args);
+    public delegate void FiyatListRwChangedDlgt(FiyatListTb sender, FiyatListRwChangedEventArgs args);
+    public enum FiyatOncelik : byte
+    {
+        [SValue("Cari Kart")] Yok, [SValue("Barkod Birim")] Barkod, [SValue("Fiyat Birim")] Fiyat
+    }
+    public enum FiyatHesap : byte
+    {
+        Yok, Alistan, Satistan
+    }
+
+    public delegate void FiyatRwChangedDlgt(FiyatTb sender, FiyatRwChangedEventArgs args);
+
+    /// <summary>
+    /// The values 80 to 86 identify definition kinds. Each one is assigned explicitly, so the
+    /// members can be reordered freely.
+    /// </summary>
+    public enum GenelTanim : short
+    {
+        YetkiKodu = 80, ProjeKodu = 81,
+
+        IslemKodu = 82,
+
+        RaporKodu = 83, BelgeTipi = 84, BelgeDetay = 85, IscilikKod = 86
+    }
+    public enum GibEDurum : byte
+    {
+        /// <summary>
+        /// Tamam is pinned to 7. Because of this, the value 6 has no member, and Yeni through IRed
+        /// take 0 to 5.
+        /// </summary>
+        [SValue("Yeni Fatura")] Yeni, [SValue("Oluşturuldu")] Olustu, [SValue("Onay Bekliyor")] Bekliyor, [SValue("Kabul Edildi")] Kabul, [SValue("Red Edildi")] Red, [SValue("İptal Edildi")] IRed, [SValue("Tamamlandı") ] Tamam = 7
+    }
+    /// <summary>
+    /// For this enum and the other Gib enums below, the caption text is the code string itself, not
+    /// a display label. Changing a caption changes the value it carries.
+    /// </summary>
+    public enum GibFatTip : byte { [SValue("SATIS")] Satis, [SValue("IADE")] Iade, [SValue("TEVKIFAT")] Tevkifat, [SValue("ISTISNA")] Istisna, [SValue("OZELMATRAH")] OzelMatrah, [SValue("IHRACKAYITLI")] IhracKayitli, [SValue("SGK")] Sgk }
+    public enum GibGonderim : byte { [SValue("KAGIT")] Kagit, [SValue("ELEKTRONIK")] Elektronik }
+    /// <summary>
+    /// The values are explicit and are listed in descending order, with 48, 30, 10 and 1. Zero is
+    /// not a member, so an uninitialised field holds an undefined value.
+    /// </summary>
+    public enum GibOdmTip : byte { [SValue("Kredi Kart")] KKart = 48, [SValue("Eft-Havale")] EHavale = 30, [SValue("Kapıda Öde")] Kapida = 10, [SValue("Ödeme Aracısı")] OdmAracisi = 1 }
+    public enum GibSatisTip : byte { [SValue("NORMAL")] EARCHIVE, [SValue("ETICARET")] ECOMMERCE }
+    /// <summary>
+    /// Ihracat is pinned to 3, so 1 and 2 are unused here.
+    /// </summary>
+    public enum GibSenaryoA : byte { [SValue("EARSIVFATURA")] EArsiv, [SValue("IHRACAT")] Ihracat = 3 }
+    /// <summary>
+    /// Numbering starts at 1, so zero is not a defined scenario. Temel, Ticari, Ihracat and Yolcu
+    /// map to 1 to 4.
+    /// </summary>
+    public enum GibSenaryoF : byte { [SValue("TEMELFATURA")] Temel = 1, [SValue("TICARIFATURA")] Ticari, [SValue("IHRACAT")] Ihracat, [SValue("YOLCUBERABERFATURA")] Yolcu }
+    public enum GibSenaryoI : byte { [SValue("TEMELIRSALIYE")] Temel = 1 }
+    public enum GibSenaryoM : byte { [SValue("EARSIVBELGE")] Temel }
+
+    public delegate void IzinFisRwChangedDlgt(IzinFisTb sender, IzinFisRwChangedEventArgs args);
+
+    public delegate void IzinHakedisRwChangedDlgt(IzinHakedisTb sender, IzinHakedisRwChangedEventArgs args);
+
+    public enum IzinTip : byte
+    {
+        [SValue("Yıllık İzin")]
+        Yillik,
+        [SValue("Ücretsiz ")]
+        Ücretsiz
+    }
+
+    public delegate void KampanyaDetayRwChangedDlgt(KampanyaDetayTb sender, KampanyaDetayRwChangedEventArgs args);
+    public delegate void KampanyaRwChangedDlgt(KampanyaTb sender, KampanyaRwChangedEventArgs args);
+    public delegate void KasaFisRwChangedDlgt(KasaFisTb sender, KasaFisRwChangedEventArgs args);
+    public delegate void KasaRwChangedDlgt(KasaTb sender, KasaRwChangedEventArgs args);
+    public delegate void KategoriRwChangedDlgt(KategoriTe sender, KategoriRwChangedEventArgs args);
+    /// <summary>
+    /// The values start at 30 rather than zero. Teslim through Tevkifat continue on as 31 to 34,
+    /// and ACinsi is 52. The value 53 has no member, and Renk is 56.
+    /// </summary>
+    public enum KategoriT : byte
+    {
+        [SValue("İstisna Kodu")]
+        Istisna = 30,
+        [SValue("Teslim Şartı")]
+        Teslim,
+        [SValue("Kabın Cinsi")]
+        KabCinsi,
+        [SValue("Gönderim Şekli")]
+        Gonderim,
+        [SValue("Tevkifat Kodu")]
+        Tevkifat,
+        [SValue("Marka")]
+        Marka = 51,
+        [SValue("Araç Cinsi")]
+        ACinsi,
+        [SValue("Araç Tipi")]
+        ATipi = 54,
+        [SValue("Renk")]
+        Renk,
+        [SValue("Kategori")]
+        Kategori = 60
+
+    }
+    public delegate void KimlikRwChangedDlgt(KimlikTb sender, KimlikRwChangedEventArgs args);
+    public delegate void KisiRwChangedDlgt(KisiTb sender, KisiRwChangedEventArgs args);
+    public delegate void KisimRwChangedDlgt(KisimTb sender, KisimRwChangedEventArgs args);
+    /// <summary>
+    /// Each block restarts at a pinned value, and the members after it count upward. For example,
+    /// GrupKodu is 802 and RaporGrup is 804. The value 840 starts a run that reaches EvdekiEsya at
+    /// 854. Adding a member in the middle of a run pushes that run into the next block's numbers.
+    /// </summary>
+    public enum KisiTanim : short
+    {
+        YetkiKodu = 801, GrupKodu,OzelKodu, RaporGrup,
+        AnaGrup = 805, TaliGrup, AltGrup, RefKodu,
+
+        AileBilgi = 840, Yakinlik,Gorev,Dosya, EgitimD,Calisma,Yardim,Barinma,Gider,Gelir, Borc,
+        SGK,Saglik,YapacakIs,EvdekiEsya,
+        KayitDrm = 855,OkulDrm,OkyBilgi ,
+        BasvSebeb = 860,TespitDrm,TespitYapan,KurulDrm,KurulDrc,YardimYeri,YardimSekli,YardimAralik
+    }
+    public delegate void KullaniciRwChangedDlgt(KullaniciTb sender, KullaniciRwChangedEventArgs args);
+    public delegate void KurulRwChangedDlgt(KurulTb sender, KurulRwChangedEventArgs args);
+}

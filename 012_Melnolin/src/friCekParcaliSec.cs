@@ -1,0 +1,167 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+
+using VelroVia;
+using VelroVia.Fonksiyon;
+using VelroVia.Sabitler;
+using MelnolinCari;
+using MelnolinStok;
+using MelnolinTakip;
+using MelnolinVeri;
+using MelnolinListe;
+using MelnolinProduction.Production;
+using VelroVia.Sablon;
+
+using Janus.Windows.GridEX;
+using Janus.Windows.UI.Dock;
+using Janus.Windows.UI.CommandBars;
+using Janus.Data;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+
+namespace Melnolin
+{
+    /// <summary>
+    /// Pick-list for partial cheques; FisParcali chooses between the part list and the voucher
+    /// list.
+    /// </summary>
+    public class friCekParcaliSec : frm_BSecY
+    {
+        private CekParcaliRw rw;
+
+        FisKey fKey;
+
+        bool cs;
+
+        /// <summary>
+        /// Read only in OnShown, so it must be set before the form is shown.
+        /// </summary>
+        public bool FisParcali
+        {
+            get { return cs; }
+            set { cs = value; }
+        }
+
+        public CekParcaliRw CekParcaliBilgi
+        {
+            get { return rw; }
+            set { rw = value; }
+        }
+
+        public friCekParcaliSec(Sirket sirket, FisKey fKey)
+            : base(sirket, Tablo.cekParcaliListe)
+        {
+            InitializeComponent();
+            this.fKey = fKey;
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            Name = Name;
+            grdGrid.Name = "grdParcaliCekSec";
+
+            list = new CekParcaliTb(sirket, fKey);
+            
+            btiAnaliz.Visible = false;
+
+            if (cs)
+                grdGrid.DataSource = ((CekParcaliTb)list).GetListeParca();
+            else
+                grdGrid.DataSource = ((CekParcaliTb)list).GetListeFis();
+            
+
+            grdGrid.DoubleClick += new EventHandler(btnSec_Click);
+            btnSec.Click += new EventHandler(btnSec_Click);
+            OnYukleme();
+        }
+
+        void btnSec_Click(object sender, EventArgs e)
+        {
+            if (grdGrid.CurrentRow != null && grdGrid.CurrentRow.RowType == RowType.Record)
+            {
+                DataRowView rv = (DataRowView)grdGrid.CurrentRow.DataRow;
+
+                rw = new CekParcaliTb().GetNewRow();
+                // Only columns that also exist in CekParcaliRw are copied, so either list can be
+                // turned into a row.
+                foreach (DataColumn dc in ((DataTable)grdGrid.DataSource).Columns)
+                    if (((DataRow)rw).Table.Columns.Contains(dc.ColumnName))
+                        rw[dc.ColumnName] = rv[dc.ColumnName];
+
+                GridEXCellCollection col = grdGrid.FilterRow.Cells;
+                // Non-empty filter values are kept in the column Tags; empty ones become "", and a
+                // null Tag stays null when its filter cell holds null.
+                foreach (GridEXColumn dgCol in grdGrid.RootTable.Columns)
+                {
+                    if (col[dgCol.Key].Value == null)
+                    {
+                        if (grdGrid.RootTable.Columns[dgCol.Key].Tag != null)
+                            grdGrid.RootTable.Columns[dgCol.Key].Tag = "";
+                    }
+                    else
+                    {
+                        if (col[dgCol.Key].Value.StrX().Length > 0)
+                            grdGrid.RootTable.Columns[dgCol.Key].Tag = col[dgCol.Key].Value;
+                        else
+                            grdGrid.RootTable.Columns[dgCol.Key].Tag = "";
+                    }
+                }
+            }
+
+            // This dialog leaves DialogResult as is; without a record row, rw keeps its earlier
+            // value (null on first use).
+            RowBilgi = rw;
+            Close();
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            Janus.Windows.GridEX.GridEXLayout grdGrid_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(friCekParcaliSec));
+            ((System.ComponentModel.ISupportInitialize)(this.bs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdGrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // grdGrid
+            // 
+            this.grdGrid.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.True;
+            this.grdGrid.AlternatingRowFormatStyle.BackColor = System.Drawing.Color.Azure;
+            grdGrid_DesignTimeLayout.LayoutString = resources.GetString("grdGrid_DesignTimeLayout.LayoutString");
+            this.grdGrid.DesignTimeLayout = grdGrid_DesignTimeLayout;
+            this.grdGrid.HeaderFormatStyle.TextAlignment = Janus.Windows.GridEX.TextAlignment.Center;
+            this.grdGrid.Size = new System.Drawing.Size(934, 511);
+            this.grdGrid.TableHeaderFormatStyle.ForeColor = System.Drawing.Color.Purple;
+            // 
+            // btnSec
+            // 
+            this.btnSec.Location = new System.Drawing.Point(793, 6);
+            // 
+            // btnTumu
+            // 
+            this.btnTumu.Location = new System.Drawing.Point(843, 6);
+            // 
+            // btnCikis
+            // 
+            this.btnCikis.Location = new System.Drawing.Point(893, 6);
+            // 
+            // friCekParcaliSec
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.ClientSize = new System.Drawing.Size(944, 591);
+            this.DoubleBuffered = true;
+            this.Margin = new System.Windows.Forms.Padding(48, 22, 48, 22);
+            this.Name = "friCekParcaliSec";
+            ((System.ComponentModel.ISupportInitialize)(this.bs)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdGrid)).EndInit();
+            this.ResumeLayout(false);
+        }
+        #endregion
+
+    }
+}

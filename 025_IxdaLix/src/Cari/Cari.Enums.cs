@@ -1,0 +1,20 @@
+namespace IxdaLix.Cari
+{
+    /// <summary>
+    /// Sender types carry Te or Tb endings. Each delegate still accepts only the exact sender type
+    /// it names, with its matching event args.
+    /// </summary>
+    public delegate void AciklamaRwChangedDlgt(AciklamaTe sender, AciklamaRwChangedEventArgs args);
+
+    public delegate void AdresRwChangedDlgt(AdresTe sender, AdresRwChangedEventArgs args);
+
+    public delegate void CariBankaRwChangedDlgt(CariBankaTe sender, CariBankaRwChangedEventArgs args);
+
+    public delegate void CariPlakaRwChangedDlgt(CariPlakaTe sender, CariPlakaRwChangedEventArgs args);
+
+    public delegate void CariRwChangedDlgt(CariTb sender, CariRwChangedEventArgs args);
+
+    public delegate void CariSaticiRwChangedDlgt(CariSaticiTb sender, CariSaticiRwChangedEventArgs args);
+
+    public delegate void CariTelefonRwChangedDlgt(CariTelefonTe sender, CariTelefonRwChangedEventArgs args);
+}
