@@ -8,6 +8,16 @@ namespace VelroVia
     {
     public class AdresTb : DataTableV
         {
+        /// <summary>
+        /// Column names of the table, for indexing its rows.
+        /// </summary>
+        public static class key
+        {
+            public const string refno = "refno";
+            public const string subeno = "subeno";
+            public const string tablo = "tablo";
+        }
+
         #region Event & Delegate
         public event AdresRwChangedDlgt AdresRwChanged;
         public AdresRw this[int inx] { get { return Rows[inx] as AdresRw; } }

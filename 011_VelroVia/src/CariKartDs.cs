@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using VelroVia.Fonksiyon;
-using VelroVia.Veri;
 using Janus.Windows.GridEX;
 
 namespace VelroVia

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using VelroVia.Fonksiyon;
-using VelroVia.Kernel;
 
 namespace VelroVia
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using VelroVia.Fonksiyon;
-using VelroVia.Kernel;
 
 namespace VelroVia
 {

@@ -36,6 +36,19 @@ namespace VelroVia
     /// </summary>
     public class DepoTb : DataTableV
     {
+        /// <summary>
+        /// Column names of the table, for indexing its rows.
+        /// </summary>
+        public static class key
+        {
+            public const string depono = "depono";
+            public const string duzelten = "duzelten";
+            public const string duzeltme_tarih = "duzeltme_tarih";
+            public const string ekleme_tarih = "ekleme_tarih";
+            public const string ekleyen = "ekleyen";
+            public const string subeno = "subeno";
+        }
+
         public event DepoRwChangedDlgt DepoRwChanged;
 
         public DepoRw this[int inx]

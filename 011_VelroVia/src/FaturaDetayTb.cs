@@ -3,11 +3,41 @@ using System.Data;
 
 namespace VelroVia
 {
-    using static LorveRio.P;
+    using static VelroVia.P;
 
     /// <summary>Satis Fatura Detay Tablo</summary>
     public class FaturaDetayTb : StokFisDetayTb
     {
+        /// <summary>
+        /// Column names of the table, for indexing its rows.
+        /// </summary>
+        public static class key
+        {
+            public const string carino = "carino";
+            public const string cmiktar = "cmiktar";
+            public const string ctutar = "ctutar";
+            public const string depono = "depono";
+            public const string dkur = "dkur";
+            public const string dovizno = "dovizno";
+            public const string fisno = "fisno";
+            public const string gc_tip = "gc_tip";
+            public const string gmiktar = "gmiktar";
+            public const string gtutar = "gtutar";
+            public const string ia_tip = "ia_tip";
+            public const string katsayi = "katsayi";
+            public const string katsayi2 = "katsayi2";
+            public const string miktar = "miktar";
+            public const string net_tutar = "net_tutar";
+            public const string saticino = "saticino";
+            public const string sirano = "sirano";
+            public const string stokno = "stokno";
+            public const string subeno = "subeno";
+            public const string tarih = "tarih";
+            public const string tipi = "tipi";
+            public const string tutar = "tutar";
+            public const string vade_tarih = "vade_tarih";
+        }
+
         //BASE---
         public FaturaDetayTb() { }
         public FaturaDetayTb(FisKey fKey) : base(fKey) { }

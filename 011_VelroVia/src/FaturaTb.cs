@@ -4,11 +4,62 @@ using static VelroVia.Fonksiyon.fn;
 
 namespace VelroVia
 {
-    using static LorveRio.P;
+    using static VelroVia.P;
 
     /// <summary>Satis Fatura Tablo</summary>
     public class FaturaTb : StokFisTb
     {
+        /// <summary>
+        /// Column names of the table, for indexing its rows.
+        /// </summary>
+        public static class key
+        {
+            public const string aktif_adres = "aktif_adres";
+            public const string alacak = "alacak";
+            public const string ara_toplam = "ara_toplam";
+            public const string ba_tip = "ba_tip";
+            public const string belge_no = "belge_no";
+            public const string belge_seri = "belge_seri";
+            public const string bor_toplam = "bor_toplam";
+            public const string borc = "borc";
+            public const string cari_unvani = "cari_unvani";
+            public const string carino = "carino";
+            public const string depono = "depono";
+            public const string dkur = "dkur";
+            public const string dnet_toplam = "dnet_toplam";
+            public const string dovizno = "dovizno";
+            public const string duzelten = "duzelten";
+            public const string duzeltme_tarih = "duzeltme_tarih";
+            public const string e_fatura = "e_fatura";
+            public const string efat_kargo_vkn = "efat_kargo_vkn";
+            public const string efatura_arefno = "efatura_arefno";
+            public const string efatura_fis = "efatura_fis";
+            public const string ekleme_tarih = "ekleme_tarih";
+            public const string ettn_no = "ettn_no";
+            public const string fisno = "fisno";
+            public const string isk_detay = "isk_detay";
+            public const string isk_toplam = "isk_toplam";
+            public const string isk_toplam_g1 = "isk_toplam_g1";
+            public const string isk_toplam_g2 = "isk_toplam_g2";
+            public const string isk_toplam_g3 = "isk_toplam_g3";
+            public const string isk_toplam_g4 = "isk_toplam_g4";
+            public const string isk_toplam_g5 = "isk_toplam_g5";
+            public const string kdv_toplam = "kdv_toplam";
+            public const string net_toplam = "net_toplam";
+            public const string otv_toplam = "otv_toplam";
+            public const string saticino = "saticino";
+            public const string senaryo = "senaryo";
+            public const string sgk_toplam = "sgk_toplam";
+            public const string stp_toplam = "stp_toplam";
+            public const string subeno = "subeno";
+            public const string tarih = "tarih";
+            public const string tev_toplam = "tev_toplam";
+            public const string tipi = "tipi";
+            public const string tutar_toplam = "tutar_toplam";
+            public const string vade_tarih = "vade_tarih";
+            public const string yuvarlama = "yuvarlama";
+        }
+
         //BASE---
         public FaturaTb() { }
         public FaturaTb(FisKey fKey) : base(fKey) { }

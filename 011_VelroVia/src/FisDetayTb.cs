@@ -4,7 +4,6 @@ using System.Data.Common;
 using Dapper;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Editors;
-using VelroVia.Utils;
 
 // ReSharper disable once CheckNamespace
 namespace VelroVia

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
-using VelroVia.Enm;
 using VelroVia.Fonksiyon;
-using VelroVia.Int;
 
 namespace VelroVia
 {

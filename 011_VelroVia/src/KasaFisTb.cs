@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using VelroVia.Fonksiyon;
-using Global;
 
 namespace VelroVia
 {

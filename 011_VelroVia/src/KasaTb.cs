@@ -1,4 +1,3 @@
-using Global;
 using VelroVia.Fonksiyon;
 using System;
 using System.Collections.Generic;

@@ -31,6 +31,16 @@ namespace VelroVia
   /// </summary>
   public class FisAdresTb : DataTableS // ClassInherits
   {
+    /// <summary>
+    /// Column names of the table, for indexing its rows.
+    /// </summary>
+    public static class key
+    {
+      public const string fisno = "fisno";
+      public const string sirano = "sirano";
+      public const string tipi = "tipi";
+    }
+
     protected FisKey FK;
     public event FisAdresRwChangedDlgt FisAdresRwChanged;
 

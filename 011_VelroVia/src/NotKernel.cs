@@ -257,6 +257,15 @@ namespace VelroVia
 
     public class AciklamaTb : DataTableS
     {
+        /// <summary>
+        /// Column names of the table, for indexing its rows.
+        /// </summary>
+        public static class key
+        {
+            public const string refno = "refno";
+            public const string reftip = "reftip";
+        }
+
         public AciklamaRw this[int inx] => (AciklamaRw)Rows[inx];
 
         public event AciklamaRwChangedDlgt AciklamaRwChanged;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using VelroVia.Fonksiyon;
-using VelroVia.Model;
 using System.Windows.Forms;
 
 

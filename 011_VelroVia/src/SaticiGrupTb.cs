@@ -29,6 +29,14 @@ namespace VelroVia
 	/// Table of salesperson group rows keyed by branch, salesperson and refno together.
 	/// </summary>
 	public class SaticiGrupTb : DataTableS{
+		/// <summary>
+		/// Column names of the table, for indexing its rows.
+		/// </summary>
+		public static class key
+		{
+			public const string saticino = "saticino";
+		}
+
 		public event SaticiGrupRwChangedDlgt SaticiGrupRwChanged;
 
 		public SaticiGrupRw this [int inx] {

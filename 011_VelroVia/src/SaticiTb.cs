@@ -35,6 +35,19 @@ namespace VelroVia
     /// </summary>
     public class SaticiTb : DataTableS
     {
+        /// <summary>
+        /// Column names of the table, for indexing its rows.
+        /// </summary>
+        public static class key
+        {
+            public const string duzelten = "duzelten";
+            public const string duzeltme_tarih = "duzeltme_tarih";
+            public const string ekleme_tarih = "ekleme_tarih";
+            public const string ekleyen = "ekleyen";
+            public const string saticino = "saticino";
+            public const string tc_kimlikno = "tc_kimlikno";
+        }
+
         public event SaticiRwChangedDlgt SaticiRwChanged;
         public SaticiRw this[int inx]
         {

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
-using models;
-using models.Enum;
 
 namespace VelroVia
 {

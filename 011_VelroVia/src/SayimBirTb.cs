@@ -14,8 +14,6 @@ using System.Windows.Forms;
 
 namespace VelroVia
 {
-    public delegate void SayimBirRwChangedDlgt(object sender, SayimBirRwChangedEventArgs args);
-
     /// <summary>
     ///Represents the strongly named DataTable class.
     ///</summary>

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
-using models;
-using models.Enum;
 
 namespace VelroVia
 {

@@ -34,6 +34,21 @@ namespace VelroVia
     /// </summary>
     public class StokSipIrsTb : DataTableS
     {
+        /// <summary>
+        /// Column names of the table, for indexing its rows.
+        /// </summary>
+        public static class key
+        {
+            public const string fisno = "fisno";
+            public const string fisno_sip = "fisno_sip";
+            public const string sirano = "sirano";
+            public const string sirano_sip = "sirano_sip";
+            public const string teslim_miktar = "teslim_miktar";
+            public const string teslim_net_tutar = "teslim_net_tutar";
+            public const string tipi = "tipi";
+            public const string tipi_sip = "tipi_sip";
+        }
+
         public event StokSipIrsRwChangedDlgt StokSipIrsRwChanged;
         /// <summary>
         /// The FisKey given at construction is kept for the table's lifetime; the parameterless

@@ -7,7 +7,7 @@ namespace VelroVia
     /// Hayir is pinned to zero, so a default or unset value reads as not cancelled. Evet is 1 and
     /// Beklet is 2.
     /// </summary>
-    public enum Iptal : byte { Hayir = 0, Evet, Beklet }
+    public enum Iptal : byte { Hayir = 0, Evet, Beklet, TAMAM = 3, Kapat = 4, yok = 5, Secili = 6, Sil = 7, Ac = 8, Degil = 9, Disk = 10, Eski = 11, imha = 12, Normal = 13, Silindi = 14, TUMU = 15, Var = 16, Yaz = 17, Yeni = 18, Aktif = Evet, E = Evet, EVET = Evet, False = Hayir, H = Hayir, Hayır = Hayir, Iptal = Evet, IptalAktif = Evet, Iptalli = Evet, Kaydet = Hayir, Kayit = Hayir, Kayıt = Hayir, Pasif = Hayir, Tamam = TAMAM, True = Evet, aktif = Evet, iptal = Evet, kaydet = Hayir, var = Var }
     public enum Irsaliye : byte { [SValue("Tüm İrsaliyeler")] Tum, [SValue("Bağlı İrsaliye")] Bagli, [SValue("Açık İrsaliye")] Acik }
     public enum FiyatTip : byte { [SValue("ALIŞ")] Alis, [SValue("Satış")] Satis }
     public enum IskTip : byte { [SValue("Orandan > Tutar") ] Oran, [SValue("Tutardan > Oran")] Tutar }
@@ -16,24 +16,24 @@ namespace VelroVia
     /// The captions carry the user-facing meaning: print, ask before printing, or save only. The
     /// numeric order is implicit from zero.
     /// </summary>
-    public enum KayittaYaz : byte { [SValue("Hayır")] Hayir, [SValue("Evet Yazdır")] Yazdir, [SValue("Sor Yazdır")] SorYaz, [SValue("Kayıt")] Kayit }
-    public enum KdvTip : byte { [SValue("Dahil")] Dahil, [SValue("Hariç")] Haric, [SValue("Yok")] Yok }
+    public enum KayittaYaz : byte { [SValue("Hayır")] Hayir, [SValue("Evet Yazdır")] Yazdir, [SValue("Sor Yazdır")] SorYaz, [SValue("Kayıt")] Kayit, GoruntuleDesenYok = 4, Sor = 5 }
+    public enum KdvTip : byte { [SValue("Dahil")] Dahil, [SValue("Hariç")] Haric, [SValue("Yok")] Yok, Normal = 3, DEKONT = 4 }
     public enum KisiTip : byte { [SValue("Alt Kişi")] AltK, [SValue("Asıl Kişi")] AsilK }
-    public enum KosulTip : byte { [SValue("1.ye İskonto")] Iskonto, [SValue("2.ye İskonto")] Iskonto2, [SValue("Bedelsiz")] Bedelsiz, [SValue("Fiş Toplam")] FToplam, [SValue("Kupon Oran")] KOran, [SValue("Kupon Tutar")] KTutar }
+    public enum KosulTip : byte { [SValue("1.ye İskonto")] Iskonto, [SValue("2.ye İskonto")] Iskonto2, [SValue("Bedelsiz")] Bedelsiz, [SValue("Fiş Toplam")] FToplam, [SValue("Kupon Oran")] KOran, [SValue("Kupon Tutar")] KTutar, MiktarıNKatıKampanyalı = 6, StokMiktarıKampanyalı = 7, StokMiktarıUcretli = 8, StokMiktarıUcretsiz = 9 }
     /// <summary>
     /// Tumu is pinned to 9, apart from the yes and no values at 0 and 1. This keeps a room between
     /// them.
     /// </summary>
     public enum HET : byte { [SValue("HAYIR")] Hayir, [SValue("Evet")] Evet, [SValue("TÜMÜ")] Tumu = 9 }
     public enum GecerliTarih : byte { [SValue("İşlem Tarih")] IslemT, [SValue("Aktarım Tarih")] AktarimT }
-    public enum GC : byte { [SValue("Giriş")] Giris, [SValue("Cikis")] Cikis }
-    public enum GelGid : byte { [SValue("EFatura Alış")] GelenEFatura, [SValue("EFatura Satış")] GidenEFatura, [SValue("EArşiv Satış")] GidenEArsiv, [SValue("EIrsaliye Alış")] GelenEIrsaliye, [SValue("EIrsaliye Satış")] GidenEIrsaliye, [SValue("EMüstahsil Satış")] GidenEMustahsil }
+    public enum GC : byte { [SValue("Giriş")] Giris, [SValue("Cikis")] Cikis, ALIS = Giris, Girdi = Giris, SATIS = Cikis }
+    public enum GelGid : byte { [SValue("EFatura Alış")] GelenEFatura, [SValue("EFatura Satış")] GidenEFatura, [SValue("EArşiv Satış")] GidenEArsiv, [SValue("EIrsaliye Alış")] GelenEIrsaliye, [SValue("EIrsaliye Satış")] GidenEIrsaliye, [SValue("EMüstahsil Satış")] GidenEMustahsil, GIDEN = 6, E_FATURA = 7, E_IRSALIYE = 8, E_IRSALIYE_GELEN = 9, GELEN = 10, MUSTAHSIL = 11, Irsaliye = 12, Yok = 13 }
     /// <summary>
     /// Numbering starts at 1, so a zero value is not a defined member. Later members follow on as 2
     /// to 6.
     /// </summary>
-    public enum IhbarTip : byte { [SValue("Normal")] Normal = 1, [SValue("Geçici Beklet")] Beklet, [SValue("İşlem Durduruldu")] Durdur, [SValue("Avukata Verildi")] Avukat, [SValue("Dosya İcrada")] Icrada, [SValue("Kara Liste")] KaraListe }
-    public enum IslemTur : byte { [SValue("Tüm İşlem")] Tum = 0, [SValue("Fatura İşlem")] FIslem, [SValue("Vallavex Pos İşlem")] VallavexPos }
+    public enum IhbarTip : byte { [SValue("Normal")] Normal = 1, [SValue("Geçici Beklet")] Beklet, [SValue("İşlem Durduruldu")] Durdur, [SValue("Avukata Verildi")] Avukat, [SValue("Dosya İcrada")] Icrada, [SValue("Kara Liste")] KaraListe, Aktif = 7 }
+    public enum IslemTur : byte { [SValue("Tüm İşlem")] Tum = 0, [SValue("Fatura İşlem")] FIslem, [SValue("Vallavex Pos İşlem")] VallavexPos, Ambalaj = 3, Normal = 4 }
 
     public enum IslemTip : byte
     {
@@ -48,14 +48,70 @@ namespace VelroVia
         [SValue("Cari Ekstre")] CEkstre = 21,
         [SValue("Cari Değiştir")] CariDegis = 30, [SValue("Satıcı Değiştir")] SaticiDegis = 31, [SValue("Paket Durum")] PaketDurum = 32, [SValue("Sipariş Yazdır")] SiparisYaz = 33, [SValue("İptal Yazdır")] IptalYazdir = 34, [SValue("Adisyon Yazdır")] AdisyonYaz = 35, [SValue("Etiket Yazdır")] EtiketYaz = 36,
         [SValue("Stok Sil")] StokSil = 51, [SValue("Arşiv Sil")] ArsivSil = 55,
-        [SValue("Cari Sil")] CariSil = 71
+        [SValue("Cari Sil")] CariSil = 71,
+        Cari = 72,
+        ETicaret = 73,
+        Siparis_SayAktarim = 74,
+        Stok = 75,
+        Adisyon_Yazdir = 76,
+        Arsiv = 77,
+        BarkodEtiket_Yazdir = 78,
+        Cari_GonderiOK = 79,
+        CariYenile = 80,
+        Ekstre = 81,
+        Fatura = 82,
+        Fis = 83,
+        LeylekStok = 84,
+        Paket_GonderiOK = 85,
+        Satici_GonderiOK = 86,
+        SatisAktarim = 87,
+        Siparis_Say = 88,
+        StokAdi = 89,
+        StokAktif = 90,
+        StokAlisFiyat = 91,
+        StokEkle = 92,
+        StokFisYenile = 93,
+        StokFiyat = 94,
+        StokMiktar = 95,
+        ArsivIptal = 96,
+        Banka_Fisi_Sildi = 97,
+        CariFis = 98,
+        CARIFIS_IPTALCARIHAREKETI_GERIALINISI = 99,
+        CInsert = 100,
+        FisCari = 101,
+        FisIptal = 102,
+        FisSatici = 103,
+        _iptal_geri_al = 104,
+        _iptal_geri_al2 = 105,
+        Kart = 106,
+        KartIptal = 107,
+        KasaFisIptalDegistir = 108,
+        LgKoduGrbl = 109,
+        Markalar = 110,
+        ResimSil = 111,
+        Silme = 112,
+        SiparisDurumu = 113,
+        SiparisSuresindeMarket = 114,
+        Sip_F_Iptal = 115,
+        Sip_H_Iptal = 116,
+        StokDegisti = 117,
+        _stok_guncelle = 118,
+        StokHareketDuzelt = 119,
+        StokHrk = 120,
+        StokKartIptal = 121,
+        Stok_Yenile = 122,
+        UrunNot = 123,
+        YapilmasiIstenenIslemEklendi = 124,
+        Fis_Iptal = FisIptal,
     }
 
     public delegate void FiyatListDetayRwChangedDlgt(FiyatListDetayTb sender, FiyatListDetayRwChangedEventArgs args);
     public delegate void FiyatListRwChangedDlgt(FiyatListTb sender, FiyatListRwChangedEventArgs args);
     public enum FiyatOncelik : byte
     {
-        [SValue("Cari Kart")] Yok, [SValue("Barkod Birim")] Barkod, [SValue("Fiyat Birim")] Fiyat
+        [SValue("Cari Kart")] Yok, [SValue("Barkod Birim")] Barkod, [SValue("Fiyat Birim")] Fiyat,
+        Birim = 3,
+        BarkodluAlis_BirimFiyat = 4,
     }
     public enum FiyatHesap : byte
     {
@@ -74,7 +130,58 @@ namespace VelroVia
 
         IslemKodu = 82,
 
-        RaporKodu = 83, BelgeTipi = 84, BelgeDetay = 85, IscilikKod = 86
+        RaporKodu = 83, BelgeTipi = 84, BelgeDetay = 85, IscilikKod = 86,
+        Proje = 87,
+        Islem = 88,
+        Rapor = 89,
+        Yetki = 90,
+        FisProje = 91,
+        GenelProje = 92,
+        ProjeNo = 93,
+        ProjeTip = 94,
+        TProje = 95,
+        Yetkili = 96,
+        Belge = 97,
+        FisIslem = 98,
+        FisRapor = 99,
+        FisYetki = 100,
+        FiyatDegistir = 101,
+        GenelIslemMerkezi = 102,
+        GenelRapor = 103,
+        GenelTanim1 = 104,
+        GenelYetkili = 105,
+        GrupKod1 = 106,
+        Ilce = 107,
+        IslAdi = 108,
+        IslemTip = 109,
+        Istasyon = 110,
+        KartRaporlama = 111,
+        KartYetki = 112,
+        MaasProje = 113,
+        ProjeKod = 114,
+        RaporTip = 115,
+        TIslem = 116,
+        TRapor = 117,
+        TYetki = 118,
+        YetkiNo = 119,
+        YetkiTip = 120,
+        analizkodu = 121,
+        BelgeTip = 122,
+        GB_BELGE_TIP = 123,
+        GCEKI = 124,
+        GenelTanim2 = 125,
+        GRapor = 126,
+        GrupKod2 = 127,
+        GSENEDI = 128,
+        Iscilik = 129,
+        IslemKod = 130,
+        MaasIslem = 131,
+        PersonelTipi = 132,
+        PIslem = 133,
+        Belgedetay = BelgeDetay,
+        islemkodu = IslemKodu,
+        proje_kodu = ProjeKodu,
+        İşçilik = Iscilik,
     }
     public enum GibEDurum : byte
     {
@@ -82,7 +189,33 @@ namespace VelroVia
         /// Tamam is pinned to 7. Because of this, the value 6 has no member, and Yeni through IRed
         /// take 0 to 5.
         /// </summary>
-        [SValue("Yeni Fatura")] Yeni, [SValue("Oluşturuldu")] Olustu, [SValue("Onay Bekliyor")] Bekliyor, [SValue("Kabul Edildi")] Kabul, [SValue("Red Edildi")] Red, [SValue("İptal Edildi")] IRed, [SValue("Tamamlandı") ] Tamam = 7
+        [SValue("Yeni Fatura")] Yeni, [SValue("Oluşturuldu")] Olustu, [SValue("Onay Bekliyor")] Bekliyor, [SValue("Kabul Edildi")] Kabul, [SValue("Red Edildi")] Red, [SValue("İptal Edildi")] IRed, [SValue("Tamamlandı") ] Tamam = 7,
+        HAZIR = 8,
+        Iptal = 9,
+        Beklemede = 10,
+        Gecersiz = 11,
+        GONDERILDI = 12,
+        Gonderilecek = 13,
+        SIRKET_BEKLİYOR = 14,
+        GonderiHata = 15,
+        Iletildi = 16,
+        AL = 17,
+        BASARILI = 18,
+        HATA = 19,
+        Hatali = 20,
+        KAPANDI = 21,
+        NaviHata = 22,
+        OnayHata = 23,
+        Tipsiz = 24,
+        Basarili = BASARILI,
+        Gonderildi = GONDERILDI,
+        ONAYLANDI = Kabul,
+        Onaylandi = Kabul,
+        Onaylandı = Kabul,
+        REDDEDILDI = Red,
+        RET = Red,
+        TAMAMLANDI = Tamam,
+        YENI = Yeni,
     }
     /// <summary>
     /// For this enum and the other Gib enums below, the caption text is the code string itself, not
@@ -94,17 +227,17 @@ namespace VelroVia
     /// The values are explicit and are listed in descending order, with 48, 30, 10 and 1. Zero is
     /// not a member, so an uninitialised field holds an undefined value.
     /// </summary>
-    public enum GibOdmTip : byte { [SValue("Kredi Kart")] KKart = 48, [SValue("Eft-Havale")] EHavale = 30, [SValue("Kapıda Öde")] Kapida = 10, [SValue("Ödeme Aracısı")] OdmAracisi = 1 }
+    public enum GibOdmTip : byte { [SValue("Kredi Kart")] KKart = 48, [SValue("Eft-Havale")] EHavale = 30, [SValue("Kapıda Öde")] Kapida = 10, [SValue("Ödeme Aracısı")] OdmAracisi = 1, Diger = 49 }
     public enum GibSatisTip : byte { [SValue("NORMAL")] EARCHIVE, [SValue("ETICARET")] ECOMMERCE }
     /// <summary>
     /// Ihracat is pinned to 3, so 1 and 2 are unused here.
     /// </summary>
-    public enum GibSenaryoA : byte { [SValue("EARSIVFATURA")] EArsiv, [SValue("IHRACAT")] Ihracat = 3 }
+    public enum GibSenaryoA : byte { [SValue("EARSIVFATURA")] EArsiv, [SValue("IHRACAT")] Ihracat = 3, ihracat = Ihracat }
     /// <summary>
     /// Numbering starts at 1, so zero is not a defined scenario. Temel, Ticari, Ihracat and Yolcu
     /// map to 1 to 4.
     /// </summary>
-    public enum GibSenaryoF : byte { [SValue("TEMELFATURA")] Temel = 1, [SValue("TICARIFATURA")] Ticari, [SValue("IHRACAT")] Ihracat, [SValue("YOLCUBERABERFATURA")] Yolcu }
+    public enum GibSenaryoF : byte { [SValue("TEMELFATURA")] Temel = 1, [SValue("TICARIFATURA")] Ticari, [SValue("IHRACAT")] Ihracat, [SValue("YOLCUBERABERFATURA")] Yolcu, ihracat_ticaret = 5, OZELFATURA = 6, TEMELFATURA = Temel }
     public enum GibSenaryoI : byte { [SValue("TEMELIRSALIYE")] Temel = 1 }
     public enum GibSenaryoM : byte { [SValue("EARSIVBELGE")] Temel }
 
@@ -150,8 +283,14 @@ namespace VelroVia
         [SValue("Renk")]
         Renk,
         [SValue("Kategori")]
-        Kategori = 60
-
+        Kategori = 60,
+        Model = 61,
+        ACCinsi = ACinsi,
+        ACMarka = Marka,
+        ACRenk = Renk,
+        ACTipi = ATipi,
+        AracCinsi = ACinsi,
+        AracTipi = ATipi,
     }
     public delegate void KimlikRwChangedDlgt(KimlikTb sender, KimlikRwChangedEventArgs args);
     public delegate void KisiRwChangedDlgt(KisiTb sender, KisiRwChangedEventArgs args);
@@ -169,7 +308,36 @@ namespace VelroVia
         AileBilgi = 840, Yakinlik,Gorev,Dosya, EgitimD,Calisma,Yardim,Barinma,Gider,Gelir, Borc,
         SGK,Saglik,YapacakIs,EvdekiEsya,
         KayitDrm = 855,OkulDrm,OkyBilgi ,
-        BasvSebeb = 860,TespitDrm,TespitYapan,KurulDrm,KurulDrc,YardimYeri,YardimSekli,YardimAralik
+        BasvSebeb = 860,TespitDrm,TespitYapan,KurulDrm,KurulDrc,YardimYeri,YardimSekli,YardimAralik,
+        Grup = 868,
+        basvuruSbrb = 869,
+        EksikDurum = 870,
+        GrupKod1 = 871,
+        Ozel = 872,
+        Personel = 873,
+        Ref = 874,
+        Tespit = 875,
+        ulke = 876,
+        AldigiYardimDur = 877,
+        BorcDurum = 878,
+        CalismaDurum = 879,
+        DigerBilgiDurum = 880,
+        DvmEgitimDurumu = 881,
+        GelirDurum = 882,
+        GiderDurum = 883,
+        GorevYeriYapacakIs = 884,
+        GrupKod2 = 885,
+        KurulKabul = 886,
+        KurulKrDnm = 887,
+        KurulKrDrc = 888,
+        KurulKrKarDrm = 889,
+        NakdiYardim = 890,
+        OkuduguDurumu = 891,
+        OkulDurumu = 892,
+        PrjEnUstSrv = 893,
+        SaglikDurumu = 894,
+        SGKDurumu = 895,
+        SicilDurumu = 896,
     }
     public delegate void KullaniciRwChangedDlgt(KullaniciTb sender, KullaniciRwChangedEventArgs args);
     public delegate void KurulRwChangedDlgt(KurulTb sender, KurulRwChangedEventArgs args);

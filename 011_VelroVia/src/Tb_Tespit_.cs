@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using VelroVia.Fonksiyon;
-using VelroVia.Model;
 using System.Windows.Forms;
 
 

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using Dapper;
 using VelroVia.Fonksiyon;
-using VelroVia.Updatabled;
 using VelroVia.MelnolinRapor;
 using static VelroVia.Fonksiyon.fn;
 

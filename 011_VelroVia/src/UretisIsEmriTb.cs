@@ -1,5 +1,4 @@
 using Dapper;
-using Melnolin.Ortak;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using VelroVia.Fonksiyon;
 using System.IO;
 using System.Data;
-using VelroVia.MelnolinMessage;
 using Janus.Windows.GridEX.EditControls;
 using Dapper;
 using System.Xml;
-using VelroVia.MelnolinText;
-using VelroVia.Properties;
 using VelroVia.MelnolinRapor;
 using LorveRio;
 

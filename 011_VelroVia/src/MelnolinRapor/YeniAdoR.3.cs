@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar.Controls;
-using VelroVia.Enum;
 using VelroVia.Fonksiyon;
-using VelroVia.Parameter;
 using System;
 using System.Collections.Generic;
 using System.Data;

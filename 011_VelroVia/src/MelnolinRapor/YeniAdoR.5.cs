@@ -17,14 +17,9 @@ using System.Data.SqlTypes;
 using Janus.Windows.Ribbon;
 using Janus.Windows.GridEX;
 using System.Security.Cryptography;
-using VelroVia.MusteriTemsilciIslemleri;
-using r = VelroVia.UnitlerListesi_ADO;
 using FR = FastReport;
 using System.Management.Instrumentation;
-using VelroVia.IcraVeGayrimenkul;
-using VelroVia.FormlarDeneme;
 using VelroVia.Fonksiyon;
-using VelroVia.Fonksiyon.XHareketTasima;
 using System.Windows.Forms.Design;
 using DevComponents.AdvTree;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using VelroVia.Fonksiyon;
-using VelroVia.VelroVia.Data.SQLscript.SqlPublic;
 #endregion
 
 namespace VelroVia.MelnolinRapor

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 
-using MelnolinArac;
 using VelroVia.Fonksiyon;
 
 #endregion

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using VelroVia;
+
+namespace Vallavex
+{
+    /// <summary>
+    /// Ana menü: sistem..tb_menu satırlarından (Sirket.AMenu) kurulur. mkey'i 0 olan satır alt
+    /// menüdür (AMenu(mno) ile açılır); mkey'li satır, Ekranlar tablosundaki ekranı
+    /// Tag = sirket.MYetki(mkey) ile açar. Girişten sonra (bağlı Sirket, yüklü P) oluşturulur.
+    /// </summary>
+    public class frmAnaMenu : Form
+    {
+        /// <summary>
+        /// mkey -> ekran. Her yeni ekran bir satırdır, örn.
+        /// { 110, s => new frmBankaFis(s, new FisKey { tipi = FisTip.XXX, yeni = true }) },
+        /// </summary>
+        public static readonly Dictionary<short, Func<Sirket, Form>> Ekranlar = new Dictionary<short, Func<Sirket, Form>>
+        {
+        };
+
+        private readonly Sirket sirket;
+        private MenuStrip mnsAna;
+
+        public frmAnaMenu(Sirket sirket)
+        {
+            this.sirket = sirket;
+            mnsAna = new MenuStrip { Name = "mnsAna" };
+            Controls.Add(mnsAna);
+            MainMenuStrip = mnsAna;
+            Name = "frmAnaMenu";
+            Text = "Vallavex - " + P.FirmaTanim + " [" + P.VallavexKullanici + "]";
+            WindowState = FormWindowState.Maximized;
+            MenuOlustur(mnsAna.Items, 0);
+        }
+
+        /// <summary>
+        /// mno_ana altındaki menü satırlarını items içine ekler; alt menüleri de kurar.
+        /// </summary>
+        public void MenuOlustur(ToolStripItemCollection items, short mno_ana)
+        {
+            foreach (DataRow r in sirket.AMenu(mno_ana).Rows)
+            {
+                short mno = Convert.ToInt16(r["mno"]);
+                short mkey = r["mkey"] == DBNull.Value ? (short)0 : Convert.ToInt16(r["mkey"]);
+                ToolStripMenuItem m = new ToolStripMenuItem(Convert.ToString(r["adi"])) { Name = "mno" + mno, Tag = mkey };
+                items.Add(m);
+                if (mkey == 0 && mno != mno_ana) MenuOlustur(m.DropDownItems, mno);
+                else if (mkey == 0 || !Ekranlar.ContainsKey(mkey)) m.Enabled = false;
+                else m.Click += (o, a) => EkranAc(mkey).Show();
+            }
+        }
+
+        /// <summary>
+        /// mkey ekranını oluşturur ve Tag'ine kullanıcının menü yetkisini koyar; ekran bu
+        /// sürümde yoksa null döner.
+        /// </summary>
+        public Form EkranAc(short mkey)
+        {
+            if (!Ekranlar.TryGetValue(mkey, out Func<Sirket, Form> yeni)) return null;
+            Form f = yeni(sirket);
+            f.Tag = sirket.MYetki(mkey.ToString());
+            return f;
+        }
+    }
+}

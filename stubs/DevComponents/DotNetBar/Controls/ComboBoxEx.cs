@@ -1,0 +1,17 @@
+// Stand-in for the DevComponents DotNetBar library, which no package registry serves; written from the project's calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    /// <summary>A combo box; ComboItem entries show their Text.</summary>
+    public class ComboBoxEx : ComboBox
+    {
+        public eDotNetBarStyle Style { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the DevComponents DotNetBar library, which no package registry serves; written from the project's calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    /// <summary>Base form of the project's dialogs.</summary>
+    public class OfficeForm : Office2007Form
+    {
+    }
+}

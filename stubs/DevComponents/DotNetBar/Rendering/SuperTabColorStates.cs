@@ -1,0 +1,17 @@
+// Stand-in for the DevComponents DotNetBar library, which no package registry serves; written from the project's calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Rendering
+{
+    /// <summary>Colours of a tab per state.</summary>
+    public class SuperTabColorStates
+    {
+        public SuperTabItemStateColorTable Selected { get; set; }
+        public SuperTabItemStateColorTable SelectedMouseOver { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the DevComponents DotNetBar library, which no package registry serves; written from the project's calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Rendering
+{
+    /// <summary>Colours of a tab in one state.</summary>
+    public class SuperTabItemStateColorTable
+    {
+        public Color Text { get; set; }
+    }
+}

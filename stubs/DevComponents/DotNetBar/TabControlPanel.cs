@@ -1,0 +1,18 @@
+// Stand-in for the DevComponents DotNetBar library, which no package registry serves; written from the project's calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    /// <summary>The page shown for a TabItem.</summary>
+    public class TabControlPanel : Panel
+    {
+        public TabControlPanel() { Style = new ItemStyle(this); }
+        public ItemStyle Style { get; }
+        public TabItem TabItem { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the DevComponents DotNetBar library, which no package registry serves; written from the project's calls.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Validator
+{
+    public enum eValidationType
+    {
+        Manual, ValidatingEventPerControl, ValidatingEventOnContainer, ValidatingEvent, BlankOrMatch, ControlEnabled, MarkedControls, OnControlLeaveAlways, OnSave, SubmitValidation, ValidateOnControlMethodCausingValidation
+    }
+}

@@ -1,0 +1,64 @@
+// Stand-in for the Janus Windows controls library, which no package registry serves; written from the project's calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Janus.Windows.GridEX
+{
+    /// <summary>The value/text pairs a column shows in its drop-down; the cell keeps the value and shows the text.</summary>
+    public class GridEXValueListItemCollection : List<GridEXValueListItem>
+    {
+        internal event EventHandler Changed;
+
+        public GridEXValueListItem Add(object value, string text)
+        {
+            var i = new GridEXValueListItem(value, text);
+            base.Add(i);
+            Changed?.Invoke(this, EventArgs.Empty);
+            return i;
+        }
+
+        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>Fills the list from a data source (DataView, DataTable, BindingSource, list), using the named members.</summary>
+        public void PopulateValueList(object dataSource, string valueMember, string displayMember)
+        {
+            base.Clear();
+            IList list = ListOf(dataSource);
+            if (list != null && list.Count > 0)
+            {
+                var props = ListBindingHelper.GetListItemProperties(list);
+                var vp = props.Find(valueMember, true);
+                var dp = props.Find(displayMember, true);
+                foreach (object item in list)
+                {
+                    object v = vp != null ? vp.GetValue(item) : item;
+                    object d = dp != null ? dp.GetValue(item) : item;
+                    base.Add(new GridEXValueListItem(v, Convert.ToString(d)));
+                }
+            }
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal static IList ListOf(object dataSource)
+        {
+            if (dataSource == null) return null;
+            var l = ListBindingHelper.GetList(dataSource) as IList;
+            if (l != null) return l;
+            var e = dataSource as IEnumerable;
+            if (e == null) return null;
+            var r = new ArrayList();
+            foreach (var o in e) r.Add(o);
+            return r;
+        }
+
+        internal string TextOf(object value)
+        {
+            foreach (var i in this) if (GridEX.SameValue(i.Value, value)) return i.Text;
+            return null;
+        }
+    }
+}
