@@ -14,11 +14,14 @@ namespace Vallavex
     public class frmAnaMenu : Form
     {
         /// <summary>
-        /// mkey -> ekran. Her yeni ekran bir satırdır, örn.
-        /// { 110, s => new frmBankaFis(s, new FisKey { tipi = FisTip.XXX, yeni = true }) },
+        /// mkey -> ekran (mkey: fiş ekranında FisTip değeri, diğerlerinde 10000 + parça*100 + n).
+        /// Her yeni ekran bir satırdır, örn.
+        /// { 261, s => new frmBankaFis(s, new FisKey { tipi = (FisTip)261, yeni = true }) },
         /// </summary>
         public static readonly Dictionary<short, Func<Sirket, Form>> Ekranlar = new Dictionary<short, Func<Sirket, Form>>
         {
+            { 11101, s => new frsRDizin(s) },
+            { 11102, s => new frsRGuncelle(s, P.VallavexFirma) },
         };
 
         private readonly Sirket sirket;

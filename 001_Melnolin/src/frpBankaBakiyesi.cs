@@ -9,7 +9,7 @@ using DevComponents.DotNetBar.Controls;
 
 namespace Melnolin
 {
-    public class frpBankaBakiyesi : VelroVia.MelnolinRapor.FRaporY
+    public class frpBankaBakiyesi : FRaporY
     {
         public frpBankaBakiyesi(VelroVia.Sirket sirket) : base(sirket) { InitializeComponent(); }
 

@@ -1,6 +1,6 @@
 namespace Melnolin
 {   
-    public partial class frmCari : MelnolinControl.KartOfficeFormX
+    public partial class frmCari : KartOfficeFormX
     {
         internal VelroVia.KartKey kKey;
         private CariKart kart;

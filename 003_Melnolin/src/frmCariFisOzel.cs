@@ -10,7 +10,7 @@ using VelroVia.MelnolinDil;
 
 namespace Melnolin
 {
-    public class frmCariFisOzel : VelroVia.FisOfficeFormX
+    public class frmCariFisOzel : FisOfficeFormX
     {
         private VelroVia.FisKey fKey;
         private CariOzel fis;

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Melnolin.Properties;
-using Melnolin.Report;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using VelroVia;
-using Janus.Data;
 using Janus.Windows.GridEX;
 using VelroVia.Fonksiyon;
 

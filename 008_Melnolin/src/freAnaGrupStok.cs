@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using VelroVia;
-using MelnolinListe;
 using System.Threading;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;

@@ -9,7 +9,6 @@ using VelroVia.Fonksiyon;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.Metro.ColorTables;
 using System.IO;
 using System.Diagnostics;
 

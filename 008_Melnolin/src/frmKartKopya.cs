@@ -1,6 +1,5 @@
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

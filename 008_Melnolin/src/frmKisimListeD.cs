@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 
 namespace Melnolin
 {

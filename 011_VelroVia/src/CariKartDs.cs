@@ -75,7 +75,7 @@ namespace VelroVia
                 return sirket.S;
             }
 
-            CariDr = CariDat.Rows[0];
+            CariDr = (CariRw)CariDat.Rows[0];
             DataRow AdrDr = AdresDat.Rows[0];
 
             // Only KartTip 0, 1 and 6 go through the e-invoice and mandatory ID checks below.

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using VelroVia.Fonksiyon;
 using System;
 using System.Data;

@@ -461,6 +461,21 @@ namespace VelroVia
     }
 
     /// <summary>
+    /// The till receipt lists' names for te_fis_detay.dr_tip: a finished line is Normal, a held
+    /// receipt keeps its lines as BekletN (still counted) and BekletI (cancelled while held).
+    /// </summary>
+    public enum TkDurum : byte
+    {
+        Kesin = SatirTip.Normal, Alinamadi = SatirTip.Normal, Devam = SatirTip.BekletN, Onaylandi = SatirTip.BekletN, Siparis = SatirTip.BekletI
+    }
+
+    /// <summary>The plate's satildi flag: a plate not sold is EH.Hayir.</summary>
+    public enum SatTip : byte { Satmadi = EH.Hayir }
+
+    /// <summary>The account card's cari_fiyat choice (an EH): Evet lets the barcode's price number override.</summary>
+    public enum CariFiyat : byte { SecimliOzel = EH.Evet }
+
+    /// <summary>
     /// Starts at 1, so a default (zero) StokTip matches no named member.
     /// </summary>
     public enum StokTip : byte

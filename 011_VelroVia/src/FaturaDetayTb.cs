@@ -71,7 +71,7 @@ namespace VelroVia
             Kontrol(sirket.cmd);
 
             // Returns DataRw rather than the table, as the base signature requires.
-            return DataRw;
+            return (StokFisDetayRw)DataRw;
         }
     }
 }

@@ -89,7 +89,7 @@ namespace VelroVia
             sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt, 2).Value = fKey.tipi;
             sirket.cmd.Parameters.Add("@fisno", SqlDbType.Int, 4).Value = fKey.fisno;
             Kontrol(sirket.cmd);
-            return DataRw;
+            return (StokFisRw)DataRw;
         }
         //--
         public FaturaTb Getir(string ettn_no)

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using VelroVia.Fonksiyon;
 
 namespace VelroVia

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using Dapper;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Editors;
 
 // ReSharper disable once CheckNamespace
 namespace VelroVia

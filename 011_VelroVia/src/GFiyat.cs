@@ -450,7 +450,7 @@ namespace VelroVia
                     BirimKodu = rw.BirimKodu;
                     Katsayi = rw.Katsayi;
                     Katsayi2 = rw.Katsayi2;
-                    if (cari.CariFiyat == CariFiyat.SecimliOzel && rw.Fiyatno > 0) fiyatno = rw.Fiyatno;
+                    if ((byte)cari.CariFiyat == (byte)CariFiyat.SecimliOzel && rw.Fiyatno > 0) fiyatno = rw.Fiyatno;
                 }
             }
             #endregion

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using VelroVia.Fonksiyon;
 
 namespace VelroVia

@@ -31,7 +31,7 @@ namespace VelroVia
         /// </summary>
         public void Dispose()
         {
-            GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(this);
         }
 
         public string GetSetting(string Section, string Key)

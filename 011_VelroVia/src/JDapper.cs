@@ -271,7 +271,7 @@ namespace VelroVia
 
             // A saved order of 0 means the column is not sorted. Only positive values add a sort
             // key.
-            if (fn.IntX(jc.jOrder) > 0) gcl.Table.SortKeys.Add(gcl, (SortOrder)fn.IntX(jc.jOrder));
+            if (fn.IntX(jc.jOrder) > 0) gcl.Table.SortKeys.Add(gcl, (System.Windows.Forms.SortOrder)fn.IntX(jc.jOrder));
 
             if (gcl.EditType == EditType.NoEdit)
                 gcl.Selectable = false;

@@ -42,7 +42,7 @@ namespace VelroVia
         /// </summary>
         public virtual void Dispose()
         {
-            GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(this);
 
             _sirket.Dispose();
         }

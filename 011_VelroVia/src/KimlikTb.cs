@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using VelroVia.Fonksiyon;
 
 namespace VelroVia

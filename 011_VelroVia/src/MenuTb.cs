@@ -46,7 +46,6 @@ namespace VelroVia
 			this.Columns.Add("sil", typeof(byte));
 			this.Columns.Add("ozel", typeof(byte));
 			this.Columns.Add("islem", typeof(byte));
-			this.PrimaryKey = new DataColumn[3] { this.Columns["kullanicino"], this.Columns["firmano"], this.Columns["mno"] };
 		}
 
 

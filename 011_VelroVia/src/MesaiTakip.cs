@@ -1,4 +1,3 @@
-using Fonksiyon;
 using VelroVia;
 using System;
 using System.Data;

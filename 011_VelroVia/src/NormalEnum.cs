@@ -1223,6 +1223,8 @@ namespace VelroVia
         Tiger3 = 87,
         TIGERV2 = 88,
         Yagmur = 89,
+        takaK = 90,
+        akasin = 91,
         LOGO = Logo,
         NEBIM = Nebim,
     }

@@ -1,8 +1,6 @@
 using Dapper;
 using Ionic.Zip;
-using Janus.Data;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using Newtonsoft.Json;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;

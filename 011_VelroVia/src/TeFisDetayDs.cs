@@ -451,7 +451,7 @@ GROUP BY posno, tipi, tarih, aktarim, entegre, carino, belge_tip, bankano, suben
 						{
 							string msg = sirket.cnn.QueryFirstOrDefault<string>(string.Format("SELECT aciklama FROM tb_sms with(nolock) WHERE smsno={0}", tipsmsno));
 							rw["ttutar"] = drw.net_tutar;
-							msg = fn.BilgiAra(msg, cari.Table.Columns, rw);
+							msg = fn.BilgiAra(msg, cari.Columns, rw);
 							sirket.SmsKayit(fKey.fisno, (short)fKey.tipi, msg, rw.TelefonCep);
 						}
 					}

@@ -30,7 +30,7 @@ namespace VelroVia
 
             Kontrol(sirket.cmd);
 
-            return DataRw;
+            return (StokFisRw)DataRw;
         }
         public override DataSet GetListeDs()
         {
@@ -100,7 +100,7 @@ namespace VelroVia
 
             Kontrol(sirket.cmd);
 
-            return DataRw;
+            return (StokFisDetayRw)DataRw;
         }
     }
 }

@@ -36,7 +36,6 @@ namespace VelroVia
 			this.Columns.Add("kullanicino", typeof(short));
 			this.Columns.Add("firmano", typeof(short));
 			this.Columns.Add("xml_data", typeof(string));
-			this.PrimaryKey = new DataColumn[2] { this.Columns["kullanicino"], this.Columns["firmano"] };
 		}
 
 

@@ -2,17 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using VelroVia;
-using VelroVia.Controls;
 using VelroVia.Fonksiyon;
-using VelroVia.Sabitler;
-using VelroVia.Model;
-using VelroVia.Sablon;
 
-using Janus.Windows.UI.CommandBars;
-using MelnolinProduction.Production;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors.IntegerAdv;
 using DevComponents.Editors;
 using DevComponents.AdvTree;
 

@@ -7,19 +7,9 @@ using System.Drawing.Imaging;
 
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Sabitler;
-using MelnolinCari;
-using MelnolinStok;
-using MelnolinTakip;
-using MelnolinVeri;
-using MelnolinListe;
-using MelnolinProduction.Production;
-using VelroVia.Sablon;
 
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
-using Janus.Windows.UI.CommandBars;
-using Janus.Data;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using System;

@@ -7,15 +7,12 @@ using System.Windows.Forms;
 using Melnolin;
 using VelroVia;
 using Janus.Windows.UI.Dock;
-using Janus.Windows.UI.Tab;
 using Janus.Windows.GridEX;
 using Janus.Windows.FilterEditor;
 
 using VelroVia.Fonksiyon;
-using VelroVia.SqlClass;
 using LorveRio;
 using System.Data.SqlClient;
-using Janus.Windows.UI.StatusBar;
 
 namespace Melnolin
 {

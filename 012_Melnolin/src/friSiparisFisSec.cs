@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
 using VelroVia;
-using Janus.Data;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
 

@@ -1,12 +1,9 @@
 namespace Melnolin
 {
     using DevComponents.DotNetBar;
-    using Janus.Data;
     using Janus.Windows.GridEX;
-    using Janus.Windows.GridEX.EditControls;
     using VelroVia;
     using VelroVia.Fonksiyon;
-    using VelroVia.Nesne;
     using LorveRio;
     using System;
     using System.Data;

@@ -6,17 +6,9 @@ using System.Drawing;
 
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Sabitler;
-using MelnolinCari;
-using MelnolinStok;
-using MelnolinTakip;
-using MelnolinVeri;
-using MelnolinListe;
 
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
-using Janus.Windows.UI.CommandBars;
-using Janus.Data;
 using DevComponents.DotNetBar;
 
 namespace Melnolin

@@ -15,7 +15,7 @@ using MelnolinKasa.Year_2016.Kart;
 
 namespace Melnolin
 {
-    public class frpKurulSonuc : MelnolinRapor.FRaporY
+    public class frpKurulSonuc : FRaporY
     {
         private LabelX lblSoyadi;
         private LabelX lblAdi;

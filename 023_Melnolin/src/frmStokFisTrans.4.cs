@@ -7,7 +7,7 @@ using Janus.Windows.GridEX;
 
 namespace Melnolin
 {
-    public partial class frmStokFisTrans : VelroVia.Form.FisOfficeFormX
+    public partial class frmStokFisTrans : FisOfficeFormX
     {
         void chcDMiktar_CheckedChanged(object o, EventArgs a)
         {

@@ -1,6 +1,6 @@
 namespace Melnolin
 {
-	public partial class frmReceteFis : VelroVia.FisOfficeFormX
+	public partial class frmReceteFis : FisOfficeFormX
 	{
 		private void btnToplam_Click(object sender, System.EventArgs e)
 		{

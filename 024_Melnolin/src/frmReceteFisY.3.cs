@@ -14,7 +14,7 @@ using System.Linq;
 
 namespace Melnolin
 {
-  public partial class frmReceteFisY : MelnolinControl.FisOfficeFormX
+  public partial class frmReceteFisY : FisOfficeFormX
   {
     private void grdStok_UpdatingCell(object sender, UpdatingCellEventArgs e)
     {

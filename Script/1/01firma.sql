@@ -1,5 +1,5 @@
 -- Firma veritabanı: başlangıç, giriş ve çekirdek tabloları
--- Şema: firma (kodu ile adlanan veritabanı). Toplu komutlar {GO} satırlarıyla ayrılır (FirmaTb.FirmaGuncelle bölerek çalıştırır).
+-- Şema: firma (kodu ile adlanan veritabanı). Toplu komutlar GO işaretleriyle ayrılır (FirmaTb.FirmaGuncelle bölerek çalıştırır).
 
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_parametre') AND type in (N'U'))
 CREATE TABLE [dbo].[tb_parametre] (
@@ -677,6 +677,7 @@ CREATE TABLE [dbo].[tb_cari] (
 {GO}
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_uyari') AND type in (N'U'))
 CREATE TABLE [dbo].[te_uyari] (
+	[arefno] int IDENTITY(1,1) NOT NULL,
 	[tipi] smallint NULL,
 	[kod] nvarchar(100) NULL,
 	[ekleme_tarih] datetime NULL,
@@ -784,8 +785,8 @@ INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (186, 180, 0, N'Pe
 INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (187, 180, 0, N'Personel Banka T', N'Personel Banka T')
 INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (188, 180, 0, N'Personel Islem', N'Personel Islem')
 INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (190, 180, 190, N'Personel Izin', N'İzin Fişi')
-INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (191, 180, 191, N'Evrak Arsiv', N'Evrak Arşiv Fişi')
-INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (200, 180, 200, N'Para Teslim', N'Kasiyer Para Teslim Fişi')
+INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (191, 100, 191, N'Evrak Arsiv', N'Evrak Arşiv Fişi')
+INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (200, 760, 200, N'Para Teslim', N'Kasiyer Para Teslim Fişi')
 INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (221, 220, 221, N'Kasa Devir', N'Kasa Devir Fişi')
 INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (222, 220, 222, N'Kasa Islem', N'Kasa İşlem Fişi')
 INSERT INTO tb_fis_tip (tipi, modul, mkey, kisa, uzun) VALUES (223, 220, 223, N'Kasa Virman', N'Kasa Virman Fişi')

@@ -1,5 +1,5 @@
 -- sistem veritabanı tabloları
--- Şema: sistem (kullanıcılar, firmalar, menüler, yetkiler, dövizler). Toplu komutlar {GO} satırlarıyla ayrılır (FirmaTb.FirmaGuncelle bölerek çalıştırır).
+-- Şema: sistem (kullanıcılar, firmalar, menüler, yetkiler, dövizler). Toplu komutlar GO işaretleriyle ayrılır (FirmaTb.FirmaGuncelle bölerek çalıştırır).
 
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_firma') AND type in (N'U'))
 CREATE TABLE [dbo].[tb_firma] (

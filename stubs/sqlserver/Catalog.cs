@@ -37,8 +37,14 @@ sealed class Catalog
         cmd.ExecuteNonQuery();
     }
 
+    static readonly Dictionary<string, int> generations = new(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>Changes when a database file is dropped or replaced, so sessions attach it again.</summary>
+    public static int Generation(string db) { lock (generations) return generations.TryGetValue(db, out var g) ? g : 0; }
+
     public void Drop(string db)
     {
+        lock (generations) generations[db] = Generation(db) + 1;
         SqliteConnection.ClearAllPools();
         foreach (var ext in new[] { "", "-wal", "-shm", "-journal" })
         {

@@ -93,9 +93,10 @@ sealed partial class Session
             case TruncateTableStatement tt:
                 {
                     var (alias, name) = tx.TargetOf(tt.TableName);
-                    MustTable(alias, name);
-                    ExecRaw($"DELETE FROM {Schema.Q(alias)}.{Schema.Q(name)}");
-                    try { Schema.Exec(Conn, $"DELETE FROM {Schema.Q(alias)}.sqlite_sequence WHERE name=@n", ("@n", name)); } catch { }
+                    var def = MustTable(alias, name);
+                    ExecRaw($"DELETE FROM {Schema.Q(alias)}.{Schema.Q(def.Name)}");
+                    if (def.IdentityCol != null)
+                        Schema.Exec(Conn, $"UPDATE {Schema.Q(alias)}.sqlite_sequence SET seq=@s WHERE name=@n", ("@s", def.IdentityCol.Seed - 1), ("@n", def.Name));
                     return true;
                 }
             case CreateIndexStatement ci:
@@ -158,7 +159,7 @@ sealed partial class Session
                 return true;
             case BackupDatabaseStatement bd:
                 {
-                    string db = bd.DatabaseName.Value ?? Conv.ToStr(Eval(bd.DatabaseName.ValueExpression));
+                    string db = bd.DatabaseName.ValueExpression != null ? Conv.ToStr(Eval(bd.DatabaseName.ValueExpression)) : bd.DatabaseName.Value;
                     var dev = bd.Devices.FirstOrDefault();
                     string path = dev == null ? null : Conv.ToStr(Eval(dev.PhysicalDevice));
                     if (string.IsNullOrEmpty(path)) throw new SqlError(3201, "Cannot open backup device.");
@@ -171,7 +172,7 @@ sealed partial class Session
                 }
             case RestoreStatement rs:
                 {
-                    string db = rs.DatabaseName.Value ?? Conv.ToStr(Eval(rs.DatabaseName.ValueExpression));
+                    string db = rs.DatabaseName.ValueExpression != null ? Conv.ToStr(Eval(rs.DatabaseName.ValueExpression)) : rs.DatabaseName.Value;
                     var dev = rs.Devices.FirstOrDefault();
                     string path = LocalPath(Conv.ToStr(Eval(dev.PhysicalDevice)));
                     if (!File.Exists(path)) throw new SqlError(3201, $"Cannot open backup device '{path}'. Operating system error 2(The system cannot find the file specified.).");
@@ -189,11 +190,13 @@ sealed partial class Session
     }
 
     /// <summary>A Windows path from the product, as a path on this machine.</summary>
-    public static string LocalPath(string p)
+    public string LocalPath(string p)
     {
         if (p == null) return null;
         p = p.Replace('\\', '/');
         if (p.Length >= 2 && p[1] == ':') p = p.Substring(2);
+        // A bare file name goes to the server's backup folder, as SQL Server's default.
+        if (!Path.IsPathRooted(p)) p = Path.Combine(Cat.Dir, "backup", p);
         return p;
     }
 
@@ -254,6 +257,8 @@ sealed partial class Session
             if (con is UniqueConstraintDefinition uc)
             {
                 var cols = uc.Columns.Select(x => x.Column.MultiPartIdentifier.Identifiers[^1].Value).ToList();
+                foreach (var k in cols)
+                    if (def.Col(k) == null) throw new SqlError(1911, $"Column name '{k}' does not exist in the target table or view.");
                 if (uc.IsPrimaryKey)
                 {
                     def.Pk = cols;

@@ -84,7 +84,6 @@ sealed partial class Session
             case SetCommandStatement: break;
             case SetRowCountStatement: break;
             case SetOnOffStatement: break;
-            case SetStatisticsStatement: break;
             case WaitForStatement: break;
             case GoToStatement: break;
             case LabelStatement: break;
@@ -478,11 +477,12 @@ sealed partial class Session
         }
         procDepth++;
         Current = frame;
+        var opts = (noCount, fmtOnly, browse);
         try
         {
             RunList(def.StatementList?.Statements ?? new List<TSqlStatement>());
         }
-        finally { Current = prev; procDepth--; }
+        finally { Current = prev; procDepth--; (noCount, fmtOnly, browse) = opts; }
         status = frame.ReturnValue == null ? 0 : (int)Conv.ToLong(frame.ReturnValue);
         for (int i = 0; i < prms.Count; i++)
             if (argIndex[i] >= 0 && args[argIndex[i]].output)

@@ -71,6 +71,9 @@ sealed partial class Session : IDisposable
         Conn = new SqliteConnection("Data Source=:memory:");
         Conn.Open();
         Db3 = Conn.Handle;
+        // No double-quoted string literals: an unknown "column" is an error, not a string.
+        raw.sqlite3_db_config(Db3, 1013, 0, out _);
+        raw.sqlite3_db_config(Db3, 1014, 0, out _);
         Funcs.Register(this);
         ExecRaw("PRAGMA busy_timeout=15000;" + Schema.MetaDdl("temp"));
     }
@@ -99,6 +102,7 @@ sealed partial class Session : IDisposable
         string alias = db.ToLowerInvariant();
         if (alias is "main" or "temp") alias += "_db";
         ExecRaw($"ATTACH DATABASE '{Cat.PathOf(db).Replace("'", "''")}' AS {Schema.Q(alias)}");
+        attachedGen[db] = Catalog.Generation(db);
         ExecRaw($"PRAGMA {Schema.Q(alias)}.journal_mode=WAL;" + Schema.MetaDdl(alias));
         attached[db] = alias;
         return alias;
@@ -125,6 +129,41 @@ sealed partial class Session : IDisposable
         }
     }
 
+    public string LoginDb = "master";
+
+    /// <summary>sp_reset_connection: the login's database, default settings, no temp tables or cursors.</summary>
+    public void Reset(bool keepTran)
+    {
+        if (!keepTran && TranCount > 0) { try { ExecRaw("ROLLBACK"); } catch { } TranCount = 0; savepoints.Clear(); }
+        noCount = fmtOnly = browse = false;
+        cursors.Clear();
+        var temps = new List<string>();
+        using (var cmd = Conn.CreateCommand())
+        {
+            cmd.CommandText = "SELECT name FROM temp.sqlite_master WHERE type='table' AND substr(name, 1, 2) <> '__' AND substr(name, 1, 6) <> 'sqlite'";
+            using var r = cmd.ExecuteReader();
+            while (r.Read()) temps.Add(r.GetString(0));
+        }
+        foreach (var t in temps) { try { ExecRaw($"DROP TABLE temp.{Schema.Q(t)}"); } catch { } }
+        ExecRaw("DELETE FROM temp.__tables; DELETE FROM temp.__columns;");
+        Catalog.SchemaChanged();
+        if (!Db.Equals(LoginDb, StringComparison.OrdinalIgnoreCase) && Cat.Exists(LoginDb)) { Alias(LoginDb); Db = LoginDb; }
+    }
+
+    readonly Dictionary<string, int> attachedGen = new(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>Attaches again the databases whose files were replaced (RESTORE) since they were attached.</summary>
+    void Refresh()
+    {
+        if (TranCount > 0) return;
+        foreach (var db in attached.Keys.ToList())
+            if (attachedGen.TryGetValue(db, out var g) && g != Catalog.Generation(db))
+            {
+                Detach(db);
+                if (Cat.Exists(db)) Alias(db);
+            }
+    }
+
     public void Detach(string db)
     {
         if (attached.TryGetValue(db, out var a)) { ExecRaw($"DETACH DATABASE {Schema.Q(a)}"); attached.Remove(db); }
@@ -141,9 +180,11 @@ sealed partial class Session : IDisposable
 
     public void ExecRaw(string sql)
     {
+        Log.Debug("raw: " + sql);
         using var cmd = Conn.CreateCommand();
         cmd.CommandText = sql;
-        cmd.ExecuteNonQuery();
+        try { cmd.ExecuteNonQuery(); }
+        catch (SqliteException e) { throw new SqlError(50000, e.Message); }
     }
 
     SqlError SqliteError(string sql)
@@ -256,7 +297,7 @@ sealed partial class Session : IDisposable
                 Hint h = null;
                 if (hints != null)
                 {
-                    if (hints.Count == n) h = hints[i];
+                    if (hints.Count == n && hints.All(x => x.Name != null)) h = hints[i];
                     else h = hints.FirstOrDefault(x => x.Name != null && x.Name.Equals(raw.sqlite3_column_name(st, i).utf8_to_string(), StringComparison.OrdinalIgnoreCase));
                 }
                 if (otb != null && ocol != null && !otb.StartsWith("sqlite_") && !otb.StartsWith("__"))
@@ -368,6 +409,7 @@ sealed partial class Session : IDisposable
     {
         inRpc = false;
         Log.Debug("batch: " + sql);
+        Refresh();
         TSqlFragment frag;
         try { frag = Parse(sql); }
         catch (SqlError e) { SendError(e); return; }
@@ -387,6 +429,7 @@ sealed partial class Session : IDisposable
                     frame.Db = Db;
                     try { RunList(b.Statements); }
                     catch (SqlError e) { SendError(e); return; }
+                    catch (Exception e) when (e is not IOException) { Log.Write("internal: " + e); SendError(new SqlError(50000, e.Message)); return; }
                 }
         }
         finally { Current = prev; }
@@ -403,6 +446,7 @@ sealed partial class Session : IDisposable
     public void ExecuteRpc(string name, List<RpcParam> prms)
     {
         inRpc = true;
+        Refresh();
         Log.Debug("rpc: " + name + "(" + string.Join(", ", prms.Select(p => p.Name + "=" + Conv.ToStr(p.Value))) + ")");
         int status = 0;
         var outputs = new List<(int ord, RpcParam p, object v)>();
@@ -428,7 +472,10 @@ sealed partial class Session : IDisposable
                 }
                 TSqlFragment frag = ParseCached(stmt);
                 Log.Debug("sp_executesql: " + stmt);
-                RunScript(frag, frame);
+                // SET options made inside sp_executesql end with it, as in SQL Server.
+                var opts = (noCount, fmtOnly, browse);
+                try { RunScript(frag, frame); }
+                finally { (noCount, fmtOnly, browse) = opts; }
                 for (int i = 2; i < prms.Count; i++)
                     if (prms[i].Output)
                     {
@@ -457,6 +504,7 @@ sealed partial class Session : IDisposable
             }
         }
         catch (SqlError e) { SendError(e); failed = true; status = -6; }
+        catch (Exception e) when (e is not IOException) { Log.Write("internal: " + e); SendError(new SqlError(50000, e.Message)); failed = true; status = -6; }
         if (!failed) Out.ReturnStatus(status);
         foreach (var (ord, p, v) in outputs)
         {
@@ -505,7 +553,8 @@ sealed partial class Session : IDisposable
         if (TranCount == 0)
         {
             AttachAllForTransaction();
-            ExecRaw("BEGIN");
+            // IMMEDIATE: the write lock is taken now, so a later write cannot fail on a stale snapshot.
+            ExecRaw("BEGIN IMMEDIATE");
             long id = Interlocked.Increment(ref tranCounter);
             BitConverter.GetBytes(id).CopyTo(tranId, 0);
             Out?.EnvChangeBytes(8, tranId, Array.Empty<byte>());

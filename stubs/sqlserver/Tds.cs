@@ -30,6 +30,8 @@ sealed class TdsConnection
             {
                 var (type, data) = ReadMessage();
                 if (data == null) break;
+                // A pooled connection taken again: back to the login's database and settings.
+                if ((firstStatus & 0x18) != 0 && session != null) session.Reset((firstStatus & 0x10) != 0);
                 switch (type)
                 {
                     case 0x12: PreLogin(data); break;
@@ -60,15 +62,19 @@ sealed class TdsConnection
         }
     }
 
+    int firstStatus;
+
     (byte, byte[]) ReadMessage()
     {
         var ms = new MemoryStream();
         byte type = 0;
         var hdr = new byte[8];
+        bool first = true;
         while (true)
         {
             if (!ReadFully(hdr, 8)) return (0, null);
             type = hdr[0];
+            if (first) { firstStatus = hdr[1]; first = false; }
             int len = (hdr[2] << 8) | hdr[3];
             var body = new byte[len - 8];
             if (!ReadFully(body, body.Length)) return (0, null);
@@ -152,6 +158,7 @@ sealed class TdsConnection
         {
             session = new Session(server.Catalog, user);
             session.Use(db);
+            session.LoginDb = session.Db;
         }
         catch (SqlError e)
         {

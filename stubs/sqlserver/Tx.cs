@@ -235,7 +235,7 @@ sealed class Tx
                             string name = sse.ColumnName?.Value;
                             var t = TypeOf(sse.Expression);
                             if (name != null) { items.Add(e + " AS " + Q(name)); }
-                            else if (sse.Expression is ColumnReferenceExpression cr && cr.ColumnType == ColumnType.Regular)
+                            else if (sse.Expression is ColumnReferenceExpression cr && cr.ColumnType == Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.Regular)
                             {
                                 name = cr.MultiPartIdentifier.Identifiers[^1].Value;
                                 items.Add(e + " AS " + Q(name));
@@ -265,15 +265,10 @@ sealed class Tx
             }
             if (qs.HavingClause != null) sb.Append(" HAVING ").Append(Bool(qs.HavingClause.SearchCondition));
             sb.Append(OrderOffset(qs, qs.TopRowFilter));
-            if (!complete) hints = hints.Count == 0 ? null : hints.Where(h => h.Name != null).ToList();
+            // A '*' over a source of unknown columns: the hints are by name only (the null-named
+            // last entry says so).
+            if (!complete) hints.Add(new Hint { Name = null });
             else if (hints.Count == 0) hints = null;
-            if (!complete && hints != null)
-            {
-                // Partial knowledge: keep the named hints, but mark the list as not positional.
-                hints.Add(new Hint { Name = null });
-                hints.RemoveAt(hints.Count - 1);
-                return sb.ToString() + "";
-            }
             return sb.ToString();
         }
         finally { scope = sc.Parent; }
@@ -512,7 +507,7 @@ sealed class Tx
         string ls = schema?.ToLowerInvariant();
         bool sysSchema = ls == "sys";
         bool info = ls == "information_schema";
-        bool old = ls == null || ls == "dbo";
+        bool old = string.IsNullOrEmpty(ls) || ls == "dbo";
         if (!(sysSchema || info || (old && ln is "sysobjects" or "sysdatabases" or "syscolumns" or "syscomments" or "systypes"))) return null;
         string dbName = db ?? Db;
         string a = db != null && db.Equals("tempdb", StringComparison.OrdinalIgnoreCase) ? "temp" : s.Alias(dbName);
@@ -642,12 +637,12 @@ sealed class Tx
             case FunctionCall fc: return Function(fc);
             case LeftFunctionCall lf: return $"substr({Expr(lf.Parameters[0])}, 1, {Expr(lf.Parameters[1])})";
             case RightFunctionCall rf: return $"__right({Expr(rf.Parameters[0])}, {Expr(rf.Parameters[1])})";
-            case CastCall cc: return $"__cast({Expr(cc.Parameter)}, '{s.TypeOf(cc.DataType)}', -1)";
-            case TryCastCall tc: return $"__trycast({Expr(tc.Parameter)}, '{s.TypeOf(tc.DataType)}', -1)";
-            case ConvertCall cv: return $"__cast({Expr(cv.Parameter)}, '{s.TypeOf(cv.DataType)}', {(cv.Style != null ? Expr(cv.Style) : "-1")})";
-            case TryConvertCall tcv: return $"__trycast({Expr(tcv.Parameter)}, '{s.TypeOf(tcv.DataType)}', {(tcv.Style != null ? Expr(tcv.Style) : "-1")})";
-            case ParseCall pc: return $"__cast({Expr(pc.StringValue)}, '{s.TypeOf(pc.DataType)}', -1)";
-            case TryParseCall tpc: return $"__trycast({Expr(tpc.StringValue)}, '{s.TypeOf(tpc.DataType)}', -1)";
+            case CastCall cc: return $"__cast({Expr(cc.Parameter)}, '{CastType(cc.DataType)}', -1)";
+            case TryCastCall tc: return $"__trycast({Expr(tc.Parameter)}, '{CastType(tc.DataType)}', -1)";
+            case ConvertCall cv: return $"__cast({Expr(cv.Parameter)}, '{CastType(cv.DataType)}', {(cv.Style != null ? Expr(cv.Style) : "-1")})";
+            case TryConvertCall tcv: return $"__trycast({Expr(tcv.Parameter)}, '{CastType(tcv.DataType)}', {(tcv.Style != null ? Expr(tcv.Style) : "-1")})";
+            case ParseCall pc: return $"__cast({Expr(pc.StringValue)}, '{CastType(pc.DataType)}', -1)";
+            case TryParseCall tpc: return $"__trycast({Expr(tpc.StringValue)}, '{CastType(tpc.DataType)}', -1)";
             case IIfCall iif: return $"(CASE WHEN {Bool(iif.Predicate)} THEN {Expr(iif.ThenExpression)} ELSE {Expr(iif.ElseExpression)} END)";
             case CoalesceExpression ce:
                 return ce.Expressions.Count == 1 ? Expr(ce.Expressions[0]) : "coalesce(" + string.Join(", ", ce.Expressions.Select(Expr)) + ")";
@@ -716,8 +711,8 @@ sealed class Tx
 
     string Column(ColumnReferenceExpression cr)
     {
-        if (cr.ColumnType == ColumnType.Wildcard) return "*";
-        if (cr.ColumnType == ColumnType.IdentityCol || cr.ColumnType == ColumnType.RowGuidCol) throw new SqlError(50000, "$IDENTITY/$ROWGUID are not supported.");
+        if (cr.ColumnType == Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.Wildcard) return "*";
+        if (cr.ColumnType == Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.IdentityCol || cr.ColumnType == Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.RowGuidCol) throw new SqlError(50000, "$IDENTITY/$ROWGUID are not supported.");
         var ids = cr.MultiPartIdentifier.Identifiers;
         string col = ids[^1].Value;
         if (ids.Count == 1)
@@ -855,7 +850,7 @@ sealed class Tx
             case "RAND": return "__rand()";
             case "NEWID": return "__newid()";
             case "COUNT": case "COUNT_BIG":
-                return args.Count == 0 || (args[0] is ColumnReferenceExpression c0 && c0.ColumnType == ColumnType.Wildcard) ? "count(*)" + over : $"count({distinct}{A(0)})" + over;
+                return args.Count == 0 || (args[0] is ColumnReferenceExpression c0 && c0.ColumnType == Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.Wildcard) ? "count(*)" + over : $"count({distinct}{A(0)})" + over;
             case "SUM": return $"sum({distinct}{A(0)})" + over;
             case "AVG": return $"avg({distinct}{A(0)})" + over;
             case "MIN": return $"min({A(0)})" + over;
@@ -1037,7 +1032,7 @@ sealed class Tx
         switch (e)
         {
             case null: return null;
-            case ColumnReferenceExpression cr: return ColumnType(cr);
+            case ColumnReferenceExpression cr: return ColType(cr);
             case IntegerLiteral il: return long.TryParse(il.Value, out var l) && l is >= int.MinValue and <= int.MaxValue ? SqlType.Int : new SqlType("decimal", 0, Math.Min(38, il.Value.Length), 0);
             case NumericLiteral nl:
                 {
@@ -1076,11 +1071,11 @@ sealed class Tx
                         return new SqlType("decimal", 0, 38, Math.Max((int)h.Scale, 6));
                     return h;
                 }
-            case CastCall cc: return s.TypeOf(cc.DataType);
-            case ConvertCall cv: return s.TypeOf(cv.DataType);
-            case TryCastCall tc: return s.TypeOf(tc.DataType);
-            case TryConvertCall tcv: return s.TypeOf(tcv.DataType);
-            case ParseCall pc: return s.TypeOf(pc.DataType);
+            case CastCall cc: return CastType(cc.DataType);
+            case ConvertCall cv: return CastType(cv.DataType);
+            case TryCastCall tc: return CastType(tc.DataType);
+            case TryConvertCall tcv: return CastType(tcv.DataType);
+            case ParseCall pc: return CastType(pc.DataType);
             case IIfCall iif: return SqlType.Higher(TypeOf(iif.ThenExpression), TypeOf(iif.ElseExpression));
             case CoalesceExpression ce: return ce.Expressions.Select(TypeOf).Aggregate((SqlType)null, SqlType.Higher);
             case NullIfExpression ni: return TypeOf(ni.FirstExpression);
@@ -1108,9 +1103,18 @@ sealed class Tx
         return null;
     }
 
+    /// <summary>CAST/CONVERT target: a string type without a length has 30 characters.</summary>
+    SqlType CastType(DataTypeReference d)
+    {
+        var t = s.TypeOf(d);
+        if ((t.IsString || t.Kind == TypeKind.Binary) && d is ParameterizedDataTypeReference p && p.Parameters.Count == 0 && t.Name is not ("text" or "ntext" or "xml" or "image"))
+            return new SqlType(t.Name, 30, 0, 0);
+        return t;
+    }
+
     static SqlType StrOf(SqlType t) => t != null && t.IsString ? t : SqlType.NVarCharMax;
 
-    SqlType ColumnType(ColumnReferenceExpression cr)
+    SqlType ColType(ColumnReferenceExpression cr)
     {
         if (cr.ColumnType != Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.Regular) return null;
         var ids = cr.MultiPartIdentifier.Identifiers;

@@ -85,7 +85,7 @@ namespace VelroVia.Fonksiyon
         static readonly string[] kilitDisi = { "btnCikis", "btnKapat", "btnYazdir", "btnOnizle", "btnIptal" };
 
         /// <summary>Formdaki giriş alanlarını ve düğmeleri açar (acik) ya da kilitler; çıkış ve yazdırma düğmeleri açık kalır.</summary>
-        public static void KilitAcik(this Control form, bool acik = true)
+        public static void KilitAcik(Control form, bool acik = true)
         {
             if (form == null) return;
             foreach (Control c in form.Controls)

@@ -70,7 +70,7 @@ namespace VelroVia.Fonksiyon
         public static bool FTipIade(this FisTip tipi) => iadeTipleri.Contains(tipi);
 
         /// <summary>Alış fiyatı ve carinin alış koşullarıyla çalışan tip.</summary>
-        public static bool FTipAlisFiyat(this FisTip tipi) => alisTipleri.Contains(tipi);
+        public static bool FTipAlisFiyat(FisTip tipi) => alisTipleri.Contains(tipi);
 
         /// <summary>
         /// Fiş satırının varsayılan ba_tip değeri (0 Borç, 1 Alacak): stoklu tiplerde giriş 1, çıkış 0;

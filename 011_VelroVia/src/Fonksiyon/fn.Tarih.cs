@@ -14,7 +14,7 @@ namespace VelroVia.Fonksiyon
         static string Bicim(object o, string bicim) => DtmX(o).ToString(bicim, CultureInfo.InvariantCulture);
 
         /// <summary>SQL tarih metni yyyy-MM-dd; tirnak true ise tek tırnak içinde.</summary>
-        public static string TarihX(this object tarih, bool tirnak = false)
+        public static string TarihX(object tarih, bool tirnak = false)
         {
             string s = Bicim(tarih, "yyyy-MM-dd");
             return tirnak ? "'" + s + "'" : s;
@@ -33,7 +33,7 @@ namespace VelroVia.Fonksiyon
         public static string TarihSaatX() => TarihSaatX(DateTime.Now, false);
 
         /// <summary>yyyy-MM-dd HH:mm:ss; milisaniye true ise .fff eklenir.</summary>
-        public static string TarihSaatX(this object tarih, bool milisaniye = false) =>
+        public static string TarihSaatX(object tarih, bool milisaniye = false) =>
             Bicim(tarih, milisaniye ? "yyyy-MM-dd HH:mm:ss.fff" : "yyyy-MM-dd HH:mm:ss");
 
         /// <summary>ISO biçimi yyyy-MM-ddTHH:mm:ss (adres satırında boşluk olmadan).</summary>

@@ -36,34 +36,34 @@ namespace VelroVia.Fonksiyon
             return SayiOku(o.ToString(), out d);
         }
 
-        public static string StrX(this object o) => Bos(o) ? "" : o.ToString();
+        public static string StrX(object o) => Bos(o) ? "" : o.ToString();
 
-        public static int IntX(this object o) =>
+        public static int IntX(object o) =>
             SayiOku(o, out decimal d) && d >= int.MinValue && d <= int.MaxValue ? Convert.ToInt32(d) : 0;
 
         /// <summary>Okunamayan ya da boş değerde -1 döner (kayıt yok anlamında).</summary>
-        public static int IntnoX(this object o) =>
+        public static int IntnoX(object o) =>
             SayiOku(o, out decimal d) && d >= int.MinValue && d <= int.MaxValue ? Convert.ToInt32(d) : -1;
 
-        public static short IntsX(this object o) =>
+        public static short IntsX(object o) =>
             SayiOku(o, out decimal d) && d >= short.MinValue && d <= short.MaxValue ? Convert.ToInt16(d) : (short)0;
 
-        public static long LngX(this object o) =>
+        public static long LngX(object o) =>
             SayiOku(o, out decimal d) && d >= long.MinValue && d <= long.MaxValue ? Convert.ToInt64(d) : 0L;
 
-        public static byte ByteX(this object o) =>
+        public static byte ByteX(object o) =>
             SayiOku(o, out decimal d) && d >= byte.MinValue && d <= byte.MaxValue ? Convert.ToByte(d) : (byte)0;
 
-        public static double DblX(this object o)
+        public static double DblX(object o)
         {
             if (o is double x) return double.IsNaN(x) || double.IsInfinity(x) ? 0 : x;
             if (o is float f) return float.IsNaN(f) || float.IsInfinity(f) ? 0 : f;
             return SayiOku(o, out decimal d) ? (double)d : 0;
         }
 
-        public static decimal DecX(this object o) => SayiOku(o, out decimal d) ? d : 0m;
+        public static decimal DecX(object o) => SayiOku(o, out decimal d) ? d : 0m;
 
-        public static bool BlnX(this object o)
+        public static bool BlnX(object o)
         {
             if (Bos(o)) return false;
             if (o is bool b) return b;
@@ -76,16 +76,16 @@ namespace VelroVia.Fonksiyon
             return SayiOku(o, out decimal d) && d != 0;
         }
 
-        public static bool BoolX(this object o) => BlnX(o);
+        public static bool BoolX(object o) => BlnX(o);
 
-        public static DateTime DtmX(this object o)
+        public static DateTime DtmX(object o)
         {
             DateTime d;
             return TarihOku(o, out d) ? d : default(DateTime);
         }
 
         /// <summary>bosNull true ise okunamayan tarih DBNull olarak döner (satıra boş tarih yazmak için).</summary>
-        public static object DtmX(this object o, bool bosNull)
+        public static object DtmX(object o, bool bosNull)
         {
             DateTime d;
             if (TarihOku(o, out d)) return d;
@@ -130,22 +130,22 @@ namespace VelroVia.Fonksiyon
 
         #region Metin ve sayı
         /// <summary>Soldan uzn karakter; kısa metin verilen karakterle sağdan doldurulur.</summary>
-        public static string LeftX(this string s, int uzn, char dolgu) 
+        public static string LeftX(object o, int uzn, char dolgu)
         {
-            s = s ?? ""; if (uzn <= 0) return "";
+            string s = StrX(o); if (uzn <= 0) return "";
             return s.Length >= uzn ? s.Substring(0, uzn) : s.PadRight(uzn, dolgu);
         }
 
-        public static string LeftX(this string s, int uzn)
+        public static string LeftX(object o, int uzn)
         {
-            s = s ?? ""; if (uzn <= 0) return "";
+            string s = StrX(o); if (uzn <= 0) return "";
             return s.Length > uzn ? s.Substring(0, uzn) : s;
         }
 
         /// <summary>Sağdan uzn karakter; kısa metin verilen karakterle soldan doldurulur.</summary>
-        public static string RightX(this string s, int uzn, char dolgu = ' ')
+        public static string RightX(this object o, int uzn, char dolgu = ' ')
         {
-            s = s ?? ""; if (uzn <= 0) return "";
+            string s = StrX(o); if (uzn <= 0) return "";
             return s.Length >= uzn ? s.Substring(s.Length - uzn) : s.PadLeft(uzn, dolgu);
         }
 
@@ -237,17 +237,17 @@ namespace VelroVia.Fonksiyon
         }
 
         /// <summary>Sayıyı bitlerine ayırır: dizinin i. elemanı i. bit açıksa 1'dir (64 eleman).</summary>
-        public static byte[] SayiCoz(this long sayi)
+        public static byte[] SayiCoz(long sayi)
         {
             byte[] b = new byte[64];
             for (int i = 0; i < 64; i++) b[i] = (byte)((sayi >> i) & 1L);
             return b;
         }
 
-        public static byte[] SayiCoz(this int sayi) => SayiCoz((long)(uint)sayi);
+        public static byte[] SayiCoz(int sayi) => SayiCoz((long)(uint)sayi);
 
         /// <summary>Tartılı (terazi) barkod mu: 13 haneli ve terazi öneklerinden biriyle başlar.</summary>
-        public static bool Tartili(this string barkod)
+        public static bool Tartili(string barkod)
         {
             double m = 0;
             return Tartili(barkod, ref m);
@@ -257,7 +257,7 @@ namespace VelroVia.Fonksiyon
         /// Tartılı barkodda miktarı 8-12. hanelerden okur: ağırlık önekinde gram olarak (/1000),
         /// adet önekinde adet olarak. Önekler parametrelerdeki terazi alanlarından okunur.
         /// </summary>
-        public static bool Tartili(this string barkod, ref double miktar)
+        public static bool Tartili(string barkod, ref double miktar)
         {
             string s = (barkod ?? "").Trim();
             if (s.Length != 13) return false;
@@ -272,7 +272,7 @@ namespace VelroVia.Fonksiyon
         }
 
         /// <summary>10 haneli vergi kimlik numarası algoritma kontrolü.</summary>
-        public static bool isVKN(this string vkn)
+        public static bool isVKN(string vkn)
         {
             string s = (vkn ?? "").Trim();
             if (s.Length != 10) return false;
@@ -289,7 +289,7 @@ namespace VelroVia.Fonksiyon
         }
 
         /// <summary>11 haneli T.C. kimlik numarası algoritma kontrolü. bosOlur true ise boş numara geçerli sayılır.</summary>
-        public static bool isTCKimlik(this string tc, bool bosOlur = false)
+        public static bool isTCKimlik(string tc, bool bosOlur = false)
         {
             string s = (tc ?? "").Trim();
             if (s.Length == 0) return bosOlur;

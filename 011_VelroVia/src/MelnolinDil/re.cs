@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using VelroVia.Fonksiyon;
 using System.IO;
 using System.Data;
-using Janus.Windows.GridEX.EditControls;
 using Dapper;
 using System.Xml;
 using VelroVia.MelnolinRapor;

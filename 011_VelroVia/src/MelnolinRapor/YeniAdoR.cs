@@ -6,7 +6,6 @@ using FastReport.Utils;
 using VelroVia.Fonksiyon;
 using static VelroVia.XmlSql;
 using static VelroVia.ZR;
-using Janus.Windows.GridEX.EditControls;
 using System.Linq;
 using Ionic.Zip;
 using System.Collections.Generic;

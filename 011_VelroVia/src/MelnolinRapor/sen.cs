@@ -157,7 +157,7 @@ namespace VelroVia.MelnolinRapor
         /// is none. A combined or undefined value has no matching field, so fi is null and the call
         /// throws.
         /// </summary>
-        public static string GetSValue(Enum value)
+        public static string GetSValue(this Enum value)
         {
             string result = null;
             FieldInfo fi = value.GetType().GetField(value.ToString());

@@ -59,7 +59,7 @@ namespace DevComponents.DotNetBar
         private void ShowMenu()
         {
             var menu = new ContextMenuStrip();
-            foreach (var item in SubItems)
+            foreach (BaseItem item in SubItems)
             {
                 if (!item.Visible) continue;
                 var it = item;

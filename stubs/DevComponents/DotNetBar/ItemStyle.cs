@@ -29,6 +29,7 @@ namespace DevComponents.DotNetBar
         public eStyleTextAlignment TextLineAlignment { get; set; } = eStyleTextAlignment.Center;
         public eBorderType Border { get; set; }
         public int BorderWidth { get; set; } = 1;
+        public int CornerDiameter { get; set; }
         public eBorderSide BorderSide { get; set; } = eBorderSide.All;
         public Image BackgroundImage { get; set; }
         public Font Font { get; set; }

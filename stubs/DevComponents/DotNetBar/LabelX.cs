@@ -9,20 +9,17 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     /// <summary>A label; markup in the text is shown as plain text.</summary>
-    public class LabelX : Label
+    public class LabelX : BaseItemControl
     {
         private StringAlignment textAlignment = StringAlignment.Near;
         private bool wordWrap;
 
         public LabelX()
         {
-            BackgroundStyle = new ElementStyle(this);
-            AutoSize = false;
-            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer, true);
+            TabStop = false;
         }
 
-        public ElementStyle BackgroundStyle { get; }
-        public eDotNetBarStyle Style { get; set; }
+        public Image Image { get; set; }
         public StringAlignment TextAlignment { get { return textAlignment; } set { textAlignment = value; Invalidate(); } }
         public eStyleTextAlignment TextLineAlignment { get; set; } = eStyleTextAlignment.Center;
         public bool WordWrap { get { return wordWrap; } set { wordWrap = value; Invalidate(); } }

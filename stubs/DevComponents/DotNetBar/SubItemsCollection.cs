@@ -5,48 +5,35 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Collections.ObjectModel;
 
 namespace DevComponents.DotNetBar
 {
     /// <summary>The items under an item or container.</summary>
-    public class SubItemsCollection : Collection<BaseItem>
+    public class SubItemsCollection : CollectionBase
     {
         private readonly object owner;
         internal event EventHandler Changed;
 
         public SubItemsCollection(object owner) { this.owner = owner; }
 
-        public void AddRange(BaseItem[] items) { foreach (var i in items) Add(i); }
+        public BaseItem this[int index] { get { return (BaseItem)List[index]; } set { List[index] = value; } }
 
         public BaseItem this[string name]
         {
-            get { foreach (var i in this) if (i.Name == name) return i; return null; }
+            get { foreach (BaseItem i in List) if (i.Name == name) return i; return null; }
         }
 
+        public int Add(BaseItem item) { return List.Add(item); }
+        public void AddRange(BaseItem[] items) { foreach (var i in items) List.Add(i); }
+        public void Insert(int index, BaseItem item) { List.Insert(index, item); }
+        public void Remove(BaseItem item) { List.Remove(item); }
+        public bool Contains(BaseItem item) { return List.Contains(item); }
         public bool Contains(string name) { return this[name] != null; }
+        public int IndexOf(BaseItem item) { return List.IndexOf(item); }
 
-        protected override void InsertItem(int index, BaseItem item)
-        {
-            base.InsertItem(index, item);
-            item.Parent = owner;
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
-        protected override void SetItem(int index, BaseItem item)
-        {
-            base.SetItem(index, item);
-            item.Parent = owner;
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
+        protected override void OnInsertComplete(int index, object value) { ((BaseItem)value).Parent = owner; Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnSetComplete(int index, object oldValue, object newValue) { ((BaseItem)newValue).Parent = owner; Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnRemoveComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
     }
 }

@@ -39,7 +39,7 @@ namespace DevComponents.DotNetBar
                 if (value == selected) return;
                 var old = selected;
                 selected = value;
-                foreach (var it in TabItems)
+                foreach (BaseItem it in TabItems)
                 {
                     var c = AttachedOf(it);
                     if (c != null) c.Visible = it == value;
@@ -59,7 +59,7 @@ namespace DevComponents.DotNetBar
 
         internal void SelectPanel(Control panel)
         {
-            foreach (var it in TabItems) if (AttachedOf(it) == panel) { SelectedItem = it; return; }
+            foreach (BaseItem it in TabItems) if (AttachedOf(it) == panel) { SelectedItem = it; return; }
         }
 
         internal void RebuildStrip()
@@ -69,7 +69,7 @@ namespace DevComponents.DotNetBar
             try
             {
                 strip.Controls.Clear();
-                foreach (var it in TabItems)
+                foreach (BaseItem it in TabItems)
                 {
                     it.Changed -= ItemChanged;
                     it.Changed += ItemChanged;
@@ -81,9 +81,9 @@ namespace DevComponents.DotNetBar
                 }
                 if (selected == null || !TabItems.Contains(selected))
                 {
-                    foreach (var it in TabItems) if (it.Visible) { SelectedItem = it; break; }
+                    foreach (BaseItem it in TabItems) if (it.Visible) { SelectedItem = it; break; }
                 }
-                else foreach (var it in TabItems) { var c = AttachedOf(it); if (c != null) c.Visible = it == selected; }
+                else foreach (BaseItem it in TabItems) { var c = AttachedOf(it); if (c != null) c.Visible = it == selected; }
                 UpdateStripLook();
             }
             finally { rebuilding = false; }

@@ -1,12 +1,995 @@
 // Stand-in for the Janus Windows controls library, which no package registry serves; written from the project's calls.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Globalization;
+using System.Linq;
 
 namespace Janus.Windows.GridEX
 {
+    /// <summary>A data grid built on the framework's DataGridView. RootTable.Columns decide the shown columns (made from
+    /// the data source's fields when the code defines none); GetValue/SetValue and the rows' cells read and write the
+    /// current values, including what the user typed; the edit, row and formatting events are raised as the user works.</summary>
     public class GridEX : DataGridView
     {
+        private GridEXTable rootTable;
+        private object dataSource;
+        private string dataMember = "";
+        private readonly Dictionary<GridEXColumn, DataGridViewColumn> map = new Dictionary<GridEXColumn, DataGridViewColumn>();
+        private readonly Dictionary<int, GridEXFormatStyle> rowStyles = new Dictionary<int, GridEXFormatStyle>();
+        private readonly Dictionary<string, object> filterValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private readonly HashSet<object> checkedItems = new HashSet<object>();
+        private bool inFilterRow, programmatic, building, addingRow;
+        private GridEXFilterCondition appliedCondition;
+        private int initDepth;
+        private InheritableBoolean allowEdit = InheritableBoolean.True, allowAddNew = InheritableBoolean.False, allowDelete = InheritableBoolean.False, rowHeaders;
+        private SelectionMode selectionMode;
+
+        public GridEX()
+        {
+            AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            RowHeadersVisible = false;
+            rootTable = new GridEXTable { GridEX = this };
+            AlternatingRowFormatStyle = NewStyle();
+            HeaderFormatStyle = NewStyle();
+            TableHeaderFormatStyle = NewStyle();
+            FilterRowFormatStyle = NewStyle();
+            SelectedFormatStyle = NewStyle();
+            SelectedInactiveFormatStyle = NewStyle();
+            RowFormatStyle = NewStyle();
+            TotalRowFormatStyle = NewStyle();
+            CardCaptionFormatStyle = NewStyle();
+            CardColumnHeaderFormatStyle = NewStyle();
+            FocusCellFormatStyle = NewStyle();
+            GroupRowFormatStyle = NewStyle();
+            GroupTotalRowFormatStyle = NewStyle();
+            Layouts = new GridEXLayoutCollection();
+            DropDowns = new GridEXDropDownCollection();
+            FormatStyles = new GridEXFormatStyleCollection();
+            FilterRow = new GridEXRow(this, -2, RowType.FilterRow);
+            DataError += (s, e) => e.ThrowException = false;
+        }
+
+        private GridEXFormatStyle NewStyle()
+        {
+            var st = new GridEXFormatStyle();
+            st.Changed += (s, e) => ApplyLook();
+            return st;
+        }
+
+        // ---------------------------------------------------------------- tables, columns, binding
+
+        public GridEXTable RootTable
+        {
+            get { return rootTable; }
+            set { rootTable = value ?? new GridEXTable(); rootTable.GridEX = this; ColumnsChanged(); }
+        }
+
+        public new object DataSource
+        {
+            get { return dataSource; }
+            set { SetDataBinding(value, dataMember); }
+        }
+
+        public new string DataMember
+        {
+            get { return dataMember; }
+            set { SetDataBinding(dataSource, value); }
+        }
+
+        public void SetDataBinding(object dataSource, string dataMember)
+        {
+            if (IsCurrentCellInEditMode) CancelEdit();
+            this.dataSource = dataSource;
+            this.dataMember = dataMember ?? "";
+            inFilterRow = false;
+            rowStyles.Clear();
+            if (dataSource != null && rootTable.Columns.All(c => c.Implicit)) AddFieldColumns();
+            BuildColumns();
+            base.DataSource = null;
+            base.DataMember = "";
+            if (dataSource != null)
+            {
+                base.DataSource = dataSource;
+                if (this.dataMember.Length > 0 && !(dataSource is DataTable)) base.DataMember = this.dataMember;
+            }
+            ApplySort();
+            ApplyFilter();
+            Bound?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal event EventHandler Bound;
+
+        /// <summary>Makes the columns from the fields of the data source.</summary>
+        public void RetrieveStructure()
+        {
+            building = true;
+            try { rootTable.Columns.Clear(); }
+            finally { building = false; }
+            AddFieldColumns();
+            BuildColumns();
+        }
+
+        private void AddFieldColumns()
+        {
+            var props = FieldProperties();
+            if (props == null) return;
+            building = true;
+            try
+            {
+                foreach (PropertyDescriptor p in props)
+                {
+                    if (typeof(IList).IsAssignableFrom(p.PropertyType) || rootTable.Columns.Find(p.Name) != null) continue;
+                    var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    var c = new GridEXColumn(p.Name) { DataMember = p.Name, Caption = p.DisplayName, DataTypeCode = Type.GetTypeCode(t) };
+                    if (t == typeof(bool)) c.ColumnType = ColumnType.CheckBox;
+                    rootTable.Columns.Add(c);
+                }
+            }
+            finally { building = false; }
+        }
+
+        private PropertyDescriptorCollection FieldProperties()
+        {
+            if (dataSource == null) return null;
+            try { return BindingHelp.Properties(dataSource, dataMember); }
+            catch { return null; }
+        }
+
+        internal void ColumnsChanged() { if (!building) BuildColumns(); }
+
+        private void BuildColumns()
+        {
+            if (initDepth > 0) return;
+            if (IsCurrentCellInEditMode) CancelEdit();
+            building = true;
+            try
+            {
+                Columns.Clear();
+                map.Clear();
+                var props = FieldProperties();
+                foreach (var c in rootTable.Columns)
+                {
+                    if (c.DataTypeCode == TypeCode.String && props != null && c.DataMember.Length > 0)
+                    {
+                        var p = props.Find(c.DataMember, true);
+                        if (p != null) c.DataTypeCode = Type.GetTypeCode(Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+                    }
+                    DataGridViewColumn col;
+                    if (c.IsCheckBox) col = new DataGridViewCheckBoxColumn();
+                    else if (c.ButtonStyle == ButtonStyle.ButtonCell) col = new DataGridViewButtonColumn();
+                    else col = new DataGridViewTextBoxColumn();
+                    col.Name = c.Key;
+                    col.Tag = c;
+                    map[c] = col;
+                    Columns.Add(col);
+                    UpdateColumn(c, col);
+                }
+                foreach (var c in rootTable.Columns.OrderBy(x => x.Position))
+                {
+                    var col = map[c];
+                    int pos = Math.Max(0, Math.Min(Columns.Count - 1, c.Position));
+                    col.DisplayIndex = pos;
+                }
+            }
+            finally { building = false; }
+            rowStyles.Clear();
+        }
+
+        internal void ColumnChanged(GridEXColumn c)
+        {
+            DataGridViewColumn col;
+            if (building || !map.TryGetValue(c, out col)) return;
+            bool wantCheck = c.IsCheckBox;
+            if (wantCheck != col is DataGridViewCheckBoxColumn || (c.ButtonStyle == ButtonStyle.ButtonCell) != col is DataGridViewButtonColumn) { BuildColumns(); return; }
+            UpdateColumn(c, col);
+        }
+
+        private void UpdateColumn(GridEXColumn c, DataGridViewColumn col)
+        {
+            bool wasBuilding = building;
+            building = true;
+            try
+            {
+                col.DataPropertyName = c.BoundMode == ColumnBoundMode.Unbound && !c.Implicit && c.DataMember.Length == 0 ? "" : c.DataMember;
+                col.HeaderText = c.Caption;
+                col.Visible = c.Visible;
+                if (c.Width > 0) col.Width = Math.Max(col.MinimumWidth, c.Width);
+                col.ReadOnly = c.EditType == EditType.NoEdit || !c.Selectable;
+                col.DefaultCellStyle.Format = c.FormatString;
+                if (c.TextAlignment != TextAlignment.Empty) col.DefaultCellStyle.Alignment = ToAlignment(c.TextAlignment);
+                if (col is DataGridViewTextBoxColumn t && c.MaxLength > 0) t.MaxInputLength = c.MaxLength;
+                if (col is DataGridViewCheckBoxColumn k)
+                {
+                    k.TrueValue = c.CheckBoxTrueValue;
+                    k.FalseValue = c.CheckBoxFalseValue;
+                }
+                if (col is DataGridViewButtonColumn b) { b.Text = c.ButtonText; b.UseColumnTextForButtonValue = c.ButtonText.Length > 0 && c.DataMember.Length == 0; }
+                if (c.HasValueList) col.ValueType = null;
+            }
+            finally { building = wasBuilding; }
+            Invalidate();
+        }
+
+        internal static DataGridViewContentAlignment ToAlignment(TextAlignment a)
+        {
+            return a == TextAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : a == TextAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        private GridEXColumn ColumnOf(int dgvColumnIndex)
+        {
+            return dgvColumnIndex >= 0 && dgvColumnIndex < Columns.Count ? Columns[dgvColumnIndex].Tag as GridEXColumn : null;
+        }
+
+        private CurrencyManager Manager
+        {
+            get
+            {
+                if (dataSource == null || BindingContext == null) return null;
+                try { return BindingContext[base.DataSource, base.DataMember] as CurrencyManager; } catch { return null; }
+            }
+        }
+
+        // ---------------------------------------------------------------- settings (look)
+
+        public InheritableBoolean AllowEdit { get { return allowEdit; } set { allowEdit = value; ReadOnly = value == InheritableBoolean.False; } }
+        public InheritableBoolean AllowAddNew { get { return allowAddNew; } set { allowAddNew = value; AllowUserToAddRows = value == InheritableBoolean.True; } }
+        public InheritableBoolean AllowDelete { get { return allowDelete; } set { allowDelete = value; AllowUserToDeleteRows = value == InheritableBoolean.True; } }
+        public InheritableBoolean RowHeaders { get { return rowHeaders; } set { rowHeaders = value; RowHeadersVisible = value == InheritableBoolean.True; } }
+        public InheritableBoolean AllowRemoveColumns { get; set; }
+        public bool AllowColumnDrag { get { return AllowUserToOrderColumns; } set { AllowUserToOrderColumns = value; } }
+        public InheritableBoolean TotalRow { get; set; }
+        public InheritableBoolean ColumnSetHeaders { get; set; }
+        public InheritableBoolean TableHeaders { get; set; }
+        public bool AllowCardSizing { get; set; }
+        public bool AlternatingColors { get; set; }
+        public bool ColumnAutoResize { get { return AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill; } set { AutoSizeColumnsMode = value ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None; } }
+        public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
+        public bool GroupByBoxVisible { get; set; }
+        public bool RecordNavigator { get; set; }
+        public bool Hierarchical { get; set; }
+        public bool DynamicFiltering { get; set; }
+        public bool AutomaticSort { get; set; } = true;
+        public bool AutoEdit { get { return EditMode == DataGridViewEditMode.EditOnEnter; } set { EditMode = value ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditOnKeystrokeOrF2; } }
+        public bool SelectOnExpand { get; set; }
+        public bool ExpandableCards { get; set; }
+        public FocusStyle FocusStyle { get; set; }
+        public FocusCellDisplayMode FocusCellDisplayMode { get; set; }
+        public GridLineStyle GridLineStyle { get; set; }
+        public GridLines GridLines { get; set; }
+        public Color GridLineColor { get { return GridColor; } set { GridColor = value; } }
+        public VisualStyle VisualStyle { get; set; }
+        public EnterKeyBehavior EnterKeyBehavior { get; set; }
+        public NewRowPosition NewRowPosition { get; set; }
+        public NewRowEnterKeyBehavior NewRowEnterKeyBehavior { get; set; }
+        public FilterMode FilterMode { get; set; }
+        public FilterRowUpdateMode FilterRowUpdateMode { get; set; }
+        public FilterRowButtonStyle FilterRowButtonStyle { get; set; }
+        public FilterConditionOperator DefaultFilterRowComparison { get; set; }
+        public UpdateMode UpdateMode { get; set; }
+        public HideSelection HideSelection { get; set; }
+        public GroupMode GroupMode { get; set; }
+        public GroupTotals GroupTotals { get; set; }
+        public CellSelectionMode CellSelectionMode { get; set; }
+        public BoundMode BoundMode { get; set; }
+        public View View { get; set; }
+        public CardViewGridlines CardViewGridlines { get; set; }
+        public int CardSpacing { get; set; }
+        public int CardWidth { get; set; }
+        public string BuiltInTextsData { get; set; }
+        public string SettingsKey { get; set; }
+        public new SelectionMode SelectionMode
+        {
+            get { return selectionMode; }
+            set { selectionMode = value; MultiSelect = value == SelectionMode.MultipleSelection; }
+        }
+
+        public GridEXFormatStyle AlternatingRowFormatStyle { get; }
+        public GridEXFormatStyle HeaderFormatStyle { get; }
+        public GridEXFormatStyle TableHeaderFormatStyle { get; }
+        public GridEXFormatStyle FilterRowFormatStyle { get; }
+        public GridEXFormatStyle SelectedFormatStyle { get; }
+        public GridEXFormatStyle SelectedInactiveFormatStyle { get; }
+        public GridEXFormatStyle RowFormatStyle { get; }
+        public GridEXFormatStyle TotalRowFormatStyle { get; }
+        public GridEXFormatStyle CardCaptionFormatStyle { get; }
+        public GridEXFormatStyle CardColumnHeaderFormatStyle { get; }
+        public GridEXFormatStyle FocusCellFormatStyle { get; }
+        public GridEXFormatStyle GroupRowFormatStyle { get; }
+        public GridEXFormatStyle GroupTotalRowFormatStyle { get; }
+        public GridEXFormatStyleCollection FormatStyles { get; }
+        public GridEXLayoutCollection Layouts { get; }
+        public GridEXLayout DesignTimeLayout { get; set; }
+        public GridEXDropDownCollection DropDowns { get; }
+
+        private void ApplyLook()
+        {
+            var alt = new DataGridViewCellStyle();
+            if (AlternatingColors) AlternatingRowFormatStyle.ApplyTo(alt, Font);
+            AlternatingRowsDefaultCellStyle = alt;
+            var head = new DataGridViewCellStyle(ColumnHeadersDefaultCellStyle);
+            HeaderFormatStyle.ApplyTo(head, Font);
+            ColumnHeadersDefaultCellStyle = head;
+            var row = new DataGridViewCellStyle(RowsDefaultCellStyle);
+            RowFormatStyle.ApplyTo(row, Font);
+            SelectedFormatStyle.ApplyTo(row, Font);
+            RowsDefaultCellStyle = row;
+        }
+
+        public void LoadLayoutFile(System.IO.Stream stream) { }
+        public void SaveLayoutFile(System.IO.Stream stream) { }
+
+        public void ShowFieldChooser() { ShowFieldChooser(FindForm()); }
+
+        /// <summary>Lets the user tick the columns to show.</summary>
+        public void ShowFieldChooser(IWin32Window owner)
+        {
+            using (var f = new Form { Text = "Kolonlar", Size = new Size(240, 360), StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.SizableToolWindow })
+            {
+                var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+                var cols = rootTable.Columns.Where(c => c.ShowInFieldChooser).ToList();
+                foreach (var c in cols) list.Items.Add(c.Caption.Length > 0 ? c.Caption : c.Key, c.Visible);
+                list.ItemCheck += (s, e) => cols[e.Index].Visible = e.NewValue == CheckState.Checked;
+                f.Controls.Add(list);
+                f.ShowDialog(owner);
+            }
+        }
+
+        // ---------------------------------------------------------------- rows and values
+
+        public new GridEXRow CurrentRow
+        {
+            get
+            {
+                if (inFilterRow) return FilterRow;
+                var c = CurrentCell;
+                if (c == null) return null;
+                return RowAt(c.RowIndex);
+            }
+        }
+
+        public GridEXRow FilterRow { get; }
+
+        private GridEXRow RowAt(int index)
+        {
+            if (index < 0 || index >= Rows.Count) return null;
+            return new GridEXRow(this, index, Rows[index].IsNewRow ? RowType.NewRecord : RowType.Record);
+        }
+
+        public GridEXRow GetRow() { return CurrentRow; }
+        public GridEXRow GetRow(int position) { return RowAt(position); }
+
+        public GridEXRow[] GetRows()
+        {
+            var l = new List<GridEXRow>();
+            for (int i = 0; i < Rows.Count; i++) if (!Rows[i].IsNewRow && Rows[i].Visible) l.Add(RowAt(i));
+            return l.ToArray();
+        }
+
+        public GridEXRow[] GetDataRows() { return GetRows(); }
+
+        public GridEXRow[] GetCheckedRows() { return GetRows().Where(r => r.IsChecked).ToArray(); }
+
+        public int RecordCount { get { int n = 0; for (int i = 0; i < Rows.Count; i++) if (!Rows[i].IsNewRow && Rows[i].Visible) n++; return n; } }
+        public new int RowCount { get { return RecordCount; } }
+
+        public GridEXSelectedItemCollection SelectedItems
+        {
+            get
+            {
+                var l = new GridEXSelectedItemCollection();
+                var idx = new SortedSet<int>();
+                foreach (DataGridViewRow r in SelectedRows) idx.Add(r.Index);
+                foreach (DataGridViewCell c in SelectedCells) idx.Add(c.RowIndex);
+                if (idx.Count == 0 && CurrentCell != null) idx.Add(CurrentCell.RowIndex);
+                foreach (int i in idx) { var r = RowAt(i); if (r != null && r.RowType == RowType.Record) l.Add(new GridEXSelectedItem(r)); }
+                return l;
+            }
+        }
+
+        internal bool IsSelected(GridEXRow row) { return row.RowIndex >= 0 && row.RowIndex < Rows.Count && Rows[row.RowIndex].Selected; }
+
+        /// <summary>Position of the current row; -2 moves to the filter row.</summary>
+        public int Row
+        {
+            get { return inFilterRow ? -2 : CurrentCell == null ? -1 : CurrentCell.RowIndex; }
+            set
+            {
+                if (value == -2) { inFilterRow = true; return; }
+                inFilterRow = false;
+                if (value < 0 || value >= Rows.Count) return;
+                int col = CurrentCell != null ? CurrentCell.ColumnIndex : FirstVisibleColumn();
+                if (col >= 0 && Rows[value].Visible) CurrentCell = Rows[value].Cells[col];
+            }
+        }
+
+        /// <summary>Index (in RootTable.Columns) of the current column.</summary>
+        public int Col
+        {
+            get { var c = CurrentColumn; return c == null ? -1 : c.Index; }
+            set
+            {
+                if (value < 0 || value >= rootTable.Columns.Count) return;
+                DataGridViewColumn col;
+                if (!map.TryGetValue(rootTable.Columns[value], out col) || !col.Visible) return;
+                int row = CurrentCell != null ? CurrentCell.RowIndex : 0;
+                if (row >= 0 && row < Rows.Count) CurrentCell = Rows[row].Cells[col.Index];
+            }
+        }
+
+        public GridEXColumn CurrentColumn
+        {
+            get { return CurrentCell == null ? null : ColumnOf(CurrentCell.ColumnIndex); }
+            set { if (value != null) Col = value.Index; }
+        }
+
+        private int FirstVisibleColumn()
+        {
+            var c = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+            return c == null ? -1 : c.Index;
+        }
+
+        public void MoveFirst() { MoveToRow(0, 1); }
+        public void MoveLast() { MoveToRow(Rows.Count - 1, -1); }
+        public void MoveNext() { MoveToRow((CurrentCell?.RowIndex ?? -1) + 1, 1); }
+        public void MovePrevious() { MoveToRow((CurrentCell?.RowIndex ?? 1) - 1, -1); }
+
+        private void MoveToRow(int i, int step)
+        {
+            inFilterRow = false;
+            for (; i >= 0 && i < Rows.Count; i += step)
+            {
+                if (!Rows[i].Visible || (Rows[i].IsNewRow && step > 0 && i > 0)) continue;
+                int col = CurrentCell != null ? CurrentCell.ColumnIndex : FirstVisibleColumn();
+                if (col < 0) return;
+                CurrentCell = Rows[i].Cells[col];
+                return;
+            }
+        }
+
+        public object GetValue(string columnKey) { var r = CurrentRow; return r == null ? null : ReadCell(r, rootTable.Columns.Find(columnKey), columnKey); }
+        public object GetValue(GridEXColumn column) { var r = CurrentRow; return r == null || column == null ? null : ReadCell(r, column, column.Key); }
+        public object GetValue(int columnIndex) { return GetValue(rootTable.Columns[columnIndex]); }
+
+        public void SetValue(string columnKey, object value) { var r = CurrentRow; if (r != null) WriteCell(r, rootTable.Columns.Find(columnKey), columnKey, value); }
+        public void SetValue(GridEXColumn column, object value) { var r = CurrentRow; if (r != null && column != null) WriteCell(r, column, column.Key, value); }
+        public void SetValue(int columnIndex, object value) { SetValue(rootTable.Columns[columnIndex], value); }
+
+        internal object DataItemAt(GridEXRow row)
+        {
+            int i = row.RowIndex;
+            if (i < 0 || i >= Rows.Count || Rows[i].IsNewRow) return null;
+            try { return Rows[i].DataBoundItem; } catch { return null; }
+        }
+
+        internal object ReadCell(GridEXRow row, GridEXColumn column, string key)
+        {
+            if (row.RowType == RowType.FilterRow) { object f; return filterValues.TryGetValue(key ?? "", out f) ? f : null; }
+            int i = row.RowIndex;
+            if (i < 0 || i >= Rows.Count) return null;
+            DataGridViewColumn col;
+            if (column != null && map.TryGetValue(column, out col))
+            {
+                var cell = Rows[i].Cells[col.Index];
+                if (CurrentCell == cell && IsCurrentCellInEditMode && IsCurrentCellDirty && !(col is DataGridViewCheckBoxColumn))
+                {
+                    object parsed;
+                    if (TryParse(cell.EditedFormattedValue, column, out parsed)) return parsed;
+                }
+                return cell.Value ?? (col.DataPropertyName.Length > 0 && dataSource != null ? (object)DBNull.Value : null);
+            }
+            var item = DataItemAt(row);
+            if (item == null) return null;
+            var p = TypeDescriptor.GetProperties(item).Find(column?.DataMember ?? key, true);
+            return p?.GetValue(item);
+        }
+
+        internal void WriteCell(GridEXRow row, GridEXColumn column, string key, object value)
+        {
+            if (row.RowType == RowType.FilterRow)
+            {
+                if (value == null || value is DBNull || (value is string s && s.Length == 0)) filterValues.Remove(key ?? ""); else filterValues[key ?? ""] = value;
+                ApplyFilter();
+                return;
+            }
+            int i = row.RowIndex;
+            if (i < 0 || i >= Rows.Count) return;
+            programmatic = true;
+            try
+            {
+                var item = DataItemAt(row);
+                string member = column != null ? column.DataMember : key;
+                var p = item == null || string.IsNullOrEmpty(member) ? null : TypeDescriptor.GetProperties(item).Find(member, true);
+                if (p != null && !p.IsReadOnly)
+                {
+                    p.SetValue(item, ConvertTo(value, p.PropertyType));
+                    InvalidateRow(i);
+                    return;
+                }
+                DataGridViewColumn col;
+                if (column != null && map.TryGetValue(column, out col))
+                {
+                    var cell = Rows[i].Cells[col.Index];
+                    if (CurrentCell == cell && IsCurrentCellInEditMode) CancelEdit();
+                    cell.Value = value;
+                }
+            }
+            finally { programmatic = false; }
+        }
+
+        internal static object ConvertTo(object value, Type type)
+        {
+            var t = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value is DBNull)
+                return type == typeof(object) || !type.IsValueType || Nullable.GetUnderlyingType(type) != null ? (type == typeof(object) ? (object)DBNull.Value : null) : null;
+            if (t.IsInstanceOfType(value) || t == typeof(object)) return value;
+            try
+            {
+                if (t.IsEnum) return Enum.ToObject(t, Convert.ToInt64(value));
+                if (value is string s && s.Trim().Length == 0 && t != typeof(string)) return null;
+                return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
+            }
+            catch { return value; }
+        }
+
+        internal static bool SameValue(object a, object b)
+        {
+            if (a is DBNull) a = null;
+            if (b is DBNull) b = null;
+            if (a == null || b == null) return a == null && b == null;
+            if (a.Equals(b)) return true;
+            return GridEXFilterCondition.Compare(a, b) == 0 && Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture) || (IsNumeric(a) && IsNumeric(b) && Convert.ToDouble(a) == Convert.ToDouble(b));
+        }
+
+        private static bool IsNumeric(object o) { return o is byte || o is short || o is int || o is long || o is decimal || o is double || o is float || o is sbyte || o is ushort || o is uint || o is ulong; }
+
+        private bool TryParse(object formatted, GridEXColumn column, out object value)
+        {
+            value = formatted;
+            DataGridViewColumn col;
+            if (!map.TryGetValue(column, out col)) return false;
+            if (column.HasValueList)
+            {
+                string text = Convert.ToString(formatted);
+                foreach (var it in column.ValueList) if (it.Text == text) { value = it.Value; return true; }
+            }
+            var type = col.ValueType ?? typeof(string);
+            if (formatted is string str)
+            {
+                if (str.Length == 0) { value = type == typeof(string) ? (object)"" : DBNull.Value; return true; }
+                var v = ConvertTo(str, type);
+                if (v is string && type != typeof(string)) return false;
+                value = v;
+            }
+            return true;
+        }
+
+        internal bool IsChecked(GridEXRow row)
+        {
+            var sel = rootTable.Columns.FirstOrDefault(c => c.ActAsSelector);
+            if (sel != null && map.ContainsKey(sel)) { var v = ReadCell(row, sel, sel.Key); return v is bool b ? b : SameValue(v, sel.CheckBoxTrueValue); }
+            return checkedItems.Contains(DataItemAt(row) ?? row.RowIndex);
+        }
+
+        internal void SetChecked(GridEXRow row, bool value)
+        {
+            var sel = rootTable.Columns.FirstOrDefault(c => c.ActAsSelector);
+            if (sel != null && map.ContainsKey(sel)) { WriteCell(row, sel, sel.Key, value ? sel.CheckBoxTrueValue : sel.CheckBoxFalseValue); return; }
+            object k = DataItemAt(row) ?? row.RowIndex;
+            if (value) checkedItems.Add(k); else checkedItems.Remove(k);
+        }
+
+        internal void DeleteRow(GridEXRow row)
+        {
+            if (row.RowType != RowType.Record || row.RowIndex < 0 || row.RowIndex >= Rows.Count) return;
+            if (IsCurrentCellInEditMode) CancelEdit();
+            Rows.RemoveAt(row.RowIndex);
+            rowStyles.Clear();
+        }
+
+        internal void CommitRow(GridEXRow row)
+        {
+            if (IsCurrentCellInEditMode) EndEdit();
+            (DataItemAt(row) as IEditableObject)?.EndEdit();
+            InvalidateRow(row.RowIndex);
+        }
+
+        /// <summary>Total of a column over the shown records that meet the condition (all when null).</summary>
+        public object GetTotal(GridEXColumn column, AggregateFunction function) { return GetTotal(column, function, null); }
+
+        public object GetTotal(GridEXColumn column, AggregateFunction function, GridEXFilterCondition condition)
+        {
+            int n = 0; double sum = 0; double? min = null, max = null;
+            foreach (var r in GetRows())
+            {
+                if (condition != null && !condition.Matches(r)) continue;
+                object v = column == null ? null : r.Cells[column].Value;
+                if (function == AggregateFunction.Count) { n++; continue; }
+                if (v == null || v is DBNull) continue;
+                double d;
+                try { d = Convert.ToDouble(v, CultureInfo.CurrentCulture); } catch { continue; }
+                n++; sum += d;
+                min = min.HasValue ? Math.Min(min.Value, d) : d;
+                max = max.HasValue ? Math.Max(max.Value, d) : d;
+            }
+            switch (function)
+            {
+                case AggregateFunction.Count: return n;
+                case AggregateFunction.Average: return n == 0 ? 0.0 : sum / n;
+                case AggregateFunction.Min: return min ?? 0.0;
+                case AggregateFunction.Max: return max ?? 0.0;
+                default: return sum;
+            }
+        }
+
+        // ---------------------------------------------------------------- editing the data
+
+        /// <summary>Adds a row to an unbound grid, with the values in column order.</summary>
+        public GridEXRow AddItem(params object[] values)
+        {
+            if (Columns.Count == 0) return null;
+            programmatic = true;
+            try
+            {
+                int i = Rows.Add();
+                for (int k = 0; k < values.Length && k < rootTable.Columns.Count; k++)
+                {
+                    DataGridViewColumn col;
+                    if (map.TryGetValue(rootTable.Columns[k], out col)) Rows[i].Cells[col.Index].Value = values[k];
+                }
+                return RowAt(i);
+            }
+            finally { programmatic = false; }
+        }
+
+        public void ClearItems()
+        {
+            if (base.DataSource == null) Rows.Clear();
+        }
+
+        public void UpdateData()
+        {
+            if (IsCurrentCellInEditMode) EndEdit();
+            try { Manager?.EndCurrentEdit(); } catch { }
+        }
+
+        public void CancelCurrentEdit()
+        {
+            if (IsCurrentCellInEditMode) CancelEdit();
+            try { Manager?.CancelCurrentEdit(); } catch { }
+            addingRow = false;
+            Invalidate();
+        }
+
+        public void Refetch()
+        {
+            rowStyles.Clear();
+            try { Manager?.Refresh(); } catch { }
+            Invalidate();
+        }
+
+        /// <summary>Deletes the current row (the selected rows when several are selected), raising DeletingRecord and RecordsDeleted.</summary>
+        public void Delete()
+        {
+            var rows = SelectedItems.Select(s => s.GetRow()).Where(r => r.RowType == RowType.Record).OrderByDescending(r => r.RowIndex).ToList();
+            if (rows.Count == 0) return;
+            bool any = false;
+            foreach (var r in rows)
+            {
+                var e = new RowActionCancelEventArgs(r);
+                DeletingRecord?.Invoke(this, e);
+                if (e.Cancel) continue;
+                if (IsCurrentCellInEditMode) CancelEdit();
+                Rows.RemoveAt(r.RowIndex);
+                any = true;
+            }
+            if (any) RecordsDeleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void SelectCurrentCellText()
+        {
+            if (CurrentCell == null) return;
+            BeginEdit(true);
+        }
+
+        public void BeginInit() { initDepth++; }
+        public void EndInit()
+        {
+            if (initDepth > 0) initDepth--;
+            if (initDepth == 0) { BuildColumns(); ApplyLook(); }
+        }
+
+        // ---------------------------------------------------------------- sorting and filtering
+
+        internal void ApplySort()
+        {
+            if (rootTable.SortKeys.Count == 0 && rootTable.Groups.Count == 0) return;
+            var parts = new List<string>();
+            foreach (var g in rootTable.Groups) if (g.Column != null && g.Column.DataMember.Length > 0) parts.Add("[" + g.Column.DataMember + "]" + (g.SortOrder == System.Windows.Forms.SortOrder.Descending ? " DESC" : ""));
+            foreach (var k in rootTable.SortKeys) if (k.Column != null && k.Column.DataMember.Length > 0 && k.SortOrder != System.Windows.Forms.SortOrder.None) parts.Add("[" + k.Column.DataMember + "]" + (k.SortOrder == System.Windows.Forms.SortOrder.Descending ? " DESC" : ""));
+            string sort = string.Join(", ", parts);
+            try
+            {
+                if (base.DataSource is BindingSource bs) { if (bs.SupportsSorting) bs.Sort = sort; }
+                else if (View0 is DataView dv) dv.Sort = sort;
+            }
+            catch { }
+        }
+
+        private object View0
+        {
+            get
+            {
+                if (base.DataSource == null) return null;
+                try { return BindingHelp.List(base.DataSource, base.DataMember); } catch { return null; }
+            }
+        }
+
+        internal void RemoveFilter()
+        {
+            filterValues.Clear();
+            appliedCondition = null;
+            foreach (var c in rootTable.Columns) c.NullText = "";
+            ApplyFilter();
+        }
+
+        /// <summary>Shows only the rows whose values meet the filter-row values, each column compared with its FilterRowComparison.</summary>
+        private void ApplyFilter()
+        {
+            var parts = new List<string>();
+            foreach (var kv in filterValues)
+            {
+                var c = rootTable.Columns.Find(kv.Key);
+                string member = c != null && c.DataMember.Length > 0 ? c.DataMember : kv.Key;
+                var op = c != null ? c.FilterRowComparison : DefaultFilterRowComparison == FilterConditionOperator.Contains ? ConditionOperator.Contains : ConditionOperator.Equal;
+                parts.Add(FilterExpression(member, op, kv.Value, c == null || c.DataTypeCode == TypeCode.String));
+            }
+            if (appliedCondition != null) appliedCondition.AddExpressions(parts);
+            string filter = string.Join(" AND ", parts);
+            try
+            {
+                if (base.DataSource is BindingSource bs) { if (bs.SupportsFiltering) bs.Filter = filter; }
+                else if (View0 is DataView dv) dv.RowFilter = filter;
+            }
+            catch { }
+            rowStyles.Clear();
+        }
+
+        /// <summary>Shows only the rows that meet the condition (none: all rows).</summary>
+        internal void ApplyCondition(GridEXFilterCondition condition) { appliedCondition = condition; ApplyFilter(); }
+
+        internal static string FilterExpression(string member, ConditionOperator op, object value, bool isText)
+        {
+            string col = "[" + member.Replace("]", "\\]") + "]";
+            if (op == ConditionOperator.Contains || op == ConditionOperator.BeginsWith)
+            {
+                string s = Convert.ToString(value).Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+                return (isText ? col : "CONVERT(" + col + ", 'System.String')") + " LIKE '" + (op == ConditionOperator.BeginsWith ? "" : "%") + s + "%'";
+            }
+            string lit = value is DateTime d ? "#" + d.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#"
+                : value is bool b ? (b ? "true" : "false")
+                : value is string str ? "'" + str.Replace("'", "''") + "'"
+                : Convert.ToString(value, CultureInfo.InvariantCulture);
+            string o = op == ConditionOperator.NotEqual ? "<>" : op == ConditionOperator.GreaterThan ? ">" : op == ConditionOperator.LessThan ? "<" : "=";
+            return col + " " + o + " " + lit;
+        }
+
+        // ---------------------------------------------------------------- events
+
+        public new event ColumnActionEventHandler CellValueChanged;
+        public event ColumnActionEventHandler CellUpdated;
+        public event ColumnActionEventHandler CellEdited;
+        public event ColumnActionEventHandler ColumnButtonClick;
+        public event EditingCellEventHandler EditingCell;
+        public event UpdatingCellEventHandler UpdatingCell;
+        public event RowLoadEventHandler FormattingRow;
+        public event RowActionEventHandler RowDoubleClick;
+        public event RowActionCancelEventHandler DeletingRecord;
+        public event CancelEventHandler AddingRecord;
+        public event EventHandler RecordAdded;
+        public event EventHandler RecordUpdated;
+        public event EventHandler RecordsDeleted;
+
+        private bool rowDirty;
+
+        // The filter row is left when the user clicks or types in the grid.
+        protected override void OnMouseDown(MouseEventArgs e) { inFilterRow = false; base.OnMouseDown(e); }
+        protected override void OnKeyDown(KeyEventArgs e) { inFilterRow = false; base.OnKeyDown(e); }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            var c = ColumnOf(e.ColumnIndex);
+            if (c != null && EditingCell != null)
+            {
+                var a = new EditingCellEventArgs(c, Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                EditingCell(this, a);
+                if (a.Cancel) { e.Cancel = true; return; }
+            }
+            if (Rows[e.RowIndex].IsNewRow) addingRow = true;
+            base.OnCellBeginEdit(e);
+        }
+
+        protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+            base.OnCellParsing(e);
+            var c = ColumnOf(e.ColumnIndex);
+            if (c == null) return;
+            object value;
+            if (!e.ParsingApplied && TryParse(e.Value, c, out value)) { e.Value = value; e.ParsingApplied = true; }
+            if (UpdatingCell == null) return;
+            object initial = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            var a = new UpdatingCellEventArgs(c, initial, e.Value);
+            UpdatingCell(this, a);
+            e.Value = a.Cancel ? initial : a.Value;
+            e.ParsingApplied = true;
+        }
+
+        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        {
+            base.OnCurrentCellDirtyStateChanged(e);
+            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            rowStyles.Remove(e.RowIndex);
+            if (programmatic || building || e.RowIndex < 0) return;
+            var c = ColumnOf(e.ColumnIndex);
+            if (c == null) return;
+            rowDirty = true;
+            CellValueChanged?.Invoke(this, new ColumnActionEventArgs(c));
+            CellUpdated?.Invoke(this, new ColumnActionEventArgs(c));
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            base.OnCellEndEdit(e);
+            var c = ColumnOf(e.ColumnIndex);
+            if (c != null) CellEdited?.Invoke(this, new ColumnActionEventArgs(c));
+        }
+
+        protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
+        {
+            if (addingRow && rowDirty && AddingRecord != null)
+            {
+                var a = new CancelEventArgs();
+                AddingRecord(this, a);
+                if (a.Cancel) { e.Cancel = true; return; }
+            }
+            base.OnRowValidating(e);
+        }
+
+        protected override void OnRowValidated(DataGridViewCellEventArgs e)
+        {
+            base.OnRowValidated(e);
+            if (!rowDirty) { addingRow = false; return; }
+            bool added = addingRow;
+            rowDirty = false; addingRow = false;
+            try { Manager?.EndCurrentEdit(); } catch { }
+            if (added) RecordAdded?.Invoke(this, EventArgs.Empty); else RecordUpdated?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            addingRow = true;
+            base.OnUserAddedRow(e);
+        }
+
+        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        {
+            var r = RowAt(e.Row.Index);
+            if (r != null && DeletingRecord != null)
+            {
+                var a = new RowActionCancelEventArgs(r);
+                DeletingRecord(this, a);
+                if (a.Cancel) { e.Cancel = true; return; }
+            }
+            base.OnUserDeletingRow(e);
+        }
+
+        protected override void OnUserDeletedRow(DataGridViewRowEventArgs e)
+        {
+            base.OnUserDeletedRow(e);
+            rowStyles.Clear();
+            RecordsDeleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellDoubleClick(e);
+            if (e.RowIndex >= 0) { var r = RowAt(e.RowIndex); if (r != null) RowDoubleClick?.Invoke(this, new RowActionEventArgs(r)); }
+        }
+
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellContentClick(e);
+            var c = ColumnOf(e.ColumnIndex);
+            if (e.RowIndex >= 0 && c != null && c.ButtonStyle == ButtonStyle.ButtonCell) ColumnButtonClick?.Invoke(this, new ColumnActionEventArgs(c));
+        }
+
+        private const int EllipsisWidth = 18;
+
+        private static bool HasEllipsis(GridEXColumn c) { return c != null && (c.ButtonStyle == ButtonStyle.Ellipsis || c.ButtonStyle == ButtonStyle.DropDown); }
+
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            var c = ColumnOf(e.ColumnIndex);
+            if (e.RowIndex < 0 || !HasEllipsis(c)) return;
+            var r = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            if (e.X >= r.Width - EllipsisWidth) ColumnButtonClick?.Invoke(this, new ColumnActionEventArgs(c));
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            // F4 on a column with a button presses it.
+            if (e.KeyCode == Keys.F4 && CurrentCell != null)
+            {
+                var c = ColumnOf(CurrentCell.ColumnIndex);
+                if (HasEllipsis(c)) { ColumnButtonClick?.Invoke(this, new ColumnActionEventArgs(c)); return true; }
+            }
+            if (e.KeyCode == Keys.Enter && EnterKeyBehavior != EnterKeyBehavior.None && CurrentCell != null && !e.Control && !e.Alt)
+            {
+                if (IsCurrentCellInEditMode) EndEdit();
+                int col = CurrentCell.ColumnIndex, row = CurrentCell.RowIndex;
+                var next = Columns.GetNextColumn(Columns[col], DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+                if (next != null) { CurrentCell = Rows[row].Cells[next.Index]; return true; }
+                if (row + 1 < Rows.Count) { int first = FirstVisibleColumn(); if (first >= 0) CurrentCell = Rows[row + 1].Cells[first]; return true; }
+                return true;
+            }
+            return base.ProcessDataGridViewKey(e);
+        }
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex < 0) return;
+            var c = ColumnOf(e.ColumnIndex);
+            if (!HasEllipsis(c)) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            var b = new Rectangle(e.CellBounds.Right - EllipsisWidth, e.CellBounds.Top + 1, EllipsisWidth - 1, e.CellBounds.Height - 3);
+            ButtonRenderer.DrawButton(e.Graphics, b, c.ButtonStyle == ButtonStyle.DropDown ? "v" : "...", Font, false, System.Windows.Forms.VisualStyles.PushButtonState.Normal);
+            e.Handled = true;
+        }
+
+        /// <summary>Shows the value-list text of a cell, and the row look set in FormattingRow.</summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            if (e.RowIndex < 0 || e.RowIndex >= Rows.Count) return;
+            var c = ColumnOf(e.ColumnIndex);
+            if (c != null && c.HasValueList && !(Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            {
+                string t = c.ValueList.TextOf(e.Value);
+                if (t != null) { e.Value = t; e.FormattingApplied = true; }
+            }
+            if (FormattingRow == null || Rows[e.RowIndex].IsNewRow) return;
+            GridEXFormatStyle st;
+            if (!rowStyles.TryGetValue(e.RowIndex, out st))
+            {
+                var r = RowAt(e.RowIndex);
+                FormattingRow(this, new RowLoadEventArgs(r));
+                st = r.RowStyle;
+                rowStyles[e.RowIndex] = st;
+            }
+            if (st != null && !st.IsEmpty) st.ApplyTo(e.CellStyle, e.CellStyle.Font ?? Font);
+        }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            rowStyles.Clear();
+            base.OnDataBindingComplete(e);
+        }
+
+        protected override void OnSorted(EventArgs e) { rowStyles.Clear(); base.OnSorted(e); }
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { rowStyles.Clear(); base.OnRowsAdded(e); }
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e) { rowStyles.Clear(); base.OnRowsRemoved(e); }
     }
 }

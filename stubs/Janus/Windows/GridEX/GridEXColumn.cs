@@ -76,9 +76,9 @@ namespace Janus.Windows.GridEX
             get { return dropDown; }
             set
             {
-                if (dropDown != null) dropDown.Changed -= DropDownChanged;
+                if (dropDown != null) dropDown.Bound -= DropDownChanged;
                 dropDown = value;
-                if (dropDown != null) dropDown.Changed += DropDownChanged;
+                if (dropDown != null) dropDown.Bound += DropDownChanged;
                 DropDownChanged(null, EventArgs.Empty);
             }
         }

@@ -26,6 +26,12 @@ namespace Janus.Windows.GridEX
 
         public void AddCondition(GridEXFilterCondition condition) { if (condition != null) more.Add(condition); }
 
+        internal void AddExpressions(List<string> parts)
+        {
+            if (Column != null) parts.Add(GridEX.FilterExpression(Column.DataMember.Length > 0 ? Column.DataMember : Column.Key, ConditionOperator, Value1, Column.DataTypeCode == TypeCode.String));
+            foreach (var c in more) c.AddExpressions(parts);
+        }
+
         internal bool Matches(GridEXRow row)
         {
             if (Column != null && !Test(row.Cells[Column].Value, ConditionOperator, Value1)) return false;

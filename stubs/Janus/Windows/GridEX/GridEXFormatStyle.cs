@@ -13,7 +13,7 @@ namespace Janus.Windows.GridEX
     {
         internal event EventHandler Changed;
         private Color backColor = Color.Empty, foreColor = Color.Empty;
-        private bool fontBold, fontStrikeout;
+        private TriState fontBold, fontStrikeout;
         private Font font;
         private TextAlignment textAlignment;
 
@@ -27,26 +27,27 @@ namespace Janus.Windows.GridEX
         public string Key { get; set; }
         public Color BackColor { get { return backColor; } set { backColor = value; Raise(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Raise(); } }
-        public bool FontBold { get { return fontBold; } set { fontBold = value; Raise(); } }
-        public bool FontStrikeout { get { return fontStrikeout; } set { fontStrikeout = value; Raise(); } }
+        public TriState FontBold { get { return fontBold; } set { fontBold = value; Raise(); } }
+        public TriState FontStrikeout { get { return fontStrikeout; } set { fontStrikeout = value; Raise(); } }
+        public Color BackColorGradient { get; set; }
         public Font Font { get { return font; } set { font = value; Raise(); } }
         public TextAlignment TextAlignment { get { return textAlignment; } set { textAlignment = value; Raise(); } }
 
         private void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
 
-        internal bool IsEmpty { get { return backColor.IsEmpty && foreColor.IsEmpty && !fontBold && !fontStrikeout && font == null; } }
+        internal bool IsEmpty { get { return backColor.IsEmpty && foreColor.IsEmpty && fontBold != TriState.True && fontStrikeout != TriState.True && font == null; } }
 
         /// <summary>Copies the set parts onto a cell style.</summary>
         internal void ApplyTo(DataGridViewCellStyle st, Font baseFont)
         {
             if (!backColor.IsEmpty) st.BackColor = backColor;
             if (!foreColor.IsEmpty) st.ForeColor = foreColor;
-            Font f = font ?? (fontBold || fontStrikeout ? baseFont : null);
+            Font f = font ?? (fontBold != TriState.Empty || fontStrikeout != TriState.Empty ? baseFont : null);
             if (f != null)
             {
                 var fs = f.Style;
-                if (fontBold) fs |= FontStyle.Bold;
-                if (fontStrikeout) fs |= FontStyle.Strikeout;
+                if (fontBold == TriState.True) fs |= FontStyle.Bold; else if (fontBold == TriState.False) fs &= ~FontStyle.Bold;
+                if (fontStrikeout == TriState.True) fs |= FontStyle.Strikeout; else if (fontStrikeout == TriState.False) fs &= ~FontStyle.Strikeout;
                 st.Font = fs == f.Style ? f : new Font(f, fs);
             }
             if (textAlignment != TextAlignment.Empty) st.Alignment = GridEX.ToAlignment(textAlignment);

@@ -18,6 +18,7 @@ namespace Janus.Windows.GridEX
         }
 
         internal GridEX Grid { get; }
+        public GridEX GridEX { get { return Grid; } }
         public int RowIndex { get; }
         public int Position { get { return RowIndex; } }
         public RowType RowType { get; }
@@ -44,6 +45,9 @@ namespace Janus.Windows.GridEX
         public bool Selected { get { return Grid.IsSelected(this); } }
 
         public void BeginEdit() { (DataRow as IEditableObject)?.BeginEdit(); }
+
+        /// <summary>Removes the row from the grid and its data source.</summary>
+        public void Delete() { Grid.DeleteRow(this); }
 
         public void EndEdit()
         {

@@ -16,7 +16,7 @@ namespace Janus.Windows.GridEX
             Columns = new GridEXColumnCollection(this);
             ChildTables = new GridEXTableCollection();
             SortKeys = new GridEXSortKeyCollection(this);
-            Groups = new GridEXGroupCollection();
+            Groups = new GridEXGroupCollection(this);
         }
 
         internal GridEX GridEX { get; set; }

@@ -30,11 +30,12 @@ namespace Janus.Windows.GridEX
             IList list = ListOf(dataSource);
             if (list != null && list.Count > 0)
             {
-                var props = ListBindingHelper.GetListItemProperties(list);
-                var vp = props.Find(valueMember, true);
-                var dp = props.Find(displayMember, true);
+                var props = BindingHelp.Properties(list, null);
+                var vp = props?.Find(valueMember, true);
+                var dp = props?.Find(displayMember, true);
                 foreach (object item in list)
                 {
+                    if (props == null) { base.Add(new GridEXValueListItem(item, Convert.ToString(item))); continue; }
                     object v = vp != null ? vp.GetValue(item) : item;
                     object d = dp != null ? dp.GetValue(item) : item;
                     base.Add(new GridEXValueListItem(v, Convert.ToString(d)));
@@ -45,14 +46,7 @@ namespace Janus.Windows.GridEX
 
         internal static IList ListOf(object dataSource)
         {
-            if (dataSource == null) return null;
-            var l = ListBindingHelper.GetList(dataSource) as IList;
-            if (l != null) return l;
-            var e = dataSource as IEnumerable;
-            if (e == null) return null;
-            var r = new ArrayList();
-            foreach (var o in e) r.Add(o);
-            return r;
+            return BindingHelp.List(dataSource, null);
         }
 
         internal string TextOf(object value)

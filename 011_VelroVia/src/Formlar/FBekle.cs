@@ -1,0 +1,54 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+
+namespace Melnolin
+{
+    /// <summary>
+    /// Uzun süren işlemler sırasında gösterilen bekleme penceresi. Çoğu ekran onu ayrı bir iş
+    /// parçacığında ShowDialog ile açar ve işlem bitince Kapat ile (herhangi bir iş parçacığından)
+    /// kapatır; tip gösterilen yazıyı seçer.
+    /// </summary>
+    public class FBekle : Office2007Form
+    {
+        private readonly CircularProgress cirDaire;
+        private readonly LabelX lbl;
+        private volatile bool kapat;
+
+        public FBekle(int tip)
+        {
+            cirDaire = new CircularProgress { Dock = DockStyle.Right, Width = 80, ProgressBarType = eCircularProgressType.Dot, ProgressColor = Color.FromArgb(255, 128, 0) };
+            lbl = new LabelX { Dock = DockStyle.Fill, TextAlignment = StringAlignment.Center, Font = new Font("Tahoma", 14F) };
+            lbl.Text = tip == 3 ? "VERİLER HAZIRLANIYOR...LÜTFEN BEKLEYİNİZ..."
+                     : tip == 4 ? "İŞLEM YAPILIYOR...LÜTFEN BEKLEYİNİZ..."
+                     : "LÜTFEN BEKLEYİNİZ...";
+            Controls.Add(lbl);
+            Controls.Add(cirDaire);
+            ClientSize = new Size(560, 64);
+            FormBorderStyle = FormBorderStyle.None;
+            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+            TopMost = true;
+            cirDaire.IsRunning = true;
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (kapat) Close();
+        }
+
+        /// <summary>Pencereyi kendi iş parçacığında kapatır; henüz gösterilmediyse gösterilince kapanır.</summary>
+        public void Kapat()
+        {
+            kapat = true;
+            try
+            {
+                if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)Close);
+            }
+            catch (InvalidOperationException) { }
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Janus.Windows.GridEX;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using VelroVia.MelnolinRapor;
+
+namespace Melnolin
+{
+    /// <summary>
+    /// Temel formların (fiş, kart, rapor, işlem, seçim) ortak işleri: kısayol yazıları, balon
+    /// yardımı, seçim panellerinin değerleri, kart tanıtımı ve rapor tasarımı seçimi.
+    /// </summary>
+    internal static class FormYardim
+    {
+        public const string KisayolBaslik = "Kısayol (%)";
+
+        public static string KisayolYazi(string islem)
+        {
+            return islem + " İçin (%) Kısayol Tuşunu Kullanabilirsiniz.";
+        }
+
+        /// <summary>Kod alanına, listesinin (F3), kod tekrarının (F9) ve tanıtımının (çift tıklama) yardımını koyar.</summary>
+        public static void SetBalon(BalloonTip bt, Control c, Kisayol k)
+        {
+            string s = sen.GetSValue(k);
+            bt.SetBalloonCaption(c, k.ToString());
+            bt.SetBalloonText(c, s ?? (KisayolYazi(k + " Listesi").Replace("%", "F3") + "<br></br>" +
+                KisayolYazi("Kod Tekrarı").Replace("%", "F9") + "<br></br>Tanıtım İçin Çift Tıklayınız."));
+        }
+
+        /// <summary>
+        /// İşaretli satırların bit maskesi: ilk öğe (TÜMÜ) dışındaki i. öğe 2^(i-1) değerini verir;
+        /// sen.GunSec / fn.SayiCoz bunun tersidir.
+        /// </summary>
+        public static int ItemDeger(ItemPanel ip)
+        {
+            int d = 0;
+            for (int i = 1; i < ip.Items.Count; i++)
+                if (ip.Items[i] is CheckBoxItem c && c.Checked) d |= 1 << (i - 1);
+            return d;
+        }
+
+        /// <summary>
+        /// İşaretli öğelerin değerleri (Tag, yoksa sırası) virgülle: ilk öğe (TÜMÜ) ve değeri olmayan
+        /// son "DİĞERLERİ" öğesi dışında.
+        /// </summary>
+        public static string ItemValue(ItemPanel ip)
+        {
+            string s = "";
+            for (int i = 1; i < ip.Items.Count; i++)
+                if (ip.Items[i] is CheckBoxItem c && c.Checked) s += fn.StrX(c.Tag ?? i) + ",";
+            return s.TrimEnd(',');
+        }
+
+        /// <summary>Kartı, menüsündeki kullanıcı yetkisiyle (mkey formun adıdır) açar.</summary>
+        public static void KartAc(Sirket sirket, Form kart)
+        {
+            kart.Tag = sirket.MYetki(kart.Name);
+            kart.ShowDialog();
+            kart.Dispose();
+        }
+
+        public static string Kod(object sender)
+        {
+            return sender is TextBoxX t ? t.Text.Trim() : "";
+        }
+
+        /// <summary>Raporun tasarımını seçtirir; seçilen tasarım raporun yeni tasarımı olur.</summary>
+        public static void TasarimSec(Sirket sirket, YeniAdoR rpr, string adi, LabelX lbl)
+        {
+            using (frxTasarimSec f = new frxTasarimSec(sirket, adi, rpr.FrxEtiket))
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    rpr.FrxKullanici = f.Kullanici;
+                    rpr.FrxAdi = f.FrxAdi;
+                }
+            if (lbl != null) lbl.Text = rpr.FrxAdi;
+        }
+
+        /// <summary>Başlık panelinin sağa yaslı düğmesi; balonunda kısayol tuşu ve işi yazar.</summary>
+        public static ButtonX Dugme(string ad, string yazi, string tus, string islem)
+        {
+            ButtonX b = new ButtonX { Name = ad, Text = yazi, Dock = DockStyle.Right, Width = 50, ColorTable = eButtonColor.Office2007WithBackground };
+            b.Tooltip = "<b>" + KisayolBaslik.Replace("%", tus) + "</b><br></br>" + KisayolYazi(islem).Replace("%", tus);
+            return b;
+        }
+
+        /// <summary>
+        /// Tanım ve liste pencerelerinin düzeni: üstte başlık, işlem yazısı (lblIslem) ve düğmeler,
+        /// altta ızgara; duzenle açıksa ızgarada satır eklenir, düzeltilir, silinir.
+        /// </summary>
+        public static GridEX Duzen(Form f, string ad, string baslik, bool duzenle, out LabelX lblIslem, params Control[] dugmeler)
+        {
+            InheritableBoolean izin = duzenle ? InheritableBoolean.True : InheritableBoolean.False;
+            GridEX g = new GridEX { Name = ad, Dock = DockStyle.Fill, AllowEdit = izin, AllowAddNew = izin, AllowDelete = izin };
+            PanelEx p = new PanelEx { Name = "panelEx1", Dock = DockStyle.Top, Height = 70 };
+            lblIslem = new LabelX { Name = "lblIslem", Dock = DockStyle.Bottom, Height = 17, ForeColor = Color.DarkRed };
+            p.Controls.Add(new LabelX { Name = "lblBaslik", Text = baslik, Dock = DockStyle.Fill, Font = new Font("Tahoma", 12F, FontStyle.Bold) });
+            p.Controls.Add(lblIslem);
+            p.Controls.AddRange(dugmeler);
+            f.Controls.Add(g);
+            f.Controls.Add(p);
+            f.Text = baslik;
+            f.ClientSize = new Size(584, 461);
+            f.KeyPreview = true;
+            f.StartPosition = FormStartPosition.CenterScreen;
+            return g;
+        }
+
+        /// <summary>
+        /// Kartı sınıf adından açar: yüklü derlemelerde o adlı formu bulur ve verilen kurucu
+        /// değerleriyle yaratır; kartın parçası yüklü değilse hiçbir şey yapmaz.
+        /// </summary>
+        public static void KartAc(Sirket sirket, string formAdi, params object[] degerler)
+        {
+            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type t;
+                try { t = a.GetTypes().FirstOrDefault(x => x.Name == formAdi && typeof(Form).IsAssignableFrom(x)); }
+                catch (ReflectionTypeLoadException) { continue; }
+                if (t == null) continue;
+                KartAc(sirket, (Form)Activator.CreateInstance(t, degerler));
+                return;
+            }
+        }
+
+        // Kod alanına çift tıklanınca o kodun kartı açılır (kart yoksa yeni kart olarak).
+        public static void CariTanit(Sirket sirket, object sender) { KartAc(sirket, "frmCari", sirket, new KartKey { kodu = Kod(sender) }); }
+        public static void StokTanit(Sirket sirket, object sender) { KartAc(sirket, "frmStok", sirket, new KartKey { kodu = Kod(sender) }); }
+        public static void BankaTanit(Sirket sirket, object sender) { KartAc(sirket, "frmBanka", sirket); }
+        public static void SaticiTanit(Sirket sirket, object sender) { KartAc(sirket, "frmSatici", sirket); }
+        public static void KisiTanit(Sirket sirket, object sender) { KartAc(sirket, "frmKisi", sirket); }
+        public static void KasaTanit(Sirket sirket, object sender) { KartAc(sirket, "frmKasa", sirket); }
+        public static void MusteriTanit(Sirket sirket, object sender) { KartAc(sirket, "frmMusteri", sirket, new KartKey { kodu = Kod(sender) }); }
+        public static void DepoTanit(Sirket sirket, object sender) { KartAc(sirket, "frmDepo", sirket); }
+    }
+}
