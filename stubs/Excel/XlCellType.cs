@@ -1,0 +1,8 @@
+// Stand-in for Excel automation (Microsoft.Office.Interop.Excel), which needs Excel installed: it reads the cells of an .xlsx file itself; written from the project's calls.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlCellType
+    {
+        xlCellTypeLastCell = 11
+    }
+}

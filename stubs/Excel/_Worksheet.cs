@@ -1,0 +1,10 @@
+// Stand-in for Excel automation (Microsoft.Office.Interop.Excel), which needs Excel installed: it reads the cells of an .xlsx file itself; written from the project's calls.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface _Worksheet
+    {
+        string Name { get; }
+        Range Cells { get; }
+        Range get_Range(object Cell1, object Cell2);
+    }
+}
