@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
+using VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 
 namespace Melnolin
@@ -32,7 +33,7 @@ namespace Melnolin
             btnKaydet.Click += btnKaydet_Click;
             btnCikis.Click += (o, a) => Close();
             grdTanimGX.UpdatingCell += grd_UpdatingCell;
-            MelnolinDil.pd.FormDil(this, Name, true);
+            pd.FormDil(this, Name, true);
         }
 
         protected override void OnShown(EventArgs e)

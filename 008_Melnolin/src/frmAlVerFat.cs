@@ -5,6 +5,8 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using VelroVia;
+using MelnolinRapor = VelroVia.MelnolinRapor;
+using MelnolinDil = VelroVia.MelnolinDil;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
+using VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 
 namespace Melnolin
@@ -28,7 +29,7 @@ namespace Melnolin
             if (yeni) lblIslem.Text = "Yeni Kart bilgisi giriliyor.";
             btnKaydet.Click += btnKaydet_Click;
             btnCikis.Click += (o, a) => Close();
-            MelnolinDil.pd.FormDil(this, Name, true);
+            pd.FormDil(this, Name, true);
         }
 
         protected override void OnShown(EventArgs e)

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using Janus.Windows.GridEX;
 using System.Data;
 using VelroVia;
+using MelnolinDil = VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 #endregion
 

@@ -5,6 +5,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using VelroVia;
+using VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 
 namespace Melnolin
@@ -35,7 +36,7 @@ namespace Melnolin
             InitializeComponent();
             _tcKimlikNo = tcKimlikNo;
             kart = new KimlikKart(sirket);
-            MelnolinDil.pd.FormDil(this, Name, true);
+            pd.FormDil(this, Name, true);
         }
 
         private void InitializeComponent()

@@ -1,4 +1,5 @@
 using VelroVia;
+using MelnolinDil = VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 using System;
 using System.Data;

@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Validator;
 using VelroVia;
+using MelnolinDil = VelroVia.MelnolinDil;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
+using VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 
 namespace Melnolin
@@ -34,7 +35,7 @@ namespace Melnolin
             btnSec.Click += btnSec_Click;
             btnCikis.Click += (o, a) => Close();
             grdSmsX.DoubleClick += btnSec_Click;
-            MelnolinDil.pd.FormDil(this, Name, true);
+            pd.FormDil(this, Name, true);
         }
 
         protected override void OnShown(EventArgs e)

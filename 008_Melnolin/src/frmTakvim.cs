@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Schedule;
 using VelroVia;
+using VelroVia.MelnolinDil;
 
 namespace Melnolin
 {
@@ -23,7 +24,7 @@ namespace Melnolin
             KeyPreview = true;
             StartPosition = FormStartPosition.CenterScreen;
             kart = new TakvimKart(sirket);
-            MelnolinDil.pd.FormDil(this, Name, true);
+            pd.FormDil(this, Name, true);
         }
 
         protected override void OnShown(EventArgs e)

@@ -7,6 +7,8 @@ using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using VelroVia;
+using MelnolinDil = VelroVia.MelnolinDil;
+using Fonksiyon = VelroVia.Fonksiyon;
 using Melnolin;
 using Janus.Windows.GridEX;
 

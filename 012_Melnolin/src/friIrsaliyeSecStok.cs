@@ -5,6 +5,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Rendering;
 using Janus.Windows.GridEX;
 using VelroVia;
+using VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using VelroVia;
+using VelroVia.Fonksiyon;
 using Fonksiyon = VelroVia.Fonksiyon;
 using System;
 using Janus.Windows.GridEX;

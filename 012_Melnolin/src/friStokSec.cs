@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using VelroVia;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 using VelroVia.Fonksiyon;
 using LorveRio;
 

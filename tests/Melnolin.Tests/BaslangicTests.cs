@@ -1,8 +1,15 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Vallavex;
 using VelroVia;
+using VelroVia.Fonksiyon;
+using VelroVia.MelnolinRapor;
 using Xunit;
 
 namespace Melnolin.Tests
 {
+    /// <summary>Başlangıç ve çekirdek işleri: ini, giriş, ana menü, kullanıcı parametreleri.</summary>
     [Collection("veri")]
     public class BaslangicTests
     {
@@ -12,8 +19,82 @@ namespace Melnolin.Tests
         [Fact]
         public void IniOkunurVeFirmaVerisineGecilir()
         {
+            Sirket s = new Sirket();
+            s.Baglan();
+            Assert.Equal(veri.Baglanti, s.Baglanti);
+            Assert.Equal(fn.ExePath(), s.AnaDizin);
+            Assert.Equal(1, P.AktifPos);
+            Assert.Equal("server", Ls.KurTip);
             Assert.Equal("vallavex", P.VallavexFirma);
-            Assert.Contains("Initial Catalog=vallavex", veri.sirket.Baglanti);
+            Assert.Equal("vallavex", veri.sirket.cnn.Database);
+            Assert.Equal("POS01", P.APosKodu);
+        }
+
+        [Fact]
+        public void GirisYanlisSifreyiVeLisanssiziReddeder()
+        {
+            try
+            {
+                Sonuc yanlis = new Sirket().LoginKontrol("vallavex", "yonetici", "yanlis");
+                Assert.False(yanlis.Devam);
+                Assert.Equal(M.KullaniciGiris, yanlis.Ms);
+                Assert.Contains("'yonetici'", yanlis.Mesaj);
+
+                Sonuc dogru = new Sirket().LoginKontrol("vallavex", "yonetici", "1234");
+                Assert.False(dogru.Devam);
+                Assert.Equal(M.Lisans, dogru.Ms);
+                Assert.Contains("Program Lisans", dogru.Mesaj);
+                Assert.Equal("yonetici", P.VallavexKullanici);
+                Assert.NotNull(P.XmlG.SelectSingleNode("/Grids"));
+            }
+            finally { veri.sirket = Veri.GirisYapilmis(); }
+        }
+
+        [Fact]
+        public void AnaMenuTbMenudenKurulurVeEkranYetkiyleAcilir()
+        {
+            using (frmAnaMenu f = new frmAnaMenu(veri.sirket))
+            {
+                string[] ust = veri.sirket.AMenu(0).Rows.Cast<DataRow>().Select(r => r["adi"].StrX()).ToArray();
+                Assert.Contains("SİSTEM", ust);
+                Assert.Equal(ust, f.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
+
+                ToolStripMenuItem sistem = (ToolStripMenuItem)f.MainMenuStrip.Items["mno950"];
+                ToolStripItem guncelle = sistem.DropDownItems["mno1180"];
+                Assert.Equal("Veritabanı Güncelle", guncelle.Text);
+                Assert.True(guncelle.Enabled);
+                Assert.False(sistem.DropDownItems["mno1181"].Enabled);
+
+                using (Form ekran = f.EkranAc(11102))
+                {
+                    Assert.IsType<frsRGuncelle>(ekran);
+                    MenuYetki y = Assert.IsType<MenuYetki>(ekran.Tag);
+                    Assert.Equal("Veritabanı Güncelle", y.Adi);
+                    Assert.True(y.Ekle && y.Duzelt && y.Sil && y.Ozel && y.Detay);
+                }
+                Assert.Null(f.EkranAc(11103));
+            }
+        }
+
+        [Fact]
+        public void ParametreKaydedilirVeGeriOkunur()
+        {
+            P p = new P(veri.sirket);
+            p.Getir("yonetici");
+            int eski = P.Bekleme;
+            try
+            {
+                P.Bekleme = eski + 1234;
+                p.Kayit(Iptal.Hayir);
+                new P(veri.sirket).Getir("yonetici");
+                Assert.Equal(eski + 1234, P.Bekleme);
+                Assert.Equal(eski + 1234, veri.sirket.GetirCmd("SELECT bekleme FROM tb_parametre").IntX());
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET bekleme = @b", "@b", eski);
+                new P(veri.sirket).Getir("yonetici");
+            }
         }
     }
 }

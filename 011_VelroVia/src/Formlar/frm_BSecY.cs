@@ -21,7 +21,7 @@ namespace Melnolin
     {
         protected Sirket sirket;
         protected Tablo tablo;
-        protected object list;
+        protected dynamic list;
         protected DataSet listDs;
         protected JDapper jgrid;
         protected XmlSql xms;

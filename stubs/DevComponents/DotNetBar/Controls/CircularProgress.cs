@@ -6,7 +6,53 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Controls
 {
+    /// <summary>A busy indicator: while IsRunning it turns a ring of lines or dots in ProgressColor.</summary>
     public class CircularProgress : Control
     {
+        private readonly Timer zaman = new Timer { Interval = 100 };
+        private int adim;
+
+        public CircularProgress()
+        {
+            DoubleBuffered = true;
+            BackgroundStyle = new ElementStyle(this);
+            zaman.Tick += (s, e) => { adim = (adim + 1) % 12; Invalidate(); };
+        }
+
+        public ElementStyle BackgroundStyle { get; }
+        public eDotNetBarStyle Style { get; set; }
+        public eCircularProgressType ProgressBarType { get; set; }
+        public Color ProgressColor { get; set; } = Color.DarkSlateGray;
+
+        public bool IsRunning
+        {
+            get { return zaman.Enabled; }
+            set { zaman.Enabled = value; Invalidate(); }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!IsRunning) return;
+            float r = Math.Min(Width, Height) / 2f - 4, cx = Width / 2f, cy = Height / 2f;
+            for (int i = 0; i < 12; i++)
+            {
+                double a = (i + adim) * Math.PI / 6;
+                int alfa = 40 + 215 * i / 11;
+                float x = cx + (float)Math.Cos(a) * r, y = cy + (float)Math.Sin(a) * r;
+                using (Pen p = new Pen(Color.FromArgb(alfa, ProgressColor), 3))
+                using (Brush b = new SolidBrush(Color.FromArgb(alfa, ProgressColor)))
+                {
+                    if (ProgressBarType == eCircularProgressType.Dot) e.Graphics.FillEllipse(b, x - 3, y - 3, 6, 6);
+                    else e.Graphics.DrawLine(p, cx + (float)Math.Cos(a) * r / 2, cy + (float)Math.Sin(a) * r / 2, x, y);
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) zaman.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -18,6 +18,7 @@ namespace DevComponents.DotNetBar.Metro
         public Size TileSize { get; set; }
         public string TitleText { get; set; }
         public ContentAlignment TitleTextAlignment { get; set; }
+        public ContentAlignment ImageTextAlignment { get; set; }
         public Color TitleTextColor { get; set; }
     }
 }

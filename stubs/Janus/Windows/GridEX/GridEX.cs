@@ -328,9 +328,9 @@ namespace Janus.Windows.GridEX
         public void ShowFieldChooser() { ShowFieldChooser(FindForm()); }
 
         /// <summary>Lets the user tick the columns to show.</summary>
-        public void ShowFieldChooser(IWin32Window owner)
+        public void ShowFieldChooser(IWin32Window owner, string caption = "Kolonlar")
         {
-            using (var f = new Form { Text = "Kolonlar", Size = new Size(240, 360), StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.SizableToolWindow })
+            using (var f = new Form { Text = caption, Size = new Size(240, 360), StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.SizableToolWindow })
             {
                 var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
                 var cols = rootTable.Columns.Where(c => c.ShowInFieldChooser).ToList();

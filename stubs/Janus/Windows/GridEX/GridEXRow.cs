@@ -26,7 +26,15 @@ namespace Janus.Windows.GridEX
         public GridEXTable Table { get { return Grid.RootTable; } }
         /// <summary>The parent row of a child-level row; rows of the root level have none.</summary>
         public GridEXRow Parent { get { return null; } }
-        public GridEXRow[] Children { get { return new GridEXRow[0]; } }
+        /// <summary>Number of child records: the rows related to this record through its table's first child relation.</summary>
+        public int Children
+        {
+            get
+            {
+                System.Data.DataRowView v = DataRow as System.Data.DataRowView;
+                return v == null || v.Row.Table.ChildRelations.Count == 0 ? 0 : v.Row.GetChildRows(v.Row.Table.ChildRelations[0]).Length;
+            }
+        }
         public GridEXRow[] GetChildRows() { return new GridEXRow[0]; }
         public GridEXRow[] GetChildRecords() { return new GridEXRow[0]; }
 
