@@ -17,6 +17,7 @@ namespace Vallavex
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Kurulum.VeriKur();
             sirket = new Sirket();
             using (frmGiris g = new frmGiris(sirket))
                 if (g.ShowDialog() != DialogResult.OK) return;

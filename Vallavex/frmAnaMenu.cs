@@ -22,6 +22,22 @@ namespace Vallavex
         {
             { 11101, s => new frsRDizin(s) },
             { 11102, s => new frsRGuncelle(s, P.VallavexFirma) },
+            { 10801, s => new Melnolin.frmSeriBelge(s, 0) },
+            { 10802, s => new Melnolin.frmKopyaFis(s, new FisKey()) },
+            { 10803, s => new Melnolin.frmKartKopya(s, new KartKey { tablo = Tablo.CariKart }) },
+            { 10804, s => new Melnolin.frmGenelListe(s, 0, 0, (short)GenelTanim.ProjeKodu) },
+            { 10805, s => new Melnolin.frmKimlikListe(s) },
+            { 10806, s => new Melnolin.frmFiyatListe(s) },
+            { 10807, s => new Melnolin.frmKisimListeD(s) },
+            { 10808, s => new Melnolin.frmTakvimListe(s) },
+            { 10809, s => new Melnolin.frmBirimListe(s) },
+            { 10810, s => new Melnolin.frmAdresGLst(s, (short)AdresT.Ulke, 0) },
+            { 10811, s => new Melnolin.frmKategoriLst(s, (short)KategoriT.Kategori, 0) },
+            { 10812, s => new Melnolin.frmSmsListe(s) },
+            { 10813, s => new Melnolin.freAnaGrupStok(s) },
+            { 10814, s => new Melnolin.freSiparisAlan(s) },
+            { 10815, s => new Melnolin.frmDurum(s, new KartKey { tablo = Tablo.CariKart }) },
+            { 10816, s => new Melnolin.frmExcelIslem(s, Tablo.StokKart) },
         };
 
         private readonly Sirket sirket;

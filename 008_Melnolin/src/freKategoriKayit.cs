@@ -31,6 +31,8 @@ namespace Melnolin
             _tipi = (int)KategoriT.Kategori;
             _arefno_b = 0;
             btnKaydet.Click += btnKaydet_Click;
+            // Kodu boş yeni satır kabul edilmez.
+            grdTanimGX.AddingRecord += (o, a) => a.Cancel = fn.StrX(grdTanimGX.CurrentRow.Cells["kodu"].Value) == "";
             btnCikis.Click += (o, a) => Close();
             grdTanimGX.UpdatingCell += grd_UpdatingCell;
             pd.FormDil(this, Name, true);

@@ -31,6 +31,8 @@ namespace Melnolin
             _tipi = tipi;
             _arefno_b = arefno_b;
             btnKaydet.Click += btnKaydet_Click;
+            // Kodu boş yeni satır kabul edilmez.
+            grdAdresGX.AddingRecord += (o, a) => a.Cancel = fn.StrX(grdAdresGX.CurrentRow.Cells["kodu"].Value) == "";
             btnCikis.Click += (o, a) => Close();
             grdAdresGX.UpdatingCell += grd_UpdatingCell;
             pd.FormDil(this, Name, true);

@@ -28,6 +28,8 @@ namespace Melnolin
             kart = new BirimKart(sirket);
             if (yeni) lblIslem.Text = "Yeni Kart bilgisi giriliyor.";
             btnKaydet.Click += btnKaydet_Click;
+            // Kodu boş yeni satır kabul edilmez.
+            grdBirimX.AddingRecord += (o, a) => a.Cancel = fn.StrX(grdBirimX.CurrentRow.Cells["birim_kodu"].Value) == "";
             btnCikis.Click += (o, a) => Close();
             pd.FormDil(this, Name, true);
         }

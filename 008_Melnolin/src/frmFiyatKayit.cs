@@ -28,6 +28,8 @@ namespace Melnolin
             kart = new FiyatKart(sirket);
             if (yeni) lblIslem.Text = "Yeni Kart bilgisi giriliyor.";
             btnKaydet.Click += btnKaydet_Click;
+            // Kodu boş yeni satır kabul edilmez.
+            grdFiyatX.AddingRecord += (o, a) => a.Cancel = fn.StrX(grdFiyatX.CurrentRow.Cells["fiyat_kodu"].Value) == "";
             btnCikis.Click += (o, a) => Close();
             pd.FormDil(this, Name, true);
         }

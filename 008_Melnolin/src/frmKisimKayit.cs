@@ -28,6 +28,8 @@ namespace Melnolin
             kart = new KisimKart(sirket);
             if (yeni) lblIslem.Text = "Yeni Kart bilgisi giriliyor.";
             btnKaydet.Click += btnKaydet_Click;
+            // Kodu boş yeni satır kabul edilmez.
+            grdKisimX.AddingRecord += (o, a) => a.Cancel = fn.StrX(grdKisimX.CurrentRow.Cells["kisim_kodu"].Value) == "";
             btnCikis.Click += (o, a) => Close();
             pd.FormDil(this, Name, true);
         }

@@ -28,6 +28,8 @@ namespace Melnolin
             kart = new SmsKart(sirket);
             if (yeni) lblIslem.Text = "Yeni Kart bilgisi giriliyor.";
             btnKaydet.Click += btnKaydet_Click;
+            // Kodu boş yeni satır kabul edilmez.
+            grdSmsX.AddingRecord += (o, a) => a.Cancel = fn.StrX(grdSmsX.CurrentRow.Cells["sms_kodu"].Value) == "";
             btnCikis.Click += (o, a) => Close();
             pd.FormDil(this, Name, true);
         }

@@ -303,6 +303,7 @@ namespace VelroVia
         KayitBulunamadi = 137,
         MESAJ49 = 138,
         Ox_Hata = 139,
+        [MelnolinRapor.SValue("@2 (@1) kaydı mevcut ya da yapılamadı!")]
         Ozellik = 140,
         Stok = 141,
         UCrKodu = 142,
@@ -341,6 +342,7 @@ namespace VelroVia
         MESAJ51 = 175,
         Mesaj60 = 176,
         Msg4 = 177,
+        [MelnolinRapor.SValue("@2 (@1) kaydı mükerrer ya da yapılamadı!")]
         Mukerrer = 178,
         Onay2 = 179,
         Onay4 = 180,
@@ -387,6 +389,7 @@ namespace VelroVia
         BelgeNoVar = 221,
         BelgeToplamıAsıldı = 222,
         Belirle = 223,
+        [MelnolinRapor.SValue("Benzer kayıt mevcut! (@1) daha önce girilmiş.")]
         Benzer_Kayit = 224,
         Bilgi64 = 225,
         Bilgi65 = 226,
@@ -480,6 +483,7 @@ namespace VelroVia
         KayitKaydedilmedi = 314,
         KayitKodeYukseltilemedi = 315,
         KayitMevcut = 316,
+        [MelnolinRapor.SValue("Kayıt mevcut! (@1) kodunu daha önce tanımladınız.")]
         KayitMevcut__Tanimladiniz_ = 317,
         KayitOnayi = 318,
         KayitSoru = 319,
@@ -503,6 +507,7 @@ namespace VelroVia
         Mesaj = 337,
         Mesaj59 = 338,
         Mesaj61 = 339,
+        [MelnolinRapor.SValue("@2 (@1) kaydı yapılamadı!")]
         Mesaji = 340,
         MiktarGirilmedi = 341,
         Msg0 = 342,

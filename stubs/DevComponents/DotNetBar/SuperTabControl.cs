@@ -9,9 +9,12 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     /// <summary>Tab control whose tabs (SuperTabItem) each show an attached SuperTabControlPanel.</summary>
-    public class SuperTabControl : TabHost
+    public class SuperTabControl : TabHost, System.ComponentModel.ISupportInitialize
     {
         public SuperTabControl() { ControlBox = new SuperTabControlBox(); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public SubItemsCollection Tabs { get { return TabItems; } }
         public SuperTabControlBox ControlBox { get; }

@@ -656,7 +656,16 @@ namespace Janus.Windows.GridEX
         public void UpdateData()
         {
             if (IsCurrentCellInEditMode) EndEdit();
+            // The new-record row becomes a record only when the user typed in it and AddingRecord lets it in.
+            if (Manager?.Current is DataRowView v && v.IsNew && (!rowDirty || YeniReddedildi())) { CancelCurrentEdit(); rowDirty = false; return; }
             try { Manager?.EndCurrentEdit(); } catch { }
+        }
+
+        private bool YeniReddedildi()
+        {
+            var a = new CancelEventArgs();
+            AddingRecord?.Invoke(this, a);
+            return a.Cancel;
         }
 
         public void CancelCurrentEdit()

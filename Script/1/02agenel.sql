@@ -1,0 +1,122 @@
+-- Genel tanımlar ve kimlik (008 G5, G6): tb_tanim_tip, tb_tanim, tb_kimlik, tb_kisi.
+-- Sütunlar: GenelBilgi/TanimTb (tb_tanim), KimlikTb (tb_kimlik), KisiTb (tb_kisi) ve onları okuyan SQL.
+-- tb_tanim satırı üst tanımına (reftip_ana, refno_ana) bağlıdır; refno her üst tanımın altında 1'den sayılır.
+
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_tanim_tip') AND type in (N'U'))
+CREATE TABLE [dbo].[tb_tanim_tip] (
+	[reftip] smallint NOT NULL,
+	[refadi] nvarchar(100) NULL,
+	CONSTRAINT [PK_tb_tanim_tip] PRIMARY KEY ([reftip])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_tanim') AND type in (N'U'))
+CREATE TABLE [dbo].[tb_tanim] (
+	[reftip_ana] smallint NOT NULL,
+	[refno_ana] int NOT NULL,
+	[reftip] smallint NOT NULL,
+	[refno] int NOT NULL,
+	[refkodu] nvarchar(100) NULL,
+	[aciklama] nvarchar(250) NULL,
+	[grup] tinyint NULL,
+	[gg_tip] tinyint NULL,
+	[eklenti] nvarchar(100) NULL,
+	[refdevir] nvarchar(100) NULL,
+	[resim] varbinary(max) NULL,
+	[ekleyen] smallint NULL,
+	[ekleme_tarih] datetime NULL,
+	[duzelten] smallint NULL,
+	[duzeltme_tarih] datetime NULL,
+	CONSTRAINT [PK_tb_tanim] PRIMARY KEY ([reftip_ana], [refno_ana], [reftip], [refno])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_kimlik') AND type in (N'U'))
+CREATE TABLE [dbo].[tb_kimlik] (
+	[arefno] int IDENTITY(1,1) NOT NULL,
+	[tc_kimlikno] nvarchar(15) NOT NULL,
+	[adi] nvarchar(20) NULL,
+	[soyadi] nvarchar(20) NULL,
+	[seri_no] nvarchar(10) NULL,
+	[baba_adi] nvarchar(20) NULL,
+	[ana_adi] nvarchar(20) NULL,
+	[dogum_yeri] nvarchar(20) NULL,
+	[dogum_tarih] datetime NULL,
+	[cinsiyet] tinyint NULL,
+	[medeni_hal] smallint NULL,
+	[kan_grubu] tinyint NULL,
+	[ulkeno] int NULL,
+	[ilno] int NULL,
+	[ilceno] int NULL,
+	[semtno] int NULL,
+	[mahalleno] int NULL,
+	[cilt_no] nvarchar(10) NULL,
+	[aile_sirano] nvarchar(10) NULL,
+	[sira_no] nvarchar(10) NULL,
+	[kayit_no] nvarchar(10) NULL,
+	CONSTRAINT [PK_tb_kimlik] PRIMARY KEY ([arefno])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_kisi') AND type in (N'U'))
+CREATE TABLE [dbo].[tb_kisi] (
+	[kisino] int IDENTITY(1,1) NOT NULL,
+	[tc_kimlikno] nvarchar(15) NULL,
+	[adi] nvarchar(20) NULL,
+	[soyadi] nvarchar(20) NULL,
+	[durum] tinyint NULL,
+	[iptal] tinyint NULL,
+	[kart_tip] tinyint NULL,
+	[asil_kisino] int NULL,
+	[ref_kodu] nvarchar(50) NULL,
+	[carino] int NULL,
+	[nakit_limit] float NULL,
+	[dosya_no] nvarchar(50) NULL,
+	[grup_kodu] nvarchar(50) NULL,
+	[ozel_kodu] nvarchar(50) NULL,
+	[baba_durum] tinyint NULL,
+	[baba_tarih] datetime NULL,
+	[ana_durum] tinyint NULL,
+	[ana_tarih] datetime NULL,
+	[durum_not] nvarchar(max) NULL,
+	[calisma_is] nvarchar(max) NULL,
+	[gelir_durum] nvarchar(max) NULL,
+	[gider_durum] nvarchar(max) NULL,
+	[borc_durum] nvarchar(max) NULL,
+	[sgkno] smallint NULL,
+	[saglikno] smallint NULL,
+	[yardim_durum] nvarchar(max) NULL,
+	[okuyan_bilgi] nvarchar(max) NULL,
+	[diger_bilgi] nvarchar(max) NULL,
+	[yapacak_is] nvarchar(max) NULL,
+	[barinma] nvarchar(max) NULL,
+	[evdeki_esya] nvarchar(max) NULL,
+	[eksik_esya] nvarchar(max) NULL,
+	[randevu_tarih] datetime NULL,
+	[aciklama] nvarchar(max) NULL,
+	[adres_sirano] tinyint NULL,
+	[ayakno] nvarchar(10) NULL,
+	[bedenno] nvarchar(10) NULL,
+	[top_gelir] float NULL,
+	[aile_nufus] nvarchar(10) NULL,
+	[gorevno] smallint NULL,
+	[yakinlikno] smallint NULL,
+	[kayit_durum] smallint NULL,
+	[kisi_banka] nvarchar(100) NULL,
+	[iban_bilgi] nvarchar(100) NULL,
+	[okulno] smallint NULL,
+	[okul_adi] nvarchar(100) NULL,
+	[okul_bolum] nvarchar(100) NULL,
+	[okul_sinif] nvarchar(50) NULL,
+	[not_ort] float NULL,
+	[egitim_sure] nvarchar(50) NULL,
+	[egitim_dno] smallint NULL,
+	[okul_ogrno] nvarchar(50) NULL,
+	[alt_dersler] nvarchar(max) NULL,
+	[burs_aciklama] nvarchar(max) NULL,
+	[ekleyen] smallint NULL,
+	[ekleme_tarih] datetime NULL,
+	[duzelten] smallint NULL,
+	[duzeltme_tarih] datetime NULL,
+	[silen] smallint NULL,
+	[silme_tarih] datetime NULL,
+	[resim] varbinary(max) NULL,
+	CONSTRAINT [PK_tb_kisi] PRIMARY KEY ([kisino])
+)

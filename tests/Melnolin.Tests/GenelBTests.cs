@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using Vallavex;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>Ekranları programın açtığı gibi açar, düğmelerin işleyicilerini çağırır, açılan pencerelerle konuşur.</summary>
+    internal static class GenelBEkran
+    {
+        public static Form MenudenAc(Veri veri, short mkey)
+        {
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            {
+                Form f = m.EkranAc(mkey);
+                Goster(f);
+                return f;
+            }
+        }
+
+        public static T Goster<T>(T f) where T : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        public static object Cagir(object o, string ad, params object[] prm)
+        {
+            MethodInfo m = o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(x => x.Name == ad && x.GetParameters().Length == prm.Length);
+            return m.Invoke(o, prm);
+        }
+
+        public static T Alan<T>(object o, string ad)
+        {
+            Type t = o.GetType();
+            while (t != null)
+            {
+                FieldInfo fi = t.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (fi != null) return (T)fi.GetValue(o);
+                t = t.BaseType;
+            }
+            throw new MissingFieldException(ad);
+        }
+
+        /// <summary>
+        /// islem çalışırken açılan her modal pencereyi (mesaj kutusu, kayıt penceresi) bir kez ele
+        /// verir; ele alan kapatmazsa pencere kapatılır. Açılan pencerelerin başlık ve yazıları döner.
+        /// </summary>
+        public static List<string> Pencereler(Action islem, Action<Form> ele = null)
+        {
+            var once = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var goruldu = new HashSet<Form>();
+            var yazilar = new List<string>();
+            var t = new Timer { Interval = 50 };
+            t.Tick += (o, a) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (once.Contains(f) || goruldu.Contains(f) || !f.Visible || !f.Modal) continue;
+                    goruldu.Add(f);
+                    yazilar.Add(f.GetType().Name + ": " + f.Text + " " + string.Join(" ", Yazilar(f)));
+                    ele?.Invoke(f);
+                    if (!f.IsDisposed && f.Visible) f.Close();
+                }
+            };
+            t.Start();
+            try { islem(); }
+            finally { t.Stop(); t.Dispose(); }
+            return yazilar;
+        }
+
+        private static IEnumerable<string> Yazilar(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                if (!string.IsNullOrEmpty(x.Text)) yield return x.Text;
+                foreach (string s in Yazilar(x)) yield return s;
+            }
+        }
+
+        /// <summary>Kullanıcının ızgaraya yeni satır girmesi: ızgaranın bağlı olduğu tabloya satır eklenir.</summary>
+        public static void SatirEkle(GridEX g, params object[] degerler)
+        {
+            object ds = g.DataSource is BindingSource bs ? bs.DataSource : g.DataSource;
+            DataTable dt = (DataTable)ds;
+            DataRow r = dt.NewRow();
+            for (int i = 0; i < degerler.Length; i += 2) r[(string)degerler[i]] = degerler[i + 1];
+            dt.Rows.Add(r);
+        }
+    }
+
+    /// <summary>G7: fiyat, kısım, birim, adres grubu, kategori ve SMS tanımları.</summary>
+    [Collection("veri")]
+    public class GenelBTanimTests
+    {
+        private readonly Veri veri;
+        public GenelBTanimTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>
+        /// Menüden açılan liste, Ekle ile tanım penceresini açar; orada girilen satır kaydedilir,
+        /// liste yeniden yüklenir ve satır Seç ile çağırana döner.
+        /// </summary>
+        private DataRow GirKaydetSec(short mkey, string grid, string bilgi, string kodAlan, string kodu, params object[] degerler)
+        {
+            Form liste = GenelBEkran.MenudenAc(veri, mkey);
+            try
+            {
+                List<string> pencere = GenelBEkran.Pencereler(() => GenelBEkran.Cagir(liste, "btnEkle_Click", null, EventArgs.Empty), f =>
+                {
+                    Application.DoEvents();
+                    GenelBEkran.SatirEkle(GenelBEkran.Alan<GridEX>(f, grid), new object[] { kodAlan, kodu }.Concat(degerler).ToArray());
+                    GenelBEkran.Cagir(f, "btnKaydet_Click", null, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
+                });
+                Assert.Single(pencere);
+
+                GridEX g = GenelBEkran.Alan<GridEX>(liste, grid);
+                g.Row = g.GetRows().Single(r => r.Cells[kodAlan].Value.StrX() == kodu).RowIndex;
+                GenelBEkran.Cagir(liste, "btnSec_Click", null, EventArgs.Empty);
+                return (DataRow)liste.GetType().GetProperty(bilgi).GetValue(liste);
+            }
+            finally { liste.Dispose(); }
+        }
+
+        [Fact]
+        public void TanimlarGirilirKaydedilirListedenSecilir()
+        {
+            Assert.Equal("Perakende", GirKaydetSec(10806, "grdFiyatX", "FiyatBilgi", "fiyat_kodu", "GB1", "fiyat_adi", "Perakende", "fiyat_tip", (byte)1)["fiyat_adi"]);
+            Assert.Equal("Perakende", veri.sirket.GetirCmd("SELECT fiyat_adi FROM tb_fiyat WHERE fiyat_kodu = @k", "@k", "GB1"));
+
+            Assert.Equal(18.0, GirKaydetSec(10807, "grdKisimX", "KisimBilgi", "kisim_kodu", "GB1", "kisim_adi", "Gıda", "alis_kdv", 18.0, "satis_kdv", 18.0)["satis_kdv"]);
+            Assert.Equal("Gıda", new KisimTb(veri.sirket).Getir("GB1").KisimAdi);
+
+            Assert.Equal("Koli", GirKaydetSec(10809, "grdBirimX", "BirimBilgi", "birim_kodu", "GB1", "birim_adi", "Koli")["birim_adi"]);
+            Assert.Equal("Koli", new BirimTb(veri.sirket).Getir("GB1").BirimAdi);
+
+            DataRow ulke = GirKaydetSec(10810, "grdAdresGX", "AdresGBilgi", "kodu", "GB1", "aciklama", "Türkiye");
+            Assert.Equal((short)AdresT.Ulke, ulke["tipi"]);
+            Assert.Equal("Türkiye", new AdresGKart(veri.sirket).Getir((short)AdresT.Ulke, 0, "GB1").Aciklama);
+
+            DataRow kat = GirKaydetSec(10811, "grdTanimGX", "KategoriR", "kodu", "GB1", "aciklama", "Elektronik");
+            Assert.Equal("Elektronik", new KategoriKart(veri.sirket).Getir((short)KategoriT.Kategori, fn.LngX(kat["arefno"]))["aciklama"]);
+            Assert.Equal(P.AktifKullanici, veri.sirket.GetirCmd("SELECT ekleyen FROM te_kategori WHERE kodu = @k", "@k", "GB1").IntX());
+
+            Assert.Equal("Çekiniz hazır", GirKaydetSec(10812, "grdSmsX", "SmsBilgi", "sms_kodu", "GB1", "aciklama", "Çekiniz hazır")["aciklama"]);
+        }
+
+        [Fact]
+        public void TekrarlananKodKaydedilmez()
+        {
+            using (frmSmsKayit k = GenelBEkran.Goster(new frmSmsKayit(veri.sirket, true)))
+            {
+                GenelBEkran.SatirEkle(k.grdSmsX, "sms_kodu", "GB2", "aciklama", "Bir");
+                GenelBEkran.SatirEkle(k.grdSmsX, "sms_kodu", "GB2", "aciklama", "İki");
+                List<string> pencere = GenelBEkran.Pencereler(() => GenelBEkran.Cagir(k, "btnKaydet_Click", null, EventArgs.Empty));
+                Assert.Contains("GB2", Assert.Single(pencere));
+                Assert.NotEqual(DialogResult.OK, k.DialogResult);
+                Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms WHERE sms_kodu = @k", "@k", "GB2").IntX());
+            }
+        }
+    }
+}

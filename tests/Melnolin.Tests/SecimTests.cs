@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Janus.Windows.GridEX;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>
+    /// Seçim pencereleri (012): ekranların GenelLs ile açtığı kayıt ve fiş seçimleri, rapor süzgecinin fiş
+    /// türleri ve rapor tasarımı seçimi. Pencere, çağıranın açtığı gibi modal açılır; kullanıcının yaptığı
+    /// (süzgeç satırına yazıp Seç'e basmak) açık pencerede yapılır ve dönen sonuç denetlenir.
+    /// </summary>
+    [Collection("veri")]
+    public class SecimTests
+    {
+        private readonly Veri veri;
+        public SecimTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>Açılacak ilk TF penceresinde, gösterildiğinde, kullanıcının işini yapar.</summary>
+        private static Func<Exception> Kullanici<TF>(Action<TF> yap) where TF : Form
+        {
+            Exception hata = null;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (o, a) =>
+            {
+                TF f = Application.OpenForms.OfType<TF>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop(); t.Dispose();
+                try { yap(f); }
+                catch (Exception ex) { hata = ex; }
+                if (f.Visible) f.Close();
+            };
+            t.Start();
+            return () => hata;
+        }
+
+        private static T Alan<T>(object f, string ad)
+        {
+            for (Type t = f.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (fi != null) return (T)fi.GetValue(f);
+            }
+            throw new MissingFieldException(f.GetType().Name, ad);
+        }
+
+        /// <summary>Süzgeç satırına yazar, ilk satıra gelir ve Seç'e basar.</summary>
+        private static void SuzVeSec(frm_BSecY f, string kolon, object deger)
+        {
+            GridEX grd = Alan<GridEX>(f, "grdGrid");
+            grd.FilterRow.Cells[kolon].Value = deger;
+            Assert.Equal(1, grd.RecordCount);
+            grd.MoveFirst();
+            Alan<ButtonX>(f, "btnSec").PerformClick();
+        }
+
+        private int Ekle(string sql, params object[] prm) { return veri.sirket.UpdateCmd(sql, prm); }
+
+        // ------------------------------------------------------------------ P1 kayıt seçimi
+
+        [Theory]
+        [InlineData("cari")]
+        [InlineData("banka")]
+        [InlineData("tanim")]
+        [InlineData("kullanici")]
+        public void KayitSecilirVeSonucDoner(string tur)
+        {
+            GenelLs ls = new GenelLs(veri.sirket);
+            Sirket s = veri.sirket;
+            switch (tur)
+            {
+                case "cari":
+                {
+                    int carino = s.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
+                    Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, cari_tip, durum, iptal, ihbarno, adres_sirano) VALUES (@c, 0, @k, @u, 0, 0, 0, 0, 1, 1)",
+                        "@c", carino, "@k", "SEC-C" + carino, "@u", "Seçim Ticaret");
+                    Ekle("INSERT INTO tb_adres (subeno, tablo, refno, sirano, adres1, telefon_cep) VALUES (0, 101, @c, 1, @a, @t)", "@c", carino, "@a", "Atatürk Cd. 5", "@t", "5321112233");
+                    Ekle("INSERT INTO tb_cari_fis (subeno, tipi, fisno, sirano, iptal, carino, tarih, borc, alacak, dovizno) VALUES (0, 101, @f, 1, 0, @c, @t, 150, 40, 0)",
+                        "@f", 900000 + carino, "@c", carino, "@t", DateTime.Today);
+                    TextBoxX tx = new TextBoxX();
+                    var h = Kullanici<frm_BSecY>(f => SuzVeSec(f, "cari_kodu", "SEC-C" + carino));
+                    CariRw rw = ls.CariListe(tx);
+                    Assert.Null(h());
+                    Assert.Equal("SEC-C" + carino, tx.Text);
+                    Assert.Equal(carino, tx.Tag);
+                    Assert.Equal("Seçim Ticaret", rw.CariUnvani);
+                    Assert.Equal("Atatürk Cd. 5", rw["adres1"]);
+                    Assert.Equal(110.0, rw["bakiye"].DblX());
+                    Assert.Equal("B", rw["bakiye_tip"]);
+                    break;
+                }
+                case "banka":
+                {
+                    int bankano = s.GetirCmd("SELECT coalesce(max(bankano),0)+1 FROM tb_banka").IntX();
+                    Ekle("INSERT INTO tb_banka (subeno, bankano, banka_kodu, banka_adi, iptal, durum, banka_tip, dovizno, iban_no) VALUES (0, @b, @k, @a, 0, 0, @t, 0, @i)",
+                        "@b", bankano, "@k", "SEC-B" + bankano, "@a", "Seçim Bankası", "@t", (byte)BankTip.B, "@i", "TR000000000000000000000001");
+                    TextBoxX tx = new TextBoxX();
+                    var h = Kullanici<friBankaSec>(f => SuzVeSec(f, "banka_kodu", "SEC-B" + bankano));
+                    ls.BankaListe(tx);
+                    Assert.Null(h());
+                    Assert.Equal("SEC-B" + bankano, tx.Text);
+                    Assert.Equal(bankano, tx.Tag);
+                    break;
+                }
+                case "tanim":
+                {
+                    // İşlem kodunun altındaki bir tanım: önce ana kod, sonra altına seçilecek kod.
+                    TanimTb tt = new TanimTb(s);
+                    tt.GetListe(0, "", 902);
+                    DataRow ana = tt.NewRow();
+                    ana["reftip_ana"] = 0; ana["refno_ana"] = 0; ana["reftip"] = 901; ana["refno"] = 1; ana["refkodu"] = "ANA"; ana["grup"] = 0;
+                    tt.Rows.Add(ana);
+                    DataRow alt = tt.NewRow();
+                    alt["reftip_ana"] = 901; alt["refno_ana"] = 1; alt["reftip"] = 902; alt["refno"] = 1; alt["refkodu"] = "ALT-1"; alt["aciklama"] = "Birinci"; alt["grup"] = 0;
+                    tt.Rows.Add(alt);
+                    Assert.True(tt.Guncelle());
+                    var h = Kullanici<friTanimSec>(f => SuzVeSec(f, "refkodu", "ALT-1"));
+                    string kod = ls.TanimListe(901, "ANA", 902, "");
+                    Assert.Null(h());
+                    Assert.Equal("ALT-1", kod);
+                    break;
+                }
+                case "kullanici":
+                {
+                    var h = Kullanici<friKullaniciSec>(f => SuzVeSec(f, "kodu", "yonetici"));
+                    string kod = ls.KullaniciListe();
+                    Assert.Null(h());
+                    Assert.Equal("yonetici", kod);
+                    break;
+                }
+            }
+        }
+
+        // ------------------------------------------------------------------ P4 rapor süzgeci
+
+        [Fact]
+        public void RaporIcinFisTuruSecilir()
+        {
+            // Rapor ekranı (FRaporY) gibi: yalnız fatura türleri açılır, biri işaretlenip Tamam'a basılır.
+            friFisTurSec ftur = new friFisTurSec(veri.sirket) { AktifTur = new[] { "Fatura" } };
+            DataTable turler = veri.sirket.modul((int)Modul.Fatura);
+            Assert.True(turler.Rows.Count > 0);
+            var h = Kullanici<friFisTurSec>(f =>
+            {
+                Control pgv = Alan<Control>(f, "pgcIslemTur").Controls["pgvFatura"];
+                ItemPanel ip = (ItemPanel)pgv.Controls[0];
+                Assert.Equal(turler.Rows.Count + 2, ip.Items.Count);
+                Assert.Equal(fn.StrX(turler.Rows[0]["uzun"]), ip.Items[1].Text);
+                ((CheckBoxItem)ip.Items[1]).Checked = true;
+                Alan<ButtonX>(f, "btnTamam").PerformClick();
+            });
+            Assert.Equal(DialogResult.OK, ftur.ShowDialog());
+            Assert.Null(h());
+            ItemInfo[] sec = ftur.TurSec["Fatura"];
+            Assert.True(sec[1].Sec);
+            Assert.Equal(fn.IntX(turler.Rows[0]["tipi"]), sec[1].Tip);
+            Assert.Single(sec.Where(x => x.Sec));
+            ftur.Dispose();
+        }
+    }
+}
