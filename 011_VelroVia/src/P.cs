@@ -58,6 +58,8 @@ namespace VelroVia {
                 // A missing, zero or negative wait time is stored as 60000, so the saved value is
                 // always positive.
                 if (fn.IntnoX(PDat.Rows[0]["bekleme"]) <= 0) PDat.Rows[0]["bekleme"] = 60000;
+                // The row was read from vw_parametre; it is written back to tb_parametre.
+//TMP                AktifSirket.cmd.CommandText = "SELECT * FROM tb_parametre WHERE 0>1";
                 PDat.Update();
                 sbelgeDat.Guncelle();
                 skodDat.Guncelle();

@@ -1,10 +1,10 @@
--- Kasa kartları, şubesi ve dövizi. KasaTb.GetListe, friKasaSec okur.
+-- Kasa kartları ve dövizi; yalnız KasaTb'nin sütunları (friKasaSec seçilen satırı KasaTb satırına kopyalar). KasaTb.GetListe, friKasaSec okur.
 CREATE VIEW [dbo].[vw_kasa]
 AS
-SELECT k.*, s.sube_kodu, s.sube_adi AS isyeri_adi, d.doviz_kodu, d.doviz_adi,
+SELECT k.*, d.doviz_kodu, d.doviz_adi, d.simge,
+	CASE k.durum WHEN 0 THEN N'Aktif' WHEN 1 THEN N'Kilitli' WHEN 2 THEN N'Pasif' ELSE N'' END AS durum_bilgi,
 	ue.kodu AS kullaniciE, ue.adi AS kullanici_adiE, ud.kodu AS kullaniciD, ud.adi AS kullanici_adiD
 FROM tb_kasa k
-LEFT JOIN tb_sube s ON s.subeno = k.subeno
 LEFT JOIN sistem..tb_doviz d ON d.dovizno = k.dovizno
 LEFT JOIN sistem..tb_kullanici ue ON ue.kullanicino = k.ekleyen
 LEFT JOIN sistem..tb_kullanici ud ON ud.kullanicino = k.duzelten

@@ -20,7 +20,7 @@ namespace Melnolin.Tests
         {
             MethodInfo m = nesne.GetType().GetMethod(yontem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             try { return m.Invoke(nesne, arg.Length == 0 && m.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : arg); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
+            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
         public static T Alan<T>(object nesne, string ad)
@@ -38,7 +38,8 @@ namespace Melnolin.Tests
         {
             var acik = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var liste = new List<string>();
-            EventHandler bos = (o, a) =>
+            var zaman = new Timer { Interval = 50 };
+            zaman.Tick += (o, a) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (!acik.Contains(f) && f.Modal && f.Visible)
@@ -47,12 +48,37 @@ namespace Melnolin.Tests
                         f.Close();
                     }
             };
-            Application.Idle += bos;
-            try { is_(); } finally { Application.Idle -= bos; }
+            zaman.Start();
+            try { is_(); } finally { zaman.Stop(); zaman.Dispose(); }
             return liste;
         }
 
         public static void Goster(Form f) { f.Show(); Application.DoEvents(); }
+
+        /// <summary>Kullanıcının kutuya yazıp çıkması: yazı bağlı alana işlenir.</summary>
+        public static void Yaz(Control c, string yazi)
+        {
+            c.Text = yazi;
+            foreach (Binding b in c.DataBindings) if (b.PropertyName == "Text") b.WriteValue();
+        }
+
+        /// <summary>
+        /// Kullanıcının ızgaraya yeni satır girmesi: ızgaranın bağlı olduğu tabloya satır eklenir, imleç o
+        /// satıra gelir. Mono'nun DataGridView'i boş yeni satırı listeye kendisi ekleyip bırakabildiğinden
+        /// boş yeni satır önce kapatılır.
+        /// </summary>
+        public static DataRow YeniSatir(Janus.Windows.GridEX.GridEX g, params object[] deger)
+        {
+            if (g.AllowUserToAddRows) { g.CurrentCell = null; g.AllowUserToAddRows = false; }
+            var cm = (CurrencyManager)g.BindingContext[g.DataSource];
+            DataTable t = (cm.List as DataView ?? (DataView)((BindingSource)cm.List).List).Table;
+            DataRow r = t.NewRow();
+            for (int i = 0; i < deger.Length; i += 2) r[(string)deger[i]] = deger[i + 1];
+            t.Rows.Add(r);
+            for (int i = 0; i < cm.Count; i++) if (((DataRowView)cm.List[i]).Row == r) cm.Position = i;
+            Application.DoEvents();
+            return r;
+        }
 
         public static void SatiraGit(Janus.Windows.GridEX.GridEX g, Func<DataRowView, bool> sart)
         {
@@ -76,9 +102,7 @@ namespace Melnolin.Tests
             using (var k = new frmGenelKayit(veri.sirket, 0, 0, (short)GenelTanim.ProjeKodu, true))
             {
                 GenelAEkran.Goster(k);
-                var bs = (BindingSource)k.grdGenelX.DataSource;
-                DataRowView r = (DataRowView)bs.AddNew();
-                r["refkodu"] = "PRJ-G5"; r["aciklama"] = "Bina Projesi"; r["resim"] = resim; r.EndEdit();
+                GenelAEkran.YeniSatir(k.grdGenelX, "refkodu", "PRJ-G5", "aciklama", "Bina Projesi", "resim", resim);
                 GenelAEkran.Cagir(k, "btnKaydet_Click");
                 Assert.Equal(DialogResult.OK, k.DialogResult);
             }
@@ -110,11 +134,8 @@ namespace Melnolin.Tests
             using (var k = new frmGenelKayit(veri.sirket, 0, 0, (short)GenelTanim.RaporKodu, true))
             {
                 GenelAEkran.Goster(k);
-                var bs = (BindingSource)k.grdGenelX.DataSource;
                 foreach (string a in new[] { "Bir", "İki" })
-                {
-                    DataRowView r = (DataRowView)bs.AddNew(); r["refkodu"] = "RPR-ESIT"; r["aciklama"] = a; r.EndEdit();
-                }
+                    GenelAEkran.YeniSatir(k.grdGenelX, "refkodu", "RPR-ESIT", "aciklama", a);
                 List<string> uyari = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(k, "btnKaydet_Click"));
                 Assert.Contains(uyari, u => u.Contains("RPR-ESIT"));
                 Assert.NotEqual(DialogResult.OK, k.DialogResult);
@@ -124,13 +145,125 @@ namespace Melnolin.Tests
             using (var l = new frmGenelListe(veri.sirket, 0, 0, (short)GenelTanim.RaporKodu))
             {
                 GenelAEkran.Goster(l);
-                var bs = (BindingSource)GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX").DataSource;
-                bs.AddNew();
-                GenelAEkran.SatiraGit(GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), v => v.IsNew);
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX");
+                GenelAEkran.YeniSatir(g, "aciklama", "Kodsuz");
+                GenelAEkran.SatiraGit(g, v => v["aciklama"].StrX() == "Kodsuz");
                 var e = new CancelEventArgs();
                 GenelAEkran.Cagir(l, "grdGenel_AddingRecord", GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), e);
                 Assert.True(e.Cancel);
             }
+        }
+    }
+
+    /// <summary>G6 kimlik listesi: menüden açılır, kimlik kartı kaydedilir, listede seçilir; boş kimlik no reddedilir.</summary>
+    [Collection("veri")]
+    public class GenelAKimlikTests
+    {
+        private readonly Veri veri;
+        public GenelAKimlikTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void KimlikKaydedilirMenudekiListedenSecilir()
+        {
+            using (var k = new frmKimlikKayit(veri.sirket, "10000000146"))
+            {
+                GenelAEkran.Goster(k);
+                GenelAEkran.Yaz(k.txtAdi, "Ayşe"); GenelAEkran.Yaz(k.txtSoyadi, "Yılmaz"); GenelAEkran.Yaz(k.txtBabaAdi, "Ali"); GenelAEkran.Yaz(k.txtDogumYeri, "Konya");
+                GenelAEkran.Cagir(k, "Kaydet", Iptal.Hayir);
+                Assert.Equal(DialogResult.OK, k.DialogResult);
+            }
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var l = Assert.IsType<frmKimlikListe>(m.EkranAc(10805)))
+            {
+                GenelAEkran.Goster(l);
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdKimlikX");
+                GenelAEkran.SatiraGit(g, v => v["tc_kimlikno"].StrX() == "10000000146");
+                GenelAEkran.Cagir(l, "btnSec_Click");
+                Assert.Equal(DialogResult.OK, l.DialogResult);
+                Assert.Equal("Yılmaz", l.KimlikBilgi["soyadi"]);
+                Assert.Equal("Konya", l.KimlikBilgi["dogum_yeri"]);
+            }
+            // Aynı numara yeniden açılınca kayıt düzeltilir, ikinci kayıt olmaz.
+            using (var k = new frmKimlikKayit(veri.sirket, "10000000146"))
+            {
+                GenelAEkran.Goster(k);
+                Assert.Equal("Ayşe", k.txtAdi.Text);
+                GenelAEkran.Yaz(k.txtSoyadi, "Kaya");
+                GenelAEkran.Cagir(k, "Kaydet", Iptal.Hayir);
+            }
+            Assert.Equal("Kaya", veri.sirket.GetirCmd("SELECT soyadi FROM tb_kimlik WHERE tc_kimlikno = @t", "@t", "10000000146").StrX());
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kimlik WHERE tc_kimlikno = @t", "@t", "10000000146").IntX());
+        }
+
+        [Fact]
+        public void BosKimlikNoVeIslemGormusKimliginSilinmesiReddedilir()
+        {
+            using (var l = new frmKimlikListe(veri.sirket))
+            {
+                GenelAEkran.Goster(l);
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdKimlikX");
+                GenelAEkran.YeniSatir(g, "adi", "Kimliksiz");
+                GenelAEkran.SatiraGit(g, v => v["adi"].StrX() == "Kimliksiz");
+                var e = new CancelEventArgs();
+                GenelAEkran.Cagir(l, "grdGenel_AddingRecord", g, e);
+                Assert.True(e.Cancel);
+            }
+
+            using (var k = new frmKimlikKayit(veri.sirket, "10000000278"))
+            {
+                GenelAEkran.Goster(k);
+                GenelAEkran.Yaz(k.txtAdi, "Veli"); GenelAEkran.Yaz(k.txtSoyadi, "Demir");
+                GenelAEkran.Cagir(k, "Kaydet", Iptal.Hayir);
+            }
+            veri.sirket.UpdateCmd("INSERT INTO tb_kisi (tc_kimlikno, adi, soyadi) VALUES (@t, @a, @s)", "@t", "10000000278", "@a", "x", "@s", "y");
+            using (var k = new frmKimlikKayit(veri.sirket, "10000000278"))
+            {
+                GenelAEkran.Goster(k);
+                List<string> uyari = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(k, "Kaydet", Iptal.Var));
+                Assert.Contains(uyari, u => u.Contains("İptal"));
+                Assert.NotEqual(DialogResult.OK, k.DialogResult);
+            }
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kimlik WHERE tc_kimlikno = @t", "@t", "10000000278").IntX());
+        }
+    }
+
+    /// <summary>G2 seri ve belge numaraları: menüden açılır, seri kaydedilir, sıradaki numara ondan yürür.</summary>
+    [Collection("veri")]
+    public class GenelASeriBelgeTests
+    {
+        private readonly Veri veri;
+        public GenelASeriBelgeTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void SeriKaydedilirSiradakiBelgeNoOndanYurur()
+        {
+            short tip = (short)FisTip.VallavexSatis;
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmSeriBelge>(m.EkranAc(10801)))
+            {
+                GenelAEkran.Goster(f);
+                var cmb = GenelAEkran.Alan<ComboBox>(f, "cmbFisTip");
+                cmb.SelectedValue = (int)tip;
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grsBelge");
+                Assert.Equal(0, g.RecordCount);
+                // Boş belge numaralı yeni satır eklenmez.
+                g.CurrentCell = null; g.AllowUserToAddRows = false;
+                var cm = (CurrencyManager)g.BindingContext[g.DataSource];
+                cm.AddNew();
+                ((DataRowView)cm.Current)["tipi"] = tip;
+                GenelAEkran.Cagir(f, "grsBelge_AddingRecord", g, new CancelEventArgs());
+                cm.EndCurrentEdit();
+                Assert.Equal(0, cm.Count);
+
+                GenelAEkran.YeniSatir(g, "tipi", tip, "posno", -1, "uzunluk", (byte)16, "belge_seri", "GNA", "belge_no", "GNA2025000000041", "e_belge", (byte)0);
+                GenelAEkran.Cagir(f, "btnKaydet_Click");
+                Assert.Equal("Bilgi Kaydı yapıldı.", GenelAEkran.Alan<Control>(f, "lblIslem").Text);
+            }
+            Assert.True(veri.sirket.BelgeUygun(tip, "GNA", 0));
+            Assert.False(veri.sirket.BelgeUygun(tip, "GNB", 0));
+            SonBelgeTb geri = new SonBelgeTb(veri.sirket);
+            geri.Getir(tip);
+            Assert.Equal("GNA2025000000041", Assert.Single(geri.Rows.Cast<DataRow>())["belge_no"]);
         }
     }
 }

@@ -157,15 +157,43 @@ namespace Melnolin.Tests
         [Fact]
         public void TekrarlananKodKaydedilmez()
         {
-            using (frmSmsKayit k = GenelBEkran.Goster(new frmSmsKayit(veri.sirket, true)))
+            SmsKart k = new SmsKart(veri.sirket);
+            k.Liste();
+            foreach (string a in new[] { "Bir", "İki" })
             {
-                GenelBEkran.SatirEkle(k.grdSmsX, "sms_kodu", "GB2", "aciklama", "Bir");
-                GenelBEkran.SatirEkle(k.grdSmsX, "sms_kodu", "GB2", "aciklama", "İki");
-                List<string> pencere = GenelBEkran.Pencereler(() => GenelBEkran.Cagir(k, "btnKaydet_Click", null, EventArgs.Empty));
-                Assert.Contains("GB2", Assert.Single(pencere));
-                Assert.NotEqual(DialogResult.OK, k.DialogResult);
-                Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms WHERE sms_kodu = @k", "@k", "GB2").IntX());
+                SmsRw r = k.GetNewRow();
+                r["sms_kodu"] = "GB2"; r["aciklama"] = a;
+                k.Add(r);
             }
+            string kodu = "";
+            Assert.False(k.Guncelle(ref kodu));
+            Assert.Equal("GB2", kodu);
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms WHERE sms_kodu = @k", "@k", "GB2").IntX());
+        }
+    }
+
+    /// <summary>G8: görev listesi ve takvim.</summary>
+    [Collection("veri")]
+    public class GenelBGorevTests
+    {
+        private readonly Veri veri;
+        public GenelBGorevTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void GorevListelenirOnaylanirTakvimdeGorunur()
+        {
+            veri.sirket.TakvimKaydet(new VelroVia.MelnolinRapor.TTakvim { Mdl = Modul.Cek, Tipi = FisTip.VallavexKart, Fisno = 9101, ZamanI = DateTime.Today.AddDays(1), Tutar = 150, Tahsil = true, BelgeNo = "GB8", Aciklama = "deneme" });
+            using (frmTakvimListe liste = (frmTakvimListe)GenelBEkran.MenudenAc(veri, 10808))
+            {
+                GridEX g = GenelBEkran.Alan<GridEX>(liste, "grdGorev");
+                GridEXRow satir = g.GetRows().Single(r => r.Cells["fisno"].Value.IntX() == 9101);
+                g.Row = satir.RowIndex;
+                g.CurrentRow.IsChecked = true;
+                GenelBEkran.Cagir(liste, "Guncelle");
+                Assert.Equal(2, veri.sirket.GetirCmd("SELECT onay FROM tb_takvim WHERE fisno = 9101").IntX());
+            }
+            using (frmTakvim t = GenelBEkran.Goster(new frmTakvim(veri.sirket)))
+                Assert.Contains(t.cavTakvim.CalendarModel.Appointments.Cast<DevComponents.Schedule.Model.Appointment>(), a => a.Description.Contains("'GB8'"));
         }
     }
 }

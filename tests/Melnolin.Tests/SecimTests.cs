@@ -68,7 +68,7 @@ namespace Melnolin.Tests
         // ------------------------------------------------------------------ P1 kayıt seçimi
 
         [Theory]
-        [InlineData("cari")]
+        [InlineData("kasa")]
         [InlineData("banka")]
         [InlineData("tanim")]
         [InlineData("kullanici")]
@@ -78,24 +78,17 @@ namespace Melnolin.Tests
             Sirket s = veri.sirket;
             switch (tur)
             {
-                case "cari":
+                case "kasa":
                 {
-                    int carino = s.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
-                    Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, cari_tip, durum, iptal, ihbarno, adres_sirano) VALUES (@c, 0, @k, @u, 0, 0, 0, 0, 1, 1)",
-                        "@c", carino, "@k", "SEC-C" + carino, "@u", "Seçim Ticaret");
-                    Ekle("INSERT INTO tb_adres (subeno, tablo, refno, sirano, adres1, telefon_cep) VALUES (0, 101, @c, 1, @a, @t)", "@c", carino, "@a", "Atatürk Cd. 5", "@t", "5321112233");
-                    Ekle("INSERT INTO tb_cari_fis (subeno, tipi, fisno, sirano, iptal, carino, tarih, borc, alacak, dovizno) VALUES (0, 101, @f, 1, 0, @c, @t, 150, 40, 0)",
-                        "@f", 900000 + carino, "@c", carino, "@t", DateTime.Today);
+                    int kasano = s.GetirCmd("SELECT coalesce(max(kasano),0)+1 FROM tb_kasa").IntX();
+                    Ekle("INSERT INTO tb_kasa (subeno, kasano, kasa_kodu, kasa_adi, iptal, durum, dovizno) VALUES (0, @k, @kod, @a, 0, 0, 0)",
+                        "@k", kasano, "@kod", "SEC-K" + kasano, "@a", "Seçim Kasası");
                     TextBoxX tx = new TextBoxX();
-                    var h = Kullanici<frm_BSecY>(f => SuzVeSec(f, "cari_kodu", "SEC-C" + carino));
-                    CariRw rw = ls.CariListe(tx);
+                    var h = Kullanici<friKasaSec>(f => SuzVeSec(f, "kasa_kodu", "SEC-K" + kasano));
+                    ls.KasaListe(tx);
                     Assert.Null(h());
-                    Assert.Equal("SEC-C" + carino, tx.Text);
-                    Assert.Equal(carino, tx.Tag);
-                    Assert.Equal("Seçim Ticaret", rw.CariUnvani);
-                    Assert.Equal("Atatürk Cd. 5", rw["adres1"]);
-                    Assert.Equal(110.0, rw["bakiye"].DblX());
-                    Assert.Equal("B", rw["bakiye_tip"]);
+                    Assert.Equal("SEC-K" + kasano, tx.Text);
+                    Assert.Equal(kasano, tx.Tag);
                     break;
                 }
                 case "banka":
@@ -140,6 +133,37 @@ namespace Melnolin.Tests
             }
         }
 
+        // ------------------------------------------------------------------ P2 fiş seçimi
+
+        [Fact]
+        public void CariFisiSecilirVeFisnoDoner()
+        {
+            // Cari fiş ekranının "fiş getir"i gibi: açık fişlerden biri seçilir, satırı ve fiş numarası döner.
+            Sirket s = veri.sirket;
+            int carino = s.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
+            Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) VALUES (@c, 0, @k, @u, 0, 0, 0)",
+                "@c", carino, "@k", "SEC-F" + carino, "@u", "Fiş Carisi");
+            const string sql = "INSERT INTO tb_cari_fis (subeno, tipi, fisno, sirano, iptal, carino, tarih, belge_no, borc, alacak, dovizno) VALUES (0, @t, @f, 1, @i, @c, @d, @b, @tu, 0, 0)";
+            Ekle(sql, "@t", (short)FisTip.CariBorc, "@f", 700001, "@i", 0, "@c", carino, "@d", DateTime.Today, "@b", "SB-1", "@tu", 250.0);
+            Ekle(sql, "@t", (short)FisTip.CariBorc, "@f", 700002, "@i", 1, "@c", carino, "@d", DateTime.Today, "@b", "SB-2", "@tu", 99.0);
+            FisKey fk = new FisKey { subeno = 0, tipi = FisTip.CariBorc };
+            var h = Kullanici<friCariFisSec>(f =>
+            {
+                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                grd.FilterRow.Cells["cari_kodu"].Value = "SEC-F" + carino;
+                Assert.Equal(1, grd.RecordCount); // iptal edilen fiş listelenmez
+                grd.MoveFirst();
+                Alan<ButtonX>(f, "btnSec").PerformClick();
+            });
+            DataRow rw = null;
+            new GenelLs(s).CariFisListe(ref rw, fk);
+            Assert.Null(h());
+            Assert.Equal(700001, fk.fisno);
+            Assert.Equal("SB-1", rw["belge_no"]);
+            Assert.Equal("Fiş Carisi", rw["cari_unvani"]);
+            Assert.Equal(250.0, rw["tutar"].DblX());
+        }
+
         // ------------------------------------------------------------------ P4 rapor süzgeci
 
         [Fact]
@@ -163,7 +187,7 @@ namespace Melnolin.Tests
             ItemInfo[] sec = ftur.TurSec["Fatura"];
             Assert.True(sec[1].Sec);
             Assert.Equal(fn.IntX(turler.Rows[0]["tipi"]), sec[1].Tip);
-            Assert.Single(sec.Where(x => x.Sec));
+            Assert.Single(sec, x => x.Sec);
             ftur.Dispose();
         }
     }

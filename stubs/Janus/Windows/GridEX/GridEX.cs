@@ -101,6 +101,8 @@ namespace Janus.Windows.GridEX
             }
             ApplySort();
             ApplyFilter();
+            // The new-record row is not a record until the user types in it.
+            if (AllowUserToAddRows && BekleyenYeni != null) { CurrentCell = null; try { Manager.CancelCurrentEdit(); } catch { } }
             Bound?.Invoke(this, EventArgs.Empty);
         }
 
@@ -657,8 +659,18 @@ namespace Janus.Windows.GridEX
         {
             if (IsCurrentCellInEditMode) EndEdit();
             // The new-record row becomes a record only when the user typed in it and AddingRecord lets it in.
-            if (Manager?.Current is DataRowView v && v.IsNew && (!rowDirty || YeniReddedildi())) { CancelCurrentEdit(); rowDirty = false; return; }
+            if (BekleyenYeni != null && (!rowDirty || YeniReddedildi())) { CancelCurrentEdit(); rowDirty = false; return; }
             try { Manager?.EndCurrentEdit(); } catch { }
+        }
+
+        /// <summary>The new-record row's item while it is not yet committed to the list.</summary>
+        private DataRowView BekleyenYeni
+        {
+            get
+            {
+                var m = Manager;
+                return m != null && m.Position >= 0 && m.Position < m.Count && m.Current is DataRowView v && v.IsNew ? v : null;
+            }
         }
 
         private bool YeniReddedildi()
