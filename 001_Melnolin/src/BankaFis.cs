@@ -7,8 +7,6 @@ using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
-using MelnolinGenel;
 
 namespace Melnolin
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MelnolinGenel;
-using MelnolinListe;
 using VelroVia;
-using MelnolinControl;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Linq;

@@ -8,9 +8,8 @@ using DevComponents.DotNetBar;
 using System.Drawing;
 using System.Linq;
 using System.Collections.Generic;
-using MelnolinControl;
-using static VelroVia.MelnolinRapor;
-using static VelroVia.Fonksiyon;
+using VelroVia.MelnolinRapor;
+using VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
 using VelroVia;
-using MelnolinControl;
 
 namespace Melnolin
 {

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Janus.Windows.GridEX;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
@@ -564,14 +563,5 @@ namespace Melnolin
         }
 
         #endregion Cari_KartIslemleri
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1,13 +1,10 @@
 using System.ComponentModel;
-using Janus.Windows.GridEX.EditControls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar.Schedule;
 using System.Windows.Forms;
 using System.Drawing;
-using MelnolinControl;
-using VelroVia.Enum;
 using VelroVia;
 
 namespace Melnolin

@@ -5,9 +5,6 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Schedule.Model;
 using DevComponents.Schedule;
-using DevComponents.Tree;
-using DevComponents.Tree.Rendering;
-using Janus.Windows.GridEX.EditControls;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Diagnostics.Eventing.Reader;
@@ -15,11 +12,7 @@ using System.Drawing;
 using System.Runtime.Remoting.Contexts;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Melnolin.Clases;
-using MelnolinGenel.Raporlar;
 using VelroVia;
-using VelroVia.Rapor;
-using Melnolin.CustomForms;
 
 namespace Melnolin
 {

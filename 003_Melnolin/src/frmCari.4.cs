@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 
 namespace Melnolin
 {

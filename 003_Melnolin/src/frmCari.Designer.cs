@@ -242,7 +242,6 @@ namespace Melnolin
         internal DevComponents.DotNetBar.Controls.CheckBoxX chcSms;
     
         
-        private System.ComponentModel.IContainer components = null;
 
         public frmCari(VelroVia.Sirket sirket, VelroVia.KartKey kKey)
             : base(sirket, false)

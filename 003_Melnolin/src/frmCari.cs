@@ -12,7 +12,6 @@ using Janus.Windows.GridEX;
 
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinGenel.Fonksiyon;
 
 namespace Melnolin
 {

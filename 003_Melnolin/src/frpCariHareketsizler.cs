@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using MelnolinControl;
 using VelroVia.MelnolinRapor;
 
 namespace Melnolin

@@ -8,8 +8,6 @@ using DevComponents.DotNetBar.Keyboard;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinGenel;
-using MelnolinListe;
 using VelroVia.MelnolinRapor;
 
 namespace Melnolin

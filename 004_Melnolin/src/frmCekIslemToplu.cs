@@ -7,14 +7,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using VelroVia;
 using VelroVia.MelnolinRapor;
-using VelroVia.Kernel.MelnolinQuery;
 using System.Data;
 using System.Text;
 using System.ComponentModel;
 using System.Drawing.Printing;
-using MelnolinControl;
-using MelnolinGenel;
-using MelnolinListe;
 using System.Drawing;
 
 namespace Melnolin

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 using m = VelroVia.Modul;
 using VelroVia.Fonksiyon;
 

@@ -5,18 +5,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using MelnolinGenel;
 using VelroVia;
-using MelnolinControl;
-using MelnolinListe;
 using VelroVia.MelnolinRapor;
 using VelroVia.Fonksiyon;
-using static VelroVia.fKernel;
-using static VelroVia.MelnolinSube;
-using static VelroVia.fInsert;
-using static VelroVia.MelnolinRapor.frx;
 using static VelroVia.Fonksiyon.fn;
-using static VelroVia.Gonder;
 
 namespace Melnolin
 {

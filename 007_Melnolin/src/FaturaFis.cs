@@ -9,11 +9,10 @@ using System.Threading;
 using System.Windows.Forms;
 using Dapper;
 using Janus.Windows.GridEX;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using LorveRio;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

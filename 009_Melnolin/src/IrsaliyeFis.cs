@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using VelroVia;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 using Janus.Windows.GridEX;
 
 namespace Melnolin

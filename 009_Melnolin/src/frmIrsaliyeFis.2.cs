@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Janus.Windows.GridEX;
-using Janus.Data;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;

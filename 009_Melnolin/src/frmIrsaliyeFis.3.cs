@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Janus.Windows.GridEX;

@@ -8,12 +8,10 @@ namespace Melnolin
     using DevComponents.DotNetBar.SuperGrid;
     using DevComponents.Editors;
     using Janus.Windows.GridEX;
-    using MelnolinControl;
-    using MelnolinGenel;
     using VelroVia;
     using VelroVia.Fonksiyon;
 
-    public class frmIrsaliyeFis : FisOfficeFormX
+    public partial class frmIrsaliyeFis : FisOfficeFormX
     {
         private IrsaliyeFis fis;
         internal GridEX grdStok;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using SyteTra;
 using VelroVia;
 using fn = VelroVia.Fonksiyon.fn;
 

@@ -4,7 +4,6 @@ using Janus.Windows.GridEX;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using MelnolinGenel;
 
 namespace Melnolin
 {

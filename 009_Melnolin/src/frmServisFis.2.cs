@@ -11,7 +11,6 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using SyteTra;
 using Janus.Windows.GridEX;
 
 namespace Melnolin

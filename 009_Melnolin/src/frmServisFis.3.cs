@@ -48,7 +48,6 @@ namespace Melnolin
         internal LabelX lblOtvToplam;
         internal LabelX lblStpToplam;
         internal LabelX lblTevToplam;
-        private System.ComponentModel.IContainer components;
         #endregion Designer Codes
 
         #region GenelFonksiyonlar

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using MelnolinListe;
-using MelnolinGenel;
 using Microsoft.Win32;
-using SyteTra;
 
 namespace Melnolin
 {

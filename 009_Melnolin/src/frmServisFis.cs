@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using DevComponents.DotNetBar;

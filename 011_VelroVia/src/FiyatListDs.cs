@@ -128,11 +128,11 @@ namespace VelroVia
             FListDetayDat.Guncelle();
         }
         /// <summary>
-        /// Deletes by _arefno, which is set only in KayitGuncelle. FListKayit calls this with aktar
-        /// false, so deletions are never queued for the branches.
+        /// FListKayit calls this with aktar false, so deletions are never queued for the branches.
         /// </summary>
         private void KayitIptal(bool aktar = false)
         {
+            _arefno = fn.LngX(FListDat.Rows[0]["arefno"]);
             if (aktar)
                 sirket.UpdateCmd(@"INSERT INTO tb_aktar (posno, tipi, afisno, islem) SELECT posno, 3, @arefno, @islem FROM tb_pos",
                     "@arefno", _arefno, "@islem", 1);

@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace VelroVia {
 	/// <summary>
-	/// Typed table for campaign detail rows; columns come from the C attributes on IKampanyaRw and
+	/// Typed table for campaign detail rows; columns come from the C attributes on IKampanyaDetayRw and
 	/// arefno is an auto-increment primary key.
 	/// </summary>
 	public class KampanyaDetayTb : DataTableS {
@@ -26,7 +26,7 @@ namespace VelroVia {
 		}
 
 		private void KampanyaDetayK() {
-			Type Itype = typeof(IKampanyaRw);
+			Type Itype = typeof(IKampanyaDetayRw);
 			// Throws if the interface lacks a T attribute or any property lacks a C attribute,
 			// since element 0 is indexed directly.
 			TAttribute TA = (TAttribute)Itype.GetCustomAttributes(typeof(TAttribute), false)[0];

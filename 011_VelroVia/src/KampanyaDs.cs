@@ -126,16 +126,13 @@ namespace VelroVia
 
         }
 
-        /// <summary>
-        /// _arefno is set only by KayitGuncelle, so cancelling in a fresh instance deletes with
-        /// arefno 0.
-        /// </summary>
         private void KayitIptal(bool aktar = false)
         {
+            _arefno = fn.LngX(KampDat.Rows[0]["arefno"]);
             if (aktar) sirket.UpdateCmd("INSERT INTO tb_aktar (posno, tipi, afisno, islem) " +
                                       "SELECT posno, 3, @arefno, @islem FROM tb_pos", "@arefno", _arefno, "@islem", 1);
-            sirket.UpdateCmd("DELETE FROM tb_fiyat_list WHERE arefno= @1", "@1", _arefno);
-            sirket.UpdateCmd("DELETE FROM tb_fiyat_listdetay WHERE arefno_b= @1", "@1", _arefno);
+            sirket.UpdateCmd("DELETE FROM te_kampanya WHERE arefno= @1", "@1", _arefno);
+            sirket.UpdateCmd("DELETE FROM te_kampanya_detay WHERE arefno_b= @1", "@1", _arefno);
         }
 
     }

@@ -66,7 +66,7 @@ namespace VelroVia
             {
                 FBaslik = MelnolinRapor.sen.GetSValue(fBaslik);
                 MBaslik = MelnolinRapor.sen.GetSValue(mBaslik);
-                Mesaj = ParamEkle(MelnolinRapor.sen.GetSValue(mesaj), param);
+                Mesaj = ParamEkle(MelnolinRapor.sen.GetSValue(mesaj) ?? mesaj.ToString(), param);
             }
             else
             {

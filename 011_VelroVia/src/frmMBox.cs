@@ -66,7 +66,7 @@ namespace VelroVia
                 {
                     s.FBaslik = MelnolinRapor.sen.GetSValue(fBaslik);
                     s.MBaslik = MelnolinRapor.sen.GetSValue(mBaslik);
-                    s.Mesaj = s.ParamEkle(MelnolinRapor.sen.GetSValue(mesaj), param);
+                    s.Mesaj = s.ParamEkle(MelnolinRapor.sen.GetSValue(mesaj) ?? mesaj.ToString(), param);
                 }
                 else
                 {

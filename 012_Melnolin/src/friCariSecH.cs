@@ -84,8 +84,9 @@ namespace Melnolin
                 }
             };
             OnYukleme();
-            // fy must already be set by BekleGoster at this point, or Close throws.
-            fy.Close();
+            // The wait window opens on BekleGoster's thread; once it is up it is closed there.
+            while (fy == null || !fy.IsHandleCreated) System.Threading.Thread.Sleep(10);
+            fy.BeginInvoke(new System.Windows.Forms.MethodInvoker(fy.Close));
             // When no stored layout exists, the column captions are applied and the current layout
             // is saved as the stored one.
             if (!jgrid.JGrid((int)GridEkey.CariSecGrid, grdGrid))

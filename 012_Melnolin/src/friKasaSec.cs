@@ -163,7 +163,9 @@ namespace Melnolin
 
             OnYukleme();
 
-            fy.Close();
+            // The wait window opens on BekleGoster's thread; once it is up it is closed there.
+            while (fy == null || !fy.IsHandleCreated) System.Threading.Thread.Sleep(10);
+            fy.BeginInvoke(new System.Windows.Forms.MethodInvoker(fy.Close));
 
             // When no saved layout exists for this grid key, the language is applied and the
             // current layout is stored as the first saved one.

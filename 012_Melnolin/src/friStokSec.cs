@@ -75,9 +75,9 @@ namespace Melnolin
             cmbSFiyatS.SelectionChangeCommitted += cmbSFiyatS_SelectionChangeCommitted;
             cmbDepo.SelectedValueChanged += cmbDepo_SelectedValueChanged;
             OnYukleme();
-            // fy must have been created by BekleGoster before the form is shown, or this line
-            // throws.
-            fy.Close();
+            // The wait window opens on BekleGoster's thread; once it is up it is closed there.
+            while (fy == null || !fy.IsHandleCreated) System.Threading.Thread.Sleep(10);
+            fy.BeginInvoke(new System.Windows.Forms.MethodInvoker(fy.Close));
             // With no saved layout, the default is captioned and saved. Otherwise columns are
             // added or removed until the grid matches the grdStokSec definition.
             if (!jgrid.JGrid((int)GridEkey.friStokSec, grdGrid))

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar.Controls;
 using VelroVia;
-using MelnolinListe;
 
 namespace Melnolin
 {

@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Melnolin.Kasa;
 
 namespace Melnolin
 {

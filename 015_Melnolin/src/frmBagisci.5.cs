@@ -6,9 +6,7 @@ using System.IO.Compression;
 using System.Security.Cryptography;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Janus.Data;
 using Janus.Windows.GridEX;
-using MelnolinControl;
 
 
 namespace Melnolin

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MelnolinControl.Liste.Bilgi;
 using VelroVia;
 using VelroVia.Fonksiyon;
 

@@ -6,11 +6,9 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
-using VelroVia.DAL;
 using DevComponents.DotNetBar.Rendering;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Grid;
 using Melnolin;
 using static VelroVia.Fonksiyon.fn;
 

@@ -11,12 +11,6 @@ using VelroVia;
 using VelroVia.MelnolinRapor;
 using VelroVia.Fonksiyon;
 
-using MelnolinCari;
-using MelnolinControl;
-using MelnolinGenel;
-using MelnolinGenel.Olay;
-using MelnolinKasa;
-using MelnolinStok;
 
 namespace Melnolin
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MelnolinControl;
-using MelnolinCari;
 using VelroVia;
 using DevComponents.DotNetBar;
 using VelroVia.Fonksiyon;

@@ -5,8 +5,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar;
 using DevComponents.Schedule.Model;
-using DevComponents.DotNetBar.Charts;
-using DevComponents.DotNetBar.Ribbon;
 namespace Melnolin
 {
     partial class frmKisi
@@ -493,50 +491,5 @@ namespace Melnolin
             ((System.ComponentModel.ISupportInitialize)(this.err)).EndInit();
             this.ResumeLayout(false);
         }
-
-        private LabelX labelX1; 
-        private LabelX labelX2;
-
-        private LabelX lblGrup6;
-        private LabelX lblGrupAdi;
-        private LabelX lblSemt;
-        private LabelX labelX3;
-        private LabelX lblReferans;
-        private LabelX lblOzelAdi;
-        private LabelX lblCadde;
-        private LabelX lblIlgiliBayi;
-        private LabelX lblSite;
-        private LabelX lblFiyatList;
-        private LabelX lblPostaKodu;
-        private LabelX lblRiskKontrol;
-        private LabelX lblEposta;
-        private LabelX lblRiskLimiti;
-        private LabelX lblTelefon1;
-        private LabelX lblBarkodu;
-        private LabelX lblTelefon2;
-        private LabelX lblTelefon3;
-        private LabelX lblVergiDaire;
-        private System.Windows.Forms.PictureBox pibResim;
-        private LabelX lblTelefon4;
-        private SuperTabItem tbiCari;
-        private PanelControl groupPanel3;
-        private LabelX lblNo;
-        private LabelX lblDurum;
-        private LabelX lblCariUnvani;
-        private LabelX lblCariKodu;
-        private ButtonX btnSonK;
-        private PanelControl groupPanel2;
-        private LabelX lblBorc;
-        private LabelX lblBakiye;
-        private LabelX lblAlacak;
-        private LabelX lblCariDurum;
-        private LabelX lblBakiyeT;
-        private LabelX lblAlacakT;
-        private LabelX lblBorcT;
-
-        #region Validatores
-        private DevComponents.DotNetBar.Validator.Validator vld;
-        private DevComponents.DotNetBar.Validator.ErrorProvider err;
-        #endregion
     }
 }

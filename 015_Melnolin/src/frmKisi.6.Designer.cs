@@ -1,8 +1,5 @@
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Ilk;
-using VelroVia.Krt;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,8 +1,4 @@
-using MelnolinCari;
-using MelnolinGenel;
-using MelnolinStok;
 using VelroVia;
-using MelnolinControl;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;

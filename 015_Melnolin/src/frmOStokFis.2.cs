@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using Janus.Data;
-using Janus.Windows.GridEX.EditControls;
 using Convert = System.Convert;
 
 namespace Melnolin

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
-using MelnolinCari;
-using MelnolinKasa;
 using VelroVia;
-using MelnolinControl;
 
 namespace Melnolin
 {

@@ -6,8 +6,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using Janus.Windows.GridEX;
 using System.Data;
-using VelroVia.Araclar;
-using VelroVia.Enums;
 
 
 namespace Melnolin

@@ -9,12 +9,8 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 
 using VelroVia;
-using MelnolinCari;
-using MelnolinStok;
 
-using MelnolinControl;
 using DevComponents.DotNetBar.Validator;
-using MelnolinKasa;
 
 namespace Melnolin
 {

@@ -1,6 +1,5 @@
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Ortak;
 using VelroVia.MelnolinRapor;
 using System;
 using System.Collections.Generic;

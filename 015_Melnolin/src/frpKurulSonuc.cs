@@ -6,12 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using MelnolinCari;
-using MelnolinCari.Kart;
 using VelroVia;                  using VelroVia.MelnolinRapor;       using VelroVia.Fonksiyon;
-using MelnolinGenel;
-using MelnolinKasa.Year_2016.Kod;
-using MelnolinKasa.Year_2016.Kart;
 
 namespace Melnolin
 {

@@ -2,8 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using Janus.Windows.GridEX;
-using MelnolinCari;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using System;
@@ -13,7 +11,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 
 namespace Melnolin {
     public class fraMaasHesap : FRaporYGrid {

@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Editors;
 using Janus.Windows.GridEX;
-using MelnolinCari.Liste;
-using MelnolinControl;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using System;

@@ -10,10 +10,7 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Validator;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.Export;
-using MelnolinControl;
-using MelnolinGenel;
 using VelroVia;
-using MelnolinListe;
 
 namespace Melnolin
 {

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using MelnolinGenel;
 using System.Windows.Forms;
 
 namespace Melnolin

@@ -10,9 +10,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using MelnolinGenel;
-using MelnolinCari;
-using MelnolinListe;
 
 namespace Melnolin
 {

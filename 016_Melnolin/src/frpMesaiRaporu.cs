@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinControl;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

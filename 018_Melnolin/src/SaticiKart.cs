@@ -6,8 +6,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
-using MelnolinControl;
-using static VelroVia.Fonksiyon;
+using VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -13,7 +13,7 @@ namespace Melnolin
     {
         KartKey kKey;
         SaticiKart kart;
-        protected Validator.Highlighter highlighter1;
+        protected DevComponents.DotNetBar.Validator.Highlighter highlighter1;
 
         public frmSatici(Sirket sirket)
             : base(sirket, false)

@@ -12,7 +12,6 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 
-using MelnolinControl.Class;
 
 using fk = VelroVia.Fonksiyon;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
-using VelroVia.MelnolinEntitys;
 using VelroVia.Fonksiyon;
 namespace Melnolin
 {

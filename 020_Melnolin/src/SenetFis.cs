@@ -1,6 +1,5 @@
 using System.Linq;
 using VelroVia;
-using MelnolinCek;
 
 
 namespace Melnolin

@@ -1,5 +1,4 @@
 using VelroVia;
-using MelnolinCek;
 
 namespace Melnolin
 {

@@ -11,4 +11,9 @@ namespace Melnolin
         public int Carino { get; set; }
         public double Toplam { get; set; }
     }
+
+    /// <summary>
+    /// Handler for the order form's save, cancel and load events; the record carries the order.
+    /// </summary>
+    public delegate void SiparisEventHandler(object sender, YurtIci e);
 }

@@ -10,11 +10,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 using fn = VelroVia.Fonksiyon.fn;
 
 #endregion

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using MelnolinGenel;
-using Janus.Windows.GridEX.EditControls;
 namespace Melnolin
 {
 	public partial class frmSiparisFis : FisOfficeFormX

@@ -2,11 +2,8 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System;
 using Janus.Windows.GridEX;
-using MelnolinControl;
-using MelnolinListe;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinGenel;
 
 
 namespace Melnolin

@@ -1,9 +1,4 @@
-using Janus.Data;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using MelnolinGenel;
-using MelnolinGenel.SqlClass;
-using MelnolinListe;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

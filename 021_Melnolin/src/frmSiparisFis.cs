@@ -3,15 +3,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;
-using Janus.Data;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using MelnolinControl;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Tablolar;
-using MelnolinListe;
 
 namespace Melnolin
 {

@@ -5,9 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using MelnolinControl.Controls;
-using MelnolinControl.Views;
 using VelroVia;
 public partial class frmStok
 {

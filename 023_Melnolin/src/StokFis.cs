@@ -5,11 +5,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinGenel;
-using MelnolinListe;
 namespace Melnolin
 {
     /// <summary>

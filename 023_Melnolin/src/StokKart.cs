@@ -2,7 +2,6 @@ using Dapper;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 using System;

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using VelroVia;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Data;
 using Janus.Windows.GridEX;
 
 namespace Melnolin

@@ -1,4 +1,3 @@
-using Janus.Windows.GridEX.EditControls;
 using DevComponents.DotNetBar;
 using System;
 using System.Collections.Generic;

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using VelroVia;
-using MelnolinGenel;
-using MelnolinControl;
 using VelroVia.Fonksiyon;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -4,11 +4,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Schedule;
-using DevComponents.Tree;
-using MelnolinControl.Data;
-using MelnolinControl.Windows.Forms;
-using MelnolinControl.Windows.Forms.TableLayout;
-using MelnolinGenel;
 using Janus.Windows.GridEX;
 
 namespace Melnolin

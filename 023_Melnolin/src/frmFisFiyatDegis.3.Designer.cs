@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar.SuperGrid.Style;
-using MelnolinGenel;
-using LorveRio.DTO;
 
 namespace Melnolin
 {

@@ -1,7 +1,5 @@
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Mesajlar;
-using VelroVia.ServisSiniflar;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

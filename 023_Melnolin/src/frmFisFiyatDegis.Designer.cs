@@ -1,5 +1,4 @@
 using System;
-using Janus.Windows.GridEX.EditControls;
 
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;

@@ -1,5 +1,3 @@
-using MelnolinControl;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using System;

@@ -11,7 +11,6 @@ using DevComponents.DotNetBar.Rendering;
 using Janus.Windows.GridEX;
 using VelroVia;
 using LorveRio;
-using FiyatGrupEX = VelroVia.FiyatGrupRw;
 using Fonksiyon = VelroVia.Fonksiyon.fn;
 
 namespace Melnolin

@@ -9,12 +9,11 @@ using System.ComponentModel;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using LorveRio;
-using static VelroVia.MelnolinVeriAyar;
 using static VelroVia.Fonksiyon.fn;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using MelnolinGenel;
 using VelroVia;
-using MelnolinControl;
-using MelnolinListe;
-using MelnolinListe.Data;
 using LorveRio;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using MelnolinListe.Service;
 
 namespace Melnolin
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using System.IO;
 using System.Drawing.Imaging;
-using Janus.Windows.GridEX.EditControls;
 using DevComponents.DotNetBar;
 using VelroVia;
 using VelroVia.Fonksiyon;
@@ -276,23 +275,23 @@ namespace Melnolin
                 // kodu goes in by ref and may come back as a different code than the one typed,
                 // for example a barcode resolved to a stock code.
                 RwKayit von = flist.StokKontrol(stk, barkod, ref kodu);
-                // Hata and YKY both lead to an attempt to add the row; other results leave the
-                // grid as it is.
-                if (von == RwKayit.Hata || von == RwKayit.YKY)
+                // Yeni and Girilmedi both lead to an attempt to add the row; other results leave
+                // the grid as it is.
+                if (von == RwKayit.Yeni || von == RwKayit.Girilmedi)
                 {
                     von = flist.SatirEkle(stk, barkod, kodu);
-                    if (von == RwKayit.Hata) grdStok.Refetch();
-                    // On YKY the typed value is cleared. For a weighed barcode the cell gets the
+                    if (von == RwKayit.Yeni) grdStok.Refetch();
+                    // On Girilmedi the typed value is cleared. For a weighed barcode the cell gets the
                     // resolved stock code instead of the raw barcode.
-                    if (von == RwKayit.YKY) e.Value = "";
+                    if (von == RwKayit.Girilmedi) e.Value = "";
                     else if (barkod && fn.Tartili(stk)) e.Value = kodu;
                     // Keeps the cursor in the barcode column so the next barcode can be scanned
                     // straight in.
                     if (barkod) grdStok.Col = e.Column.Index;
                 }
-                // Uyari and YKY keep the typed value out of the cell; the edit is cancelled in
-                // every case afterwards.
-                e.Cancel = von == RwKayit.Uyari || von == RwKayit.YKY;
+                // OnayVerilmedi and Girilmedi keep the typed value out of the cell; the edit is
+                // cancelled in every case afterwards.
+                e.Cancel = von == RwKayit.OnayVerilmedi || von == RwKayit.Girilmedi;
                 grdStok.CancelCurrentEdit();
                 grdStok_RecordUpdated(sender, e);
             }

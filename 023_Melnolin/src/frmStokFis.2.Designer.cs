@@ -5,11 +5,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using Melnolin.Control;
-using Melnolin.Genel;
 using VelroVia;
-using Melnolin.Liste;
 using LorveRio;
 
 namespace Melnolin

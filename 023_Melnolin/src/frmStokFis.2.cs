@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
  
 namespace Melnolin
 {

@@ -5,7 +5,6 @@ namespace Melnolin
     using System.Windows.Forms;
     using Janus.Windows.Common;
     using Janus.Windows.GridEX;
-    using Janus.Windows.GridEX.EditControls;
 
     public partial class frmStokFis : FisOfficeFormX
     {

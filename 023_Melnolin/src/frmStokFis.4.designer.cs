@@ -4,14 +4,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
-using Janus.Data;
 using Janus.Windows.GridEX;
-using Melnolin.Genel;
-using Melnolin.Genel.ExtentionMethods;
-using Melnolin.Genel.Model2;
-using Melnolin.Genel.Model2.Liste;
-using Melnolin.Liste.StokListe;
-using LorveRio1.Model.Stok;
 
 namespace Melnolin
 {

@@ -2,7 +2,6 @@ using DevComponents.AdvTree;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.TabStrip;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
 using System.Drawing;

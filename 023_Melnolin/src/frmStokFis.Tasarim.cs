@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using MelnolinGenel;
 using LorveRio;
 using VelroVia;
-using MelnolinControl;
-using MelnolinListe;
 
 namespace Melnolin
 {

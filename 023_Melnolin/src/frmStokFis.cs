@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SyteTra;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Dapper;
@@ -13,10 +12,8 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Janus.Data;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json;
-using MelnolinGenel;
 using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin

@@ -1,5 +1,3 @@
-using Melnolin.Fonksiyon;
-using MelnolinGenel;
 using VelroVia;
 using System;
 

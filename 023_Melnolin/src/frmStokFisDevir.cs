@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using VelroVia;
 using VelroVia.Fonksiyon;
 

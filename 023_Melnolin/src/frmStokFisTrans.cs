@@ -17,7 +17,6 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using LorveRio;
 using VelroVia;
-using VelroVia.Json;
 using LorveRio;
 
 namespace Melnolin

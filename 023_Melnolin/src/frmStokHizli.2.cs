@@ -2,9 +2,6 @@ using Dapper;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
-using VelroVia.Entities;
-using MelnolinListe.liste;
-using LorveRio.tables;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -12,11 +9,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static VelroVia.Fonksiyon;
-using static ZenveLin.consts;
-using static ZenveLin.psDovizForm;
+using VelroVia.Fonksiyon;
 using Fonksiyon = VelroVia.Fonksiyon;
-using StokHesap = VelroVia.Entities.StokHesap;
 
 namespace Melnolin
 {

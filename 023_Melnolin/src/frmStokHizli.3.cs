@@ -8,10 +8,7 @@ using System.Resources;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Janus.Data;
 using Janus.Windows.GridEX;
-using Melnolin.Ayar;
-using SyteTra;
 using VelroVia;
 using VelroVia.Fonksiyon;
 

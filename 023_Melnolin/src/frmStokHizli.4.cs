@@ -9,29 +9,18 @@ namespace Melnolin
     using System.Data.OleDb;
     using System.Drawing;
     using System.Drawing.Printing;
-    using ClassLibraryEDocument;
     #endregion
     #region DATA-MODEL
     using Dapper;
     using System.Data.SqlClient;
-    using Reports;
-    using SyteTra;
     using System.Net.Http;
-    using static ClassLibraryEDocument.ClsEFatura;
-    using Melnolin.Entity;
 
-    using Melnolin.Entity.Model;
-    using Melnolin.Business.Entities;
-    using Melnolin.Business.Repository;
     using Newtonsoft.Json;
     using System.Text;
     using Janus.Windows.GridEX;
 
     #endregion
     #region UI-NET
-    using Melnolin.UIGridEX;
-    using static Melnolin.PreferencesData;
-    using Janus.Windows.GridEX.EditControls;
     using Janus.Windows.GridEX;
     using DevComponents.DotNetBar.Controls;
 

@@ -3,11 +3,9 @@ using Dapper;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
 using VelroVia;
-using MelnolinGenel;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using MelnolinControl;
 
 namespace Melnolin
 {

@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using MelnolinGenel;
-using MelnolinGenel.Stok;
 using VelroVia;
-using MelnolinListe;
 
 namespace Melnolin
 {
@@ -19,13 +16,6 @@ namespace Melnolin
         /// null until it is assigned elsewhere.
         /// </summary>
         private StokKart kart;
-        /// <summary>
-        /// Three string fields kept per card; the constructor does not set them, so they start as
-        /// null.
-        /// </summary>
-        private string bValue;
-        private string fValue;
-        private string dValue;
         
 
         protected DevComponents.DotNetBar.Validator.Highlighter highlighter1;

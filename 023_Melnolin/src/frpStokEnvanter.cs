@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
 using VelroVia;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -7,13 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using VelroVia;
-using VelroVia.tip.Struct;
 using VelroVia.Fonksiyon;
-using VelroVia.IslemTipi;
-using VelroVia.Motor.Deger;
-using VelroVia.Motor.Env;
-using VelroVia.Motor.Sql;
-using VelroVia.Motor.Tablo;
 using VelroVia.MelnolinRapor;
 
 namespace Melnolin

@@ -6,10 +6,6 @@ using System.Linq;
 
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinGenel;
-using MelnolinControl.ED;
-using MelnolinListe;
-using LorveRio.ModelUrun.ModelStokKart;
 
 namespace Melnolin
 {

@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar;
-using MelnolinControl;
-using MelnolinListe;
 
 namespace Melnolin
 {

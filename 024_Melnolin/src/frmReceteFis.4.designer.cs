@@ -6,8 +6,6 @@ using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Validator;
 using Janus.Windows.GridEX;
-using MelnolinControl;
-using MelnolinGenel.Islemler;
 
 namespace Melnolin
 {

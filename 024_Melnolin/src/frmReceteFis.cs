@@ -6,11 +6,8 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;
 using DevComponents.Editors.DateTimeAdv;
 using Janus.Windows.GridEX;
-using Melnolin.Raporlar;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 using LorveRio;
 
 namespace Melnolin

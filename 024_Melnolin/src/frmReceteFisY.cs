@@ -6,13 +6,7 @@ using DevComponents.Editors.DateTimeAdv;
 using Janus.Windows.GridEX;
 using VelroVia;
 using LorveRio;
-using MelnolinControl;
-using MelnolinUretim;
-using MelnolinGenel;
-using VelroVia.Attribute;
-using VelroVia.Cls;
 using VelroVia.Fonksiyon;
-using LorveRio.Fonksiyon;
 
 namespace Melnolin
 {

@@ -7,9 +7,7 @@ using Janus.Windows.GridEX;
 using System.ComponentModel;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
-using VelroVia.Takvim;
 using DevComponents.DotNetBar.Controls;
-using MelnolinGenel;
 using LorveRio;
 
 namespace Melnolin

@@ -7,7 +7,6 @@ using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using VelroVia;
-using MelnolinListe;
 using VelroVia.Fonksiyon;
 
 namespace Melnolin

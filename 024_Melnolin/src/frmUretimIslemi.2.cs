@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 using DevComponents.Editors;
 
 namespace Melnolin

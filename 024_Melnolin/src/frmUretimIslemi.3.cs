@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MelnolinControl;
 using VelroVia;
 using LorveRio;
 using VelroVia.Fonksiyon;

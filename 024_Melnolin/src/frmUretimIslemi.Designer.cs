@@ -1,5 +1,3 @@
-using MelnolinControl;
-using MelnolinGenel.Base;
 
 namespace Melnolin
 {

@@ -124,7 +124,31 @@ namespace IxdaLix
         /// Aktarım İşlemleri
         /// </summary>
         [SValue("Aktarım İşlemleri")]
-        AktarimIslem = 42
+        AktarimIslem = 42,
+        [SValue("Cari Kart")]
+        n810 = 43,
+        [SValue("Cari Adres")]
+        n820 = 44,
+        [SValue("Cari Kimlik")]
+        n840 = 45,
+        [SValue("Dikkat")]
+        Dikkat = 46,
+        [SValue("Bilgi")]
+        Bilgi = 47,
+        [SValue("Uyarı")]
+        Uyari = 48,
+        [SValue("Barkod")]
+        Barkod = 49,
+        [SValue("Birim Kodu")]
+        Birim_Kodu = 50,
+        [SValue("Stok Fiş")]
+        Stok_Fis = 51,
+        [SValue("Stok İptal")]
+        Stok_Iptal = 52,
+        [SValue("Stok Kart")]
+        Stok_Kart = 53,
+        [SValue("Stok Kodu")]
+        Stok_Kodu = 54
 	}
 
 	/// <summary>
@@ -155,7 +179,8 @@ namespace IxdaLix
 		Yerel = 0,
 		Web = 1,
 		Aktar = 2,
-		EVallavex = 3
+		EVallavex = 3,
+		YDississql = 4
 	}
 
 	/// <summary>
@@ -321,7 +346,19 @@ namespace IxdaLix
 		[SValue("Çoklu Onay")]
 		CokluOnay,
 		[SValue("Hatalı İşlem")]
-		HataliIslem
+		HataliIslem,
+		[SValue("Evet")]
+		Evet,
+		[SValue("Hayır")]
+		Hayır,
+		[SValue("Hata")]
+		Error,
+		[SValue("Uyarı")]
+		Warning,
+		[SValue("Hata")]
+		Hata,
+		[SValue("Uyarı")]
+		Uyari
 	}
 
 	/// <summary>
@@ -459,7 +496,9 @@ namespace IxdaLix
 		[SValue("IHRACAT")]
 		Ihracat = 3,
 		[SValue("YOLCUBERABERFATURA")]
-		Yolcu = 4
+		Yolcu = 4,
+		[SValue("IADE")]
+		IADE = 5
 	}
 
 	/// <summary>

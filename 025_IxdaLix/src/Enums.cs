@@ -413,7 +413,10 @@ namespace IxdaLix
         HataData = 97,
 
         [SValue("M@1G")]
-        S_test = 98
+        S_test = 98,
+
+        [SValue("Kayıt bulunamadı.")]
+        kayit_bulunamadi = 99
     }
 
     /// <summary>

@@ -20,7 +20,7 @@ namespace IxdaLix
         }
         public void Dispose()
         {
-            GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(this);
         }
         public string GetSetting(string Section, string Key)
         {

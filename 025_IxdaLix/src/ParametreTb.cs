@@ -3,7 +3,6 @@ using System.Data;
 using System.Reflection;
 using IxdaLix.Models;
 using IxdaLix.RData;
-using IxdaLix.Mod;
 
 
 namespace IxdaLix

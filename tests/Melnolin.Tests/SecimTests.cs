@@ -72,6 +72,7 @@ namespace Melnolin.Tests
         [InlineData("banka")]
         [InlineData("tanim")]
         [InlineData("kullanici")]
+        [InlineData("cari")]
         public void KayitSecilirVeSonucDoner(string tur)
         {
             GenelLs ls = new GenelLs(veri.sirket);
@@ -120,6 +121,34 @@ namespace Melnolin.Tests
                     string kod = ls.TanimListe(901, "ANA", 902, "");
                     Assert.Null(h());
                     Assert.Equal("ALT-1", kod);
+                    break;
+                }
+                case "cari":
+                {
+                    // Listede görünen kart türleri parametredir (cari_liste, bit 0 = cari); kullanıcı açmış gibi.
+                    int carino = s.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
+                    Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) VALUES (@c, 0, @k, @u, 0, 0, 0)",
+                        "@c", carino, "@k", "SEC-C" + carino, "@u", "Seçim Carisi");
+                    Ekle("UPDATE tb_parametre SET cari_liste = 1");
+                    new P(s).Getir(P.VallavexKullanici);
+                    try
+                    {
+                        TextBoxX tx = new TextBoxX();
+                        var h = Kullanici<friCariSec>(f => SuzVeSec(f, "cari_kodu", "SEC-C" + carino));
+                        CariRw rw = ls.CariListe(tx);
+                        Assert.Null(h());
+                        Assert.Equal("SEC-C" + carino, tx.Text);
+                        Assert.Equal(carino, tx.Tag);
+                        Assert.Equal("Seçim Carisi", rw.CariUnvani);
+                        // Bekleme penceresi kendi iş parçacığında açıldı; seçim penceresi açılınca kapanır.
+                        for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) System.Threading.Thread.Sleep(50);
+                        Assert.Empty(Application.OpenForms.OfType<FYukleniyor>());
+                    }
+                    finally
+                    {
+                        Ekle("UPDATE tb_parametre SET cari_liste = NULL");
+                        new P(s).Getir(P.VallavexKullanici);
+                    }
                     break;
                 }
                 case "kullanici":

@@ -130,14 +130,14 @@ namespace VelroVia.Fonksiyon
         /// <summary>Kullanıcının ini ayar dosyası (Xml\&lt;kullanıcı&gt;\&lt;ad&gt;.ini).</summary>
         public static string GetUserF(string ad) => KullaniciDizin() + ad + ".ini";
 
-        /// <summary>Klasördeki desene uyan dosyalar: uzantısız ad → tam yol.</summary>
+        /// <summary>Klasördeki desene uyan dosyalar: dosya adı (uzantısıyla; raporlar onu tasarım adı olarak okur) → tam yol.</summary>
         public static Dictionary<string, string> FrxList(string dizin, string desen)
         {
             var l = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             if (!Directory.Exists(dizin)) return l;
             foreach (string f in Directory.GetFiles(dizin, desen))
             {
-                string ad = Path.GetFileNameWithoutExtension(f);
+                string ad = Path.GetFileName(f);
                 if (!l.ContainsKey(ad)) l.Add(ad, f);
             }
             return l;

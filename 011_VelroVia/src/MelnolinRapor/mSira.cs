@@ -207,9 +207,8 @@ namespace VelroVia.MelnolinRapor
             foreach (MSira m in ls0)
                 Add(m);
 
-            // Produces, for example, "#Page1#Data1,1Adi,0Kodu". When ls0 is empty the trailing
-            // comma after the last selected field is kept.
-            ts = "#Page1#Data1," + sec1 + sec0.TrimEnd(',');
+            // Produces, for example, "#Page1#Data1,1Adi,0Kodu".
+            ts = ("#Page1#Data1," + sec1 + sec0).TrimEnd(',');
             File.WriteAllText(rpr, ts);
 
             return this;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using IxdaLix.Islemler;
 using IxdaLix.RData;
 
 namespace IxdaLix.Balik

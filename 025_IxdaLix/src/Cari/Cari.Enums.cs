@@ -1,5 +1,19 @@
 namespace IxdaLix.Cari
 {
+    /// <summary>Cari kart tipi (kart_tip): ticari kısım alıcı, satıcı ve hesap kartlarıdır.</summary>
+    public enum TCariKart : byte
+    {
+        Alici = 1,
+        Satici = 2,
+        Hesap = 3
+    }
+
+    /// <summary>Açıklama ve adres kayıtlarının bağlı olduğu tablo kodu (reftip/tablo).</summary>
+    public enum TRefTip : short
+    {
+        Cari = 101
+    }
+
     /// <summary>
     /// Sender types carry Te or Tb endings. Each delegate still accepts only the exact sender type
     /// it names, with its matching event args.

@@ -112,5 +112,4 @@ return (CariBankaRw)this.GetData(
 }
 }
 
-public delegate void CariBankaRwChangedDlgt(object sender, CariBankaRwChangedEventArgs e);
 }

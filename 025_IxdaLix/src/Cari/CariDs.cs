@@ -1,4 +1,3 @@
-using IxdaLix.AltAciklama;
 using IxdaLix.Tellavia;
 using IxdaLix.RData;
 using System;

@@ -115,5 +115,4 @@ return (CariPlakaRw)this.GetData(
 }
 }
 
-public delegate void CariPlakaRwChangedDlgt(object sender, CariPlakaRwChangedEventArgs e);
 }

@@ -117,5 +117,4 @@ return (CariSaticiRw)this.GetData(
 }
 }
 
-public delegate void CariSaticiRwChangedDlgt(object sender, CariSaticiRwChangedEventArgs e);
 }

@@ -1,5 +1,12 @@
 namespace IxdaLix.Genel
 {
+    /// <summary>Fişin vadesi takvime yazılsın mı (takvim kolonu).</summary>
+    public enum TakvimTip : byte
+    {
+        Yok = 0,
+        Takvim = 1
+    }
+
     /// <summary>
     /// Typed senders let handlers read AdresGTe and the others without casting.
     /// </summary>

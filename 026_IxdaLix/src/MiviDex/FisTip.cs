@@ -123,6 +123,10 @@ namespace MiviDex
         StokGirisIade = 468,
         StokCikisIade = 469,
         StokSayim = 470,
+        /// <summary>Elle girilen stok giriş, çıkış ve transfer fişleri (stok fişi tipleriyle aynı kodlar).</summary>
+        GirisManuel = StokGiris,
+        CikisManuel = StokCikis,
+        TransferManuel = StokTransfer,
 
         /// <summary>
         /// The declaration order does not matter, because only the assigned numbers count.
@@ -136,6 +140,7 @@ namespace MiviDex
         KonsinyeAlisIade = 507,
         KonsinyeSatis = 506,
         KonsinyeSatisIade = 508,
+        DepoKonsinye = KonsinyeAlis,
 
         ServisAlis = 509,
         ServisSatis = 510,
@@ -146,6 +151,9 @@ namespace MiviDex
         FaturaSatis = 542,
         FaturaAlisIade = 544,
         FaturaSatisIade = 545,
+        /// <summary>İrsaliyeli alış ve satış faturaları (fatura tipleriyle aynı kodlar).</summary>
+        AlisIrsFat = FaturaAlis,
+        SatisIrsFat = FaturaSatis,
 
         HizmetAlis = 560,
         HizmetAlisIade = 562,

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Web;
 using System.Web.Http;
-using static IxdaLix.RData;
+using IxdaLix.RData;
 using System.Data;
 using IxdaLix.Models;
 

@@ -15,6 +15,7 @@ namespace DevComponents.DotNetBar.Controls
         public CircularProgress()
         {
             DoubleBuffered = true;
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             BackgroundStyle = new ElementStyle(this);
             zaman.Tick += (s, e) => { adim = (adim + 1) % 12; Invalidate(); };
         }

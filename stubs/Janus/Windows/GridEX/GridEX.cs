@@ -137,6 +137,9 @@ namespace Janus.Windows.GridEX
             finally { building = false; }
         }
 
+        /// <summary>Whether the bound data has the field (null while nothing is bound).</summary>
+        internal bool? IsField(string name) { var p = FieldProperties(); return p == null ? (bool?)null : p.Find(name, true) != null; }
+
         private PropertyDescriptorCollection FieldProperties()
         {
             if (dataSource == null) return null;

@@ -16,7 +16,7 @@ namespace Janus.Windows.GridEX
         internal GridEXColumnCollection(GridEXTable table) { this.table = table; }
 
         /// <summary>The column with the key. The grid's saved layouts are not available to the stand-in, so a key that
-        /// is not there yet gets a column bound to the field of that name.</summary>
+        /// is not there yet gets a column bound to the field of that name, or a button column when the data has no such field.</summary>
         public GridEXColumn this[string key]
         {
             get
@@ -24,6 +24,8 @@ namespace Janus.Windows.GridEX
                 var c = Find(key);
                 if (c != null || string.IsNullOrEmpty(key) || table.GridEX == null) return c;
                 c = new GridEXColumn(key) { DataMember = key, Caption = key, Implicit = true };
+                // A key that is no field of the bound data is one of the layout's button columns (load, save, preview, delete).
+                if (table.GridEX.IsField(key) == false) { c.DataMember = ""; c.ButtonStyle = ButtonStyle.ButtonCell; c.ButtonText = key; }
                 Add(c);
                 return c;
             }

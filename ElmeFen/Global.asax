@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="ElmeFen.WebApiApplication" Language="C#" %>
