@@ -7,6 +7,7 @@ using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -6,6 +6,7 @@ using Janus.Windows.GridEX;
 using PCPOSOKC;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

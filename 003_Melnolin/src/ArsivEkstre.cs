@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -5,6 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using VelroVia;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

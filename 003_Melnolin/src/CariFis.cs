@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
 using VelroVia;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -9,6 +9,7 @@ using VelroVia.MelnolinRapor;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

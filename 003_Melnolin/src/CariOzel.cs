@@ -6,6 +6,8 @@ using Janus.Windows.GridEX;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using VelroVia;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 
 namespace Melnolin

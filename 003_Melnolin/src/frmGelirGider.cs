@@ -8,6 +8,8 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;
 using DevComponents.Editors;
 using VelroVia.Fonksiyon;
+using MelnolinDil = VelroVia.MelnolinDil;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

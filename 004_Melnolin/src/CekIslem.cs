@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using fn = VelroVia.Fonksiyon.fn;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using VelroVia;
 using Janus.Windows.GridEX;
 using fn = VelroVia.Fonksiyon.fn;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -7,6 +7,7 @@ using VelroVia;
 using VelroVia.MelnolinRapor;
 using DevComponents.DotNetBar.Validator;
 using fn = VelroVia.Fonksiyon.fn;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace  Melnolin
 {

@@ -14,6 +14,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
+using MelnolinDil = VelroVia.MelnolinDil;
 namespace Melnolin
 {
     public partial class frmCekFisToplu : FisOfficeFormX

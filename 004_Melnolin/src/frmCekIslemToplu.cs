@@ -12,6 +12,7 @@ using System.Text;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Drawing;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace Melnolin
 {

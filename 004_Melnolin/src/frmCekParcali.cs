@@ -3,6 +3,8 @@ using System.Data;
 using VelroVia;
 using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace Melnolin
 {

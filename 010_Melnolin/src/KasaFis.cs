@@ -8,6 +8,8 @@ using DevComponents.Editors;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {
