@@ -97,23 +97,23 @@ namespace Melnolin
 			ftur.AktifTur = new string[10] { "Banka", "Kasa", "Banka", "Satici", "Fatura", "Stok", "Irsaliye", "Cek", "Senet", "VallavexPos" };
 			txtBankaI.ButtonCustomClick += delegate
 			{
-				txtBankaI.Text = ls.BankaListeR(enbDvz: true);
+				txtBankaI.Text = ls.BankaListeR(true);
 			};
 			txtBankaS.ButtonCustomClick += delegate
 			{
-				txtBankaS.Text = ls.BankaListeR(enbDvz: true);
+				txtBankaS.Text = ls.BankaListeR(true);
 			};
 			txtSatici.ButtonCustomClick += delegate
 			{
-				txtSatici.Text = ls.SaticiListe(enbDvz: true);
+				txtSatici.Text = ls.SaticiListe(true);
 			};
 			txtCariI.ButtonCustomClick += delegate
 			{
-				txtCariI.Text = ls.CariListeR(enbDvz: true);
+				txtCariI.Text = ls.CariListeR(true);
 			};
 			txtCariS.ButtonCustomClick += delegate
 			{
-				txtCariS.Text = ls.CariListeR(enbDvz: true);
+				txtCariS.Text = ls.CariListeR(true);
 			};
 			txtProje.ButtonCustomClick += delegate
 			{

@@ -323,6 +323,11 @@ namespace Melnolin
             }
         }
 
+        private void BankaListe(object sender, EventArgs e)
+        {
+            ls.BankaListe(txtBankaKodu, false);
+        }
+
         private void txtUlke_ButtonCustomClick(object sender, EventArgs e)
         {
             // Address pickers cascade: country, then province (filtered by txtUlke), then district

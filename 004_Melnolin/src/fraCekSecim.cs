@@ -14,6 +14,7 @@ using MelnolinRapor = VelroVia.MelnolinRapor;
 namespace Melnolin
 {
     using VelroVia;
+    using VelroVia.Fonksiyon;
 
     public class fraCekSecim : FRaporEkTek
     {

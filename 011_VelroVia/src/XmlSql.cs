@@ -534,7 +534,7 @@ namespace VelroVia
         }
 
         //Gridler
-        public void GridDil(Control cnt, string list)
+        public void GridDil(Control cnt, string list = "")
         {
             XColEsitle(cnt, list);
             JanusColEkle(cnt);

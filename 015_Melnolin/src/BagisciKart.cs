@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using VelroVia;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

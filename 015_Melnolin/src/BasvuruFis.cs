@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar.Controls;
 using VelroVia;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

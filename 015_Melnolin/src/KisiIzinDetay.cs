@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using VelroVia;
 using Janus.Windows.GridEX;
+using FT = VelroVia.FisTip;
 
 namespace Melnolin
 {

@@ -1,6 +1,7 @@
 using System.Linq;
 using VelroVia;
 using Janus.Windows.GridEX;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

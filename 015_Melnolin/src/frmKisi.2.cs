@@ -11,6 +11,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

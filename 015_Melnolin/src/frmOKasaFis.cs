@@ -1,3 +1,4 @@
+using MelnolinRapor = VelroVia.MelnolinRapor;
 namespace Melnolin
 {
     using VelroVia;

@@ -7,6 +7,7 @@ using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Convert = System.Convert;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace Melnolin
 {

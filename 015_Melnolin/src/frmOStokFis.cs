@@ -11,6 +11,8 @@ using DevComponents.Editors.DateTimeAdv;
 using VelroVia;
 
 using DevComponents.DotNetBar.Validator;
+using MelnolinDil = VelroVia.MelnolinDil;
+using VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

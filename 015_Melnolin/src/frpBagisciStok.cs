@@ -7,6 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Rendering;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -5,6 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using FT = VelroVia.FisTip;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

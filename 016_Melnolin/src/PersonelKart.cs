@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using VelroVia;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -12,6 +12,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using VelroVia.MelnolinRapor;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin {
     public class fraMaasHesap : FRaporYGrid {

@@ -61,9 +61,9 @@ namespace Melnolin
             txtCariKodu = Kod("txtCariKodu", "Personel Kodu", lblCariUnvani);
             cmbIzinTip = new ComboBoxEx { Name = "cmbIzinTip", DropDownStyle = ComboBoxStyle.DropDownList };
             Satir("İzin Tipi", cmbIzinTip, null);
-            dtmIzinGTarih = new DateTimeInput { Name = "dtmIzinGTarih", Format = eDateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
+            dtmIzinGTarih = new DateTimeInput { Name = "dtmIzinGTarih", Format = DevComponents.Editors.eDateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
             Satir("İzin Gidiş", dtmIzinGTarih, null);
-            dtmIzinDTarih = new DateTimeInput { Name = "dtmIzinDTarih", Format = eDateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
+            dtmIzinDTarih = new DateTimeInput { Name = "dtmIzinDTarih", Format = DevComponents.Editors.eDateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
             Satir("İzin Dönüş", dtmIzinDTarih, null);
             txtIzinSaat = new TextBoxX { Name = "txtIzinSaat" };
             Satir("İzin Saat", txtIzinSaat, null);

@@ -5,6 +5,7 @@ using VelroVia.Fonksiyon;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

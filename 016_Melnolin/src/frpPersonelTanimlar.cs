@@ -5,6 +5,7 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using System.Windows.Forms;
 using System.ComponentModel;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

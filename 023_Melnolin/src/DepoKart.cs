@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using VelroVia;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
+using Tipi = VelroVia.FisTip;
 namespace Melnolin
 {
     /// <summary>

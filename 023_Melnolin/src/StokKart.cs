@@ -13,6 +13,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

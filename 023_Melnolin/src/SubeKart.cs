@@ -7,6 +7,7 @@ using VelroVia;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

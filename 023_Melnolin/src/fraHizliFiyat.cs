@@ -12,6 +12,7 @@ using DevComponents.Editors;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -8,6 +8,7 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

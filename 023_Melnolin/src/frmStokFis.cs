@@ -15,6 +15,7 @@ using DevComponents.Editors.DateTimeAdv;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json;
 using MelnolinRapor = VelroVia.MelnolinRapor;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

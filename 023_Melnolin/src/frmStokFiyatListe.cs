@@ -19,6 +19,7 @@ using Melnolin;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinDil;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

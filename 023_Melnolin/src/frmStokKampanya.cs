@@ -8,6 +8,7 @@ using DevComponents.Editors;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.MelnolinDil;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

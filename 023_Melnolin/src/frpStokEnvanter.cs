@@ -7,6 +7,7 @@ using System.ComponentModel;
 using DevComponents.DotNetBar;
 using VelroVia;
 using VelroVia.MelnolinRapor;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -7,6 +7,7 @@ using Dapper;
 using Janus.Windows.GridEX;
 using VelroVia;
 using fn = VelroVia.Fonksiyon.fn;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

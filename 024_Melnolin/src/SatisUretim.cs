@@ -6,6 +6,7 @@ using System.Linq;
 
 using VelroVia;
 using VelroVia.Fonksiyon;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

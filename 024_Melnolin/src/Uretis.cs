@@ -10,6 +10,7 @@ using LorveRio;
 using Dapper;
 using Janus.Windows.GridEX;
 using Fn = VelroVia.Fonksiyon.fn;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -9,6 +9,7 @@ using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
 using DevComponents.DotNetBar.Controls;
 using LorveRio;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace Melnolin
 {

@@ -8,6 +8,7 @@ using DevComponents.DotNetBar.Controls;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using DevComponents.Editors;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace Melnolin
 {

@@ -154,20 +154,28 @@ namespace Melnolin.Tests
             Assert.Equal("Çekiniz hazır", GirKaydetSec(10812, "grdSmsX", "SmsBilgi", "sms_kodu", "GB1", "aciklama", "Çekiniz hazır")["aciklama"]);
         }
 
+        /// <summary>Tanım penceresinde aynı kodla iki satır girilir: Kaydet kodu bildirir, pencere açık kalır, hiçbiri kaydedilmez.</summary>
         [Fact]
         public void TekrarlananKodKaydedilmez()
         {
-            SmsKart k = new SmsKart(veri.sirket);
-            k.Liste();
-            foreach (string a in new[] { "Bir", "İki" })
+            Form liste = GenelBEkran.MenudenAc(veri, 10812);
+            DialogResult sonuc = DialogResult.None;
+            try
             {
-                SmsRw r = k.GetNewRow();
-                r["sms_kodu"] = "GB2"; r["aciklama"] = a;
-                k.Add(r);
+                List<string> pencere = GenelBEkran.Pencereler(() => GenelBEkran.Cagir(liste, "btnEkle_Click", null, EventArgs.Empty), f =>
+                {
+                    if (!(f is frmSmsKayit)) return;
+                    Application.DoEvents();
+                    GridEX g = GenelBEkran.Alan<GridEX>(f, "grdSmsX");
+                    GenelBEkran.SatirEkle(g, "sms_kodu", "GB2", "aciklama", "Bir");
+                    GenelBEkran.SatirEkle(g, "sms_kodu", "GB2", "aciklama", "İki");
+                    GenelBEkran.Cagir(f, "btnKaydet_Click", null, EventArgs.Empty);
+                    sonuc = f.DialogResult;
+                });
+                Assert.NotEqual(DialogResult.OK, sonuc);
+                Assert.Contains(pencere, p => p.StartsWith("frmMBox") && p.Contains("(GB2)"));
             }
-            string kodu = "";
-            Assert.False(k.Guncelle(ref kodu));
-            Assert.Equal("GB2", kodu);
+            finally { liste.Dispose(); }
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms WHERE sms_kodu = @k", "@k", "GB2").IntX());
         }
     }

@@ -162,6 +162,21 @@ namespace Melnolin.Tests
             }
         }
 
+        [Fact]
+        public void SecimDeneme()
+        {
+            var f = new friCariSec(veri.sirket);
+            var sw = System.Diagnostics.Stopwatch.StartNew();
+            var th = new System.Threading.Thread(f.BekleGoster); th.Start();
+            PropertyInfo pi = f.GetType().GetProperty("fy", BindingFlags.NonPublic | BindingFlags.Instance);
+            Form fy = null;
+            while (fy == null || !fy.IsHandleCreated) { System.Threading.Thread.Sleep(10); fy = (Form)pi.GetValue(f); }
+            Console.WriteLine(sw.ElapsedMilliseconds + " handle v=" + fy.Visible);
+            fy.BeginInvoke(new MethodInvoker(() => { Console.WriteLine(sw.ElapsedMilliseconds + " closing on thread, v=" + fy.Visible + " modal=" + fy.Modal); fy.Close(); Console.WriteLine("closed v=" + fy.Visible + " disp=" + fy.IsDisposed); }));
+            for (int i = 0; i < 50; i++) { System.Threading.Thread.Sleep(20); }
+            Console.WriteLine(sw.ElapsedMilliseconds + " th=" + th.ThreadState + " v=" + fy.Visible + " disp=" + fy.IsDisposed + " open=" + Application.OpenForms.OfType<FYukleniyor>().Count());
+        }
+
         // ------------------------------------------------------------------ P2 fiş seçimi
 
         [Fact]

@@ -68,10 +68,10 @@ namespace VelroVia.MelnolinRapor
         /// This overload is used for a value alone, or a value with a DegerTip, giving Where, Genel
         /// and Esit unless overridden.
         /// </summary>
-        public Kosul(object deger, DegerIsle islem = DegerIsle.Where, DegerTip tip = DegerTip.Genel, DegerYon yon = DegerYon.Esit)
+        public Kosul(object deger, DegerIsle hesap = DegerIsle.Where, DegerTip tip = DegerTip.Genel, DegerYon yon = DegerYon.Esit)
         {
             Deger = deger;
-            DIsle = islem;
+            DIsle = hesap;
             DTip = tip;
             DYon = yon;
         }

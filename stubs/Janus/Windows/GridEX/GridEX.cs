@@ -900,6 +900,15 @@ namespace Janus.Windows.GridEX
             if (added) RecordAdded?.Invoke(this, EventArgs.Empty); else RecordUpdated?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>While the bound list is refilled the rows lag behind it: a list position that lands on the new-record
+        /// row then is a record still to be shown, not the user entering the new row (which would add a blank record).</summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            var m = Manager;
+            if (rowIndex >= 0 && rowIndex < Rows.Count && Rows[rowIndex].IsNewRow && m != null && rowIndex < m.Count && BekleyenYeni == null) return false;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
             addingRow = true;
