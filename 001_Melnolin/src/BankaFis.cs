@@ -120,10 +120,9 @@ namespace Melnolin
             f.cmbDovizT.DisplayMember = "doviz_kodu";
             f.cmbDovizT.ValueMember = "dovizno";
 
-            // The debit/credit choice can be edited only on in, out and opening vouchers. For
+            // The debit/credit choice can be edited only on general (in/out) and opening vouchers. For
             // other types it stays at the column default set just below.
-            f.cmbYon.Enabled = fisDs.fKey.tipi == (byte)BankaFisTipi.GirdiFisi || fisDs.fKey.tipi == (byte)BankaFisTipi.CikisFisi ||
-                               fisDs.fKey.tipi == (byte)BankaFisTipi.AcilisFisi;
+            f.cmbYon.Enabled = fisDs.fKey.tipi == FisTip.BankaIslem || fisDs.fKey.tipi == FisTip.BankaDevir;
             f.cmbYon.SelectedValue = fisDs.FisDetayDat.Columns["ba_tip"].DefaultValue;
             f.cmbKapali.SelectedValue = fisDs.FisDetayDat.Columns["kapali"].DefaultValue;
 
@@ -206,7 +205,7 @@ namespace Melnolin
                     smsMetni = smsMetni.BilgiAra(cariTb.Columns, cariTb.DataRw);
                     // A failed SMS record is only reported to the user and does not stop the
                     // caller.
-                    if (!sirket.SmsKayit(fisDs.fKey.fisno, fisDs.fKey.tipi, smsMetni, cariTb.DataRw["telefon_cep"]))
+                    if (!sirket.SmsKayit(fisDs.fKey.fisno, (int)fisDs.fKey.tipi, smsMetni, cariTb.DataRw["telefon_cep"]))
                         new frmMBox(F.None, B.Tamam, M.KayitSistemBulunamadi, "@1", cariTb.DataRw["telefon_cep"], "@2", "Telefon").ShowDialog();
                 }
             }
@@ -279,17 +278,16 @@ namespace Melnolin
                 }
                 CariRw cariRw = new CariTb(sirket).Getir(bRw.CariKodu);
                 // A customer card is required only for voucher types outside this list. Transfer,
-                // receipt, in, out and opening vouchers may be saved without one.
-                if (fisDs.fKey.tipi != (byte)BankaFisTipi.VirmanFisi && fisDs.fKey.tipi != (byte)BilgiKodu.Dekontlar
-                    && fisDs.fKey.tipi != (byte)BankaFisTipi.CikisFisi && fisDs.fKey.tipi != (byte)BankaFisTipi.GirdiFisi
-                    && fisDs.fKey.tipi != (byte)BankaFisTipi.AcilisFisi && cariRw == null)
+                // commission, general (in/out) and opening vouchers may be saved without one.
+                if (fisDs.fKey.tipi != FisTip.BankaVirman && fisDs.fKey.tipi != FisTip.BankaPosKom
+                    && fisDs.fKey.tipi != FisTip.BankaIslem && fisDs.fKey.tipi != FisTip.BankaDevir && cariRw == null)
                 {
                     new frmMBox(F.None, B.Tamam, M.KayitSistemBulunamadi, "@1", bRw.CariKodu, "@2", "Cari Kart").ShowDialog();
                     return false;
                 }
-                // The salesperson check applies only when the setting is on, and never to in or
-                // out vouchers.
-                if (P.BnSatici == EH.Evet && fisDs.fKey.tipi != (byte)BankaFisTipi.CikisFisi && fisDs.fKey.tipi != (byte)BankaFisTipi.GirdiFisi)
+                // The salesperson check applies only when the setting is on, and never to general
+                // (in/out) vouchers.
+                if (P.BnSatici == EH.Evet && fisDs.fKey.tipi != FisTip.BankaIslem)
                 {
                     SaticiTb saticiTb = new SaticiTb(sirket);
                     if (saticiTb.Getir(bRw.SaticiKodu) == null)
@@ -298,7 +296,7 @@ namespace Melnolin
                         return false;
                     }
                 }
-                if (P.ProjeZorunlu == EH.Evet && GD.Getir((byte)BilgiKodu.Projeler, bRw.ProjeKodu) == null)
+                if (P.ProjeZorunlu == EH.Evet && GD.Getir(81, bRw.ProjeKodu) == null)
                 {
                     new frmMBox(F.Uyari, B.Tamam, M.SIraProjeBulunamadi, "@1", bRw.Sirano).ShowDialog();
                     return false;
@@ -426,7 +424,7 @@ namespace Melnolin
                 case "cari_kodu":
                     // Personnel voucher types pick from the personnel list instead of the customer
                     // list under the same "cari_kodu" key.
-                    kteKodu = fisDs.fKey.tipi == (byte)BilgiKodu.Personel || fisDs.fKey.tipi == (byte)BilgiKodu.PersonelGrup ?
+                    kteKodu = fisDs.fKey.tipi == FisTip.PersonelBankaO || fisDs.fKey.tipi == FisTip.PersonelBankaT ?
                               ls.PersonelListe() : ls.CariListeR(true);
                     break;
                 case "banka_kodu":

@@ -26,14 +26,14 @@ namespace Melnolin
 
         protected override void OnShown(EventArgs e)
         {
-            // Opening, rate and rate-voucher types have no account holder, so the account code,
+            // Opening, general and transfer vouchers have no account holder, so the account code,
             // name and balance controls are hidden for them. This runs before base.OnShown and
             // before the voucher is bound.
-            lblCariKoduT.Visible = fKey.tipi != FisTipi.BankaAcilisFisi && fKey.tipi != FisTipi.BankaKur && fKey.tipi != FisTipi.BankaKurFis;
-            txtCariKodu.Visible = fKey.tipi != FisTipi.BankaAcilisFisi && fKey.tipi != FisTipi.BankaKur && fKey.tipi != FisTipi.BankaKurFis;
-            lblCariUnvaniT.Visible = fKey.tipi != FisTipi.BankaAcilisFisi && fKey.tipi != FisTipi.BankaKur && fKey.tipi != FisTipi.BankaKurFis;
-            lblCariUnvani.Visible = fKey.tipi != FisTipi.BankaAcilisFisi && fKey.tipi != FisTipi.BankaKur && fKey.tipi != FisTipi.BankaKurFis;
-            lblCariBakiye.Visible = fKey.tipi != FisTipi.BankaAcilisFisi && fKey.tipi != FisTipi.BankaKur && fKey.tipi != FisTipi.BankaKurFis;
+            lblCariKoduT.Visible = fKey.tipi != FisTip.BankaDevir && fKey.tipi != FisTip.BankaIslem && fKey.tipi != FisTip.BankaVirman;
+            txtCariKodu.Visible = fKey.tipi != FisTip.BankaDevir && fKey.tipi != FisTip.BankaIslem && fKey.tipi != FisTip.BankaVirman;
+            lblCariUnvaniT.Visible = fKey.tipi != FisTip.BankaDevir && fKey.tipi != FisTip.BankaIslem && fKey.tipi != FisTip.BankaVirman;
+            lblCariUnvani.Visible = fKey.tipi != FisTip.BankaDevir && fKey.tipi != FisTip.BankaIslem && fKey.tipi != FisTip.BankaVirman;
+            lblCariBakiye.Visible = fKey.tipi != FisTip.BankaDevir && fKey.tipi != FisTip.BankaIslem && fKey.tipi != FisTip.BankaVirman;
             base.OnShown(e);
 
             // The voucher object is created on first show, not in the constructor, so every

@@ -11,6 +11,7 @@ using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 namespace Melnolin
 {
     public class fraBarkodSecmeS : FRaporYGrid

@@ -287,7 +287,7 @@ namespace Melnolin
                 case "cari_kodu":
                     // For these slip types the counterparty list is personnel; for every other
                     // type it is the current-account list.
-                    s = (fisDs.FKey.tipi == TipBelge.CekGiris || fisDs.FKey.tipi == TipBelge.CekCiro || fisDs.FKey.tipi == TipBelge.SenetGiris) ? ls.PersonelListe() : ls.CariListeR(true);
+                    s = (fisDs.FKey.tipi == FisTip.CekGiris || fisDs.FKey.tipi == FisTip.CekCiro || fisDs.FKey.tipi == FisTip.SenetGiris) ? ls.PersonelListe() : ls.CariListeR(true);
                     break;
                 case "kasa_kodu":
                     s = ls.KasaListeR();

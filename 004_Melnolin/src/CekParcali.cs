@@ -199,7 +199,7 @@ namespace Melnolin
       switch (key)
       {
         case "cari_kodu":
-          liste = (fisDs.fKey.tipi == Ftipi.CekYaz || fisDs.fKey.tipi == Ftipi.KMCekYaz || fisDs.fKey.tipi == Ftipi.CekSatirS) ? ls.PersonelListe() : ls.CariListeR(true);
+          liste = (fisDs.fKey.tipi == FisTip.CekYaz || fisDs.fKey.tipi == FisTip.KMCekYaz || fisDs.fKey.tipi == FisTip.CekSatirS) ? ls.PersonelListe() : ls.CariListeR(true);
           break;
         case "kasa_kodu":
           liste = ls.KasaListeR();

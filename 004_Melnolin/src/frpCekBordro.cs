@@ -166,7 +166,7 @@ namespace Melnolin
             if (modul == m.CARI) ls.CariListe(txtKodu, 0);
             else if (modul == m.KASA) ls.KasaListe(txtKodu);
             else if (modul == m.BANKA) ls.BankaListe(txtKodu);
-            else if (modul == m.SATICI) ls.SaticiListe(txtKodu);
+            else if (modul == m.Satici) ls.SaticiListe(txtKodu);
         }
 
         /// <summary>

@@ -668,7 +668,7 @@ namespace Melnolin
             grdGrid.Name = "grdGrid";
             grdGrid.RecordNavigator = true;
             grdGrid.RowHeaders = InheritableBoolean.True;
-            grdGrid.SelectionMode = SelectionMode.MultipleSelection;
+            grdGrid.SelectionMode = Janus.Windows.GridEX.SelectionMode.MultipleSelection;
             grdGrid.Size = new Size(554, 514);
             grdGrid.TabIndex = 11;
             grdGrid.TableHeaderFormatStyle.ForeColor = Color.FromArgb(192, 64, 0);

@@ -7,6 +7,7 @@ using System.ComponentModel;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 using Janus.Windows.GridEX;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

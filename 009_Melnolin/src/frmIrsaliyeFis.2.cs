@@ -10,6 +10,7 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
 using System.Linq;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

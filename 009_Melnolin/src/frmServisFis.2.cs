@@ -12,6 +12,7 @@ using DevComponents.Editors.DateTimeAdv;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Janus.Windows.GridEX;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

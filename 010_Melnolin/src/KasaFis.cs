@@ -127,7 +127,7 @@ namespace Melnolin
             f.cmbDovizT.ValueMember = "dovizno";
             // The direction can be changed only for types 221, 222 and 223; the others keep the
             // column default set on the next line.
-            f.cmbYon.Enabled = fds.fKey.tipi == 221 || fds.fKey.tipi == 223 || fds.fKey.tipi == 222;
+            f.cmbYon.Enabled = (int)fds.fKey.tipi == 221 || (int)fds.fKey.tipi == 223 || (int)fds.fKey.tipi == 222;
             f.cmbYon.SelectedValue = fds.FisDetayDat.Columns["ba_tip"].DefaultValue;
 
             // Field lengths are capped to the sizes the receipt columns hold.
@@ -275,14 +275,14 @@ namespace Melnolin
                         CariRw Cari = new CariTb(sirket).Getir(drw.CariKodu);
                         // These receipt types may be saved without a valid account card; every
                         // other type needs one.
-                        if (fds.fKey.tipi != 227 && fds.fKey.tipi != 226 && fds.fKey.tipi != 223 && fds.fKey.tipi != 234 && fds.fKey.tipi != 235 && fds.fKey.tipi != 221 && Cari == null)
+                        if ((int)fds.fKey.tipi != 227 && (int)fds.fKey.tipi != 226 && (int)fds.fKey.tipi != 223 && (int)fds.fKey.tipi != 234 && (int)fds.fKey.tipi != 235 && (int)fds.fKey.tipi != 221 && Cari == null)
                         {
                             new frmMBox(F.Otomatik, B.Hata, M.Bulunamadi, "@1", drw.CariKodu, "@2", "Cari Kart").ShowDialog();
                             return false;
                         }
                         // Seller is required only when the KsSatici setting is on, and never for
                         // types 221 and 223.
-                        if (P.KsSatici == EH.Evet && fds.fKey.tipi != 223 && fds.fKey.tipi != 221 && new SaticiTb(sirket).Getir(drw.SaticiKodu) == null)
+                        if (P.KsSatici == EH.Evet && (int)fds.fKey.tipi != 223 && (int)fds.fKey.tipi != 221 && new SaticiTb(sirket).Getir(drw.SaticiKodu) == null)
                         {
                             new frmMBox(F.Duran, B.Hata, M.SaticiZorunlu, "@1", drw.Sirano).ShowDialog();
                             return false;
@@ -337,10 +337,10 @@ namespace Melnolin
                         // instead.
                         if (!toplu)
                         {
-                            drw.Borc = drw.BaTip == BA.Borc ? drw.Tutar : 0;
-                            drw.Alacak = drw.BaTip == BA.Borc ? 0 : drw.Tutar;
-                            drw.Dborc = drw.BaTip == BA.Borc ? drw.Dtutar : 0;
-                            drw.Dalacak = drw.BaTip == BA.Borc ? 0 : drw.Dtutar;
+                            drw.Borc = drw.BaTip == (byte)BA.Borc ? drw.Tutar : 0;
+                            drw.Alacak = drw.BaTip == (byte)BA.Borc ? 0 : drw.Tutar;
+                            drw.Dborc = drw.BaTip == (byte)BA.Borc ? drw.Dtutar : 0;
+                            drw.Dalacak = drw.BaTip == (byte)BA.Borc ? 0 : drw.Dtutar;
                         }
                     }
                 }
@@ -427,7 +427,7 @@ namespace Melnolin
             {
                 case "kasa_kodu": s = ls.KasaListeR(); break;
                 // Receipt types 182 and 186 list personnel instead of accounts.
-                case "cari_kodu": s = fds.fKey.tipi == 182 || fds.fKey.tipi == 186 ? ls.PersonelListe() : ls.CariListeR(true); break;
+                case "cari_kodu": s = (int)fds.fKey.tipi == 182 || (int)fds.fKey.tipi == 186 ? ls.PersonelListe() : ls.CariListeR(true); break;
                 case "banka_kodu": s = ls.BankaListeR(true); break;
                 case "proje_kodu": s = GD.ProjeListe(); break;
                 case "islem_kodu": s = GD.IslemListe(proje); break;

@@ -142,7 +142,7 @@ namespace VelroVia
         /// Same transaction wrapping as FisKayit, but cancelling deletes the detail rows for good
         /// instead of flagging them.
         /// </summary>
-        public bool FisKayitOzel(Iptal iptal, bool toplu)
+        public bool FisKayitOzel(Iptal iptal, bool toplu = false)
         {
             bool sonuc = false;
             SqlTransaction tran = null;

@@ -185,7 +185,7 @@ namespace VelroVia
         #endregion
 
         #region CariKayit
-        public Sonuc CariKayit(Iptal iptal, bool degis)
+        public Sonuc CariKayit(Iptal iptal, bool degis = false)
         {
             sirket.S = new Sonuc();
             SqlTransaction sqlt = null;

@@ -404,7 +404,7 @@ namespace VelroVia
         }
 
         public int SonRefNo() { return SonRefNo(Tablo.CariKart); }
-        public string SonKod(KartKey kKey, bool guncelle) { return SonKod(kKey.tablo, kKey.kodu, guncelle); }
+        public string SonKod(KartKey kKey, bool guncelle = false) { return SonKod(kKey.tablo, kKey.kodu, guncelle); }
 
         public bool KoduVar(string ykodu)
         {

@@ -72,12 +72,22 @@ public enum FisTip : short
     CekIslemFirma = 304,
     ParcaliCekMusteri = 305,
     ParcaliCekFirma = 306,
+    /// <summary>
+    /// The cheque screens list staff instead of accounts for these types (cheques written or
+    /// endorsed to staff); no menu entry opens them yet.
+    /// </summary>
+    CekYaz = 307,
+    KMCekYaz = 308,
+    CekSatirS = 309,
+    CekGiris = 310,
+    CekCiro = 311,
     SenetMusteri = 341,
     SenetFirma = 342,
     SenetIslemMusteri = 343,
     SenetIslemFirma = 344,
     ParcaliSenetMusteri = 345,
     ParcaliSenetFirma = 346,
+    SenetGiris = 347,
     TeklifGonder = 401,
     TeklifTopla = 402,
     SiparisAlinan = 421,
@@ -278,6 +288,18 @@ public enum FisTip : short
     SatisIrsaliyesi = IrsaliyeSatis,
     VerilenSiparis = SiparisVerilen,
     VerilenTeklif = TeklifGonder,
+    Transfer = StokTransfer,
+    GelenIrsaliye = IrsaliyeAlis,
+    GelenFatura = FaturaAlis,
+    GelenIade = IrsaliyeSatisIade,
+    SatisIrsaliye = IrsaliyeSatis,
+    IadeFatura = FaturaAlisIade,
+    PerakendeSatis = PosSatis,
+    PerakendeIade = PosSIade,
+    PerakendeIrsaliye = IrsSPerakende,
+    IzinPersonel = PersonelIzin,
+    IzinSaha = 192,
+    IzinMesai = 193,
 }
 /// <summary>
 /// Members are numbered implicitly from zero in the order written. Inserting a new member anywhere
@@ -299,7 +321,7 @@ public enum GridEkey : int
     ArsivFisDosya = 24,
     Banka = 25,
     Bos = 26,
-    Cari = 27,
+    Cari = fCari,
     ClipBoardkeyControl = 28,
     EkGonder = 29,
     Insert = 30,

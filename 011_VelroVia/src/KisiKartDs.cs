@@ -23,6 +23,14 @@ namespace VelroVia
 
         public Sirket sirket = null;
 
+        /// <summary>Column widths (name and description columns of n characters) the card's text boxes take as MaxLength.</summary>
+        public readonly KolonBoy col = new KolonBoy();
+        public class KolonBoy
+        {
+            public readonly int badi20 = 20, badi30 = 30, badi80 = 80, badi100 = 100;
+            public readonly int aciklama15 = 15, aciklama30 = 30, aciklama50 = 50, aciklama100 = 100;
+        }
+
         public KisiKartDs(Sirket sirket, KartKey kartKey)
         {
             this.sirket = sirket;

@@ -1573,7 +1573,7 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
             _cmd.Parameters.Clear();
             return sonuc;
         }
-        public string SeriBelgeNo(FisTip tipi, string seri, string belge, bool guncelle = false)
+        public string SeriBelgeNo(FisTip tipi, string seri, string belge = "", bool guncelle = false)
         {
             SqlConnection cnn = new SqlConnection(_cnn.ConnectionString);
             SqlCommand cmd = new SqlCommand("dbo.sp_seri_belgeno", cnn);

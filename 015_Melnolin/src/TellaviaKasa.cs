@@ -65,7 +65,7 @@ namespace Melnolin
             f.cmtYon.ValueMember = "Key";
             // The direction can be changed only for voucher types 221 and 222; for others it stays
             // locked.
-            f.cmtYon.Enabled = (fds.fKey.tipi == 221 || fds.fKey.tipi == 222);
+            f.cmtYon.Enabled = ((int)fds.fKey.tipi == 221 || (int)fds.fKey.tipi == 222);
             // The direction starts at the column's default value, so a new line begins with the
             // default direction.
             f.cmtYon.SelectedValue = fds.FisDetayDat.Columns["ba_tip"].DefaultValue;

@@ -7,6 +7,7 @@ using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

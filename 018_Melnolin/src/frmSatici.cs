@@ -6,6 +6,7 @@ using DevComponents.DotNetBar.Controls;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace Melnolin
 {

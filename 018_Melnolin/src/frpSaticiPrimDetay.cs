@@ -10,6 +10,7 @@ using DevComponents.DotNetBar.Controls;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

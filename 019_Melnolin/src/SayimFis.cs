@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.MelnolinRapor;
+using Fonksiyon = VelroVia.Fonksiyon;
+using VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -6,6 +6,7 @@ using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinDil = VelroVia.MelnolinDil;
 namespace Melnolin
 {
     public partial class frmSayimBir : FisOfficeFormX

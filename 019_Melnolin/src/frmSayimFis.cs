@@ -8,6 +8,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Janus.Windows.GridEX;
 using VelroVia;
+using VelroVia.MelnolinRapor;
 using VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 

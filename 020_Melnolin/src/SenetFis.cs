@@ -1,5 +1,6 @@
 using System.Linq;
 using VelroVia;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 
 namespace Melnolin
@@ -117,7 +118,7 @@ namespace Melnolin
 
             // Status codes are loaded for the note type in the fiscal key. A different type
             // therefore offers a different status list.
-            f.cmtSenetDurum.DataSource = sirket.cdurum(fisDs.FKey.tipi);
+            f.cmtSenetDurum.DataSource = sirket.cdurum((int)fisDs.FKey.tipi);
             f.cmtSenetDurum.DisplayMembers = "drm_kodu,drm_adi";
             f.cmtSenetDurum.ValueMember = "drm_kodu";
 

@@ -1,5 +1,6 @@
 using System.Linq;
 using VelroVia;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 
 namespace Melnolin

@@ -35,7 +35,7 @@ namespace Melnolin
 
             // The status list is chosen by the type in the key passed to this method, not by the
             // key given to the constructor.
-            frm.cmtDurumu.DataSource = sirket.cdurum(fisKey.tipi);
+            frm.cmtDurumu.DataSource = sirket.cdurum((int)fisKey.tipi);
             frm.cmtDurumu.DisplayMembers = "drm_kodu,drm_adi";
             frm.cmtDurumu.ValueMember = "drm_kodu";
 

@@ -8,6 +8,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using VelroVia;
+using VelroVia.MelnolinRapor;
 using VelroVia.MelnolinDil;
 using fn = VelroVia.Fonksiyon.fn;
 

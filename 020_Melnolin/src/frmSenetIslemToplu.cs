@@ -6,6 +6,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using VelroVia;
+using VelroVia.MelnolinRapor;
 using VelroVia.MelnolinDil;
 using VelroVia.Fonksiyon;
 

@@ -7,6 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Janus.Windows.GridEX;
 using VelroVia;
+using VelroVia.MelnolinRapor;
 using VelroVia.MelnolinDil;
 using fn = VelroVia.Fonksiyon.fn;
 

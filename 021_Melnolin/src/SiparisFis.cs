@@ -9,6 +9,7 @@ using System.Diagnostics;
 
 using Fonksiyon = VelroVia.Fonksiyon;
 using MelnolinRapor = VelroVia.MelnolinRapor;
+using VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -20,6 +20,12 @@ namespace Melnolin
 {
     public partial class frmSiparisFis : FisOfficeFormX
     {
+        /// <summary>Form alanlarını fişe bağlar; teklif formu kendi alanlarını bağlar.</summary>
+        protected virtual void FisBagla()
+        {
+            fis.FisBagla(this);
+        }
+
         protected override void OnShown(EventArgs e)
         {
             grK = new GridEXFormatStyle { ForeColor = Color.Red };
@@ -55,7 +61,7 @@ namespace Melnolin
             {
                 GridStok = grdStok
             };
-            fis.FisBagla(this);
+            FisBagla();
             // The % placeholder in the shared caption and text templates is replaced with the
             // shortcut name. For example, "%" with F5 gives the text shown for Save.
             bao.SetBalloonCaption(btnKaydet, cKK.Replace("%", "F5"));

@@ -25,7 +25,7 @@ namespace Melnolin
         /// <summary>
         /// The order document the form works on.
         /// </summary>
-        private SiparisFis fis;
+        protected SiparisFis fis;
 
         /// <summary>
         /// Grid format style kept at form level.

@@ -9,6 +9,7 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using MelnolinRapor = VelroVia.MelnolinRapor;
 using Tipi = VelroVia.FisTip;
+using GC = VelroVia.GC;
 namespace Melnolin
 {
     /// <summary>
@@ -1035,7 +1036,7 @@ namespace Melnolin
                 return dongu;
             }
 
-            if (P.ProjeZorunlu == EH.Evet && GD.Getir((short)GenelTip.Proje, ft.ProjeKodu) == null)
+            if (P.ProjeZorunlu == EH.Evet && GD.Getir((short)GenelTanim.ProjeKodu, ft.ProjeKodu) == null)
             {
                 new frmMBox(F.Uyari, B.Tamam, M.ProjeKoduDogruOkuma, "@1", ft.ProjeKodu).ShowDialog();
                 return dongu;

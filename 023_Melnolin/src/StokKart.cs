@@ -920,5 +920,102 @@ namespace Melnolin
                 }
             }
         }
+
+        /// <summary>
+        /// Column names of the stock, unit, price, barcode, archive and extra tables the card binds.
+        /// </summary>
+        private static class S
+        {
+            public const string agirlik = "agirlik";
+            public const string aktif_birim = "aktif_birim";
+            public const string aktif_kisim = "aktif_kisim";
+            public const string alis_fiyat = "alis_fiyat";
+            public const string alis_gun = "alis_gun";
+            public const string alis_kdv = "alis_kdv";
+            public const string alt_grupS = "alt_grupS";
+            public const string alt_grup_adiS = "alt_grup_adiS";
+            public const string ana_grupS = "ana_grupS";
+            public const string ana_grup_adiS = "ana_grup_adiS";
+            public const string ana_renk_beden = "ana_renk_beden";
+            public const string ana_stokno = "ana_stokno";
+            public const string arefno = "arefno";
+            public const string astok_adi = "astok_adi";
+            public const string astok_kodu = "astok_kodu";
+            public const string barkodu = "barkodu";
+            public const string bartip = "bartip";
+            public const string bilgi = "bilgi";
+            public const string birim_adi = "birim_adi";
+            public const string birim_kodu = "birim_kodu";
+            public const string birimno = "birimno";
+            public const string carino = "carino";
+            public const string cikan = "cikan";
+            public const string cikan_tut = "cikan_tut";
+            public const string depo_adi = "depo_adi";
+            public const string depo_kodu = "depo_kodu";
+            public const string depono = "depono";
+            public const string dosya = "dosya";
+            public const string dosya_adi = "dosya_adi";
+            public const string durum = "durum";
+            public const string duzelten = "duzelten";
+            public const string duzeltme_tarih = "duzeltme_tarih";
+            public const string ekleme_tarih = "ekleme_tarih";
+            public const string ekleyen = "ekleyen";
+            public const string fiyat = "fiyat";
+            public const string fiyat_adi = "fiyat_adi";
+            public const string fiyat_gir = "fiyat_gir";
+            public const string fiyat_grup = "fiyat_grup";
+            public const string fiyat_kodu = "fiyat_kodu";
+            public const string fiyat_tip = "fiyat_tip";
+            public const string fiyatno = "fiyatno";
+            public const string giren = "giren";
+            public const string giren_tut = "giren_tut";
+            public const string grup_adiS = "grup_adiS";
+            public const string grup_koduS = "grup_koduS";
+            public const string grupno = "grupno";
+            public const string hizli_menu = "hizli_menu";
+            public const string hizli_sira = "hizli_sira";
+            public const string internet = "internet";
+            public const string islem_puan = "islem_puan";
+            public const string kalori = "kalori";
+            public const string kar_oran = "kar_oran";
+            public const string kart_tip = "kart_tip";
+            public const string kategori_adi = "kategori_adi";
+            public const string kategori_no = "kategori_no";
+            public const string kisim_kodu = "kisim_kodu";
+            public const string kmiktar = "kmiktar";
+            public const string ktutar = "ktutar";
+            public const string max_stok = "max_stok";
+            public const string min_stok = "min_stok";
+            public const string model_no = "model_no";
+            public const string oncelik = "oncelik";
+            public const string otv_oran = "otv_oran";
+            public const string ozel_adiS = "ozel_adiS";
+            public const string ozel_koduS = "ozel_koduS";
+            public const string ozelno = "ozelno";
+            public const string paktif_kisim = "paktif_kisim";
+            public const string pasif = "pasif";
+            public const string pluno = "pluno";
+            public const string prim_oran = "prim_oran";
+            public const string psatis_kdv = "psatis_kdv";
+            public const string rapor_grupS = "rapor_grupS";
+            public const string rapor_grup_adiS = "rapor_grup_adiS";
+            public const string receteli = "receteli";
+            public const string refno = "refno";
+            public const string satis_fiyat = "satis_fiyat";
+            public const string satis_gun = "satis_gun";
+            public const string satis_kdv = "satis_kdv";
+            public const string sirano = "sirano";
+            public const string stok_adi = "stok_adi";
+            public const string stok_adi_kisa = "stok_adi_kisa";
+            public const string stok_kodu = "stok_kodu";
+            public const string stok_tanim = "stok_tanim";
+            public const string stokno = "stokno";
+            public const string tablo = "tablo";
+            public const string tali_grupS = "tali_grupS";
+            public const string tali_grup_adiS = "tali_grup_adiS";
+            public const string teminci_kodu = "teminci_kodu";
+            public const string teminci_unvani = "teminci_unvani";
+            public const string terminal = "terminal";
+        }
     }
 }

@@ -50,11 +50,11 @@ namespace Melnolin
                 // Each category button opens the category entry screen and then rebinds its
                 // drop-down, so a code added there can be picked at once. Any other column button
                 // is treated as an F3 lookup.
-                if (a.Column.Key == "eistisna_kod") { new frmKategoriKyt(sirket, (int)GibKat.eistisna, 0L).ShowDialog(); grdStok.DropDowns["eistisna"].SetDataBinding(sirket.kategori((int)GibKat.eistisna), "eistisna_kod"); }      //İstisna Kodu Ekle
-                else if (a.Column.Key == "etevkifat_kod") { new frmKategoriKyt(sirket, (int)GibKat.etevkifat, 0L).ShowDialog(); grdStok.DropDowns["etevkifat"].SetDataBinding(sirket.kategori((int)GibKat.etevkifat), "etevkifat_kod"); } //Tevkifat Kodu Ekle
-                else if (a.Column.Key == "eteslim_kod") { new frmKategoriKyt(sirket, (int)GibKat.eteslim, 0L).ShowDialog(); grdStok.DropDowns["eteslim"].SetDataBinding(sirket.kategori((int)GibKat.eteslim), "eteslim_kod"); }       //Teslim Koduna göre Kodu Ekle
-                else if (a.Column.Key == "ekab_cins") { new frmKategoriKyt(sirket, (int)GibKat.ekab, 0L).ShowDialog(); grdStok.DropDowns["ekab"].SetDataBinding(sirket.kategori((int)GibKat.ekab), "ekab_cins"); }                    //Kab Cins Kodu Ekle
-                else if (a.Column.Key == "egonderim") { new frmKategoriKyt(sirket, (int)GibKat.egonderim, 0L).ShowDialog(); grdStok.RootTable.Columns["egonderim"].ValueList.PopulateValueList(sirket.kategori((int)GibKat.egonderim).DefaultView, "kodu", "aciklama"); }                      //Taşıma yöntem Kodu Ekle
+                if (a.Column.Key == "eistisna_kod") { new frmKategoriKyt(sirket, (int)KategoriT.Istisna, 0L).ShowDialog(); grdStok.DropDowns["eistisna"].SetDataBinding(sirket.kategori((int)KategoriT.Istisna), "eistisna_kod"); }      //İstisna Kodu Ekle
+                else if (a.Column.Key == "etevkifat_kod") { new frmKategoriKyt(sirket, (int)KategoriT.Tevkifat, 0L).ShowDialog(); grdStok.DropDowns["etevkifat"].SetDataBinding(sirket.kategori((int)KategoriT.Tevkifat), "etevkifat_kod"); } //Tevkifat Kodu Ekle
+                else if (a.Column.Key == "eteslim_kod") { new frmKategoriKyt(sirket, (int)KategoriT.Teslim, 0L).ShowDialog(); grdStok.DropDowns["eteslim"].SetDataBinding(sirket.kategori((int)KategoriT.Teslim), "eteslim_kod"); }       //Teslim Koduna göre Kodu Ekle
+                else if (a.Column.Key == "ekab_cins") { new frmKategoriKyt(sirket, (int)KategoriT.KabCinsi, 0L).ShowDialog(); grdStok.DropDowns["ekab"].SetDataBinding(sirket.kategori((int)KategoriT.KabCinsi), "ekab_cins"); }                    //Kab Cins Kodu Ekle
+                else if (a.Column.Key == "egonderim") { new frmKategoriKyt(sirket, (int)KategoriT.Gonderim, 0L).ShowDialog(); grdStok.RootTable.Columns["egonderim"].ValueList.PopulateValueList(sirket.kategori((int)KategoriT.Gonderim).DefaultView, "kodu", "aciklama"); }                      //Taşıma yöntem Kodu Ekle
                 else SendKeys.Send("{F3}");
             };
             grdStok.AddingRecord += new CancelEventHandler(this.grdStok_AddingRecord);
@@ -145,19 +145,19 @@ namespace Melnolin
             //EFatura Tablo
             //GridDrop Combo EFatura kategoriler. 
             grdStok.RootTable.Columns["dovizno"].ValueList.PopulateValueList(sirket.doviz().DefaultView, "dovizno", "doviz_kodu");
-            grdStok.RootTable.Columns["egonderim"].ValueList.PopulateValueList(sirket.kategori((int)GibKat.egonderim).DefaultView, "kodu", "aciklama");
+            grdStok.RootTable.Columns["egonderim"].ValueList.PopulateValueList(sirket.kategori((int)KategoriT.Gonderim).DefaultView, "kodu", "aciklama");
             grdStok.DropDowns.Add("eistisna"); grdStok.DropDowns["eistisna"].Columns.Add("kodu").Caption = "Kodu"; grdStok.DropDowns["eistisna"].Columns.Add("aciklama").Caption = "Açıklama";
             grdStok.DropDowns["eistisna"].AlternatingColors = true; grdStok.DropDowns["eistisna"].DisplayMember = "kodu"; grdStok.DropDowns["eistisna"].ValueMember = "kodu";
-            grdStok.DropDowns["eistisna"].SetDataBinding(sirket.kategori((int)GibKat.eistisna), "eistisna_kod"); grdStok.RootTable.Columns["eistisna_kod"].DropDown = grdStok.DropDowns["eistisna"];
+            grdStok.DropDowns["eistisna"].SetDataBinding(sirket.kategori((int)KategoriT.Istisna), "eistisna_kod"); grdStok.RootTable.Columns["eistisna_kod"].DropDown = grdStok.DropDowns["eistisna"];
             grdStok.DropDowns.Add("etevkifat"); grdStok.DropDowns["etevkifat"].Columns.Add("kodu").Caption = "Kodu"; grdStok.DropDowns["etevkifat"].Columns.Add("aciklama").Caption = "Açıklama";
             grdStok.DropDowns["etevkifat"].AlternatingColors = true; grdStok.DropDowns["etevkifat"].DisplayMember = "kodu"; grdStok.DropDowns["etevkifat"].ValueMember = "kodu";
-            grdStok.DropDowns["etevkifat"].SetDataBinding(sirket.kategori((int)GibKat.etevkifat), "etevkifat_kod"); grdStok.RootTable.Columns["etevkifat_kod"].DropDown = grdStok.DropDowns["etevkifat"];
+            grdStok.DropDowns["etevkifat"].SetDataBinding(sirket.kategori((int)KategoriT.Tevkifat), "etevkifat_kod"); grdStok.RootTable.Columns["etevkifat_kod"].DropDown = grdStok.DropDowns["etevkifat"];
             grdStok.DropDowns.Add("eteslim"); grdStok.DropDowns["eteslim"].Columns.Add("kodu").Caption = "Kodu"; grdStok.DropDowns["eteslim"].Columns.Add("aciklama").Caption = "Açıklama";
             grdStok.DropDowns["eteslim"].AlternatingColors = true; grdStok.DropDowns["eteslim"].DisplayMember = "kodu"; grdStok.DropDowns["eteslim"].ValueMember = "kodu";
-            grdStok.DropDowns["eteslim"].SetDataBinding(sirket.kategori((int)GibKat.eteslim), "eteslim_kod"); grdStok.RootTable.Columns["eteslim_kod"].DropDown = grdStok.DropDowns["eteslim"];
+            grdStok.DropDowns["eteslim"].SetDataBinding(sirket.kategori((int)KategoriT.Teslim), "eteslim_kod"); grdStok.RootTable.Columns["eteslim_kod"].DropDown = grdStok.DropDowns["eteslim"];
             grdStok.DropDowns.Add("ekab"); grdStok.DropDowns["ekab"].Columns.Add("kodu").Caption = "Kodu"; grdStok.DropDowns["ekab"].Columns.Add("aciklama").Caption = "Açıklama";
             grdStok.DropDowns["ekab"].AlternatingColors = true; grdStok.DropDowns["ekab"].DisplayMember = "kodu"; grdStok.DropDowns["ekab"].ValueMember = "kodu";
-            grdStok.DropDowns["ekab"].SetDataBinding(sirket.kategori((int)GibKat.ekab), "ekab_cins"); grdStok.RootTable.Columns["ekab_cins"].DropDown = grdStok.DropDowns["ekab"];
+            grdStok.DropDowns["ekab"].SetDataBinding(sirket.kategori((int)KategoriT.KabCinsi), "ekab_cins"); grdStok.RootTable.Columns["ekab_cins"].DropDown = grdStok.DropDowns["ekab"];
             //Combolar
             cmbIskDurum.SelectedValueChanged += (o, a) =>
             {

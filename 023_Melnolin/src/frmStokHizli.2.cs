@@ -35,14 +35,14 @@ namespace Melnolin
 
             // The shortcuts must be added before the balloon texts below, because those read
             // Shortcuts[0] for the key name.
-            btnYeni.Shortcuts.Add(MelnolinForm.F6);
-            btnIptal.Shortcuts.Add(MelnolinForm.F8);
-            btnAnaliz.Shortcuts.Add(MelnolinForm.F9);
-            btnDegis.Shortcuts.Add(MelnolinForm.F10);
-            btnEtiket.Shortcuts.Add(MelnolinForm.F12);
+            btnYeni.Shortcuts.Add(eShortcut.F6);
+            btnIptal.Shortcuts.Add(eShortcut.F8);
+            btnAnaliz.Shortcuts.Add(eShortcut.F9);
+            btnDegis.Shortcuts.Add(eShortcut.F10);
+            btnEtiket.Shortcuts.Add(eShortcut.F12);
 
-            bao.SetBalloonCaption(btnKaydet, cKK.Replace("%", MelnolinForm.F5.ToString()));
-            bao.SetBalloonText(btnKaydet, tF5.Replace("%", MelnolinForm.F5.ToString()));
+            bao.SetBalloonCaption(btnKaydet, cKK.Replace("%", eShortcut.F5.ToString()));
+            bao.SetBalloonText(btnKaydet, tF5.Replace("%", eShortcut.F5.ToString()));
             bao.SetBalloonCaption(btnYeni, cKK.Replace("%", btnYeni.Shortcuts[0].ToString()));
             bao.SetBalloonText(btnYeni, tF6.Replace("%", btnYeni.Shortcuts[0].ToString()));
             bao.SetBalloonCaption(btnIptal, cKK.Replace("%", btnIptal.Shortcuts[0].ToString()));
@@ -141,7 +141,7 @@ namespace Melnolin
                 // Any existing item with the same PLU number blocks leaving the box, including
                 // this item's own saved record.
                 a.Cancel = sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno", new { pluno = txtPluNo.Text.IntX() }) > 0;
-                if (a.Cancel) new frmMBox(MelnolinForm.MBoxType.Information, MelnolinForm.MBoxButton.OK, MelnolinForm.MBoxIcon.Warning, "@1", txtPluNo.Text, "@2", "Plu No").ShowDialog();
+                if (a.Cancel) new frmMBox(F.Uyari, B.Tamam, M.Kullanilmistir, "@1", txtPluNo.Text, "@2", "Plu No").ShowDialog();
             };
             txtBarkodu.ButtonCustomClick += (o, a) =>
             {
@@ -211,7 +211,7 @@ namespace Melnolin
                 // A new file row cannot be committed while "bilgi" is blank; loading a file fills
                 // it.
                 a.Cancel = grsDosya.CurrentRow.Cells["bilgi"].Value.StrX().Trim() == "";
-                if (a.Cancel) new frmMBox(MelnolinForm.MBoxType.Information, MelnolinForm.MBoxButton.OK, MelnolinForm.MBoxIcon.Warning, "@1", "Dosya", "@2", "Resim").ShowDialog();
+                if (a.Cancel) new frmMBox(F.Uyari, B.Tamam, M.Kullanilmistir, "@1", "Dosya", "@2", "Resim").ShowDialog();
             };
             grsDosya.KeyUp += (o, a) =>
             {

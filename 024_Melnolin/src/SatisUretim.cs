@@ -7,6 +7,7 @@ using System.Linq;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Fonksiyon = VelroVia.Fonksiyon;
+using GC = VelroVia.GC;
 
 namespace Melnolin
 {

@@ -11,6 +11,7 @@ using Dapper;
 using Janus.Windows.GridEX;
 using Fn = VelroVia.Fonksiyon.fn;
 using MelnolinRapor = VelroVia.MelnolinRapor;
+using GC = VelroVia.GC;
 
 namespace Melnolin
 {

@@ -286,16 +286,16 @@ namespace Melnolin
             {
                 // With IOT selected only the rate boxes can be edited, and with any other value
                 // only the amount boxes. Exactly one group is ever enabled.
-                txtIskOranG1.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)Iskonto3.IOT;
-                txtIskOranG2.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)Iskonto3.IOT;
-                txtIskOranG3.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)Iskonto3.IOT;
-                txtIskOranG4.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)Iskonto3.IOT;
-                txtIskOranG5.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)Iskonto3.IOT;
-                txtIskTutarG1.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)Iskonto3.IOT;
-                txtIskTutarG2.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)Iskonto3.IOT;
-                txtIskTutarG3.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)Iskonto3.IOT;
-                txtIskTutarG4.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)Iskonto3.IOT;
-                txtIskTutarG5.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)Iskonto3.IOT;
+                txtIskOranG1.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)IskTip.Oran;
+                txtIskOranG2.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)IskTip.Oran;
+                txtIskOranG3.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)IskTip.Oran;
+                txtIskOranG4.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)IskTip.Oran;
+                txtIskOranG5.Enabled = cmbIskDurum.SelectedValue.IntX() == (int)IskTip.Oran;
+                txtIskTutarG1.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)IskTip.Oran;
+                txtIskTutarG2.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)IskTip.Oran;
+                txtIskTutarG3.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)IskTip.Oran;
+                txtIskTutarG4.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)IskTip.Oran;
+                txtIskTutarG5.Enabled = cmbIskDurum.SelectedValue.IntX() != (int)IskTip.Oran;
             };
             // This is set after the handler is attached, so a change of value here goes through
             // the enable logic above.

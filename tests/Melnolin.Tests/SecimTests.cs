@@ -162,21 +162,6 @@ namespace Melnolin.Tests
             }
         }
 
-        [Fact]
-        public void SecimDeneme()
-        {
-            var f = new friCariSec(veri.sirket);
-            var sw = System.Diagnostics.Stopwatch.StartNew();
-            var th = new System.Threading.Thread(f.BekleGoster); th.Start();
-            PropertyInfo pi = f.GetType().GetProperty("fy", BindingFlags.NonPublic | BindingFlags.Instance);
-            Form fy = null;
-            while (fy == null || !fy.IsHandleCreated) { System.Threading.Thread.Sleep(10); fy = (Form)pi.GetValue(f); }
-            Console.WriteLine(sw.ElapsedMilliseconds + " handle v=" + fy.Visible);
-            fy.BeginInvoke(new MethodInvoker(() => { Console.WriteLine(sw.ElapsedMilliseconds + " closing on thread, v=" + fy.Visible + " modal=" + fy.Modal); fy.Close(); Console.WriteLine("closed v=" + fy.Visible + " disp=" + fy.IsDisposed); }));
-            for (int i = 0; i < 50; i++) { System.Threading.Thread.Sleep(20); }
-            Console.WriteLine(sw.ElapsedMilliseconds + " th=" + th.ThreadState + " v=" + fy.Visible + " disp=" + fy.IsDisposed + " open=" + Application.OpenForms.OfType<FYukleniyor>().Count());
-        }
-
         // ------------------------------------------------------------------ P2 fiş seçimi
 
         [Fact]
@@ -233,6 +218,85 @@ namespace Melnolin.Tests
             Assert.Equal(fn.IntX(turler.Rows[0]["tipi"]), sec[1].Tip);
             Assert.Single(sec, x => x.Sec);
             ftur.Dispose();
+        }
+
+        /// <summary>Raporların tasarım klasörü (ana_dizin\Tasarim) geçici bir ana dizinde; iş bitince geri alınır.</summary>
+        private void AnaDizinde(Action<string> yap)
+        {
+            string eski = veri.sirket.AnaDizin;
+            string dizin = Path.Combine(Path.GetTempPath(), "secim-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dizin);
+            veri.sirket.AnaDizin = dizin;
+            try { yap(dizin); }
+            finally { veri.sirket.AnaDizin = eski; Directory.Delete(dizin, true); }
+        }
+
+        [Fact]
+        public void RaporTasarimiSecilirVeKullaniciyaKopyalanir()
+        {
+            // Raporun "tasarım seç"i (FormYardim.TasarimSec) gibi: genel tasarım kullanıcının klasörüne
+            // eklenir (F2 ile açılan Ekle), kullanıcı tasarımı seçilip Tamam'a basılır.
+            AnaDizinde(dizin =>
+            {
+                string genel = Path.Combine(dizin, "Tasarim", "frxRapor", "SecimRapor");
+                Directory.CreateDirectory(genel);
+                File.WriteAllText(Path.Combine(genel, "Liste.frx"), "");
+                File.WriteAllText(Path.Combine(genel, "Liste.txt"), "#Page1#Data1,1kodu");
+                using (frxTasarimSec ts = new frxTasarimSec(veri.sirket, "SecimRapor"))
+                {
+                    var h = Kullanici<frxTasarimSec>(f =>
+                    {
+                        GridEX sec = Alan<GridEX>(f, "grdSec"), secilen = Alan<GridEX>(f, "grdSecilen");
+                        Assert.Equal(1, sec.RecordCount);
+                        Assert.Equal(0, secilen.RecordCount);
+                        f.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { new KeyEventArgs(Keys.F2) });
+                        sec.Focus(); sec.MoveFirst();
+                        Alan<ButtonX>(f, "btnEkle").PerformClick();
+                        Assert.Equal(1, secilen.RecordCount);
+                        secilen.Focus(); secilen.MoveFirst();
+                        Alan<ButtonX>(f, "btnTamam").PerformClick();
+                    });
+                    DialogResult dr = ts.ShowDialog();
+                    Assert.Null(h());
+                    Assert.Equal(DialogResult.OK, dr);
+                    Assert.True(ts.Kullanici);
+                    Assert.Equal("Liste.frx", ts.FrxAdi);
+                }
+                string kisisel = Path.Combine(dizin, "Tasarim", "frxRapor" + P.VallavexKullanici.ToUpper(), "SecimRapor");
+                Assert.True(File.Exists(Path.Combine(kisisel, "Liste.frx")));
+                Assert.Equal("#Page1#Data1,1kodu", File.ReadAllText(Path.Combine(kisisel, "Liste.txt")));
+            });
+        }
+
+        [Fact]
+        public void RaporAlanSirasiKaydedilir()
+        {
+            // Kullanıcının tasarımındaki sıralama: seçilmemiş alanlar sıralamaya eklenir, Tamam ile yazılır.
+            AnaDizinde(dizin =>
+            {
+                string kisisel = Path.Combine(dizin, "Tasarim", "frxRapor" + P.VallavexKullanici.ToUpper(), "SecimRapor");
+                Directory.CreateDirectory(kisisel);
+                string txt = Path.Combine(kisisel, "Liste.txt");
+                File.WriteAllText(txt, "#Page1#Data1,1kodu,0adi");
+                using (frxSiraOlustur so = new frxSiraOlustur(veri.sirket, "SecimRapor", "Liste.frx"))
+                {
+                    var h = Kullanici<frxSiraOlustur>(f =>
+                    {
+                        GridEX sec = Alan<GridEX>(f, "grdSec"), secilen = Alan<GridEX>(f, "grdSecilen");
+                        Assert.Equal(1, sec.RecordCount);
+                        Assert.Equal(1, secilen.RecordCount);
+                        sec.MoveFirst();
+                        Alan<ButtonX>(f, "btnEkle").PerformClick();
+                        Assert.Equal(2, secilen.RecordCount);
+                        Alan<ButtonX>(f, "btnTamam").PerformClick();
+                    });
+                    DialogResult dr = so.ShowDialog();
+                    Assert.Null(h());
+                    Assert.Equal(DialogResult.OK, dr);
+                }
+                // Tüm alanlar seçilince de dosya yeniden okunabilir kalır (sonda boş alan yok).
+                Assert.Equal("#Page1#Data1,1kodu,1adi", File.ReadAllText(txt));
+            });
         }
     }
 }

@@ -16,6 +16,10 @@ using VelroVia;
 using SyteTra.ws_fatura;
 
 using File = System.IO.File;
+using Irsaliye = SyteTra.ws_hservis.Irsaliye;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinDil = VelroVia.MelnolinDil;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

@@ -11,7 +11,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevComponents.Editors.DateTimeAdv;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 using fn = VelroVia.Fonksiyon.fn;
 
 namespace Melnolin

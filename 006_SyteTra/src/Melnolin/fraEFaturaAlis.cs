@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;

@@ -13,7 +13,6 @@ using DevComponents.Editors.DateTimeAdv;
 using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.MelnolinGApi;
 using VelroVia.MelnolinRapor;
 
 namespace Melnolin

@@ -37,7 +37,7 @@ namespace Melnolin
         protected SuperTabItem tbiListe;
         protected PanelEx panelEx1;
         protected PanelEx panelEx2;
-        protected GridEX grdGrid;
+        protected internal GridEX grdGrid;
         protected Highlighter highlighter1;
         protected LabelX lblIslem;
         protected ButtonX btnFisTur;

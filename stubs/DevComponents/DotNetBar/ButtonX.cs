@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     /// <summary>A button; when it has sub items they drop down as a menu on click, each raising its own Click.</summary>
-    public class ButtonX : Button
+    public class ButtonX : PopupItemControl
     {
         private bool isChecked;
         private ShapeDescriptor shape;
@@ -21,7 +21,6 @@ namespace DevComponents.DotNetBar
         }
 
         public eButtonColor ColorTable { get; set; }
-        public eDotNetBarStyle Style { get; set; }
         public bool FocusCuesEnabled { get; set; } = true;
         public string Symbol { get; set; }
         public Color SymbolColor { get; set; }

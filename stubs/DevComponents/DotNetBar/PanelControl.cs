@@ -8,5 +8,7 @@ namespace DevComponents.DotNetBar
 {
     public class PanelControl : Panel
     {
+        public Color CanvasColor { get; set; }
+        public eDotNetBarStyle ColorSchemeStyle { get; set; }
     }
 }

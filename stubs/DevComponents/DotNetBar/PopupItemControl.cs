@@ -6,7 +6,9 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public class PopupItemControl : BaseItemControl
+    /// <summary>Base of the buttons that can drop down their items (ButtonX).</summary>
+    public class PopupItemControl : Button
     {
+        public eDotNetBarStyle Style { get; set; }
     }
 }

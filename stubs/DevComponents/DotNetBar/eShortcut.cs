@@ -8,6 +8,6 @@ namespace DevComponents.DotNetBar
 {
     public enum eShortcut
     {
-        None, F2, AltDown
+        None, F2, AltDown, F5, F6, F8, F9, F10, F12
     }
 }

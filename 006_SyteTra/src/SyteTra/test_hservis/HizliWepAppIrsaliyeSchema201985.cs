@@ -1,6 +1,7 @@
 namespace SyteTra.test_hservis
 {
     using System.Xml.Serialization;
+    using SyteTra.ws_hservis;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
     [System.SerializableAttribute()]

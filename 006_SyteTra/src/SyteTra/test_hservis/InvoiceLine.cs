@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using SyteTra.ws_hservis;
 
 namespace SyteTra.test_hservis
 {

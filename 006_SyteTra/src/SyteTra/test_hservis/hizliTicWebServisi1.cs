@@ -1,6 +1,7 @@
 namespace SyteTra.test_hservis {
     using System.Diagnostics;
     using System.Xml.Serialization;
+    using SyteTra.ws_hservis;
     using System;
 
     

@@ -1,4 +1,4 @@
-namespace SyteTra.test_irsaliye {
+namespace SyteTra.ws_irsaliye {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -10,7 +10,7 @@ using DevComponents.DotNetBar;
 namespace DevComponents.DotNetBar.Controls
 {
     /// <summary>A panel with a title bar showing its Text; children are laid out below the title.</summary>
-    public class GroupPanel : Panel
+    public class GroupPanel : PanelControl
     {
         public GroupPanel()
         {
@@ -23,8 +23,6 @@ namespace DevComponents.DotNetBar.Controls
         public ElementStyle Style { get; }
         public ElementStyle StyleMouseDown { get; }
         public ElementStyle StyleMouseOver { get; }
-        public Color CanvasColor { get; set; }
-        public eDotNetBarStyle ColorSchemeStyle { get; set; }
         public Color DisabledBackColor { get; set; }
         public bool DrawTitleBox { get; set; } = true;
         public bool IsShadowEnabled { get; set; }

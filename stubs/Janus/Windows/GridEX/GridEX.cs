@@ -330,20 +330,16 @@ namespace Janus.Windows.GridEX
         public void LoadLayoutFile(System.IO.Stream stream) { }
         public void SaveLayoutFile(System.IO.Stream stream) { }
 
-        public void ShowFieldChooser() { ShowFieldChooser(FindForm()); }
+        public Form ShowFieldChooser() { return ShowFieldChooser(FindForm()); }
 
-        /// <summary>Lets the user tick the columns to show.</summary>
-        public void ShowFieldChooser(IWin32Window owner, string caption = "Kolonlar")
+        /// <summary>Lets the user tick the columns to show, in a tool window over the owner; the window is given back
+        /// (its first control is the column list).</summary>
+        public Form ShowFieldChooser(IWin32Window owner, string caption = "Kolonlar")
         {
-            using (var f = new Form { Text = caption, Size = new Size(240, 360), StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.SizableToolWindow })
-            {
-                var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
-                var cols = rootTable.Columns.Where(c => c.ShowInFieldChooser).ToList();
-                foreach (var c in cols) list.Items.Add(c.Caption.Length > 0 ? c.Caption : c.Key, c.Visible);
-                list.ItemCheck += (s, e) => cols[e.Index].Visible = e.NewValue == CheckState.Checked;
-                f.Controls.Add(list);
-                f.ShowDialog(owner);
-            }
+            var f = new Form { Text = caption, Size = new Size(240, 360), StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.SizableToolWindow, ShowInTaskbar = false };
+            f.Controls.Add(new GridEXFieldChooserControl(this) { Dock = DockStyle.Fill });
+            f.Show(owner);
+            return f;
         }
 
         // ---------------------------------------------------------------- rows and values
@@ -819,6 +815,20 @@ namespace Janus.Windows.GridEX
         public event EventHandler RecordAdded;
         public event EventHandler RecordUpdated;
         public event EventHandler RecordsDeleted;
+        public event EventHandler SortKeysChanged;
+        public event GroupsChangedEventHandler GroupsChanged;
+
+        /// <summary>The sort keys or the groups of the root table changed: sort again and tell the handlers.</summary>
+        internal void SortChanged(bool groups)
+        {
+            if (rootTable.SortKeys.Count == 0 && rootTable.Groups.Count == 0)
+            {
+                try { if (base.DataSource is BindingSource bs) { if (bs.SupportsSorting) bs.RemoveSort(); } else if (View0 is DataView dv) dv.Sort = ""; } catch { }
+            }
+            else ApplySort();
+            if (groups) GroupsChanged?.Invoke(this, new GroupsChangedEventArgs());
+            else SortKeysChanged?.Invoke(this, EventArgs.Empty);
+        }
 
         private bool rowDirty;
 
@@ -1021,7 +1031,7 @@ namespace Janus.Windows.GridEX
             base.OnDataBindingComplete(e);
         }
 
-        protected override void OnSorted(EventArgs e) { rowStyles.Clear(); base.OnSorted(e); }
+        protected override void OnSorted(EventArgs e) { rowStyles.Clear(); base.OnSorted(e); SortKeysChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { rowStyles.Clear(); base.OnRowsAdded(e); }
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e) { rowStyles.Clear(); base.OnRowsRemoved(e); }
     }

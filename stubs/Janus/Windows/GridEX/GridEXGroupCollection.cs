@@ -14,7 +14,7 @@ namespace Janus.Windows.GridEX
         private readonly GridEXTable table;
         internal GridEXGroupCollection(GridEXTable table) { this.table = table; }
 
-        public new void Add(GridEXGroup group) { base.Add(group); table.GridEX?.ApplySort(); }
+        public new void Add(GridEXGroup group) { base.Add(group); table.GridEX?.SortChanged(true); }
         public GridEXGroup Add(string columnKey) { return Add(columnKey, System.Windows.Forms.SortOrder.Ascending); }
         public GridEXGroup Add(string columnKey, System.Windows.Forms.SortOrder sortOrder)
         {

@@ -26,8 +26,8 @@ namespace Janus.Windows.GridEX
         public GridEXSortKey Add(string columnKey) { return Add(table.Columns[columnKey], System.Windows.Forms.SortOrder.Ascending); }
         public GridEXSortKey Add(string columnKey, System.Windows.Forms.SortOrder sortOrder) { return Add(table.Columns[columnKey], sortOrder); }
 
-        protected override void InsertItem(int index, GridEXSortKey item) { base.InsertItem(index, item); table.GridEX?.ApplySort(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); table.GridEX?.ApplySort(); }
-        protected override void ClearItems() { base.ClearItems(); table.GridEX?.ApplySort(); }
+        protected override void InsertItem(int index, GridEXSortKey item) { base.InsertItem(index, item); table.GridEX?.SortChanged(false); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); table.GridEX?.SortChanged(false); }
+        protected override void ClearItems() { base.ClearItems(); table.GridEX?.SortChanged(false); }
     }
 }
