@@ -25,14 +25,15 @@ namespace Vallavex
         }
 
         /// <summary>
-        /// Başarılı LoginKontrol sonrası: bağlantı firma verisine geçer, kullanıcı parametreleri (P)
-        /// yüklenir. Testler girişi çalıştırmadan buradan başlar.
+        /// Başarılı LoginKontrol sonrası: firma verisine bağlı yeni Sirket açılır (yeni bağlantılar
+        /// da firma verisine gider), kullanıcı parametreleri (P) yüklenir. Testler girişi
+        /// çalıştırmadan buradan başlar.
         /// </summary>
-        public static void FirmaAc(Sirket sirket)
+        public static Sirket FirmaAc(Sirket giris)
         {
-            sirket.Baglanti = sirket.Baglanti.Replace("sistem", P.VallavexFirma);
-            sirket.DataDegistir(P.VallavexFirma);
+            sirket = new Sirket(giris.Baglanti.Replace("sistem", P.VallavexFirma));
             new P(sirket).Getir(P.VallavexKullanici);
+            return sirket;
         }
     }
 }

@@ -34,6 +34,9 @@ namespace Melnolin
         int sat;
         Sirket sirket;
 
+        // Excel'in COM nesneleri bırakılır; otomasyonun yerine geçen nesneler COM değildir, bırakılacak bir şeyleri yoktur.
+        static void Birak(object o) { if (System.Runtime.InteropServices.Marshal.IsComObject(o)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(o); }
+
         public DataExcel(Sirket sirket)
         {
             this.sirket = sirket;
@@ -154,9 +157,8 @@ namespace Melnolin
             SqlTransaction st = sirket.cmd.Connection.BeginTransaction();
             sirket.cmd.Transaction = st;
 
-            // The loop stops before r.Row, so the last used row of the sheet is never imported;
-            // with sat = 2 and a last cell on row 10, rows 2 to 9 are read.
-            for (int i = sat; i < r.Row; i++) // excel satır okuma döngüsü
+            // With sat = 2 and a last cell on row 10, rows 2 to 10 are read.
+            for (int i = sat; i <= r.Row; i++) // excel satır okuma döngüsü
             {
                 // rno keeps its value from the previous row when no child of xstk matches the Key
                 // name; on the first row it is the empty string.
@@ -307,13 +309,13 @@ namespace Melnolin
             System.GC.WaitForPendingFinalizers();
             // The worksheet is released before the workbook closes and the workbook before Excel
             // quits; if any step is left out, an EXCEL.EXE process can stay running.
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(ws);
+            Birak(ws);
             wb.Close(Type.Missing, Type.Missing, Type.Missing);
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wb);
+            Birak(wb);
             excel.Workbooks.Close();
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel.Workbooks);
+            Birak(excel.Workbooks);
             excel.Application.Quit();
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+            Birak(excel);
             excel = null;
             return hata;
         } // end aktar
@@ -359,7 +361,7 @@ namespace Melnolin
             {
             st = sirket.cmd.Connection.BeginTransaction();
             sirket.cmd.Transaction = st;
-            for (int i = sat; i < r.Row; i++) // excel okuma döngüsü
+            for (int i = sat; i <= r.Row; i++) // excel okuma döngüsü
             {
                 foreach (XmlNode nd in xcrh)
                 { // carikod ya karşılık gelen tablo kolonu excelden okumak
@@ -478,13 +480,13 @@ namespace Melnolin
             fn.LogYaz("(Excel Aktar):" + System.DateTime.Now.ToString() + "; cari.bitti.", "VallavexExcel");
             System.GC.Collect();
             System.GC.WaitForPendingFinalizers();
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(ws);
+            Birak(ws);
             wb.Close(Type.Missing, Type.Missing, Type.Missing);
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wb);
+            Birak(wb);
             excel.Workbooks.Close();
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel.Workbooks);
+            Birak(excel.Workbooks);
             excel.Application.Quit();
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+            Birak(excel);
             excel = null;
             return hata;
         } // end aktar

@@ -273,7 +273,7 @@ namespace Melnolin
       btnTumu.Checked = !btnTumu.Checked;
       btnTumu.Text = btnTumu.Checked ? "Tüm Fiyatlar" : "Tek Cari";
       grdStok_SelectionChanged(sender, e);
-      Fonksiyon.KeyKaydet("Irsaliye", "TumCari", btnTumu.Checked.StrX());
+      fn.KeyKaydet("Irsaliye", "TumCari", btnTumu.Checked.StrX());
     }
 
     private void btnEkstre_Click(object sender, EventArgs e)
@@ -283,7 +283,7 @@ namespace Melnolin
       ftip = ftip.FisTipS(true);
       btnEkstre.Text = ftip.FisTipS();
       grdStok_SelectionChanged(grdStok, new EventArgs());      // Satır değişikliğini çalıştır
-      Fonksiyon.KeyKaydet("Irsaliye", "FiyatEkstre." + ftip.StrX(), ftip.StrX());
+      fn.KeyKaydet("Irsaliye", "FiyatEkstre." + ftip.StrX(), ftip.StrX());
     }
     
     private void grsAciklama_ColumnButtonClick(object sender, ColumnActionEventArgs e)
@@ -361,7 +361,7 @@ namespace Melnolin
       {
         new frmMBox(F.Hata, B.KontorHatali, M.Fis, "@1", lblNetToplam.Text, "@2", "Tutar").ShowDialog(); return;
       }
-      if (fis.FisKayit()) YeniFis();
+      if (fis.FisKayit(Iptal.Hayir)) YeniFis();
     }
 
     private void btnIptal_Click(object sender, EventArgs e)      // İptal

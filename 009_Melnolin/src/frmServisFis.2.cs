@@ -199,7 +199,7 @@ namespace Melnolin
             }
             // For these note types a quantity above the order's remaining amount is rejected when
             // overfilling orders is disallowed and the line comes from an order.
-            if ((fKey.tipi == 501 || fKey.tipi == 502 || fKey.tipi == 509 || fKey.tipi == 510 || fKey.tipi == 505 || fKey.tipi == 506) && (P.FazlaSiparis == EH.Hayir && e.Column.Key == "miktar" && fn.IntX(grdStok.GetValue("fisno_sip")) > 0) && fn.DblX(grdStok.GetValue("miktar")) > fn.DblX(grdStok.GetValue("kalan_sip")))
+            if (((int)fKey.tipi == 501 || (int)fKey.tipi == 502 || (int)fKey.tipi == 509 || (int)fKey.tipi == 510 || (int)fKey.tipi == 505 || (int)fKey.tipi == 506) && (P.FazlaSiparis == EH.Hayir && e.Column.Key == "miktar" && fn.IntX(grdStok.GetValue("fisno_sip")) > 0) && fn.DblX(grdStok.GetValue("miktar")) > fn.DblX(grdStok.GetValue("kalan_sip")))
             {
                 e.Cancel = true;
                 new frmMBox(F.Uyari, B.Mesaj29, M.Mesaj61).ShowDialog();
@@ -388,17 +388,17 @@ namespace Melnolin
             bool eirsaliye = fis.EirsaliyeVar();
             // Type 521 is excluded from e-dispatch and shown only as e-producer receipt when that
             // option is on.
-            eirsaliye = eirsaliye && fKey.tipi != 521;
-            lblEFaturaX.Visible = eirsaliye || (fKey.tipi == 521 && P.EMustahsilVar);
+            eirsaliye = eirsaliye && (int)fKey.tipi != 521;
+            lblEFaturaX.Visible = eirsaliye || ((int)fKey.tipi == 521 && P.EMustahsilVar);
             txtEFatura.Visible = lblEFaturaX.Visible;
             lblEFatura.Visible = lblEFaturaX.Visible;
             rlbEFatura.Visible = lblEFaturaX.Visible;
             grpGib.Visible = lblEFaturaX.Visible;
             lblEDurum.Visible = lblEFaturaX.Visible;
             lblGibBilgi.Visible = lblEFaturaX.Visible;
-            txtEFatura.Enabled = lblEFaturaX.Visible && (fKey.tipi == 501 || fKey.tipi == 509 || fKey.tipi == 505 || fKey.tipi == 504 || fKey.tipi == 508);
-            cmbSenaryo.Enabled = lblEFaturaX.Visible && (fKey.tipi == 501 || fKey.tipi == 509 || fKey.tipi == 505 || fKey.tipi == 503 || fKey.tipi == 507 || fKey.tipi == 502 || fKey.tipi == 510 || fKey.tipi == 506);
-            rlbEFatura.Text = eirsaliye ? "e-İrsaliye" : (fKey.tipi == 521 ? "e-Müstahsil" : "");
+            txtEFatura.Enabled = lblEFaturaX.Visible && ((int)fKey.tipi == 501 || (int)fKey.tipi == 509 || (int)fKey.tipi == 505 || (int)fKey.tipi == 504 || (int)fKey.tipi == 508);
+            cmbSenaryo.Enabled = lblEFaturaX.Visible && ((int)fKey.tipi == 501 || (int)fKey.tipi == 509 || (int)fKey.tipi == 505 || (int)fKey.tipi == 503 || (int)fKey.tipi == 507 || (int)fKey.tipi == 502 || (int)fKey.tipi == 510 || (int)fKey.tipi == 506);
+            rlbEFatura.Text = eirsaliye ? "e-İrsaliye" : ((int)fKey.tipi == 521 ? "e-Müstahsil" : "");
             rlbEFatura.ForeColor = eirsaliye ? Color.Brown : Color.Teal;
             pnlEKargo.Visible = eirsaliye;
             if (eirsaliye) cmbSenaryo.DataSource = MelnolinRapor.sen.GetGibSenaryoI().ToList();

@@ -59,7 +59,7 @@ namespace VelroVia {
                 // always positive.
                 if (fn.IntnoX(PDat.Rows[0]["bekleme"]) <= 0) PDat.Rows[0]["bekleme"] = 60000;
                 // The row was read from vw_parametre; it is written back to tb_parametre.
-//TMP                AktifSirket.cmd.CommandText = "SELECT * FROM tb_parametre WHERE 0>1";
+                AktifSirket.cmd.CommandText = "SELECT * FROM tb_parametre WHERE 0>1";
                 PDat.Update();
                 sbelgeDat.Guncelle();
                 skodDat.Guncelle();
@@ -926,6 +926,9 @@ namespace VelroVia {
         }
         public static double Stopaj {
             get => R["stopaj"].DblX();
+        }
+        public static string StopajIsim {
+            get => R["stopaj_isim"].StrX();
         }
         public static double Sgk {
             get => R["sgk"].DblX();

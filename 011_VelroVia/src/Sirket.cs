@@ -901,7 +901,7 @@ WHERE posno= " + P.AktifPos + @" AND islem in (" + (byte)PaketTip.Yeni + "," + (
         /// <summary>
         /// gib Tablosu
         /// </summary>
-        public DataTable gib_bilgi(byte gel_gid)
+        public DataTable gib_bilgi(byte gel_gid = 0)
         {
             DataTable dt = new DataTable();
             _cmd.CommandText = string.Format(@"SELECT ('TÜMÜ')gib_bilgi 
@@ -913,7 +913,7 @@ WHERE posno= " + P.AktifPos + @" AND islem in (" + (byte)PaketTip.Yeni + "," + (
         /// <summary>
         /// gib Tablosu
         /// </summary>
-        public DataTable gib_senaryo(byte gel_gid)
+        public DataTable gib_senaryo(byte gel_gid = 0)
         {
             DataTable dt = new DataTable();
             _cmd.CommandText = @"SELECT ('TÜMÜ')gib_senaryo 

@@ -449,22 +449,22 @@ namespace Melnolin
 
 		private void txtBayiKodu_ButtonCustomClick(object sender, EventArgs e)
 		{
-			kart.CariListe(txtBayiKodu, lblBayiAdiSoyadi);
+			kart.CariListe(txtBayiKodu, lblBayiAdiSoyadi, null);
 		}
 
 		private void txtBayiKodu_Validating(object sender, CancelEventArgs e)
 		{
-			kart.CariKontrol(txtBayiKodu, lblBayiAdiSoyadi);
+			kart.CariKontrol(txtBayiKodu, lblBayiAdiSoyadi, null);
 		}
 
 		private void txtRefKodu_ButtonCustomClick(object sender, EventArgs e)
 		{
-			kart.CariListe(txtRefKodu, lblRefAdiSoyadi);
+			kart.CariListe(txtRefKodu, lblRefAdiSoyadi, null);
 		}
 
 		private void txtRefKodu_Validating(object sender, CancelEventArgs e)
 		{
-			kart.CariKontrol(txtRefKodu, lblRefAdiSoyadi);
+			kart.CariKontrol(txtRefKodu, lblRefAdiSoyadi, null);
 		}
 
 		private void txtFListKodu_ButtonCustomClick(object sender, EventArgs e)

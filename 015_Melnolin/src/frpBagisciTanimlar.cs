@@ -57,14 +57,14 @@ namespace Melnolin
             // field text.
             txtCariI.ButtonCustomClick += (o, a) => txtCariI.Text = ls.CariListeR(true);
             txtCariS.ButtonCustomClick += (o, a) => txtCariS.Text = ls.CariListeR(true);
-            txtGrupC1.ButtonCustomClick += (o, a) => txtGrupC1.Text = ls.TanimListe(grup: (int)CariTanim.Grup1, ad: txtGrupC1.Text);
+            txtGrupC1.ButtonCustomClick += (o, a) => txtGrupC1.Text = ls.TanimListe(0, null, (int)CariTanim.Grup1, txtGrupC1.Text);
             // Only Grup 2 is narrowed by its parent, Grup 1; groups 3 to 5 list their whole group.
             txtGrupC2.ButtonCustomClick += (o, a) => txtGrupC2.Text = ls.TanimListe((int)CariTanim.Grup1, txtGrupC1.Text, (int)CariTanim.Grup2, txtGrupC2.Text);
-            txtGrupC3.ButtonCustomClick += (o, a) => txtGrupC3.Text = ls.TanimListe(grup: (int)CariTanim.Grup3, ad: txtGrupC3.Text);
-            txtGrupC4.ButtonCustomClick += (o, a) => txtGrupC4.Text = ls.TanimListe(grup: (int)CariTanim.Grup4, ad: txtGrupC4.Text);
-            txtGrupC5.ButtonCustomClick += (o, a) => txtGrupC5.Text = ls.TanimListe(grup: (int)CariTanim.Grup5, ad: txtGrupC5.Text);
+            txtGrupC3.ButtonCustomClick += (o, a) => txtGrupC3.Text = ls.TanimListe(0, null, (int)CariTanim.Grup3, txtGrupC3.Text);
+            txtGrupC4.ButtonCustomClick += (o, a) => txtGrupC4.Text = ls.TanimListe(0, null, (int)CariTanim.Grup4, txtGrupC4.Text);
+            txtGrupC5.ButtonCustomClick += (o, a) => txtGrupC5.Text = ls.TanimListe(0, null, (int)CariTanim.Grup5, txtGrupC5.Text);
             
-            txtUlke.ButtonCustomClick += (o, a) => txtUlke.Text = ls.TanimListe(grup: (int)AdresTanim.Ulke, ad: txtUlke.Text);
+            txtUlke.ButtonCustomClick += (o, a) => txtUlke.Text = ls.TanimListe(0, null, (int)AdresTanim.Ulke, txtUlke.Text);
             // Each address lookup is narrowed by the text of the level above it, so filling Ülke,
             // İl, İlçe and Semt in order gives shorter lists further down.
             txtIl.ButtonCustomClick += (o, a) => txtIl.Text = ls.TanimListe((int)AdresTanim.Ulke, txtUlke.Text, (int)AdresTanim.Il, txtIl.Text);

@@ -318,6 +318,13 @@ namespace Melnolin
             // Lock the code once a card is loaded or started. Only btnYeni_Click unlocks it.
             txtCariKodu.ReadOnly = true;
         }
+        private void PersonelListe(object sender, EventArgs e)
+        {
+            // The list moves on with Tab, so the picked code is validated and its card loaded;
+            // cancelling the list keeps the typed code.
+            string kod = ls.PersonelListe();
+            if (kod.Length > 0) txtCariKodu.Text = kod;
+        }
         private void txtCariKodu_ButtonCustom2Click(object sender, EventArgs e)
         {
             txtCariKodu.Text = kart.KodAl();

@@ -154,7 +154,7 @@ namespace Melnolin
             // A new record needs the create right and an existing one needs the edit right, both
             // checked against the menu in Tag.
             if (!sirket.MYetki((MenuYetki)Tag, kKey.yeni ? YetkiSec.Yeni : YetkiSec.Duzelt)) return;
-            if (kart.SaticiKayit(Iptal.Aktif))
+            if (kart.SaticiKayit(Iptal.Pasif))
             {
                 btnYeni_Click(sender, e);
             }

@@ -77,9 +77,9 @@ namespace Melnolin
             txtBanka.DoubleClick += BankaTanit;
             txtSatici.DoubleClick += SaticiTanit;
 
-            // Passing the empty customer type lists customers of every type.
-            txtCariI.ButtonCustomClick += delegate(object o, EventArgs a) { ls.CariListe((TextBoxX)o, (int)CariTipKodlari._BOS); };
-            txtCariS.ButtonCustomClick += delegate(object o, EventArgs a) { ls.CariListe((TextBoxX)o, (int)CariTipKodlari._BOS); };
+            // A customer type of 0 lets the list use the default selection (P.CariSec).
+            txtCariI.ButtonCustomClick += delegate(object o, EventArgs a) { ls.CariListe((TextBoxX)o, 0); };
+            txtCariS.ButtonCustomClick += delegate(object o, EventArgs a) { ls.CariListe((TextBoxX)o, 0); };
             txtKasa.ButtonCustomClick += delegate(object o, EventArgs a) { ls.KasaListe((TextBoxX)o, false); };
             txtBanka.ButtonCustomClick += delegate(object o, EventArgs a) { ls.BankaListe((TextBoxX)o, false); };
             txtSatici.ButtonCustomClick += delegate(object o, EventArgs a) { ls.SaticiListe((TextBoxX)o, false); };

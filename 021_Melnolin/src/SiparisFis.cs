@@ -1046,7 +1046,7 @@ namespace Melnolin
             for (int i = 0; i < 5; i++) hsp.isk[i] = rw["isk_" + (i+1).ToString()].DblX();
             for (int i = 0; i < 5; i++) hsp.isk_g[i] = ((DataRow)ft)["isk_g" + (i + 1).ToString()].DblX();
 
-            hsp.YTutarHesapla();
+            hsp.YTutarHesapla(false);
 
             rw["net_fiyat"] = hsp.net_fiyat;
             rw["btutar"] = hsp.btutar;
@@ -1084,6 +1084,22 @@ namespace Melnolin
             return RwKayit.Ekli;
         }
 
+        /// <summary>
+        /// Adds a line for every stock picked in the list, with its listed quantity or 1 when that
+        /// is not positive. SatirEkle reads the stock from StkRw, so it is refilled per row.
+        /// </summary>
+        public void StokListe(bool depo)
+        {
+            StokTb liste = ls.StokListe();
+            StkRw = liste.GetNewRow();
+            foreach (DataRow rw in liste.Rows)
+            {
+                StkRw.ItemArray = rw.ItemArray;
+                SatirEkle(rw["stok_kodu"].StrX(), false, rw["stok_kodu"].StrX(), StkRw.Miktar > 0 ? StkRw.Miktar : 1, false, depo);
+                Application.DoEvents();
+            }
+        }
+
         public void TutarHesapla()
         {
             ft = (SiparisRw)((DataRowView)Bs.Current).Row;
@@ -1099,7 +1115,7 @@ namespace Melnolin
             for (int i = 0; i < 5; i++) hsp.isk[i] = GridStok.GetValue("isk_" + (i + 1).ToString()).DblX();
             for (int i = 0; i < 5; i++) hsp.isk_g[i] = ((DataRow)ft)["isk_g" + (i + 1).ToString()].DblX();
 
-            hsp.YTutarHesapla();
+            hsp.YTutarHesapla(false);
             GridStok.SetValue("bfiyat", hsp.bfiyat);
             GridStok.SetValue("net_fiyat", hsp.net_fiyat);
             GridStok.SetValue("btutar", hsp.btutar);
@@ -1158,7 +1174,7 @@ namespace Melnolin
             Bs.EndEdit();
             BsDetay.EndEdit();
             // Header totals are rebuilt from all detail rows.
-            hsp.YTutarHesapla((DataTable)fisDs.FisDat, (DataTable)fisDs.FisDetayDat);
+            hsp.YTutarHesapla((DataTable)fisDs.FisDat, (DataTable)fisDs.FisDetayDat, false);
         }
 
 

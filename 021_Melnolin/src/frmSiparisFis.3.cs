@@ -251,7 +251,7 @@ namespace Melnolin
             // $-prefixed contact is replaced by the one captured when the order was loaded.
             if (txtIlgiliKisi.Text == "" || txtIlgiliKisi.Text.Substring(0, 1) == "$")
                 ((DataRowView)fis.Bs.Current)["ilgili_kisi"] = IlgiliKisi;
-            if (fis.FisKayit())
+            if (fis.FisKayit(Iptal.Kaydet))
             {
                 // Listeners get the order number, account, document number as KargoKey, and the
                 // net total parsed from the label.
@@ -275,7 +275,7 @@ namespace Melnolin
         private void btiIptal_Click(object sender, EventArgs e)
         {
             if (!sirket.MYetki((MenuYetki)Tag, YetkiSec.Sil)) return;
-            if (fis.FisKayit(Iptal.Sil))
+            if (fis.FisKayit(Iptal.E))
             {
                 YurtIci ck = new YurtIci()
                 {

@@ -965,7 +965,7 @@ namespace Melnolin
         /// first failure, so only one message is shown per attempt. Returns true only when
         /// fds.FisKayit succeeded.
         /// </summary>
-        public bool FisKayit(Iptal iptal)
+        public bool FisKayit(Iptal iptal = Iptal.Hayir)
         {
             // Pending edits in bound controls are pushed into the rows first. Otherwise the checks
             // below would read stale values.

@@ -794,7 +794,7 @@ namespace Melnolin
         /// at its confirmation question, and cancel is refused while price history exists for the
         /// stock.
         /// </summary>
-        public bool StokKayit(Iptal iptal)
+        public bool StokKayit(Iptal iptal = Iptal.Hayir)
         {
             if (iptal == Iptal.Iptal && P.IptalOnay == EH.Evet && new frmMBox(F.Onay, B.HayirEvet, M.BsvBur_Evet).ShowDialog() == DialogResult.No) return false;
             else if (iptal == Iptal.Kayit && P.KayitOnay == EH.Evet && new frmMBox(F.Sor, B.EvetHayir, M.BsvBur_Kayit).ShowDialog() == DialogResult.No) return false;

@@ -21,7 +21,7 @@ namespace Melnolin
         {
             base.OnClosed(e);
             // The layouts of the card's grids are saved when the form closes.
-            jgrid.JSetGrid(Ekey, grsBarkod, grsBirim, grsFiyat, grsAltStok, grsEkstra, grsDosya);
+            jgrid.JSetGrid((int)Ekey, grsBarkod, grsBirim, grsFiyat, grsAltStok, grsEkstra, grsDosya);
         }
 
         private void FiyatEkle(StokKartDs ds, FiyatRw f)

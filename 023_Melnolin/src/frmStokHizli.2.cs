@@ -243,7 +243,7 @@ namespace Melnolin
         {
             base.OnClosed(e);
 
-            jgrid.JSetGrid(Ekey, grsBarkod, grsBirim, grsFiyat, grsEkstra, grsDosya);
+            jgrid.JSetGrid((int)Ekey, grsBarkod, grsBirim, grsFiyat, grsEkstra, grsDosya);
         }
 
         private void cmbDepo_SelectedValueChanged(object sender, EventArgs e)
@@ -336,6 +336,16 @@ $"{ (i <= -2 ? "" : "AND d.depono = " + (i == -1 ? P.AktifDepo : i)) }\n" +
             // with MaxLength 20 a 30-character name keeps its first 20 characters.
             int _len = (txtStokAdi.TextLength <= txtStokAdiKisa.MaxLength) ? txtStokAdi.TextLength : txtStokAdiKisa.MaxLength;
             txtStokAdiKisa.Text = txtStokAdi.Text.Substring(0, _len);
+        }
+
+        private void StokListe(object sender, EventArgs e)
+        {
+            // The picked code goes into the box and Tab leaves it, so its Validating loads the card;
+            // cancelling the list keeps the typed code.
+            string kod = ls.StokListeR(false);
+            if (kod.Length == 0) return;
+            txtStokKodu.Text = kod;
+            SendKeys.Send("{TAB}");
         }
 
         //Resimlerin Alınması

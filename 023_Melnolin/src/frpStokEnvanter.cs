@@ -76,14 +76,14 @@ namespace Melnolin
             txtStokS.ButtonCustomClick += (o, a) => { txtStokS.Text = ls.StokListeR(true); };
             txtTeminC.ButtonCustomClick += (o, a) => { txtTeminC.Text = ls.CariListeR(true); };
             txtDepo.ButtonCustomClick += (o, a) => { txtDepo.Text = ls.DepoListe(""); };
-            txtGrupS1.ButtonCustomClick += (o, a) => { txtGrupS1.Text = ls.TanimListe(pTani: 0, pDeger: null, pGrup: (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup1), sec: txtGrupS1.Text); };
+            txtGrupS1.ButtonCustomClick += (o, a) => { txtGrupS1.Text = ls.TanimListe(0, null, (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup1), txtGrupS1.Text); };
             // The group 2 list is filtered by the current group 1 text. Pick group 1 first, or the
             // lookup gets whatever that box holds.
-            txtGrupS2.ButtonCustomClick += (o, a) => { txtGrupS2.Text = ls.TanimListe(pTani: (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup1), pDeger: txtGrupS1.Text, pGrup: (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup2),sec: txtGrupS2.Text); };
-            txtGrupS3.ButtonCustomClick += (o, a) => { txtGrupS3.Text = ls.TanimListe(pTani: 0, pDeger: null, pGrup: (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup3),sec: txtGrupS3.Text); };
-            txtGrupS4.ButtonCustomClick += (o, a) => { txtGrupS4.Text = ls.TanimListe(pTani: 0, pDeger: null, pGrup: (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup4),sec: txtGrupS4.Text); };
-            txtGrupS5.ButtonCustomClick += (o, a) => { txtGrupS5.Text = ls.TanimListe(pTani: 0, pDeger: null, pGrup: (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup5),sec: txtGrupS5.Text); };
-            txtGrupS6.ButtonCustomClick += (o, a) => { txtGrupS6.Text = ls.TanimListe(pTani: 0, pDeger: null, pGrup: (int)VelroVia.Fonksiyon.fn.IntsX(StokTanim.Grup6), sec: txtGrupS6.Text); };
+            txtGrupS2.ButtonCustomClick += (o, a) => { txtGrupS2.Text = ls.TanimListe((int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup1), txtGrupS1.Text, (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup2), txtGrupS2.Text); };
+            txtGrupS3.ButtonCustomClick += (o, a) => { txtGrupS3.Text = ls.TanimListe(0, null, (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup3), txtGrupS3.Text); };
+            txtGrupS4.ButtonCustomClick += (o, a) => { txtGrupS4.Text = ls.TanimListe(0, null, (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup4), txtGrupS4.Text); };
+            txtGrupS5.ButtonCustomClick += (o, a) => { txtGrupS5.Text = ls.TanimListe(0, null, (int)VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup5), txtGrupS5.Text); };
+            txtGrupS6.ButtonCustomClick += (o, a) => { txtGrupS6.Text = ls.TanimListe(0, null, (int)VelroVia.Fonksiyon.fn.IntsX(StokTanim.Grup6), txtGrupS6.Text); };
             // The lookup sources are key/value pairs. The key is what reaches the report and the
             // value is what the user sees.
             cmbMaliyet.DataSource = MelnolinRapor.sen.GetMaliyet().ToList();

@@ -79,7 +79,7 @@ namespace Melnolin
 
             chcIscilik.CheckedChanged += (o, a) => AltBilgi();
             grsIscilik.KeyUp += (o, a) => { if (a.KeyCode == Keys.Escape) grsIscilik.CancelCurrentEdit(); };
-            grsIscilik.ColumnButtonClick += ad;
+            grsIscilik.ColumnButtonClick += (o, a) => { if (a.Column.Key == "sil") grsIscilik.Delete(); };
             // An labour line is kept only when it has both an labour code and a nonzero account
             // number; a half-filled row is cancelled rather than added.
             grsIscilik.AddingRecord += (o, a) => { a.Cancel = fn.StrX(grsIscilik.CurrentRow.Cells["iscilik_kod"].Value) == "" || fn.IntX(grsIscilik.CurrentRow.Cells["carino"].Value) == 0; AltBilgi(); };

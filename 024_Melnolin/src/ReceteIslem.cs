@@ -342,6 +342,23 @@ namespace Melnolin
             return StkRw == null ? RwKayit.Bulunamadi : RwKayit.Tamamlandı;
         }
 
+        /// <summary>
+        /// Adds one line for each stock picked from the list dialog, with the stock's own quantity
+        /// or 1 when that is zero or less; depo also fills each line's stock in the active depot.
+        /// </summary>
+        public void StokListe(bool depo)
+        {
+            StokTb liste = ls.StokListe();
+            StkRw = (StokRw)liste.GetNewRow();
+            foreach (DataRow rw in liste.Rows)
+            {
+                // SatirEkle reads the stock from StkRw, so the one buffer row takes each listed stock in turn.
+                StkRw.ItemArray = rw.ItemArray;
+                SatirEkle(fn.StrX(rw["stok_kodu"]), false, fn.StrX(rw["stok_kodu"]), StkRw.Miktar > 0 ? StkRw.Miktar : 1, false, depo);
+                Application.DoEvents();
+            }
+        }
+
         public RwKayit SatirEkle(string txt, bool bkd, string kod, double miktar, bool topla, bool depo)
         {
             // A grid row whose sirano is zero or less counts as a new line. Any other row is

@@ -839,7 +839,7 @@ namespace Melnolin
             // Slip-wide discounts are read from the header row ft, so ft must be set before this
             // call.
             for (int t = 0; t < 5; t++) hsp.isk_g[t] = ((DataRow)ft)["isk_g" + (t + 1)].DblX();
-            hsp.YTutarHesapla();
+            hsp.YTutarHesapla(false);
 
             rw["net_fiyat"] = hsp.net_fiyat;
             rw["btutar"] = hsp.btutar;
@@ -923,7 +923,7 @@ namespace Melnolin
             hsp.stp_orn = 0;
             for (int t = 0; t < 5; t++) hsp.isk[t] = Fn.DblX(GridStok.GetValue("isk_" + (t + 1)));
             for (int t = 0; t < 5; t++) hsp.isk_g[t] = ft["isk_g" + (t + 1)].DblX();
-            hsp.YTutarHesapla();
+            hsp.YTutarHesapla(false);
             GridStok.SetValue("bfiyat", hsp.bfiyat);
             GridStok.SetValue("net_fiyat", hsp.net_fiyat);
             GridStok.SetValue("btutar", hsp.btutar * (sil ? -1 : 1));
@@ -946,7 +946,7 @@ namespace Melnolin
             Bs.EndEdit(); BsDetay.EndEdit();
             // The detail rows are totalled into the header; pending edits are ended first so the
             // last change is counted.
-            hsp.YTutarHesapla(fds.UretisDat, fds.UretisDetayDat);
+            hsp.YTutarHesapla(fds.UretisDat, fds.UretisDetayDat, false);
         }
         #endregion
     }

@@ -68,7 +68,7 @@ namespace Melnolin
 
             chcIscilik.CheckedChanged += (object o, EventArgs a) => AltBilgi();
             grsIscilik.KeyUp += (object o, KeyEventArgs a) => { if (a.KeyCode == Keys.Escape) grsIscilik.CancelCurrentEdit(); };
-            grsIscilik.ColumnButtonClick += t;
+            grsIscilik.ColumnButtonClick += (object o, ColumnActionEventArgs a) => { if (a.Column.Key == "sil") grsIscilik.Delete(); };
             grsIscilik.AddingRecord += (object o, CancelEventArgs a) =>
             {
                 // A labour row is rejected unless it has both a labour code and a supplier number.

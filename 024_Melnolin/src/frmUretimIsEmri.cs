@@ -243,7 +243,7 @@ namespace Melnolin
             {
                 if (a.KeyCode == Keys.Escape) grsIsEmri.CancelCurrentEdit();
             });
-            grsIsEmri.ColumnButtonClick += aq;
+            grsIsEmri.ColumnButtonClick += ((o, a) => { if (a.Column.Key == "sil") grsIsEmri.Delete(); });
             // A labour row is refused while it has no labour code or its account number is zero.
             // The account number is filled only by a successful account lookup in UpdatingCell, so
             // typing a code alone does not commit the row.

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Vallavex;
 using VelroVia;
@@ -86,11 +85,7 @@ namespace Melnolin.Tests
             try
             {
                 P.Bekleme = eski + 1234;
-                // Kayit shows its error in a message box: run it aside so a failure fails, not hangs.
-                Thread t = new Thread(() => p.Kayit(Iptal.Hayir)) { IsBackground = true };
-                t.SetApartmentState(ApartmentState.STA);
-                t.Start();
-                Assert.True(t.Join(30000), "P.Kayit kaydedemedi");
+                p.Kayit(Iptal.Hayir);
                 new P(veri.sirket).Getir("yonetici");
                 Assert.Equal(eski + 1234, P.Bekleme);
                 Assert.Equal(eski + 1234, veri.sirket.GetirCmd("SELECT bekleme FROM tb_parametre").IntX());

@@ -160,20 +160,20 @@ namespace Melnolin.Tests
         {
             Form liste = GenelBEkran.MenudenAc(veri, 10812);
             DialogResult sonuc = DialogResult.None;
+            List<string> ileti = new List<string>();
             try
             {
-                List<string> pencere = GenelBEkran.Pencereler(() => GenelBEkran.Cagir(liste, "btnEkle_Click", null, EventArgs.Empty), f =>
+                GenelBEkran.Pencereler(() => GenelBEkran.Cagir(liste, "btnEkle_Click", null, EventArgs.Empty), f =>
                 {
-                    if (!(f is frmSmsKayit)) return;
                     Application.DoEvents();
                     GridEX g = GenelBEkran.Alan<GridEX>(f, "grdSmsX");
                     GenelBEkran.SatirEkle(g, "sms_kodu", "GB2", "aciklama", "Bir");
                     GenelBEkran.SatirEkle(g, "sms_kodu", "GB2", "aciklama", "İki");
-                    GenelBEkran.Cagir(f, "btnKaydet_Click", null, EventArgs.Empty);
+                    ileti = GenelBEkran.Pencereler(() => GenelBEkran.Cagir(f, "btnKaydet_Click", null, EventArgs.Empty));
                     sonuc = f.DialogResult;
                 });
                 Assert.NotEqual(DialogResult.OK, sonuc);
-                Assert.Contains(pencere, p => p.StartsWith("frmMBox") && p.Contains("(GB2)"));
+                Assert.Contains(ileti, p => p.StartsWith("frmMBox") && p.Contains("(GB2)"));
             }
             finally { liste.Dispose(); }
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms WHERE sms_kodu = @k", "@k", "GB2").IntX());

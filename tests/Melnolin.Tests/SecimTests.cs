@@ -43,6 +43,36 @@ namespace Melnolin.Tests
             return () => hata;
         }
 
+        /// <summary>
+        /// Kodun hata yolunda açtığı ileti pencerelerini (MessageBox, frmMBox) yazısıyla toplar ve kapatır:
+        /// kayıt hatası testi bekletmez, testi düşürür.
+        /// </summary>
+        private static List<string> Iletiler()
+        {
+            List<string> l = new List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (o, a) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Visible && (f.GetType().Name == "MessageBoxForm" || f is frmMBox))
+                    {
+                        l.Add(f.Text + ": " + string.Join(" ", Yazilar(f)));
+                        f.Close();
+                    }
+            };
+            t.Start();
+            return l;
+        }
+
+        private static IEnumerable<string> Yazilar(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                if (x.Text.Length > 0) yield return x.Text;
+                foreach (string y in Yazilar(x)) yield return y;
+            }
+        }
+
         private static T Alan<T>(object f, string ad)
         {
             for (Type t = f.GetType(); t != null; t = t.BaseType)
@@ -73,6 +103,7 @@ namespace Melnolin.Tests
         [InlineData("tanim")]
         [InlineData("kullanici")]
         [InlineData("cari")]
+        [InlineData("stok")]
         public void KayitSecilirVeSonucDoner(string tur)
         {
             GenelLs ls = new GenelLs(veri.sirket);
@@ -151,6 +182,23 @@ namespace Melnolin.Tests
                     }
                     break;
                 }
+                case "stok":
+                {
+                    // Stok fişinin "stok seç"i: kartlar (tüm depolar) listelenir, seçilen kart seçim tablosuna gelir.
+                    int stokno = s.GetirCmd("SELECT coalesce(max(stokno),0)+1 FROM tb_stok").IntX();
+                    Ekle("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_satis) VALUES (@s, 0, @k, @a, 0, 0, @t, 0, 0, 1)",
+                        "@s", stokno, "@k", "SEC-T" + stokno, "@a", "Seçim Stoğu", "@t", (byte)StokTip.Urun);
+                    Ekle("INSERT INTO tb_stok_fiyat (stokno, fiyatno, fiyat, fiyat_tip) VALUES (@s, 1, 12.5, 1)", "@s", stokno);
+                    var h = Kullanici<friStokSec>(f => SuzVeSec(f, "stok_kodu", "SEC-T" + stokno));
+                    StokTb sec = ls.StokListe();
+                    Assert.Null(h());
+                    Assert.Single(sec.Rows.Cast<DataRow>());
+                    Assert.Equal("SEC-T" + stokno, sec[0].StokKodu);
+                    Assert.Equal(12.5, sec.Rows[0]["satis_fiyat"].DblX());
+                    for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) System.Threading.Thread.Sleep(50);
+                    Assert.Empty(Application.OpenForms.OfType<FYukleniyor>());
+                    break;
+                }
                 case "kullanici":
                 {
                     var h = Kullanici<friKullaniciSec>(f => SuzVeSec(f, "kodu", "yonetici"));
@@ -191,6 +239,155 @@ namespace Melnolin.Tests
             Assert.Equal("SB-1", rw["belge_no"]);
             Assert.Equal("Fiş Carisi", rw["cari_unvani"]);
             Assert.Equal(250.0, rw["tutar"].DblX());
+        }
+
+        /// <summary>Yeni bir stok fişini, fiş ekranının yaptığı gibi (StokFis.FisGetir, satır ekle, kaydet) kaydeder.</summary>
+        private FisKey StokFisiKaydet(FisTip tipi, int carino, string belge, params (int stokno, double miktar, double fiyat)[] satirlar)
+        {
+            FisKey fk = new FisKey { subeno = 0, tipi = tipi };
+            StokFisDs fds = new StokFisDs(veri.sirket, fk);
+            Assert.False(fds.FisVar());
+            StokFisRw ft = fds.FisDat.GetNewRow();
+            ft["tipi"] = (short)tipi; ft["carino"] = carino; ft["depono"] = 1; ft["belge_no"] = belge; ft["tev_tip"] = (byte)0;
+            fds.FisDat.Rows.Add(ft);
+            foreach (var (stokno, miktar, fiyat) in satirlar) fds.FisDetayDat.Rows.Add(Satir(fds.FisDetayDat.GetNewRow(), stokno, miktar, fiyat));
+            var ileti = Iletiler();
+            bool kayit = fds.FisKayit(Iptal.Hayir);
+            Assert.Empty(ileti);
+            Assert.True(kayit);
+            return fk;
+        }
+
+        private static DataRow Satir(DataRow r, int stokno, double miktar, double fiyat)
+        {
+            r["stokno"] = stokno; r["miktar"] = miktar; r["katsayi"] = 1.0; r["katsayi2"] = 1.0; r["dr_tip"] = (byte)0;
+            r["bfiyat"] = fiyat; r["btutar"] = miktar * fiyat; r["tutar"] = miktar * fiyat; r["ara_tutar"] = miktar * fiyat; r["net_tutar"] = miktar * fiyat;
+            return r;
+        }
+
+        private int CariEkle(string kod, string unvan)
+        {
+            int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
+            Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) VALUES (@c, 0, @k, @u, 0, 0, 0)",
+                "@c", carino, "@k", kod + carino, "@u", unvan);
+            return carino;
+        }
+
+        [Fact]
+        public void StokFisiSecilirVeFisnoDoner()
+        {
+            // Stok fişi ekranının "fiş getir"i: fişler başlık, satırları alt tablo olarak listelenir
+            // (GetListeDs, hiyerarşik ızgara); yalnız açık fişin türü listelenir, seçilen başlık döner.
+            int carino = CariEkle("SEC-S", "Stok Fişi Carisi");
+            FisKey kalan = StokFisiKaydet(FisTip.StokCikis, carino, "SF-1", (1, 2, 10.0));
+            StokFisiKaydet(FisTip.StokGiris, carino, "SF-2", (1, 3, 10.0));
+            using (friStokFisSec frm = new friStokFisSec(veri.sirket, new FisKey { subeno = 0, tipi = FisTip.StokCikis }))
+            {
+                var h = Kullanici<friStokFisSec>(f =>
+                {
+                    GridEX grd = Alan<GridEX>(f, "grdGrid");
+                    Assert.Equal("detaylar", grd.RootTable.ChildTables[0].DataMember);
+                    grd.FilterRow.Cells["belge_no"].Value = "SF-2";
+                    Assert.Equal(0, grd.RecordCount); // başka türün fişi listelenmez
+                    SuzVeSec(f, "belge_no", "SF-1");
+                });
+                frm.ShowDialog();
+                Assert.Null(h());
+                Assert.Equal(kalan.fisno, frm.StokFisBilgi["fisno"].IntX());
+                Assert.Equal("Stok Fişi Carisi", frm.StokFisBilgi["cari_unvani"]);
+                Assert.Equal(20.0, frm.StokFisBilgi["net_toplam"].DblX());
+            }
+        }
+
+        // ------------------------------------------------------------------ P3 açık belgeden satır aktarımı
+
+        [Theory]
+        [InlineData("siparis")]
+        [InlineData("irsaliye")]
+        public void AcikBelgeSatirlariStokFisineAktarilir(string belge)
+        {
+            // Stok çıkış fişinde "siparişten / irsaliyeden getir": açık belgeler başlık, satırları alt tablo
+            // olarak listelenir. Siparişten seçilen satır kalan miktarıyla, irsaliyeden seçilen belgenin tüm
+            // satırları gelir ve belgeye bağlanır. Fiş kaydedilince sipariş satırı teslim edilmiş, irsaliye
+            // bağlanmış sayılır; ikisi de açık belgelerde artık listelenmez.
+            Sirket s = veri.sirket;
+            int carino = CariEkle("SEC-P", "Aktarım Carisi");
+            var ileti = Iletiler();
+            int kaynak;
+            if (belge == "siparis")
+            {
+                SiparisFisDs sds = new SiparisFisDs(s, new FisKey { subeno = 0, tipi = FisTip.SiparisAlinan });
+                Assert.False(sds.FisVar());
+                SiparisRw sb = sds.FisDat.GetNewRow();
+                sb["tipi"] = (short)FisTip.SiparisAlinan; sb["carino"] = carino; sb["depono"] = 1; sb["belge_no"] = "SP-1"; sb["tarih"] = DateTime.Today;
+                sds.FisDat.Rows.Add(sb);
+                sds.FisDetayDat.Rows.Add(Satir(sds.FisDetayDat.GetNewRow(), 11, 5, 2.0));
+                sds.FisDetayDat.Rows.Add(Satir(sds.FisDetayDat.GetNewRow(), 12, 10, 4.0));
+                Assert.True(sds.FisKayit(Iptal.Hayir));
+                kaynak = sds.fKey.fisno;
+            }
+            else
+            {
+                IrsaliyeFisDs ids = new IrsaliyeFisDs(s, new FisKey { subeno = 0, tipi = FisTip.IrsaliyeSatis });
+                Assert.False(ids.FisVar());
+                StokFisRw ib = ids.FisDat.GetNewRow();
+                ib["tipi"] = (short)FisTip.IrsaliyeSatis; ib["carino"] = carino; ib["depono"] = 1; ib["belge_no"] = "IR-1"; ib["tev_tip"] = (byte)0;
+                ids.FisDat.Rows.Add(ib);
+                ids.FisDetayDat.Rows.Add(Satir(ids.FisDetayDat.GetNewRow(), 11, 5, 2.0));
+                ids.FisDetayDat.Rows.Add(Satir(ids.FisDetayDat.GetNewRow(), 12, 10, 4.0));
+                Assert.True(ids.FisKayit(Iptal.Hayir));
+                kaynak = ids.fKey.fisno;
+            }
+            Assert.Empty(ileti);
+
+            FisKey fk = new FisKey { subeno = 0, tipi = FisTip.StokCikis };
+            StokFisDs fds = new StokFisDs(s, fk);
+            Assert.False(fds.FisVar());
+            StokFisRw ft = fds.FisDat.GetNewRow();
+            ft["tipi"] = (short)fk.tipi; ft["tev_tip"] = (byte)0;
+            fds.FisDat.Rows.Add(ft);
+            frm_BSecY frm = belge == "siparis" ? (frm_BSecY)new friSiparisSecStok(s, fds) : new friIrsaliyeSecStok(s, fds);
+            var h = Kullanici<frm_BSecY>(f =>
+            {
+                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                grd.FilterRow.Cells["belge_no"].Value = belge == "siparis" ? "SP-1" : "IR-1";
+                Assert.Equal(1, grd.RecordCount);
+                grd.MoveFirst();
+                GridEXRow[] satirlar = grd.CurrentRow.GetChildRecords();
+                Assert.Equal(2, satirlar.Length);
+                if (belge == "siparis") grd.MoveTo(satirlar.Single(r => ((DataRowView)r.DataRow)["stokno"].IntX() == 12));
+                Alan<ButtonX>(f, "btnSec").PerformClick();
+            });
+            Assert.Equal(DialogResult.OK, frm.ShowDialog());
+            Assert.Null(h());
+            frm.Dispose();
+            Assert.Equal(carino, fds.FisDat.Rows[0]["carino"].IntX());
+            int[] stoklar = fds.FisDetayDat.Rows.Cast<DataRow>().Select(r => r["stokno"].IntX()).OrderBy(x => x).ToArray();
+            Assert.Equal(belge == "siparis" ? new[] { 12 } : new[] { 11, 12 }, stoklar);
+            DataRow d12 = fds.FisDetayDat.Rows.Cast<DataRow>().Single(r => r["stokno"].IntX() == 12);
+            Assert.Equal(10.0, d12["miktar"].DblX());
+            Assert.Equal(40.0, d12["btutar"].DblX());
+            DataRow bag = fds.FisSipIrsDat.Rows.Cast<DataRow>().Single();
+            Assert.Equal(kaynak, bag["fisno_sip"].IntX());
+
+            Assert.True(fds.FisKayit(Iptal.Hayir));
+            Assert.Empty(ileti);
+            FisKey ara = new FisKey { tipi = FisTip.StokCikis, carino = carino };
+            if (belge == "siparis")
+            {
+                Assert.Equal(10.0, s.GetirCmd("SELECT teslim_miktar FROM tb_siparis_fisdetay WHERE tipi= @t AND fisno= @f AND stokno= 12",
+                    "@t", (short)FisTip.SiparisAlinan, "@f", kaynak).DblX());
+                DataSet acik = new SiparisTb(s, new FisKey { tipi = FisTip.StokCikis }).GetListeDs(ara);
+                Assert.Equal(new[] { 11 }, acik.Tables["detay"].Rows.Cast<DataRow>().Select(r => r["stokno"].IntX()).ToArray());
+            }
+            else
+            {
+                Assert.Equal((short)FisTip.StokCikis, s.GetirCmd("SELECT bag_tipi FROM tb_stok_fis WHERE tipi= @t AND fisno= @f",
+                    "@t", (short)FisTip.IrsaliyeSatis, "@f", kaynak).IntsX());
+                DataSet acik = new IrsaliyeTb(s, new FisKey { tipi = FisTip.StokCikis }).GetListeDs(ara);
+                Assert.Empty(acik.Tables["fis"].Rows);
+                Assert.Empty(acik.Tables["detay"].Rows);
+            }
         }
 
         // ------------------------------------------------------------------ P4 rapor süzgeci

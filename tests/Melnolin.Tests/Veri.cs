@@ -50,8 +50,7 @@ namespace Melnolin.Tests
             P.XmlG = new XmlDocument(); P.XmlG.LoadXml(new YetkiTb(s).Getir(0, 0).XmlData);
             P.XmlK = new XmlDocument(); P.XmlK.LoadXml(P.XmlG.OuterXml);
             P.XmlD = new XmlDocument(); P.XmlD.LoadXml("<Forms ></Forms >");
-            Program.FirmaAc(s);
-            return s;
+            return Program.FirmaAc(s);
         }
 
         /// <summary>

@@ -205,7 +205,7 @@ namespace Melnolin
         /// document and also makes failures pop up a dialog. onIzle asks the service for an HTML
         /// preview and leaves e_durum unchanged.
         /// </summary>
-        public void YeniFaturaArsivGonderHs(Dosya dsy, string ettn_no, bool onIzle)
+        public void YeniFaturaArsivGonderHs(Dosya dsy, string ettn_no, bool onIzle = false)
         {
             using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(dsy == Dosya.E_FATURA ? GelGid.E_FATURA : GelGid.GIDEN, GibEDurum.HAZIR, ettn_no))
             {
@@ -2192,7 +2192,7 @@ namespace Melnolin
         /// overwrites the previous PDF of the same kind. E_MUSTAHSIL always uses app type 7 and
         /// ignores app. Other values of dsy write nothing, which ends in the missing-file message.
         /// </summary>
-        public Sonuc XmlPdfGosterHs(string ftip, string ettn_no, Dosya dsy, int app)
+        public Sonuc XmlPdfGosterHs(string ftip, string ettn_no, Dosya dsy, int app = 1)
         {
             sirket.S = new Sonuc();
             HizliService ws = new HizliService();

@@ -14,6 +14,7 @@ using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {
@@ -188,7 +189,7 @@ namespace Melnolin
 			thread.Start();
 			// Needs a current row; with an empty grid CurrentRow is null and this line throws.
 			DataRow row = ((DataRowView)grdGrid.CurrentRow.DataRow).Row;
-			FArg fArg = efat.XmlPdfGoster("EFaturaSatis", fn.StrX(row["ettn_no"]), Dosya.PDF, payload: false);
+			Sonuc fArg = efat.XmlPdfGoster("EFaturaSatis", fn.StrX(row["ettn_no"]), Dosya.E_FATURA, ihrac_doviz: false);
 			if (!fArg.Devam)
 			{
 				new frmMBox(sirket.S).ShowDialog();

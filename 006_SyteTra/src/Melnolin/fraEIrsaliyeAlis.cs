@@ -12,6 +12,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Drawing;
 using DevComponents.Editors.DateTimeAdv;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

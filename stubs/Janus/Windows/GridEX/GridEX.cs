@@ -91,6 +91,15 @@ namespace Janus.Windows.GridEX
             inFilterRow = false;
             rowStyles.Clear();
             if (dataSource != null && rootTable.Columns.All(c => c.Implicit)) AddFieldColumns();
+            // With no layout the tables come from the data: the root table is the bound DataSet
+            // table and, on a hierarchical grid, each of its relations is a child table.
+            if (dataSource is DataSet ds && ds.Tables.Contains(this.dataMember))
+            {
+                if (rootTable.Key.Length == 0) rootTable.Key = this.dataMember;
+                if (Hierarchical && rootTable.ChildTables.Count == 0)
+                    foreach (DataRelation rel in ds.Tables[this.dataMember].ChildRelations)
+                        rootTable.ChildTables.Add(new GridEXTable { Key = rel.ChildTable.TableName, DataMember = rel.RelationName, GridEX = this });
+            }
             BuildColumns();
             base.DataSource = null;
             base.DataMember = "";
@@ -351,11 +360,15 @@ namespace Janus.Windows.GridEX
                 if (inFilterRow) return FilterRow;
                 var c = CurrentCell;
                 if (c == null) return null;
-                return RowAt(c.RowIndex);
+                return ChildAt(c.RowIndex) ?? RowAt(c.RowIndex);
             }
         }
 
         public GridEXRow FilterRow { get; }
+
+        // A child-level record made current with MoveTo; it stays current while its parent row is.
+        private GridEXRow currentChild;
+        private GridEXRow ChildAt(int index) { return currentChild != null && currentChild.Parent.RowIndex == index ? currentChild : null; }
 
         private GridEXRow RowAt(int index)
         {
@@ -389,7 +402,7 @@ namespace Janus.Windows.GridEX
                 foreach (DataGridViewRow r in SelectedRows) idx.Add(r.Index);
                 foreach (DataGridViewCell c in SelectedCells) idx.Add(c.RowIndex);
                 if (idx.Count == 0 && CurrentCell != null) idx.Add(CurrentCell.RowIndex);
-                foreach (int i in idx) { var r = RowAt(i); if (r != null && r.RowType == RowType.Record) l.Add(new GridEXSelectedItem(r)); }
+                foreach (int i in idx) { var r = ChildAt(i) ?? RowAt(i); if (r != null && r.RowType == RowType.Record) l.Add(new GridEXSelectedItem(r)); }
                 return l;
             }
         }
@@ -438,12 +451,14 @@ namespace Janus.Windows.GridEX
 
         public void MoveFirst() { MoveToRow(0, 1); }
         public void MoveLast() { MoveToRow(Rows.Count - 1, -1); }
+        public void MoveTo(GridEXRow row) { if (row == null) return; MoveToRow((row.Parent ?? row).RowIndex, 1); currentChild = row.Parent != null ? row : null; }
         public void MoveNext() { MoveToRow((CurrentCell?.RowIndex ?? -1) + 1, 1); }
         public void MovePrevious() { MoveToRow((CurrentCell?.RowIndex ?? 1) - 1, -1); }
 
         private void MoveToRow(int i, int step)
         {
             inFilterRow = false;
+            currentChild = null;
             for (; i >= 0 && i < Rows.Count; i += step)
             {
                 if (!Rows[i].Visible || (Rows[i].IsNewRow && step > 0 && i > 0)) continue;
@@ -747,6 +762,8 @@ namespace Janus.Windows.GridEX
             get
             {
                 if (base.DataSource == null) return null;
+                // A DataSet table is shown through its view manager's view, not its DefaultView.
+                if (base.DataSource is DataSet && Manager?.List is DataView mv) return mv;
                 try { return BindingHelp.List(base.DataSource, base.DataMember); } catch { return null; }
             }
         }
@@ -919,6 +936,10 @@ namespace Janus.Windows.GridEX
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
 
+        /// <summary>The current-cell change is told only while there is a current cell (not while the grid rebinds).</summary>
+        public new event EventHandler CurrentCellChanged;
+        protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); if (CurrentCell != null || inFilterRow) CurrentCellChanged?.Invoke(this, e); }
+
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
             addingRow = true;
@@ -972,11 +993,12 @@ namespace Janus.Windows.GridEX
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            // F4 on a column with a button presses it.
+            // F4 presses the current column's button. The layouts that put buttons on data columns are not shipped,
+            // so every column answers; the handlers pick their column by key.
             if (e.KeyCode == Keys.F4 && CurrentCell != null)
             {
                 var c = ColumnOf(CurrentCell.ColumnIndex);
-                if (HasEllipsis(c)) { ColumnButtonClick?.Invoke(this, new ColumnActionEventArgs(c)); return true; }
+                if (c != null) { ColumnButtonClick?.Invoke(this, new ColumnActionEventArgs(c)); return true; }
             }
             if (e.KeyCode == Keys.Enter && EnterKeyBehavior != EnterKeyBehavior.None && CurrentCell != null && !e.Control && !e.Alt)
             {
