@@ -369,7 +369,7 @@ namespace VelroVia
             return base.SonRefNo(Tablo.StokKart);
         }
 
-        public string SonKod(KartKey kKey, bool guncelle)
+        public string SonKod(KartKey kKey, bool guncelle = false)
         {
             return SonKod(kKey.tablo, kKey.kodu, guncelle);
         }

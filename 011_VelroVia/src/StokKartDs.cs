@@ -107,7 +107,7 @@ namespace VelroVia
             }
             return sirket.S;
         }
-        public Sonuc StokKayit(Iptal iptal, int toplu, bool degis = false)
+        public Sonuc StokKayit(Iptal iptal, int toplu = 0, bool degis = false)
         {
             sirket.S = new Sonuc();
             SqlTransaction sTran = null;

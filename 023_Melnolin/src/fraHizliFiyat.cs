@@ -274,7 +274,7 @@ namespace Melnolin
                 else
                     OranFiyatHesapla();
             }
-            else if (sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)Tag))
+            else if (sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)Tag, YetkiSec.Duzelt))
             {
                 // The list place is passed by index, not by value, so it depends on the order of
                 // ListeYeri items. The form closes only when saving reports success.
