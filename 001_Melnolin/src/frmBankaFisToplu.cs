@@ -310,7 +310,7 @@ namespace Melnolin
 			BA         ba   = (BA)(byte)fn.IntX(grdBanka.GetValue("ba_tip"));
 
 			if ((int)fKey.tipi == 265 || (int)fKey.tipi == 267 || (int)fKey.tipi == 268 || (int)fKey.tipi == 585 || (int)fKey.tipi == 148 || (int)fKey.tipi == 183)
-				ba = BA.A;
+				ba = BA.Alacak;
 
 			if (e.Column.Key == "belge_kodu" && fn.StrX(cell.Value) != "" && fn.StrX(cell.Value) != fValue)
 				{
@@ -320,9 +320,9 @@ namespace Melnolin
 			if ((int)fKey.tipi == 261 || (int)fKey.tipi == 263 || (int)fKey.tipi == 262)
 				{
 				 if (e.Column.Key == "borc" || e.Column.Key == "alacak")
-				   ba = fn.DblX(grdBanka.GetValue("borc")) > fn.DblX(grdBanka.GetValue("alacak")) ? BA.B : BA.A;
+				   ba = fn.DblX(grdBanka.GetValue("borc")) > fn.DblX(grdBanka.GetValue("alacak")) ? BA.Borc : BA.Alacak;
 				else if (e.Column.Key == "dborc" || e.Column.Key == "dalacak")
-				   ba = fn.DblX(grdBanka.GetValue("dborc")) > fn.DblX(grdBanka.GetValue("dalacak")) ? BA.B : BA.A;
+				   ba = fn.DblX(grdBanka.GetValue("dborc")) > fn.DblX(grdBanka.GetValue("dalacak")) ? BA.Borc : BA.Alacak;
 				}
 
 			if (e.Column.Key == "dovizno")

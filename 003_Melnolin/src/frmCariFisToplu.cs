@@ -205,9 +205,9 @@ namespace Melnolin
             if (BorcAlacakFis)
             {
                 if (e.Column.Key == "borc" || e.Column.Key == "alacak")
-                    ba = fn.DblX(grdCari.GetValue("borc")) > fn.DblX(grdCari.GetValue("alacak")) ? BA.B : BA.A;
+                    ba = fn.DblX(grdCari.GetValue("borc")) > fn.DblX(grdCari.GetValue("alacak")) ? BA.Borc : BA.Alacak;
                 else if (e.Column.Key == "dborc" || e.Column.Key == "dalacak")
-                    ba = fn.DblX(grdCari.GetValue("dborc")) > fn.DblX(grdCari.GetValue("dalacak")) ? BA.B : BA.A;
+                    ba = fn.DblX(grdCari.GetValue("dborc")) > fn.DblX(grdCari.GetValue("dalacak")) ? BA.Borc : BA.Alacak;
             }
             if (e.Column.Key == "dovizno")
                 grdCari.SetValue("dkur", fn.IntX(grdCari.GetValue("dovizno")) > 0 ? new DovizTb(sirket).GetirK(fn.IntX(grdCari.GetValue("dovizno"))) : 0);

@@ -824,10 +824,10 @@ namespace Melnolin
                             case AktifKur.Satis:
                                 rw["dkur"] = dw["merkez_satis"].DblX();
                                 break;
-                            case AktifKur.SerbestAlis:
+                            case AktifKur.SerbestA:
                                 rw["dkur"] = dw["serbest_alis"].DblX();
                                 break;
-                            case AktifKur.SerbestSatis:
+                            case AktifKur.SerbestS:
                                 rw["dkur"] = dw["serbest_satis"].DblX();
                                 break;
                         }

@@ -83,12 +83,12 @@ namespace Melnolin
                 ft["fisno"] = fKey.fisno;
                 // With document registration on, the series is the last one remembered for this
                 // note type. The number is the next free one in that series.
-                if (P.BelgeKayit == EH.E)
+                if (P.BelgeKayit == EH.Evet)
                 {
                     ft["belge_seri"] = XmlSql.VallavexAyar("BelgeSeri", Fonksiyon.fn.StrX(fKey.tipi), "");
                     ft["belge_no"] = sirket.SeriBelgeNo(fKey.tipi, Fonksiyon.fn.StrX(ft["belge_seri"]), "");
                 }
-                ft["tev_tip"] = EH.H;
+                ft["tev_tip"] = EH.Hayir;
                 fds.FisDat.Rows.Add(ft);
             }
             else
@@ -595,12 +595,12 @@ namespace Melnolin
             bsAciklama.EndEdit();
             bool Sonuc = false;
             // Cancel and save each ask for confirmation only when the matching setting is on.
-            if (iptal == Iptal.Evet && P.IptalOnay == EH.E)
+            if (iptal == Iptal.Evet && P.IptalOnay == EH.Evet)
             {
                 frmMBox mb = new frmMBox(F.Soru, B.EvetHayır, M.Silmek_istediğinizden_eminmisiniz);
                 if (mb.ShowDialog() == DialogResult.No) return false;
             }
-            else if (iptal == Iptal.Hayır && P.KayitOnay == EH.E)
+            else if (iptal == Iptal.Hayır && P.KayitOnay == EH.Evet)
             {
                 frmMBox mb = new frmMBox(F.Onay, B.Hayır, M.Kaydedilsin_mi);
                 if (mb.ShowDialog() == DialogResult.No) return false;
@@ -645,13 +645,13 @@ namespace Melnolin
             }
             // The salesperson card is required only when FtSatici is on. The project card is
             // required only when ProjeZorunlu is on.
-            if (P.FtSatici == EH.E && new SaticiTb(sirket).Getir(ft.SaticiKodu) == null)
+            if (P.FtSatici == EH.Evet && new SaticiTb(sirket).Getir(ft.SaticiKodu) == null)
             {
                 frmMBox mb = new frmMBox(F.Uyarı, B.Tamam, M._0_Satıcı_Kart_Bulunamadı_Devam_Etmek, "@1", ft.SaticiKodu);
                 mb.ShowDialog();
                 return Sonuc;
             }
-            if (P.ProjeZorunlu == EH.E && ((GenelBilgi)GD).Getir(81, ft.ProjeKodu) == null)
+            if (P.ProjeZorunlu == EH.Evet && ((GenelBilgi)GD).Getir(81, ft.ProjeKodu) == null)
             {
                 frmMBox mb = new frmMBox(F.Uyarı, B.Tamam, M._0_projesi_ayarlarda_zorunlu_seçilmiş_Devam_Etmek, "@1", ft.ProjeKodu);
                 mb.ShowDialog();
@@ -678,7 +678,7 @@ namespace Melnolin
                 // The credit check compares the note's net total with the customer's limit. Uyarı
                 // lets the user continue past the warning; Esik always stops the save.
                 RiskKontrol rsk = new CariTb(sirket).RiskVar(ft.Carino, ft.NetToplam, out double cBakiye);
-                if (rsk == RiskKontrol.Uyarı)
+                if (rsk == RiskKontrol.Uyari)
                 {
                     frmMBox mb1 = new frmMBox(F.Sorgu, B.Evet, M.Cari_kredi_limitini_aşıyor_devam_et, "@1", ft.NetToplam.ToString("N2"), "@2", cBakiye.ToString("N2"));
                     if (mb1.ShowDialog() == DialogResult.No) return Sonuc;
@@ -705,7 +705,7 @@ namespace Melnolin
             #endregion
             // With document registration on, saving refuses a document number that is already
             // used.
-            if (iptal == Iptal.Hayır && P.BelgeKayit == EH.E && fds.BelgeNoVar(ft.BelgeNo))
+            if (iptal == Iptal.Hayır && P.BelgeKayit == EH.Evet && fds.BelgeNoVar(ft.BelgeNo))
             {
                 frmMBox mb = new frmMBox(F.Uyarı, B.Tamam, M.Bu_belge_noYa_sahip_kayıt_vardır, "@1", ft.BelgeNo);
                 mb.ShowDialog();
@@ -736,7 +736,7 @@ namespace Melnolin
             fds.YedekOku();
             fds.YedekSil();
         }
-        public void FisYedekSil() { if (P.FisYedek == EH.E) fds.YedekSil(); }
+        public void FisYedekSil() { if (P.FisYedek == EH.Evet) fds.YedekSil(); }
         public int SonFisNo() { return fds.SonFis(); }
         public int SonFisNo(bool eski) { return fds.SonFis(eski); }
         public FisKey FisKopya(FisKey fKey)
@@ -876,7 +876,7 @@ namespace Melnolin
                     return false;
                 }
                 // With PlakaOku on, the entered code is also stored as the vehicle plate.
-                if (P.PlakaOku == EH.E) ms["arac_plaka"] = cari;
+                if (P.PlakaOku == EH.Evet) ms["arac_plaka"] = cari;
                 ms["carino"] = cr["carino"];
                 ms["cari_kodu"] = cr["cari_kodu"];
                 ms["cari_unvani"] = cr["cari_unvani"];
@@ -891,16 +891,16 @@ namespace Melnolin
                     var fy = new DovizTb(sirket).Getir(Fonksiyon.fn.IntX(ms["dovizno"]));
                     switch (P.AktifKur)
                     {
-                        case AktifKur.MAlis:
+                        case AktifKur.MerkezA:
                             ms["dkur"] = Fonksiyon.fn.DblX(fy["merkez_alis"]);
                             break;
-                        case AktifKur.MSatis:
+                        case AktifKur.MerkezS:
                             ms["dkur"] = Fonksiyon.fn.DblX(fy["merkez_satis"]);
                             break;
-                        case AktifKur.SAlis:
+                        case AktifKur.SerbestA:
                             ms["dkur"] = Fonksiyon.fn.DblX(fy["serbest_alis"]);
                             break;
-                        case AktifKur.SSatis:
+                        case AktifKur.SerbestS:
                             ms["dkur"] = Fonksiyon.fn.DblX(fy["serbest_satis"]);
                             break;
                     }
@@ -1044,7 +1044,7 @@ namespace Melnolin
         {
             if (txt.Length <= 0) return RwKayit.Hata;
             #region özelbarkod                
-            if (P.OzelBarkod == EH.E)
+            if (P.OzelBarkod == EH.Evet)
             {
                 // With OzelBarkod on, a '*' inside the first four characters still splits quantity
                 // from code. Any later '*' becomes '-' and stays part of the code. For example
@@ -1093,7 +1093,7 @@ namespace Melnolin
             ms["stok_adi"] = StkRw["stok_adi"];
             // Pad-then-cut always yields exactly 100 characters: longer text is cut and shorter
             // text is right-padded with spaces.
-            ms["aciklama"] = Fonksiyon.fn.StrX(P.AciklamaStok == EH.E ? StkRw["stok_tanim"] : StkRw["stok_adi"]).PadRight(100).Substring(0, 100);
+            ms["aciklama"] = Fonksiyon.fn.StrX(P.AciklamaStok == EH.Evet ? StkRw["stok_tanim"] : StkRw["stok_adi"]).PadRight(100).Substring(0, 100);
             ms["barkodu"] = bkd ? kod : "";
             ms["seri_kodu"] = bkd ? txt : "";
             // Cut to 20 characters and then trimmed, so the stored value never ends in padding.
@@ -1145,7 +1145,7 @@ namespace Melnolin
             ms["sgk_orn"] = alis_satis ? P.Sgk : 0;
             ms["bor_orn"] = alis_satis ? P.Bor : 0;
             // Tevkifat is applied only when the header's tev_tip is 1. New notes start with
-            // tev_tip set to EH.H in FisGetir.
+            // tev_tip set to EH.Hayir in FisGetir.
             ms["tev_orn"] = (Fonksiyon.fn.ByteX(ak["tev_tip"]) == 1) ? P.Tevkifat : 0;
             ms["vade_gun"] = ak["vade_gun"];
             ms["vade_tarih"] = Fonksiyon.fn.DtmX(ak["tarih"]).AddDays(Fonksiyon.fn.DblX(ak["vade_gun"]));
@@ -1316,7 +1316,7 @@ namespace Melnolin
             // not cancelled and not linked (bag_tipi NULL) are listed.
             string ws = carino > -1 ? " AND carino= " + carino.ToString() : "";
             dm.Bosalt();
-            dm.cmdSQL = "SELECT tarih,fisno,cari_kodu,cari_unvani,tutar_toplam,ara_toplam,kdv_toplam,net_toplam,kullanici_adiE,kullanici_adiD FROM vw_irsaliye_fis \nWHERE iptal=" + ((int)EH.H).ToString() + " AND bag_tipi is NULL " + ws + " ORDER BY tarih DESC";
+            dm.cmdSQL = "SELECT tarih,fisno,cari_kodu,cari_unvani,tutar_toplam,ara_toplam,kdv_toplam,net_toplam,kullanici_adiE,kullanici_adiD FROM vw_irsaliye_fis \nWHERE iptal=" + ((int)EH.Hayir).ToString() + " AND bag_tipi is NULL " + ws + " ORDER BY tarih DESC";
             dm.Getir();
         }
         public void AltToplam()

@@ -74,10 +74,10 @@ namespace Melnolin
             txtFisNo.ReadOnly = true;
             txtBelgeNo.Enabled = !(!P.OzelYetki && !fn.FTipGiris(fKey.tipi)) || !fn.FTipGiris(fKey.tipi) && fKey.yeni;
             EirsaliyeYetki();
-            // When P.FisYedek is EH.E and fKey.xml is set, the backup is read in and always
+            // When P.FisYedek is EH.Evet and fKey.xml is set, the backup is read in and always
             // becomes a new note numbered SonFisNo(true). This overrides whatever the steps above
             // loaded or numbered.
-            if (P.FisYedek == EH.E && fKey.xml)
+            if (P.FisYedek == EH.Evet && fKey.xml)
             {
                 fis.FisYedekOku();
                 lblIslem.Text = XmlSql.IslemDil("YeniF");

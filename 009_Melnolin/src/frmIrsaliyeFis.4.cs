@@ -75,7 +75,7 @@ namespace Melnolin
 
             // Every detail line is overwritten: the withholding rate is P.Tevkifat when the type
             // is E, otherwise 0, so lines never keep a rate of their own.
-            foreach (DataRow r in fis.fds.FisDetayDat.Rows) r["tev_orn"] = fis.ft.TevTip == EH.E ? P.Tevkifat : 0;
+            foreach (DataRow r in fis.fds.FisDetayDat.Rows) r["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0;
 
             // Reuses the subtotal leave handler so totals are recalculated with the new
             // withholding.

@@ -205,9 +205,9 @@ namespace Melnolin
             if (BorcAlacakFis)
             {
                 if (e.Column.Key == "borc" || e.Column.Key == "alacak")
-                    ba = fn.DblX(grdKasa.GetValue("borc")) > fn.DblX(grdKasa.GetValue("alacak")) ? BA.B : BA.A;
+                    ba = fn.DblX(grdKasa.GetValue("borc")) > fn.DblX(grdKasa.GetValue("alacak")) ? BA.Borc : BA.Alacak;
                 else if (e.Column.Key == "dborc" || e.Column.Key == "dalacak")
-                    ba = fn.DblX(grdKasa.GetValue("dborc")) > fn.DblX(grdKasa.GetValue("dalacak")) ? BA.B : BA.A;
+                    ba = fn.DblX(grdKasa.GetValue("dborc")) > fn.DblX(grdKasa.GetValue("dalacak")) ? BA.Borc : BA.Alacak;
             }
             if (e.Column.Key == "dovizno")
                 grdKasa.SetValue("dkur", fn.IntX(grdKasa.GetValue("dovizno")) > 0 ? new DovizTb(sirket).GetirK(fn.IntX(grdKasa.GetValue("dovizno"))) : 0);

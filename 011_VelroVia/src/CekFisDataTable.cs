@@ -1488,7 +1488,7 @@ namespace VelroVia
 
                 // The amount goes entirely to one side. For example, with tutar 1500 and type B:
                 // borc 1500, alacak 0; otherwise borc 0, alacak 1500.
-                if (fn.IntX(dr["ba_tip"]) == (byte)BA.B)
+                if (fn.IntX(dr["ba_tip"]) == (byte)BA.Borc)
                 {
                     dr["borc"] = dr["tutar"];
                     dr["alacak"] = 0;

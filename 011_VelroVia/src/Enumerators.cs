@@ -408,7 +408,6 @@ namespace VelroVia
         UyariY_RiskVar = 15,
         VadeAsiliyor = 16,
         YA = 17,
-        Uyarı = Uyari,
     }
 
     public enum SaatYer : byte
@@ -521,18 +520,6 @@ namespace VelroVia
         N11 = 65,
         YemekSepetiTrendyol = 66,
         PiyasaWise = 67,
-        Bizimtoptan = BIZIMTOPTAN,
-        CICEKSEPETI = CicekSepeti,
-        Cicek_Sepeti = CicekSepeti,
-        Ciceksepeti = CicekSepeti,
-        GETIR = Getir,
-        GETIRCARSI = GetirCarsi,
-        GETIRYEMEK = GetirYemek,
-        MIGROS = Migros,
-        TICIMAX = Ticimax,
-        TRENDYOL = Trendyol,
-        TRENDYOLYEMEK = TrendyolYemek,
-        YEMEKSEPETI = YemekSepeti,
     }
 
     /// <summary>

@@ -565,14 +565,6 @@ namespace VelroVia
         [SValue("EIrsaliye")] EIrsaliye,
         [SValue("EFatura")] EFatura,
         [SValue("EArsiv")] EArsiv,
-        EFatSatis = EFatura,
-        Satis = EArsiv,
-        PDF = EIrsaliye,
-        Gib = EFatura,
-        E_ARSIV = EArsiv,
-        E_FATURA = EFatura,
-        E_IRSALIYE = EIrsaliye,
-        E_MUSTAHSIL = EMustahsil,
     }
     public enum EkranOncelik : byte
     {
@@ -627,7 +619,6 @@ namespace VelroVia
         Temsa = 17,
         VerifonEft = 18,
         VeriPOS = 19,
-        VERIFONE = Verifone,
     }
     /// <summary>
     /// The numbers follow declaration order. Inserting a member renumbers the transfer modes after
@@ -653,21 +644,6 @@ namespace VelroVia
         [SValue("Serbest Satış")] SerbestS,
         Alis = 5,
         Satis = 6,
-        MAlis = MerkezA,
-        MSatis = MerkezS,
-        MerkezAlis = MerkezA,
-        MerkezAlış = MerkezA,
-        MerkezSatis = MerkezS,
-        Merkez_Alis = MerkezA,
-        Merkez_Satis = MerkezS,
-        SAlis = SerbestA,
-        SSatis = SerbestS,
-        SerbestAlis = SerbestA,
-        SerbestAlış = SerbestA,
-        SerbestSatis = SerbestS,
-        SerbestSatış = SerbestS,
-        Serbest_Alis = SerbestA,
-        Serbest_Satis = SerbestS,
     }
     /// <summary>
     /// The numbers follow declaration order, from XPrintFis = 0 to StokFis = 9.
@@ -702,15 +678,6 @@ namespace VelroVia
         Ozel = 25,
         Perakende = 26,
         Print = 27,
-        EFaturasi = EFatura,
-        E_FAT = EFatura,
-        FAT = Fatura,
-        FIS = Fis,
-        IRS = Irsaliye,
-        eArsiv = EArsiv,
-        eFatura = EFatura,
-        e_Arsiv = EArsiv,
-        e_Fatura = EFatura,
     }
     public enum AkilliYazTip : byte
     {
@@ -729,8 +696,6 @@ namespace VelroVia
     {
         [SValue("Borç")] Borc,    //0
         [SValue("Alacak")] Alacak, //1
-        A = Alacak,
-        B = Borc,
     }
     /// <summary>
     /// Backed by short, so the list can grow past 255 captions. The numbers follow declaration
@@ -985,16 +950,6 @@ namespace VelroVia
         Acik = 3,
         Esit = 4,
         Form_Acik_Belge_Onaysiz = 5,
-        E = Evet,
-        EVET = Evet,
-        False = Hayir,
-        H = Hayir,
-        HAYIR = Hayir,
-        Hay = Hayir,
-        Hayır = Hayir,
-        Ok = Evet,
-        True = Evet,
-        Var = Evet,
     }
     /// <summary>
     /// The numbers follow declaration order. Append new kinds after HataliIslem.
@@ -1225,8 +1180,6 @@ namespace VelroVia
         Yagmur = 89,
         takaK = 90,
         akasin = 91,
-        LOGO = Logo,
-        NEBIM = Nebim,
     }
 
     /// <summary>

@@ -262,7 +262,7 @@ namespace VelroVia {
 			#endregion
 
 			fn.IslemYaz(IslemTip.Sip_F_Iptal, FisDat.Rows[0]["carino"]);
-			fn.IslemYaz(IslemTip.Fis_Iptal, fKey.tipi, fKey.fisno);
+			fn.IslemYaz(IslemTip.FisIptal, fKey.tipi, fKey.fisno);
 
 			#region . Stok Kartı Darboğaz .
 			foreach (DataRow Rw in FisDetayDat.Rows) {

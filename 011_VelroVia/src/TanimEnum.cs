@@ -102,7 +102,6 @@ namespace VelroVia
         Stok_Yenile = 122,
         UrunNot = 123,
         YapilmasiIstenenIslemEklendi = 124,
-        Fis_Iptal = FisIptal,
     }
 
     public delegate void FiyatListDetayRwChangedDlgt(FiyatListDetayTb sender, FiyatListDetayRwChangedEventArgs args);
@@ -207,15 +206,6 @@ namespace VelroVia
         NaviHata = 22,
         OnayHata = 23,
         Tipsiz = 24,
-        Basarili = BASARILI,
-        Gonderildi = GONDERILDI,
-        ONAYLANDI = Kabul,
-        Onaylandi = Kabul,
-        Onaylandı = Kabul,
-        REDDEDILDI = Red,
-        RET = Red,
-        TAMAMLANDI = Tamam,
-        YENI = Yeni,
     }
     /// <summary>
     /// For this enum and the other Gib enums below, the caption text is the code string itself, not
@@ -232,12 +222,12 @@ namespace VelroVia
     /// <summary>
     /// Ihracat is pinned to 3, so 1 and 2 are unused here.
     /// </summary>
-    public enum GibSenaryoA : byte { [SValue("EARSIVFATURA")] EArsiv, [SValue("IHRACAT")] Ihracat = 3, ihracat = Ihracat }
+    public enum GibSenaryoA : byte { [SValue("EARSIVFATURA")] EArsiv, [SValue("IHRACAT")] Ihracat = 3}
     /// <summary>
     /// Numbering starts at 1, so zero is not a defined scenario. Temel, Ticari, Ihracat and Yolcu
     /// map to 1 to 4.
     /// </summary>
-    public enum GibSenaryoF : byte { [SValue("TEMELFATURA")] Temel = 1, [SValue("TICARIFATURA")] Ticari, [SValue("IHRACAT")] Ihracat, [SValue("YOLCUBERABERFATURA")] Yolcu, ihracat_ticaret = 5, OZELFATURA = 6, TEMELFATURA = Temel }
+    public enum GibSenaryoF : byte { [SValue("TEMELFATURA")] Temel = 1, [SValue("TICARIFATURA")] Ticari, [SValue("IHRACAT")] Ihracat, [SValue("YOLCUBERABERFATURA")] Yolcu, ihracat_ticaret = 5, OZELFATURA = 6}
     public enum GibSenaryoI : byte { [SValue("TEMELIRSALIYE")] Temel = 1 }
     public enum GibSenaryoM : byte { [SValue("EARSIVBELGE")] Temel }
 

@@ -639,7 +639,6 @@ namespace VelroVia
         Totale_gore__Satis = 14,
         Tuketim = 15,
         Uretim = 16,
-        Satis_Fiyat = SatisFiyat,
     }
 
 /// <summary>

@@ -56,7 +56,7 @@ namespace Melnolin
             // Keying detail lines by stokno makes Rows.Find return the line already holding that
             // item, so repeated items merge into one line. The key also rejects a second row with
             // the same stokno being added.
-            if (P.AyniStokEkle == EH.E)
+            if (P.AyniStokEkle == EH.Evet)
                 fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] };
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {
@@ -81,7 +81,7 @@ namespace Melnolin
                 }
 
                 StokFisDetayRw r_fd;
-                if (P.AyniStokEkle == EH.E)
+                if (P.AyniStokEkle == EH.Evet)
                 {
                     DataRow r_fda = fds.FisDetayDat.Rows.Find(r_sip["stokno"]);
                     if (r_fda != null)
@@ -290,7 +290,7 @@ namespace Melnolin
         bool SiparisFisOlustur()
         {
             fds.FisSipIrsDat.PrimaryKey = new DataColumn[] { fds.FisSipIrsDat.Columns["tipi_sip"], fds.FisSipIrsDat.Columns["fisno_sip"], fds.FisSipIrsDat.Columns["sirano_sip"] };
-            if (P.AyniStokEkle == EH.E)
+            if (P.AyniStokEkle == EH.Evet)
                 fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] };
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {                
@@ -311,7 +311,7 @@ namespace Melnolin
                     StokBaslik(r_sip);
                 }
                 StokFisDetayRw r_fd;
-                if (P.AyniStokEkle == EH.E)
+                if (P.AyniStokEkle == EH.Evet)
                 {
                     DataRow r_fda = fds.FisDetayDat.Rows.Find(r_sip["stokno"]);
                     if (r_fda != null)

@@ -126,13 +126,13 @@ namespace Melnolin
             // matching setting is E.
             if (grdGrid.RootTable.Columns.Contains("alis_fiyat"))
             {
-                grdGrid.RootTable.Columns["alis_fiyat"].Visible = P.AfiyatAcik == EH.E;
-                grdGrid.RootTable.Columns["alis_fiyat"].ShowInFieldChooser = P.AfiyatAcik == EH.E;
+                grdGrid.RootTable.Columns["alis_fiyat"].Visible = P.AfiyatAcik == EH.Evet;
+                grdGrid.RootTable.Columns["alis_fiyat"].ShowInFieldChooser = P.AfiyatAcik == EH.Evet;
             }
             if (grdGrid.RootTable.Columns.Contains("satis_fiyat"))
             {
-                grdGrid.RootTable.Columns["satis_fiyat"].Visible = P.SfiyatAcik == EH.E;
-                grdGrid.RootTable.Columns["satis_fiyat"].ShowInFieldChooser = P.SfiyatAcik == EH.E;
+                grdGrid.RootTable.Columns["satis_fiyat"].Visible = P.SfiyatAcik == EH.Evet;
+                grdGrid.RootTable.Columns["satis_fiyat"].ShowInFieldChooser = P.SfiyatAcik == EH.Evet;
             }
             grdGrid.CurrentCellChanged += delegate(object o, EventArgs a)
             {

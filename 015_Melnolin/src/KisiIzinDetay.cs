@@ -90,11 +90,11 @@ namespace Melnolin
             // Confirmation prompts appear only when the matching setting (IptalOnay or KayitOnay)
             // is E. Answering No returns false without running validation or showing an error
             // message.
-            if (ipt == Iptal.imha && P.IptalOnay == EH.E)
+            if (ipt == Iptal.imha && P.IptalOnay == EH.Evet)
                 if (new frmMBox(F.Soru, B.EvetHayır, M.ImhaDevam).ShowDialog() == DialogResult.No)
                     return false;
 
-            if (ipt == Iptal.kaydet && P.KayitOnay == EH.E)
+            if (ipt == Iptal.kaydet && P.KayitOnay == EH.Evet)
                 if (new frmMBox(F.Soru, B.EvetHayır, M.KayitOnay).ShowDialog() == DialogResult.No)
                     return false;
 

@@ -172,7 +172,7 @@ namespace Melnolin
 		/// confirmation stops before anything is saved.
 		/// </summary>
 		public bool FisAktar(FisKey fisKey) {
-			if (P.KayitOnay == EH.E && new frmMBox( F.S, B.S, M.Aktarmak_Istediginizden_Eminmisiniz).ShowDialog() == DialogResult.No) return false;
+			if (P.KayitOnay == EH.Evet && new frmMBox( F.S, B.S, M.Aktarmak_Istediginizden_Eminmisiniz).ShowDialog() == DialogResult.No) return false;
 			Bs.EndEdit();
 			BsDetay.EndEdit();
 			bool rslt= fds.FisKayit(Iptal.TAMAM);
@@ -191,8 +191,8 @@ namespace Melnolin
 		/// </summary>
 		public bool FisKayit(Iptal iptal) {
             bool ksyt = false;
-            if (iptal == Iptal.EVET && P.IptalOnay == EH.E && new frmMBox(F.U, B.H, M.Silmek_Istediginizden_eminmisiniz).ShowDialog() == DialogResult.No) return false;
-			else if (iptal == Iptal.TAMAM && P.KayitOnay == EH.E && new frmMBox(F.K, B.O, M.Kayit_Yapmak_Istediğinizden_Eminmisiniz).ShowDialog() == DialogResult.No) return false;
+            if (iptal == Iptal.EVET && P.IptalOnay == EH.Evet && new frmMBox(F.U, B.H, M.Silmek_Istediginizden_eminmisiniz).ShowDialog() == DialogResult.No) return false;
+			else if (iptal == Iptal.TAMAM && P.KayitOnay == EH.Evet && new frmMBox(F.K, B.O, M.Kayit_Yapmak_Istediğinizden_Eminmisiniz).ShowDialog() == DialogResult.No) return false;
 			else if ((iptal == Iptal.TAMAM && Bs.Count <= 0) || BsDetay.Count <= 0) {
 				new frmMBox(F.F, B.R, M.Geçersiz_Kayıt_İslemi, "@1", "Sayım Fiş").ShowDialog();
                 return ksyt;
@@ -295,7 +295,7 @@ namespace Melnolin
 				ft["satici_soyadi"] = "";
 				ft["arac_plaka"] = "";
 
-				if (P.PlakaOku == EH.E) ft["arac_plaka"]  = cari;
+				if (P.PlakaOku == EH.Evet) ft["arac_plaka"]  = cari;
 
                 SaticiRw saticiRw = new SaticiTb(sirket).Getir(Fonksiyon.fn.IntX(carRw["aktif_satici"]));
 				if (saticiRw != null) {
@@ -470,7 +470,7 @@ namespace Melnolin
 			if (txt.Length <= 0) return RwKayit.Bekleniyor;
 			// With OzelBarkod on, any '*' after the first four characters becomes '-'. Only a '*'
 			// inside the first four characters can then act as the quantity separator.
-			if (P.OzelBarkod == EH.E) {
+			if (P.OzelBarkod == EH.Evet) {
 				txt = txt.PadRight(4);
 				txt = txt.Substring(0, 4) + txt.Substring(4).Replace('*', '-');
 			}
@@ -512,7 +512,7 @@ namespace Melnolin
 			rf["stok_adi"]    = StkRw["stok_adi"];
 			// The description is padded and cut to exactly 200 characters. Shorter text is filled
 			// with trailing spaces.
-			rf["aciklama"]   = Fonksiyon.fn.StrX(P.AciklamaStok == EH.E ? StkRw["stok_tanim"] : StkRw["stok_adi"]).PadRight(200).Substring(0, 200);
+			rf["aciklama"]   = Fonksiyon.fn.StrX(P.AciklamaStok == EH.Evet ? StkRw["stok_tanim"] : StkRw["stok_adi"]).PadRight(200).Substring(0, 200);
             rf["barkodu"]     = bkd ? kod : "";
             rf["seri_kodu"] = bkd ? txt : "";
 			rf["grup_koduS"]      = StkRw["grup_koduS"];

@@ -179,7 +179,7 @@ namespace Melnolin
             // Closing is refused by default. It is only allowed when FisDevamEt returns false. The
             // argument is false when P.CikisOnay is E and true otherwise.
             e.Cancel = true;
-            if (P.CikisOnay == EH.E)
+            if (P.CikisOnay == EH.Evet)
             {
                 if (fis.FisDevamEt(false)) return;
             }

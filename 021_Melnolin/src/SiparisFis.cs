@@ -773,10 +773,10 @@ namespace Melnolin
                     DovizRw dk = new DovizTb(sirket).Getir(row["dovizno"].IntX());
                     switch (P.AktifKur)
                     {
-                        case AktifKur.MerkezAlis: row["dkur"] = dk["merkez_alis"].DblX(); break;
-                        case AktifKur.MerkezSatis: row["dkur"] = dk["merkez_satis"].DblX(); break;
-                        case AktifKur.SerbestAlis: row["dkur"] = dk["serbest_alis"].DblX(); break;
-                        case AktifKur.SerbestSatis: row["dkur"] = dk["serbest_satis"].DblX(); break;
+                        case AktifKur.MerkezA: row["dkur"] = dk["merkez_alis"].DblX(); break;
+                        case AktifKur.MerkezS: row["dkur"] = dk["merkez_satis"].DblX(); break;
+                        case AktifKur.SerbestA: row["dkur"] = dk["serbest_alis"].DblX(); break;
+                        case AktifKur.SerbestS: row["dkur"] = dk["serbest_satis"].DblX(); break;
                     }
                 }
 

@@ -456,7 +456,7 @@ namespace Melnolin
             e.Cancel = true;
             // The flag passed to FisDevamEt depends on the exit confirmation setting, so the same
             // check runs in two modes.
-            if (P.CikisOnay == EH.E)
+            if (P.CikisOnay == EH.Evet)
             {
                 if (fis.FisDevamEt(false))
                     return;

@@ -141,22 +141,22 @@ namespace Melnolin
             string sonuc = string.Empty;
             switch (sm_tip)
             {
-                case SMarketTip.CICEKSEPETI:
+                case SMarketTip.CicekSepeti:
                     sonuc = "ÇİÇEK SEPETİ";
                     break;
-                case SMarketTip.YEMEKSEPETI:
+                case SMarketTip.YemekSepeti:
                     sonuc = "YEMEK SEPETİ";
                     break;
-                case SMarketTip.GETIR:
+                case SMarketTip.Getir:
                     sonuc = "GETİR";
                     break;
-                case SMarketTip.GETIRYEMEK:
+                case SMarketTip.GetirYemek:
                     sonuc = "GETİR YEMEK";
                     break;
-                case SMarketTip.GETIRCARSI:
+                case SMarketTip.GetirCarsi:
                     sonuc = "GETİR ÇARŞI";
                     break;
-                case SMarketTip.TRENDYOL:
+                case SMarketTip.Trendyol:
                     sonuc = "TRENDYOL";
                     break;
             }
@@ -217,7 +217,7 @@ namespace Melnolin
                 {
                     switch (market.sm_tip)
                     {
-                        case SMarketTip.YEMEKSEPETI:
+                        case SMarketTip.YemekSepeti:
                             ManagerYemekSepeti manager = new ManagerYemekSepeti() { MarketBilgi = market };
                             result = await manager.GetFirmaDurumu();
                             break;
@@ -329,7 +329,7 @@ namespace Melnolin
         /// Prints the bill slip of a service-sale receipt on every printer marked adisyon=1.
         /// Returns true if at least one printer was used.
         /// </summary>
-        public async static Task<bool> AdisyonYazdir(Yazici ytip, string frxAdi, int fisno, EH kayit = EH.HAYIR)
+        public async static Task<bool> AdisyonYazdir(Yazici ytip, string frxAdi, int fisno, EH kayit = EH.Hayir)
         {
             bool yazdi = false;
             FisKey FKey = new FisKey() { tipi = FisTip.ServisSatisi, fisno = fisno };
@@ -381,7 +381,7 @@ namespace Melnolin
         /// whose product group is assigned to it in tb_yazici_grup. A printer with no groups gets
         /// nothing.
         /// </summary>
-        public static async Task<bool> SiparisYazdir(Yazici ytip, string frxAdi, int fisno, EH ipt = EH.HAYIR)
+        public static async Task<bool> SiparisYazdir(Yazici ytip, string frxAdi, int fisno, EH ipt = EH.Hayir)
         {
             bool yazdi = false;
             FisKey FKey = new FisKey() { tipi = FisTip.ServisSatisi, fisno = fisno };
@@ -420,7 +420,7 @@ namespace Melnolin
                         {
                             // Marks printed lines as 1, or 2 for a cancellation slip, so that a
                             // later call does not select them again.
-                            foreach (DataRow rr in dm.Rows) rr["sip_yaz"] = (ipt == EH.EVET ? "2" : "1");
+                            foreach (DataRow rr in dm.Rows) rr["sip_yaz"] = (ipt == EH.Evet ? "2" : "1");
                             // The command is changed to the base table so that Update writes
                             // sip_yaz back to te_fis_detay and not to the view.
                             dm.cmdSQL = "SELECT * FROM te_fis_detay WHERE arefno=0";
@@ -445,28 +445,28 @@ namespace Melnolin
             var grupKodu = string.Empty;
             switch (sm_tip)
             {
-                case SMarketTip.CICEKSEPETI:
+                case SMarketTip.CicekSepeti:
                     grupKodu = "93";
                     break;
-                case SMarketTip.YEMEKSEPETI:
+                case SMarketTip.YemekSepeti:
                     grupKodu = "99";
                     break;
-                case SMarketTip.GETIR:
+                case SMarketTip.Getir:
                     grupKodu = "94";
                     break;
-                case SMarketTip.GETIRYEMEK:
+                case SMarketTip.GetirYemek:
                     grupKodu = "98";
                     break;
-                case SMarketTip.GETIRCARSI:
+                case SMarketTip.GetirCarsi:
                     grupKodu = "92";
                     break;
-                case SMarketTip.TRENDYOL:
+                case SMarketTip.Trendyol:
                     grupKodu = "95";
                     break;
-                case SMarketTip.TRENDYOLYEMEK:
+                case SMarketTip.TrendyolYemek:
                     grupKodu = "97";
                     break;
-                case SMarketTip.MIGROS:
+                case SMarketTip.Migros:
                     grupKodu = "96";
                     break;
             }
@@ -546,12 +546,12 @@ namespace Melnolin
             Categori data = new Categori();
             switch (sm_tip)
             {
-                case SMarketTip.CICEKSEPETI:
+                case SMarketTip.CicekSepeti:
                     data = await new ManagerCicekSepeti().GetKategoriListe();
                     break;
-                case SMarketTip.YEMEKSEPETI:
+                case SMarketTip.YemekSepeti:
                     break;
-                case SMarketTip.GETIR:
+                case SMarketTip.Getir:
                     break;
             }
             return data;
@@ -566,31 +566,31 @@ namespace Melnolin
             Product data = new Product();
             switch (smarket.sm_tip)
             {
-                case SMarketTip.CICEKSEPETI:
+                case SMarketTip.CicekSepeti:
                     data = await new ManagerCicekSepeti() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.YEMEKSEPETI:
+                case SMarketTip.YemekSepeti:
                     data = await new ManagerYemekSepeti() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.GETIRYEMEK:
+                case SMarketTip.GetirYemek:
                     data = await new ManagerGetirYemek() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.GETIRCARSI:
+                case SMarketTip.GetirCarsi:
                     data = await new ManagerGetirCarsi() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.MIGROS:
+                case SMarketTip.Migros:
                     data = await new ManagerMigrosYemek() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.TRENDYOL:
+                case SMarketTip.Trendyol:
                     data = await new ManagerTrendyol() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.TRENDYOLYEMEK:
+                case SMarketTip.TrendyolYemek:
                     data = await new ManagerTrendyolYemek() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.TICIMAX:
+                case SMarketTip.Ticimax:
                     data = await new ManagerTicimax() { MarketBilgi = smarket }.GetStokListe("0");
                     break;
-                case SMarketTip.GETIR:
+                case SMarketTip.Getir:
                     break;
             }
             return data;
@@ -604,28 +604,28 @@ namespace Melnolin
             SiparisResult data = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
             switch (smarket.sm_tip)
             {
-                case SMarketTip.CICEKSEPETI:
+                case SMarketTip.CicekSepeti:
                     data = await new ManagerCicekSepeti() { MarketBilgi = smarket }.GetSiparisListe(SIPARISDURUM.YENI);
                     break;
-                case SMarketTip.YEMEKSEPETI:
+                case SMarketTip.YemekSepeti:
                     data = await new ManagerYemekSepeti() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
-                case SMarketTip.GETIRYEMEK:
+                case SMarketTip.GetirYemek:
                     data = await new ManagerGetirYemek() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
-                case SMarketTip.GETIRCARSI:
+                case SMarketTip.GetirCarsi:
                     data = await new ManagerGetirCarsi() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
-                case SMarketTip.MIGROS:
+                case SMarketTip.Migros:
                     data = await new ManagerMigrosYemek() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
-                case SMarketTip.TRENDYOL:
+                case SMarketTip.Trendyol:
                     data = await new ManagerTrendyol() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
-                case SMarketTip.TRENDYOLYEMEK:
+                case SMarketTip.TrendyolYemek:
                     data = await new ManagerTrendyolYemek() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
-                case SMarketTip.TICIMAX:
+                case SMarketTip.Ticimax:
                     data = await new ManagerTicimax() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
             }
@@ -646,23 +646,23 @@ namespace Melnolin
             string result = "";
             switch (sm_tip)
             {
-                case SMarketTip.YEMEKSEPETI:
+                case SMarketTip.YemekSepeti:
                     ManagerYemekSepeti manager = new ManagerYemekSepeti() { MarketBilgi = smarket };
                     result = await manager.FirmaDurumGuncelle(durum);
                     break;
-                case SMarketTip.GETIRYEMEK:
+                case SMarketTip.GetirYemek:
                     ManagerGetirYemek getiryemeksepeti = new ManagerGetirYemek() { MarketBilgi = smarket };
                     result = await getiryemeksepeti.FirmaDurumGuncelle(durum);
                     break;
-                case SMarketTip.GETIRCARSI:
+                case SMarketTip.GetirCarsi:
                     ManagerGetirCarsi getircarsi = new ManagerGetirCarsi() { MarketBilgi = smarket };
                     result = await getircarsi.FirmaDurumGuncelle(durum);
                     break;
-                case SMarketTip.TRENDYOLYEMEK:
+                case SMarketTip.TrendyolYemek:
                     ManagerTrendyolYemek trendyolyemek = new ManagerTrendyolYemek() { MarketBilgi = smarket };
                     result = await trendyolyemek.FirmaDurumGuncelle(durum);
                     break;
-                case SMarketTip.MIGROS:
+                case SMarketTip.Migros:
                     ManagerMigrosYemek migroyemek = new ManagerMigrosYemek() { MarketBilgi = smarket };
                     result = await migroyemek.FirmaDurumGuncelle(durum);
                     break;
@@ -701,19 +701,19 @@ namespace Melnolin
                             {
                             switch (data.sm_tip)
                             {
-                                case SMarketTip.YEMEKSEPETI:
+                                case SMarketTip.YemekSepeti:
                                     result = await new ManagerYemekSepeti() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data);
                                     break;
-                                case SMarketTip.MIGROS:
+                                case SMarketTip.Migros:
                                     result = await new ManagerMigrosYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data);
                                     break;
-                                case SMarketTip.GETIRYEMEK:
+                                case SMarketTip.GetirYemek:
                                     result = await new ManagerGetirYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data,fn.DtmX(islem.ekleme_tarih));
                                     break;
-                                case SMarketTip.GETIRCARSI:
+                                case SMarketTip.GetirCarsi:
                                     result = await new ManagerGetirCarsi() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data,fn.DtmX(islem.ekleme_tarih));
                                     break;
-                                case SMarketTip.TRENDYOLYEMEK:
+                                case SMarketTip.TrendyolYemek:
                                     result = await new ManagerTrendyolYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data, true);
                                     break;
                             }

@@ -34,7 +34,7 @@ namespace Melnolin
             var da = await SetSiparisListe(0, DateTime.Now.AddDays(-7), DateTime.Now, statusId);
             // Each order is tagged with the marketplace type, so callers can tell these orders
             // apart from other markets' orders.
-            Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.Cicek_Sepeti);
+            Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.CicekSepeti);
             return Liste == null ? new SiparisResult() : Liste;
         }
         private async Task<bool> SetSiparisListe(int page, DateTime startDate, DateTime endDate, SIPARISDURUM statusId)
@@ -169,7 +169,7 @@ namespace Melnolin
                 }
                 // Every product is tagged with the marketplace, and salesPrice is overwritten with
                 // listPrice.
-                Liste.products.ForEach(i => i.sm_tip = SMarketTip.Cicek_Sepeti);
+                Liste.products.ForEach(i => i.sm_tip = SMarketTip.CicekSepeti);
                 Liste.products.ForEach(i => i.salesPrice = i.listPrice);
             }
             catch (Exception ex)

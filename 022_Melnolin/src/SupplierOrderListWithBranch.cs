@@ -34,7 +34,7 @@ namespace Melnolin
                 {
                     case SMarketTip.N11:
                         break;
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         break;
                     case SMarketTip.YemekSepeti:
                         // YemekSepeti codes 1, 4 and 6 have a payment type in OdemeTipi but no
@@ -258,7 +258,7 @@ namespace Melnolin
                 OdemeTipleri odemeTipi = OdemeTipleri.None;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         odemeTipi = OdemeTipleri.OdemeYok;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -538,7 +538,7 @@ namespace Melnolin
                 bool returnValue = true;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = fn.BoolX(isOrderStatusActive);
                         break;
                     case SMarketTip.YemekSepeti:
@@ -579,7 +579,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.TendyTr:
                         break;
-                    case SMarketTip.Bizimtoptan:
+                    case SMarketTip.BIZIMTOPTAN:
                         break;
                     case SMarketTip.Amazon:
                         break;
@@ -599,7 +599,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.N11:
                         break;
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         break;
                 }
                 return returnValue;
@@ -622,7 +622,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.TendyTr:
                         break;
-                    case SMarketTip.Bizimtoptan:
+                    case SMarketTip.BIZIMTOPTAN:
                         break;
                     case SMarketTip.Amazon:
                         break;
@@ -642,7 +642,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.N11:
                         break;
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         break;
                 }
                 return returnValue;
@@ -661,7 +661,7 @@ namespace Melnolin
                 string cariNo = "";
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         cariNo = fn.StrX(this.customerId);
                         break;
                     case SMarketTip.YemekSepeti:
@@ -702,7 +702,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = receiverName;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -743,7 +743,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = receiverAddress;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -802,7 +802,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = receiverAddress;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -842,7 +842,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = receiverCity;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -890,7 +890,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = receiverDistrict;
                         break;
                     case SMarketTip.Payco:
@@ -941,7 +941,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = receiverRegion;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -974,7 +974,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = fn.StrX(receiverPhone).Replace("+", "").Replace(" ", "").Replace("(", "").Replace(")", "").Replace("-", "");
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1024,7 +1024,7 @@ namespace Melnolin
                 string returnValue = "";
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = fn.StrX(orderItemId);
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1065,7 +1065,7 @@ namespace Melnolin
                 string returnValue = "";
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         break;
                     case SMarketTip.YemekSepeti:
                         returnValue = fn.StrX(MessageId);
@@ -1094,7 +1094,7 @@ namespace Melnolin
                 DateTime returnValue = DateTime.Now;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = fn.DtmX(orderCreateDate);
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1131,7 +1131,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = string.IsNullOrEmpty(this.barcode) ? this.productCode : this.barcode;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1158,7 +1158,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = cardMessage;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1216,7 +1216,7 @@ namespace Melnolin
             string returnStr = string.Empty;
             switch (sm_tip)
             {
-                case SMarketTip.Ciceksepeti:
+                case SMarketTip.CicekSepeti:
                     returnStr = "";
                     break;
                 case SMarketTip.YemekSepeti:
@@ -1286,7 +1286,7 @@ namespace Melnolin
                 double? returnValue = 0;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = discount;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1341,7 +1341,7 @@ namespace Melnolin
             double? btutar = 0;
             switch (sm_tip)
             {
-                case SMarketTip.Ciceksepeti:
+                case SMarketTip.CicekSepeti:
                     btutar = fn.DblX(totalPrice);
                     break;
                 case SMarketTip.YemekSepeti:
@@ -1387,7 +1387,7 @@ namespace Melnolin
             double? miktar = 0;
             switch (sm_tip)
             {
-                case SMarketTip.Ciceksepeti:
+                case SMarketTip.CicekSepeti:
                     miktar = fn.DblX(quantity);
                     break;
                 case SMarketTip.YemekSepeti:
@@ -1426,7 +1426,7 @@ namespace Melnolin
                 double? returnValue = 0;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = tax;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1452,7 +1452,7 @@ namespace Melnolin
             double? araTutar = 0;
             switch (sm_tip)
             {
-                case SMarketTip.Ciceksepeti:
+                case SMarketTip.CicekSepeti:
                     araTutar = totalPrice;
                     break;
                 case SMarketTip.YemekSepeti:
@@ -1544,7 +1544,7 @@ namespace Melnolin
             double? bfiyat = 0;
             switch (sm_tip)
             {
-                case SMarketTip.Ciceksepeti:
+                case SMarketTip.CicekSepeti:
                     // Ciceksepeti derives the unit price, e.g. 300 over 3 gives 100; a zero or
                     // null quantity gives infinity or null.
                     bfiyat = totalPrice / quantity;
@@ -1588,7 +1588,7 @@ namespace Melnolin
                 string returnValue = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = this.name;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -1819,7 +1819,7 @@ namespace Melnolin
                 var returnValue = (object)null;
                 switch (sm_tip)
                 {
-                    case SMarketTip.Ciceksepeti:
+                    case SMarketTip.CicekSepeti:
                         returnValue = this.product;
                         break;
                     case SMarketTip.YemekSepeti:

@@ -1452,19 +1452,19 @@ namespace Melnolin
                     DovizRw dovizR = new DovizTb(sirket).Getir(fn.IntX(dr["dovizno"]));
                     switch (P.AktifKur)
                     {
-                        case AktifKur.MerkezAlis:
+                        case AktifKur.MerkezA:
                             dr["dkur"] = fn.DblX(dovizR["merkez_alis"]);
                             break;
 
-                        case AktifKur.MerkezSatis:
+                        case AktifKur.MerkezS:
                             dr["dkur"] = fn.DblX(dovizR["merkez_satis"]);
                             break;
 
-                        case AktifKur.SerbestAlis:
+                        case AktifKur.SerbestA:
                             dr["dkur"] = fn.DblX(dovizR["serbest_alis"]);
                             break;
 
-                        case AktifKur.SerbestSatis:
+                        case AktifKur.SerbestS:
                             dr["dkur"] = fn.DblX(dovizR["serbest_satis"]);
                             break;
 

@@ -369,8 +369,8 @@ namespace Melnolin
 				// is below 2.
 				btnKaydet.Enabled = fn.IntX(lblEDurum.Tag) < 2;
 			}
-			lblFaturaTip.Visible = cmbSenaryo.SelectedValue != null && (GibSenaryoF)cmbSenaryo.SelectedValue != GibSenaryoF.TEMELFATURA;
-			chcFaturaTip.Visible = cmbSenaryo.SelectedValue != null && (GibSenaryoF)cmbSenaryo.SelectedValue != GibSenaryoF.TEMELFATURA;
+			lblFaturaTip.Visible = cmbSenaryo.SelectedValue != null && (GibSenaryoF)cmbSenaryo.SelectedValue != GibSenaryoF.Temel;
+			chcFaturaTip.Visible = cmbSenaryo.SelectedValue != null && (GibSenaryoF)cmbSenaryo.SelectedValue != GibSenaryoF.Temel;
 		}
 
 		private void txtEFatura_Validating(object sender, System.ComponentModel.CancelEventArgs e)

@@ -171,7 +171,7 @@ namespace Melnolin
                 fis.ft.TevTip = (EH)cmbTevkifat.SelectedValue;
                 // Switching withholding on sets the default rate on every detail line and
                 // switching it off clears it to zero; totals are then recomputed.
-                foreach (System.Data.DataRow row in fis.fds.FisDetayDat.Rows) { row["tev_orn"] = fis.ft.TevTip == EH.Ok ? P.Tevkifat : 0; }
+                foreach (System.Data.DataRow row in fis.fds.FisDetayDat.Rows) { row["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0; }
                 txtAltToplam_Leave(o, a);
             };
             //Combolar
@@ -193,7 +193,7 @@ namespace Melnolin
                 chcFaturaTip.Visible = (GibSenaryoF)cmbSenaryo.SelectedValue != GibSenaryoF.ihracat_ticaret;
                 // The e-archive panel also depends on e-archive being available. The selected
                 // value is read through two different scenario enums.
-                pnlEArsiv.Visible = P.EArsivVar && ((GibSenaryoA)cmbSenaryo.SelectedValue != GibSenaryoA.ihracat);
+                pnlEArsiv.Visible = P.EArsivVar && ((GibSenaryoA)cmbSenaryo.SelectedValue != GibSenaryoA.Ihracat);
             };
             cmbSatisTip.SelectedValueChanged += (o, a) => { pnlETicaret.Visible = cmbSatisTip.SelectedIndex == 1; };
             txtKargoVkn.ButtonCustomClick += (o, a) =>
@@ -212,10 +212,10 @@ namespace Melnolin
             //Sekmeler
             pgcFis.SelectedTabChanged += new EventHandler<DevComponents.DotNetBar.SuperTabStripSelectedTabChangedEventArgs>(this.pgcFis_SelectedTabChanged);
             //Diğer Ayarlar
-            txtBankaKodu.Enabled = P.FatOdeme == EH.Ok;
-            txtKasaKodu.Enabled = P.FatOdeme == EH.Ok;
+            txtBankaKodu.Enabled = P.FatOdeme == EH.Evet;
+            txtKasaKodu.Enabled = P.FatOdeme == EH.Evet;
             //
-            if (P.FisYedek == EH.Ok && fKey.fisno <= 0) { fKey.fisno = fis.FisYedekFis(); fKey.xml = fKey.fisno > 0; }                 //Yedek Fiş Varmı?
+            if (P.FisYedek == EH.Evet && fKey.fisno <= 0) { fKey.fisno = fis.FisYedekFis(); fKey.xml = fKey.fisno > 0; }                 //Yedek Fiş Varmı?
             if (fKey.fisno > 0)
             {
                 txtFisNo.Text = fKey.fisno.StrX();
@@ -268,7 +268,7 @@ namespace Melnolin
             // keep working. The argument to the continue check follows the exit confirmation
             // setting.
             e.Cancel = true;
-            if (P.CikisOnay == EH.Ok) { if (fis.FisDevamEt(false)) return; }
+            if (P.CikisOnay == EH.Evet) { if (fis.FisDevamEt(false)) return; }
             else { if (fis.FisDevamEt(true)) return; }
             // The backup is removed only on a real close, so an interrupted session can still be
             // recovered at the next open.

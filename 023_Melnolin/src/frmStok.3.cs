@@ -19,6 +19,199 @@ namespace Melnolin
 {
     public partial class frmStok : KartOfficeFormX
     {
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+
+            // With no stored layout the captions are translated and the grids registered; OnClosed
+            // saves their layout under Ekey.
+            if (!jgrid.JGrid((int)Ekey, grsBarkod, grsBirim, grsFiyat, grsAltStok, grsEkstra, grsDosya))
+            {
+                xms.GridDil(this);
+                jgrid.JAddGrid((int)Ekey, grsBarkod, grsBirim, grsFiyat, grsAltStok, grsEkstra, grsDosya);
+            }
+
+            // The card object must exist before any handler below runs.
+            kart = new StokKart(sirket, kKey);
+            kart.StokBagla(this);
+
+            btnYeni.Shortcuts.Add(eShortcut.F6);
+            btnIptal.Shortcuts.Add(eShortcut.F8);
+            btnAnaliz.Shortcuts.Add(eShortcut.F9);
+            btnDegis.Shortcuts.Add(eShortcut.F10);
+            btnEtiket.Shortcuts.Add(eShortcut.F12);
+
+            bao.SetBalloonCaption(btnKaydet, cKK.Replace("%", eShortcut.F5.ToString()));
+            bao.SetBalloonText(btnKaydet, tF5.Replace("%", eShortcut.F5.ToString()));
+            bao.SetBalloonCaption(btnYeni, cKK.Replace("%", btnYeni.Shortcuts[0].ToString()));
+            bao.SetBalloonText(btnYeni, tF6.Replace("%", btnYeni.Shortcuts[0].ToString()));
+            bao.SetBalloonCaption(btnIptal, cKK.Replace("%", btnIptal.Shortcuts[0].ToString()));
+            bao.SetBalloonText(btnIptal, tF8.Replace("%", btnIptal.Shortcuts[0].ToString()));
+            bao.SetBalloonCaption(btnAnaliz, cKK.Replace("%", btnAnaliz.Shortcuts[0].ToString()));
+            bao.SetBalloonText(btnAnaliz, tF9.Replace("%", btnAnaliz.Shortcuts[0].ToString()));
+            bao.SetBalloonCaption(btnDegis, cKK.Replace("%", btnDegis.Shortcuts[0].ToString()));
+            bao.SetBalloonText(btnDegis, tF10.Replace("%", btnDegis.Shortcuts[0].ToString()));
+            bao.SetBalloonCaption(btnEtiket, cKK.Replace("%", btnEtiket.Shortcuts[0].ToString()));
+            bao.SetBalloonText(btnEtiket, tF12.Replace("%", btnEtiket.Shortcuts[0].ToString()));
+            bao.SetBalloonCaption(btnCikis, cKK.Replace("%", "ESC"));
+            bao.SetBalloonText(btnCikis, tESC.Replace("%", "ESC"));
+            bao.SetBalloonCaption(txtKarOrn, "Kısayol (Ctrl+F)");
+            bao.SetBalloonText(txtKarOrn, "Satış Fiyatı için (Ctrl+F) Kısayol Tuşunu Kullanabilirsiniz.");
+            btnCikis.Click += (o, a) => { Close(); };
+            btnIptal.Click += btnIptal_Click;
+            btnKaydet.Click += btnKaydet_Click;
+            btnYeni.Click += btnYeni_Click;
+            btnEtiket.Click += btnEtiket_Click;
+            btnEtiketT.Click += btnEtiket_Click;
+            btnEtiketY.Click += btnEtiket_Click;
+            btnEtiketS.Click += btnEtiket_Click;
+            btnAnaliz.Click += btnAnaliz_Click;
+            btnAnalizT.Click += btnAnaliz_Click;
+            btnAnalizS.Click += btnAnaliz_Click;
+            btnAnalizY.Click += btnAnaliz_Click;
+            btnDegis.Click += btnDegis_Click;
+            // Each check box is wired before its stored state is loaded, so loading a saved value
+            // also runs the handler.
+            chcEtiket.CheckedChanged += (o, a) => { XmlSql.VallavexAyarEkle("StokKart", "chcEtiket", chcEtiket.Checked); };
+            chcWeb.CheckedChanged += (o, a) =>
+            {
+                // Web mode forces automatic code on and locks it.
+                chcOKod.Checked = chcWeb.Checked;
+                chcOKod.Enabled = !chcWeb.Checked;
+                txtStokKodu.Focus();
+                XmlSql.VallavexAyarEkle("StokKart", "chcWeb", chcWeb.Checked);
+            };
+            chcOKod.CheckedChanged += (o, a) =>
+            {
+                txtStokKodu.Text = kart.KodAl();
+                txtStokKodu.SelectAll();
+                txtStokKodu.Focus();
+                XmlSql.VallavexAyarEkle("StokKart", "chcOKod", chcOKod.Checked);
+            };
+            chcEtiket.Checked = fn.BoolX(XmlSql.VallavexAyar("StokKart", "chcEtiket", "false"));
+            chcWeb.Checked = fn.BoolX(XmlSql.VallavexAyar("StokKart", "chcWeb", "false"));
+            chcOKod.Checked = fn.BoolX(XmlSql.VallavexAyar("StokKart", "chcOKod", "true"));
+            txtStokKodu.ButtonCustomClick += (o, a) =>
+            {
+                // The picked code goes into the box and Tab leaves it, so its Validating loads the card.
+                string kod = ls.StokListeR(false);
+                if (kod.Length == 0) return;
+                txtStokKodu.Text = kod;
+                SendKeys.Send("{TAB}");
+            };
+            txtStokKodu.Validating += txtStokKodu_Validating;
+            txtStokAdi.TextChanged += txtStokAdi_TextChanged;
+            txtGrupKod1.ButtonCustomClick += txtGrupKod1_ButtonCustomClick;
+            txtGrupKod1.Validating += txtGrupKod1_Validating;
+            txtGrupKod2.ButtonCustomClick += txtGrupKod2_ButtonCustomClick;
+            txtGrupKod2.Validating += txtGrupKod2_Validating;
+            txtGrupKod3.ButtonCustomClick += txtGrupKod3_ButtonCustomClick;
+            txtGrupKod3.Validating += txtGrupKod3_Validating;
+            txtGrupKod4.ButtonCustomClick += txtGrupKod4_ButtonCustomClick;
+            txtGrupKod4.Validating += txtGrupKod4_Validating;
+            txtGrupKod5.ButtonCustomClick += txtGrupKod5_ButtonCustomClick;
+            txtGrupKod5.Validating += txtGrupKod5_Validating;
+            txtGrupKod6.ButtonCustomClick += txtGrupKod6_ButtonCustomClick;
+            txtGrupKod6.Validating += txtGrupKod6_Validating;
+            txtFiyatGrup.ButtonCustomClick += txtFiyatGrup_ButtonCustomClick;
+            txtFiyatGrup.Validating += txtFiyatGrup_Validating;
+            txtKategori.ButtonCustomClick += (o, a) => { kart.TanimGSecAktar(); };
+            txtKategori.Validating += (o, a) => kart.TanimGKontrol(txtKategori.Text.LngX());
+            btnStokDeger.Click += (o, a) =>
+            {
+                new freKategoriOzellikDeger(sirket, kKey.refno, txtKategori.Text.LngX()).ShowDialog(this);
+            };
+            var _stoksec = XmlSql.VallavexAyar("StokSec", "Stok", "-3").IntX();
+            cmbDepo.DataSource = sen.DepoSec(sirket.depo()).ToList();
+            cmbDepo.DisplayMember = "Value";
+            cmbDepo.ValueMember = "Key";
+            // The stored depot is selected before the change handler is attached.
+            cmbDepo.SelectedValue = _stoksec;
+            cmbDepo.SelectedValueChanged += cmbDepo_SelectedValueChanged;
+            txtDepoKodu.ButtonCustomClick += txtDepoKodu_ButtonCustomClick;
+            txtDepoKodu.Validating += txtDepoKodu_Validating;
+            txtAnaStok.ButtonCustomClick += txtAnaStok_ButtonCustomClick;
+            txtAnaStok.Validating += txtAnaStok_Validating;
+            txtCariKodu.ButtonCustomClick += txtCariKodu_ButtonCustomClick;
+            txtCariKodu.Validating += txtCariKodu_Validating;
+            txtPluNo.ButtonCustomClick += (o, a) => { txtPluNo.Text = kart.SonPluno(); };
+            txtPluNo.Validating += (o, a) =>
+            {
+                // Any existing item with the same PLU number blocks leaving the box.
+                a.Cancel = sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno", new { pluno = txtPluNo.Text.IntX() }) > 0;
+                if (a.Cancel) new frmMBox(F.Uyari, B.Tamam, M.Kullanilmistir, "@1", txtPluNo.Text, "@2", "Plu No").ShowDialog();
+            };
+            txtHizliMenu.ButtonCustomClick += (o, a) => { txtHizliMenu.Text = kart.SonHMenu(txtGrupKod1.Text); };
+            cmtKisim.ButtonCustomClick += cmtKisim_ButtonCustomClick;
+            cmtKisim.SelectedValueChanged += cmtKisim_SelectedValueChanged;
+            cmtPKisim.ButtonCustomClick += cmtPKisim_ButtonCustomClick;
+            cmtPKisim.SelectedValueChanged += cmtPKisim_SelectedValueChanged;
+            grsBirim.ColumnButtonClick += new ColumnActionEventHandler(grsBirim_ColumnButtonClick);
+            grsBirim.KeyUp += new KeyEventHandler(grdBirim_KeyUp);
+            grsBirim.AddingRecord += new CancelEventHandler(grdBirim_AddingRecord);
+            grsBirim.EditingCell += new EditingCellEventHandler(grdBirim_EditingCell);
+            grsBirim.CellEdited += new ColumnActionEventHandler(grdBirim_CellEdited);
+            grsBirim.Leave += new EventHandler(grsBirim_Leave);
+            grsBirim.CurrentCellChanged += new EventHandler(grsBirim_CurrentCellChanged);
+            grsBirim.SelectionChanged += new EventHandler(grsBirim_CurrentCellChanged);
+            grsBirim.FormattingRow += (o, a) =>
+            {
+                if (a.Row.Cells["oncelik"].Value.IntX() == 1) a.Row.RowStyle = new GridEXFormatStyle { ForeColor = Color.Red };
+                a.Row.EndEdit();
+            };
+            grsFiyat.ColumnButtonClick += new ColumnActionEventHandler(grsFiyat_ColumnButtonClick);
+            grsFiyat.KeyUp += new KeyEventHandler(grsFiyat_KeyUp);
+            grsFiyat.AddingRecord += new CancelEventHandler(grsFiyat_AddingRecord);
+            grsFiyat.EditingCell += new EditingCellEventHandler(grsFiyat_EditingCell);
+            grsFiyat.CellEdited += new ColumnActionEventHandler(grsFiyat_CellEdited);
+            grsFiyat.Leave += new EventHandler(grsFiyat_Leave);
+            grsFiyat.FormattingRow += (o, a) =>
+            {
+                if (a.Row.Cells["oncelik"].Value.IntX() == 1)
+                    a.Row.RowStyle = a.Row.Cells["fiyat_tip"].Value.IntX() != 0 ? new GridEXFormatStyle { ForeColor = Color.Blue } : new GridEXFormatStyle { ForeColor = Color.Red };
+                a.Row.EndEdit();
+            };
+            grsEkstra.ColumnButtonClick += new ColumnActionEventHandler(grsEkstra_ColumnButtonClick);
+            grsBarkod.ColumnButtonClick += new ColumnActionEventHandler(grdBarkod_ColumnButtonClick);
+            grsBarkod.KeyUp += new KeyEventHandler(grdBarkod_KeyUp);
+            grsBarkod.AddingRecord += new CancelEventHandler(grdBarkod_AddingRecord);
+            grsBarkod.EditingCell += new EditingCellEventHandler(grdBarkod_EditingCell);
+            grsBarkod.CellEdited += new ColumnActionEventHandler(grdBarkod_CellEdited);
+            grsBarkod.FormattingRow += (o, a) =>
+            {
+                if (a.Row.Cells["oncelik"].Value.IntX() == 1) a.Row.RowStyle = new GridEXFormatStyle { ForeColor = Color.Red };
+                a.Row.EndEdit();
+            };
+            grsDosya.AddingRecord += (o, a) =>
+            {
+                // A new file row cannot be committed while "bilgi" is blank; loading a file fills it.
+                a.Cancel = grsDosya.CurrentRow.Cells["bilgi"].Value.StrX().Trim() == "";
+                if (a.Cancel) new frmMBox(F.Uyari, B.Tamam, M.Kullanilmistir, "@1", "Dosya", "@2", "Resim").ShowDialog();
+            };
+            grsDosya.KeyUp += (o, a) =>
+            {
+                if (a.KeyCode == Keys.Escape) grsDosya.CancelCurrentEdit();
+            };
+            grsDosya.EditingCell += (o, a) =>
+            {
+                if (((GridEX)o).CurrentRow.RowType == RowType.NewRecord) ((GridEX)o).CurrentRow.Cells["buyuk"].Value = 0;
+            };
+            grsDosya.ColumnButtonClick += new ColumnActionEventHandler(grsDosya_ColumnButtonClick);
+            // "Yeni" takes a new code and any other non-empty code is shown as given; a simulated
+            // Enter then loads the card. An empty code starts a fresh card instead.
+            if (kKey.kodu == "Yeni" || kKey.kodu.Length > 0)
+            {
+                if (kKey.kodu == "Yeni")
+                    txtStokKodu.Text = kart.KodAl();
+                else
+                    txtStokKodu.Text = kKey.kodu;
+                txtStokKodu.Focus();
+                OnKeyDown(new KeyEventArgs(Keys.Enter));
+            }
+            else
+                btnYeni.PerformClick();
+        }
+
         void SatisFiyat()
         {
             double fiyat = 0;
@@ -31,7 +224,7 @@ namespace Melnolin
                 {
                     // When P.SkdvEkle is E, VAT is added to the base price first. Example: price
                     // 100 at VAT 18 gives 118, so a 25 margin then yields 147.50.
-                    fiyat = P.SkdvEkle == EH.E ? fn.DblX(r.Cells["fiyat"].Value)*(1+ (fn.DblX(txtSatisKdv.Text)/100)) : fn.DblX(r.Cells["fiyat"].Value);
+                    fiyat = P.SkdvEkle == EH.Evet ? fn.DblX(r.Cells["fiyat"].Value)*(1+ (fn.DblX(txtSatisKdv.Text)/100)) : fn.DblX(r.Cells["fiyat"].Value);
                     break;
                 }
             }

@@ -75,7 +75,7 @@ namespace Melnolin
 			txtBelgeNo.Enabled = !(!P.OzelYetki && !fn.FTipGiris(fKey.tipi)) || (!fn.FTipGiris(fKey.tipi) && fKey.yeni);
 			EfaturaYetki();
 			//
-			if (P.FisYedek == EH.E && fKey.xml)
+			if (P.FisYedek == EH.Evet && fKey.xml)
 			{
 				// With slip backup on and a backup present, the backup is read back in as a new
 				// slip under the number from SonFisNo.
@@ -116,7 +116,7 @@ namespace Melnolin
 				// The exchange-rate box is only usable when a currency other than the first entry
 				// is selected.
 				txtDKur.Enabled = cmbDovizT.SelectedIndex > 0;
-				if (P.Hatirla == EH.E && fis.HatirlaBak(false))
+				if (P.Hatirla == EH.Evet && fis.HatirlaBak(false))
 				{
 					// The tag acts as a flag: "1" keeps the reminder cycling, "0" stops it.
 					tmr.Tag = "1";

@@ -92,7 +92,7 @@ namespace Melnolin
 			// columns.
 			if (".etki_yok.birim_kodu.fiyat_kodu.mik_en.mik_by.mik_ad.miktar.katsayi.katsayi2.dovizno.dkur.dfiyat.bfiyat.isk_1.isk_2.isk_3.isk_4.isk_5.isk_g.otv_orn.kdv_orn.tev_orn.tev_tutar.stp_orn.stp_tutar.sgk_orn.sgk_tutar.bor_orn.bor_tutar.tutar.btutar.ind_tutar.".Contains(e.Column.Key))
 			{
-				if (P.MiktarEnBoy == EH.True && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
+				if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
 				{
 					// Area-style quantity: width * length * count, e.g. 2 * 3 * 4 = 24.
 					grdStokO.SetValue("miktar", fn.DblX(grdStokO.GetValue("mik_en")) * fn.DblX(grdStokO.GetValue("mik_by")) * fn.DblX(grdStokO.GetValue("mik_ad")));
@@ -241,12 +241,12 @@ namespace Melnolin
 					}
 					// With negative stock disallowed, the edit is refused when quantity exceeds
 					// warehouse stock.
-					if (P.EksiStok == EH.False && fn.DblX(this.grdStok.GetValue("miktar")) > fn.DblX(this.grdStok.GetValue("depo_mik")))
+					if (P.EksiStok == EH.Hayir && fn.DblX(this.grdStok.GetValue("miktar")) > fn.DblX(this.grdStok.GetValue("depo_mik")))
 					{
 						e.Cancel = true;
 						((Form)new frmMBox(F.uEKran, B.Hata, M.StokMiktarYetersiz, Array.Empty<object>())).ShowDialog();
 					}
-					if (P.MinMax == EH.True && fn.DblX(this.grdStok.GetValue("min_stok")) > 0.0)
+					if (P.MinMax == EH.Evet && fn.DblX(this.grdStok.GetValue("min_stok")) > 0.0)
 					{
 						// Remaining stock after this line: depo_mik 10, miktar 8 leaves 2, warned
 						// if min_stok is above it.
@@ -263,7 +263,7 @@ namespace Melnolin
 				}
 				else
 				{
-					if (P.MinMax == EH.True && fn.DblX(this.grdStok.GetValue("max_stok")) > 0.0)
+					if (P.MinMax == EH.Evet && fn.DblX(this.grdStok.GetValue("max_stok")) > 0.0)
 					{
 						double num2 = fn.DblX(this.grdStok.GetValue("depo_mik")) + fn.DblX(this.grdStok.GetValue("miktar"));
 						if (fn.DblX(this.grdStok.GetValue("max_stok")) < num2)
@@ -279,7 +279,7 @@ namespace Melnolin
 			}
 			// Purchase lines taken from an order may not exceed the order's remaining quantity
 			// unless over-ordering is allowed.
-			if ((this.fKey.tipi == FisTip.AlisIrsaliyesi || this.fKey.tipi == FisTip.AlisFaturasi) && P.FazlaSiparis == EH.False && e.Column.Key == "miktar" && fn.IntX(this.grdStok.GetValue("fisno_sip")) > 0 && fn.DblX(this.grdStok.GetValue("miktar")) > fn.DblX(this.grdStok.GetValue("kalan_sip")))
+			if ((this.fKey.tipi == FisTip.AlisIrsaliyesi || this.fKey.tipi == FisTip.AlisFaturasi) && P.FazlaSiparis == EH.Hayir && e.Column.Key == "miktar" && fn.IntX(this.grdStok.GetValue("fisno_sip")) > 0 && fn.DblX(this.grdStok.GetValue("miktar")) > fn.DblX(this.grdStok.GetValue("kalan_sip")))
 			{
 				e.Cancel = true;
 				((Form)new frmMBox(F.uEKran, B.FazlaSiparis, M.FazlaSiparis, Array.Empty<object>())).ShowDialog();
@@ -321,7 +321,7 @@ namespace Melnolin
 		private void grdStok_RecordUpdated(object sender, EventArgs e)
 		{
 			this.AltBilgi();
-			if (P.FisYedek == EH.True)
+			if (P.FisYedek == EH.Evet)
 			{
 				this.fis.FisYedekKayit();
 			}
@@ -508,7 +508,7 @@ namespace Melnolin
 		{
 			// The argument passed to FisDevamEt depends on the exit confirmation setting; a true
 			// result keeps the current document.
-			if (P.CikisOnay == EH.True)
+			if (P.CikisOnay == EH.Evet)
 			{
 				if (this.fis.FisDevamEt(false))
 				{

@@ -378,9 +378,9 @@ namespace Melnolin
             // FisDevamEt returns true, the method returns with Cancel still true and the form
             // stays open.
             e.Cancel = true; //INFO : Aktarýmýn kapatýlma hareketini iptal ediyor.
-            // When CikisOnay is EH.E, FisDevamEt is called with false; for any other value it is
+            // When CikisOnay is EH.Evet, FisDevamEt is called with false; for any other value it is
             // called with true. Both branches keep the form open on a true result.
-            if (P.CikisOnay == EH.E)
+            if (P.CikisOnay == EH.Evet)
             { if (fis.FisDevamEt(false)) return; }
             else { if (fis.FisDevamEt(true)) return; }
             e.Cancel = false;

@@ -375,7 +375,7 @@ namespace Melnolin
             e.Cancel = true;
             // With CikisOnay set to E, FisDevamEt is called with false; otherwise with its
             // default. A true result keeps the form open.
-            if (P.CikisOnay == EH.E) { if (fis.FisDevamEt(false)) return; }
+            if (P.CikisOnay == EH.Evet) { if (fis.FisDevamEt(false)) return; }
             else if (fis.FisDevamEt()) return;
             e.Cancel = false;
         }

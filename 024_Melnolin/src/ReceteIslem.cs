@@ -270,16 +270,16 @@ namespace Melnolin
                 DovizRw dkRw = new DovizTb(sirket).Getir(fn.IntX(bsRw["dovizno"]));
                 switch (P.AktifKur)
                 {
-                    case AktifKur.Merkez_Alis:
+                    case AktifKur.MerkezA:
                         bsRw["dkur"] = fn.DblX(dkRw["merkez_alis"]);
                         break;
-                    case AktifKur.Merkez_Satis:
+                    case AktifKur.MerkezS:
                         bsRw["dkur"] = fn.DblX(dkRw["merkez_satis"]);
                         break;
-                    case AktifKur.Serbest_Alis:
+                    case AktifKur.SerbestA:
                         bsRw["dkur"] = fn.DblX(dkRw["serbest_alis"]);
                         break;
-                    case AktifKur.Serbest_Satis:
+                    case AktifKur.SerbestS:
                         bsRw["dkur"] = fn.DblX(dkRw["serbest_satis"]);
                         break;
                 }
@@ -608,7 +608,7 @@ namespace Melnolin
                         break;
 
                     case Maliyet.Totale_gore__Satis:
-                    case Maliyet.Satis_Fiyat:
+                    case Maliyet.SatisFiyat:
                         fiyat = sirket.cnn.QueryFirstOrDefault<double?>("SELECT satis_fiyat FROM vw_stok_x WHERE stokno= @stokno", new { stokno = rw["stokno"] });
                         bfiyat = fiyat ?? bfiyat;
                         break;

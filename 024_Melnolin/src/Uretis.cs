@@ -90,7 +90,7 @@ namespace Melnolin
                 ft["tipi"] = (short)fKey.tipi;
                 ft["fisno"] = fKey.fisno;
 
-                if (P.BelgeKayit == EH.E)
+                if (P.BelgeKayit == EH.Evet)
                 {
                     ft["belge_seri"] = XmlSql.VallavexAyar("BelgeSeri", Fn.StrX(fKey.tipi), "");
                     ft["belge_no"] = sirket.SeriBelgeNo(fKey.tipi, Fn.StrX(ft["belge_seri"]), "");
@@ -393,9 +393,9 @@ namespace Melnolin
 
             // Confirmations run first; for a save, an empty header or detail list stops with a
             // message, while a cancel may go ahead without lines.
-            if (iptal == Iptal.E && P.IptalOnay == EH.E &&
+            if (iptal == Iptal.E && P.IptalOnay == EH.Evet &&
                 new frmMBox(F.Sil, B.Evet_Hayir_Sil, M.SilOnay) { }.ShowDialog() == DialogResult.No) return false;
-            else if (iptal == Iptal.H && P.KayitOnay == EH.E &&
+            else if (iptal == Iptal.H && P.KayitOnay == EH.Evet &&
                 new frmMBox(F.Kayit, B.Evet_Hayir_Kayit, M.KayitOnay) { }.ShowDialog() == DialogResult.No) return false;
             else if (iptal == Iptal.H && (Bs.Count <= 0 || BsDetay.Count <= 0))
             {
@@ -422,7 +422,7 @@ namespace Melnolin
             }
 
             // A duplicate document number blocks a save but not a cancel.
-            if (iptal == Iptal.H && P.BelgeKayit == EH.E && fds.BelgeNoVar(ft.BelgeNo))
+            if (iptal == Iptal.H && P.BelgeKayit == EH.Evet && fds.BelgeNoVar(ft.BelgeNo))
             {
                 new frmMBox(F.Bilgi, B.Tamam, M.BelgeNoVar, "@1", ft.BelgeNo) { }.ShowDialog();
                 return ok;
@@ -597,7 +597,7 @@ namespace Melnolin
                 ax.EndEdit();
                 return false;
             }
-            if (P.PlakaOku == EH.E) ax["aciklama"] = cari;
+            if (P.PlakaOku == EH.Evet) ax["aciklama"] = cari;
 
             ax["carino"] = rw["carino"];
             ax["cari_kodu"] = rw["cari_kodu"];
@@ -611,8 +611,8 @@ namespace Melnolin
                 DovizRw max = new DovizTb(sirket).Getir(ax["dovizno"].IntX());
                 switch (P.AktifKur)
                 {
-                    case AktifKur.MerkezAlis: ax["dkur"] = max["merkez_alis"].DblX(); break;
-                    case AktifKur.MerkezSatis: ax["dkur"] = max["merkez_satis"].DblX(); break;
+                    case AktifKur.MerkezA: ax["dkur"] = max["merkez_alis"].DblX(); break;
+                    case AktifKur.MerkezS: ax["dkur"] = max["merkez_satis"].DblX(); break;
                     case AktifKur.Alis: ax["dkur"] = max["serbest_alis"].DblX(); break;
                     case AktifKur.Satis: ax["dkur"] = max["serbest_satis"].DblX(); break;
                     default: break;
@@ -677,7 +677,7 @@ namespace Melnolin
         public RwKayit ReceteliKontrol(string txt, bool bkd, ref string kod, ref double miktar)
         {
             if (txt.Length <= 0) return RwKayit.Bos;
-            if (P.OzelBarkod == EH.E)
+            if (P.OzelBarkod == EH.Evet)
             {
                 // With the special barcode setting, the first four characters are kept and any '*'
                 // after them is turned into '-', so only a '*' in the prefix can act as the
@@ -719,7 +719,7 @@ namespace Melnolin
             ax["stok_kodu"] = KartRow["stok_kodu"];
             ax["stok_adi"] = KartRow["stok_adi"];
             // Text is padded and cut to exactly 100 characters to fit the column.
-            ax["aciklama"] = Fn.StrX(P.AciklamaStok == EH.E ? KartRow["stok_tanim"] : KartRow["stok_adi"]).PadRight(100).Substring(0, 100);
+            ax["aciklama"] = Fn.StrX(P.AciklamaStok == EH.Evet ? KartRow["stok_tanim"] : KartRow["stok_adi"]).PadRight(100).Substring(0, 100);
             ax["barkodu"] = KartRow["barkodu"];
             ax["seri_kodu"] = bkd ? txt : "";
             ax["seri_detay"] = Fn.StrX(KartRow["stok_tanim"]).PadRight(20).Substring(0, 20).Trim();

@@ -458,7 +458,7 @@ namespace Melnolin
             // The close is cancelled by default and allowed again only when FisDevamEt returns
             // false. The P.CikisOnay setting picks which argument FisDevamEt gets.
             e.Cancel = true;
-            if (P.CikisOnay == EH.EVET)
+            if (P.CikisOnay == EH.Evet)
             {
                 if (fis.FisDevamEt(false)) return;
             }

@@ -36,7 +36,7 @@ namespace IxneVia
                     // Each receipt is recorded with IslemYaz only when printing reports success.
                     if (fis != null)
                         foreach (var f in fis)
-                            if (await ALLFUNCTION.SiparisYazdir(Yazici.local_YORUM, ((FisTip)761).ToString() + "_SiparisS", (int)((IRFisDetayTeX)f).fisno, EH.E) == true)
+                            if (await ALLFUNCTION.SiparisYazdir(Yazici.local_YORUM, ((FisTip)761).ToString() + "_SiparisS", (int)((IRFisDetayTeX)f).fisno, EH.Evet) == true)
                                 Fonksiyon.fn.IslemYaz(IslemTip.SiparisSuresindeMarket, (FisTip)761, (int)((IRFisDetayTeX)f).fisno, 3);
                 }
                 else

@@ -101,7 +101,7 @@ namespace IxneVia
                             // matched is marked as posted locally through YeniEntegre.
                             if (P.EAktar == EYazilim.LDBF || P.EAktar == EYazilim.LODBF)
                                 new Melnolin.MobelIslemY(sirket).LogoDLL(P.EFirmaNo, P.EFirmaDn, dr);
-                            else if (P.EAktar == EYazilim.RESTWS || P.EFirma == EYazilim.LSQL_V3 || P.EFirma == EYazilim.NET3D || P.EFirma == EYazilim.TIGERV2 || P.EFirma == EYazilim.NEBIM)
+                            else if (P.EAktar == EYazilim.RESTWS || P.EFirma == EYazilim.LSQL_V3 || P.EFirma == EYazilim.NET3D || P.EFirma == EYazilim.TIGERV2 || P.EFirma == EYazilim.Nebim)
                                 new Melnolin.MobelIslemY(sirket).SQLLogo(P.EFirmaNo, P.EFirmaDn, dr);
                             else
                                 new TeFisDetayDs(sirket).YeniEntegre(new FisKey { tarih = Fonksiyon.fn.DtmX(dr["tarih"]), posno = Fonksiyon.fn.IntX(dr["posno"]), tipi = (FisTip)dr["tipi"], fisno = Fonksiyon.fn.IntX(dr["fisno"]) });

@@ -59,7 +59,7 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// Moves selected grid rows from GibEDurum.YENI to e_durum 1. Any other current state is
+        /// Moves selected grid rows from GibEDurum.Yeni to e_durum 1. Any other current state is
         /// left as it is, so calling this twice has no further effect.
         /// </summary>
         public void YeniGibGonder(GridEXSelectedItemCollection grds)
@@ -72,7 +72,7 @@ namespace Melnolin
                 DataRow r = ((DataRowView)gx.GetRow().DataRow).Row;
                 // The WHERE clause matches the uuid_no column against the row's ettn_no value, so
                 // both must hold the same identifier.
-                if ((GibEDurum)r["e_durum"] == GibEDurum.YENI) { sirket.UpdateCmd("UPDATE tb_efatura_fis SET e_durum=@e_durum WHERE uuid_no=@ettn_no", new object[] { "@e_durum", (byte)1, "@ettn_no", r["ettn_no"] }); }
+                if ((GibEDurum)r["e_durum"] == GibEDurum.Yeni) { sirket.UpdateCmd("UPDATE tb_efatura_fis SET e_durum=@e_durum WHERE uuid_no=@ettn_no", new object[] { "@e_durum", (byte)1, "@ettn_no", r["ettn_no"] }); }
             }
         }
 
@@ -86,7 +86,7 @@ namespace Melnolin
         {
             // E_FATURA reads the E_FATURA list, and every other value reads the GIDEN list. An
             // empty filter string selects all matching rows rather than a single uuid.
-            using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(dsy == Dosya.E_FATURA ? GelGid.E_FATURA : GelGid.GIDEN, GibEDurum.HAZIR, ""))
+            using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(dsy == Dosya.EFatura ? GelGid.E_FATURA : GelGid.GIDEN, GibEDurum.HAZIR, ""))
             {
                 Fonksiyon.fn.LogYaz("(E." + dsy + "):" + DateTime.Now.ToString() + "; ekle: " + ef.Rows.Count.ToString(), "_kayit");
 
@@ -150,7 +150,7 @@ namespace Melnolin
                         // The non-short-circuit | gives the same result as || here. An export or
                         // foreign-currency document is sent as an e-invoice to its posta_kutu
                         // alias whatever dsy is.
-                        if (dsy == Dosya.E_FATURA | ihrac_doviz)
+                        if (dsy == Dosya.EFatura | ihrac_doviz)
                         {
                             EnvelopeStateResult se = wf.SendXmlInvoice(ticket, content, P.WsFirmaKodu, "", Fonksiyon.fn.StrX(ft.DataRw["posta_kutu"]));
                             // On an error result e_durum is left as it is, so the document stays
@@ -165,7 +165,7 @@ namespace Melnolin
                                 Fonksiyon.fn.LogYaz("(E." + dsy + "):" + DateTime.Now.ToString() + "; belge: " + ft.DataRw["belge_no"] + "; islem: " + se.ServiceResult.ToString() + "; desc: " + se.ServiceResultDescription, "_kayit");
                             }
                         }
-                        else if (dsy == Dosya.E_ARSIV)
+                        else if (dsy == Dosya.EArsiv)
                         {
                             // The e-archive upload takes no recipient alias; only the firm code
                             // and an empty extra argument are passed.
@@ -207,7 +207,7 @@ namespace Melnolin
         /// </summary>
         public void YeniFaturaArsivGonderHs(Dosya dsy, string ettn_no, bool onIzle = false)
         {
-            using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(dsy == Dosya.E_FATURA ? GelGid.E_FATURA : GelGid.GIDEN, GibEDurum.HAZIR, ettn_no))
+            using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(dsy == Dosya.EFatura ? GelGid.E_FATURA : GelGid.GIDEN, GibEDurum.HAZIR, ettn_no))
             {
                 Fonksiyon.fn.LogYaz("(E." + dsy + "):" + DateTime.Now.ToString() + "; ekle: " + ef.Rows.Count.ToString(), "_kayit");
                 HizliService wf = new HizliService();
@@ -252,7 +252,7 @@ namespace Melnolin
                         // AppType is 2 for E_FATURA and 3 for everything else. DestinationUrn is
                         // the buyer's posta_kutu alias only for e-invoices and empty for archive
                         // documents. The document is sent as final, not as a draft.
-                        iim.Add(new InputInvoiceModel() { AppType = dsy == Dosya.E_FATURA ? 2 : 3, AppTypeSpecified = true, SourceUrn = P.WsAdres, DestinationIdentifier = im.customer.IdentificationID, DestinationUrn = dsy == Dosya.E_FATURA ? Fonksiyon.fn.StrX(fs["posta_kutu"]) : "", IsDraft = false, IsDraftSpecified = true, IsDraftSend = false, IsDraftSendSpecified = true, UpdateDocument = false, UpdateDocumentSpecified = true, IsPreview = onIzle, IsPreviewSpecified = true, InvoiceModel = im });
+                        iim.Add(new InputInvoiceModel() { AppType = dsy == Dosya.EFatura ? 2 : 3, AppTypeSpecified = true, SourceUrn = P.WsAdres, DestinationIdentifier = im.customer.IdentificationID, DestinationUrn = dsy == Dosya.EFatura ? Fonksiyon.fn.StrX(fs["posta_kutu"]) : "", IsDraft = false, IsDraftSpecified = true, IsDraftSend = false, IsDraftSendSpecified = true, UpdateDocument = false, UpdateDocumentSpecified = true, IsPreview = onIzle, IsPreviewSpecified = true, InvoiceModel = im });
 
                         OutputInvoiceModel[] ois = wf.SendInvoiceModel(iim.ToArray());
 
@@ -311,7 +311,7 @@ namespace Melnolin
                 // The three linked despatch numbers are joined with no separator, exactly as they
                 // are stored.
                 if ((rw.BBelge1 + rw.BBelge2 + rw.BBelge3).Trim().Length > 0) { fb.Note += "Bağlı İrsaliye(ler): " + rw.BBelge1 + rw.BBelge2 + rw.BBelge3 + "\r\n"; }
-                if (dsy == Dosya.E_ARSIV && rw.EfatSatisTip == 1) { fb.Note += "Bu satış internet üzerinden yapılmıştır.\r\n"; }
+                if (dsy == Dosya.EArsiv && rw.EfatSatisTip == 1) { fb.Note += "Bu satış internet üzerinden yapılmıştır.\r\n"; }
                 // Document type 141 never carries its header description into the note.
                 if (rw.Tipi != 141 && rw.Aciklama.Trim().Length > 0) { fb.Note += "Açıklama: " + rw.Aciklama + "\r\n"; }
                 // These two fixed note lines are added only for the configured design code,
@@ -326,7 +326,7 @@ namespace Melnolin
                 fb.UUID = rw.EttnNo;
                 // The scenario number is read through a different enum for archive and for
                 // e-invoice documents, so the same Senaryo value can give a different ProfileID.
-                fb.ProfileID = dsy == Dosya.E_ARSIV ? MelnolinRapor.sen.GetSValue(((GibSenaryoA)rw.Senaryo)) : MelnolinRapor.sen.GetSValue(((GibSenaryoF)rw.Senaryo));
+                fb.ProfileID = dsy == Dosya.EArsiv ? MelnolinRapor.sen.GetSValue(((GibSenaryoA)rw.Senaryo)) : MelnolinRapor.sen.GetSValue(((GibSenaryoF)rw.Senaryo));
                 // A return-type document is always IADE, whatever EfatTip says. Otherwise EfatTip
                 // 1 gives ISTISNA and anything else gives SATIS.
                 fb.InvoiceTypeCode = Fonksiyon.fn.FTipIade((FisTip)Fonksiyon.fn.IntX(rw["tipi"])) ? "IADE" : (rw.EfatTip == 1 ? "ISTISNA" : "SATIS");
@@ -505,7 +505,7 @@ namespace Melnolin
         /// Ticket-based despatch upload. It follows the same steps as YeniFaturaArsivGonder, but
         /// uses the ws_irsaliye service and sends to the posta_kutu_irs alias.
         /// </summary>
-        public void YeniEIrsaliyeGonder(Dosya dsy = Dosya.E_IRSALIYE)
+        public void YeniEIrsaliyeGonder(Dosya dsy = Dosya.EIrsaliye)
         {
             using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(GelGid.E_IRSALIYE, GibEDurum.HAZIR, ""))
             {
@@ -545,7 +545,7 @@ namespace Melnolin
                     {
                         // The folder name is always E_IRSALIYE, whatever dsy is passed in. It must
                         // match the place TxtIrsaliye writes the file.
-                        string fname = Fonksiyon.fn.ExePath() + @"Xml\" + Dosya.E_IRSALIYE + @"\" + P.VallavexKullanici + @"\" + Fonksiyon.fn.StrX(it.DataRw["belge_no"]) + ".xml";
+                        string fname = Fonksiyon.fn.ExePath() + @"Xml\" + Dosya.EIrsaliye + @"\" + P.VallavexKullanici + @"\" + Fonksiyon.fn.StrX(it.DataRw["belge_no"]) + ".xml";
                         Fonksiyon.fn.LogYaz("(E." + dsy + "):" + DateTime.Now.ToString() + "; xml: Başarılı", "_kayit");
 
                         byte[] content = File.ReadAllBytes(fname);
@@ -573,7 +573,7 @@ namespace Melnolin
         /// </summary>
         public void YeniEIrsaliyeGonderHs(bool onIzle)
         {
-            Dosya dsy = Dosya.E_IRSALIYE;
+            Dosya dsy = Dosya.EIrsaliye;
             using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(GelGid.E_IRSALIYE, GibEDurum.HAZIR, ""))
             {
                 Fonksiyon.fn.LogYaz("(E." + dsy + "):" + DateTime.Now.ToString() + "; ekle: " + ef.Rows.Count.ToString(), "_kayit");
@@ -777,7 +777,7 @@ namespace Melnolin
         /// Ticket-based producer-receipt upload. It reads the document through the despatch table
         /// classes, takes no free notes, and sends with "-1" as the final argument.
         /// </summary>
-        public void YeniEMustahsilGonder( Dosya dsy = Dosya.E_MUSTAHSIL)
+        public void YeniEMustahsilGonder( Dosya dsy = Dosya.EMustahsil)
         {
             using (EFaturaFisTb ef = new EFaturaFisTb(sirket).GetEFisListe(GelGid.MUSTAHSIL, GibEDurum.HAZIR, ""))
             {
@@ -804,7 +804,7 @@ namespace Melnolin
 
                         // The folder name is always E_MUSTAHSIL. It must match the place
                         // TxtMustahsil writes the file.
-                        string fname = Fonksiyon.fn.ExePath() + @"Xml\" + Dosya.E_MUSTAHSIL + @"\" + P.VallavexKullanici + @"\" + Fonksiyon.fn.StrX(it.DataRw["belge_no"]) + ".xml";
+                        string fname = Fonksiyon.fn.ExePath() + @"Xml\" + Dosya.EMustahsil + @"\" + P.VallavexKullanici + @"\" + Fonksiyon.fn.StrX(it.DataRw["belge_no"]) + ".xml";
                         byte[] content = File.ReadAllBytes(fname);
 
                         SyteTra.ws_mustahsil.ReceiptPackResult se = wm.SendReceiptData(ticket, SyteTra.ws_mustahsil.File.Xml, content, P.WsFirmaKodu, "-1");
@@ -839,14 +839,14 @@ namespace Melnolin
             // to dsy.
             switch (dsy)
             {
-                case Dosya.E_ARSIV:
-                case Dosya.E_FATURA:
+                case Dosya.EArsiv:
+                case Dosya.EFatura:
                     ws = new SyteTra.ws_fatura.IntegrationService();
                     break;
-                case Dosya.E_IRSALIYE:
+                case Dosya.EIrsaliye:
                     ws = new SyteTra.ws_irsaliye.IntegrationService();
                     break;
-                case Dosya.E_MUSTAHSIL:
+                case Dosya.EMustahsil:
                     ws = new SyteTra.ws_mustahsil.IntegrationService();
                     break;
             }
@@ -865,22 +865,22 @@ namespace Melnolin
 
 
             byte[] content = File.ReadAllBytes(fname);
-            if (dsy == Dosya.E_FATURA)
+            if (dsy == Dosya.EFatura)
             {
                 EnvelopeStateResult se = ((SyteTra.ws_fatura.IntegrationService)ws).SendXmlInvoice(ticket, content, P.WsFirmaKodu, "", posta_kutu);
                 if (se.ServiceResult == Result.Error) { sirket.S.SetMesaj(F.KAPALI_FRM, B.MESAJ, M.MESAJ47, new object[] { "@1", " Kod:" + se.ErrorCode.ToString() + "; Açıklama: " + se.ServiceResultDescription }); return sirket.S; }
             }
-            else if (dsy == Dosya.E_ARSIV)
+            else if (dsy == Dosya.EArsiv)
             {
                 EArchiveStateResult se = ((SyteTra.ws_fatura.IntegrationService)ws).SendEArchiveData(ticket, SyteTra.ws_fatura.File.Xml, content, P.WsFirmaKodu, "");
                 if (se.ServiceResult == Result.Error) { sirket.S.SetMesaj(F.KAPALI_FRM, B.MESAJ, M.MESAJ47, new object[] { "@1", " Kod:" + se.ErrorCode.ToString() + "; Açıklama: " + se.ServiceResultDescription }); return sirket.S; }
             }
-            else if (dsy == Dosya.E_IRSALIYE)
+            else if (dsy == Dosya.EIrsaliye)
             {
                 SyteTra.ws_irsaliye.EnvelopeStateResult se = ((SyteTra.ws_irsaliye.IntegrationService)ws).SendDespatchData(ticket, SyteTra.ws_irsaliye.FileType.Xml, content, P.WsFirmaKodu, "", posta_kutu);
                 if (se.ServiceResult == SyteTra.ws_irsaliye.Result.Error) { sirket.S.SetMesaj(F.KAPALI_FRM, B.MESAJ, M.MESAJ47, new object[] { "@1", " Kod:" + se.ErrorCode.ToString() + "; Açıklama: " + se.ServiceResultDescription }); return sirket.S; }
             }
-            else if (dsy == Dosya.E_MUSTAHSIL)
+            else if (dsy == Dosya.EMustahsil)
             {
                 SyteTra.ws_mustahsil.ReceiptPackResult se = ((SyteTra.ws_mustahsil.IntegrationService)ws).SendReceiptData(ticket, SyteTra.ws_mustahsil.File.Xml, content, P.WsFirmaKodu, "-1");
                 if (se.ServiceResult == SyteTra.ws_mustahsil.Result.Error) { sirket.S.SetMesaj(F.KAPALI_FRM, B.MESAJ, M.MESAJ47, new object[] { "@1", " Kod:" + se.ErrorCode.ToString() + "; Açıklama: " + se.ServiceResultDescription }); return sirket.S; }
@@ -1485,7 +1485,7 @@ namespace Melnolin
                 foreach (DataRow rw in ef.Rows)
                 {
                     SyteTra.ws_irsaliye.AcceptOrRejectDespatchResponseResult se;
-                    if (edurum == GibEDurum.TAMAMLANDI) se = wf.AcceptDespatch(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "", "");
+                    if (edurum == GibEDurum.Tamam) se = wf.AcceptDespatch(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "", "");
                     else se = wf.RejectDespatch(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "", "");
 
                     if (se.ServiceResult == SyteTra.ws_irsaliye.Result.Error) { Fonksiyon.fn.LogYaz("(E.Durum):" + DateTime.Now.ToString() + "; belge: " + rw["fatura_no"] + "; err: " + se.ErrorCode.ToString() + "; desc: " + se.ServiceResultDescription, "_kayit"); continue; }
@@ -1523,7 +1523,7 @@ namespace Melnolin
                     r.GibKod = (short)sf.StatusCode;
                     r.GibBilgi = sf.StatusDescription;
 
-                    if ((edurum == GibEDurum.TAMAMLANDI && sf.StatusCode == 9987) || (edurum == GibEDurum.RET && sf.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
+                    if ((edurum == GibEDurum.Tamam && sf.StatusCode == 9987) || (edurum == GibEDurum.Red && sf.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
                     else if (sf.Profileid == "TEMELFATURA") { r.EDurum = 7; } // temelfatura tamamlandı
 
                     Fonksiyon.fn.LogYaz("(E.Incele):" + DateTime.Now.ToString() + "; belge: " + r["fatura_no"] + "; islem: " + sf.StatusCode.ToString() + "; desc: " + sf.StatusDescription, "_kayit");
@@ -1550,7 +1550,7 @@ namespace Melnolin
                     SendApplicationResponse sar = new SendApplicationResponse();
                     sar.AppType = 1; sar.AppTypeSpecified = true;
                     // Any state other than TAMAMLANDI is sent as RED.
-                    sar.ResponseCode = edurum == GibEDurum.TAMAMLANDI ? "KABUL" : "RED";
+                    sar.ResponseCode = edurum == GibEDurum.Tamam ? "KABUL" : "RED";
 
                     foreach (DataRow rw in ef.Rows)
                     {
@@ -1575,7 +1575,7 @@ namespace Melnolin
                     foreach (DataRow rw in ef.Rows)
                     {
                         SyteTra.ws_fatura.ResponseResult se;
-                        if (edurum == GibEDurum.TAMAMLANDI) se = wf.AcceptInvoice(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]));
+                        if (edurum == GibEDurum.Tamam) se = wf.AcceptInvoice(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]));
                         else se = wf.RejectInvoice(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "Fatura İptali");
 
                         // Only an explicit Successful result counts. Anything else is logged and
@@ -1612,7 +1612,7 @@ namespace Melnolin
                     r.GibKod = (short)se.StatusCode;
                     r.GibBilgi = se.StatusDescription;
 
-                    if ((edurum == GibEDurum.TAMAMLANDI && se.StatusCode == 9987) || (edurum == GibEDurum.RET && se.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
+                    if ((edurum == GibEDurum.Tamam && se.StatusCode == 9987) || (edurum == GibEDurum.Red && se.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
                     else if (se.Profileid == "TEMELFATURA") { r.EDurum = 7; } // temelfatura tamamlandı
                     ef.Guncelle();
 
@@ -1631,7 +1631,7 @@ namespace Melnolin
             {
                 if (gx.GetRow().Table.Key != "fis" || gx.GetRow().RowType != Janus.Windows.GridEX.RowType.Record) { continue; }
                 DataRow r = ((DataRowView)gx.GetRow().DataRow).Row;
-                if ((GibEDurum)r["e_durum"] == GibEDurum.YENI) { sirket.UpdateCmd("UPDATE tb_efatura_fis SET e_durum=@e_durum WHERE uuid_no=@uuid_no", new object[] { "@e_durum", (byte)edurum, "@uuid_no", r["uuid_no"] }); }
+                if ((GibEDurum)r["e_durum"] == GibEDurum.Yeni) { sirket.UpdateCmd("UPDATE tb_efatura_fis SET e_durum=@e_durum WHERE uuid_no=@uuid_no", new object[] { "@e_durum", (byte)edurum, "@uuid_no", r["uuid_no"] }); }
             }
         }
 
@@ -1834,9 +1834,9 @@ namespace Melnolin
             {
                 // ws must be the client type that belongs to dsy, or the cast throws. E_MUSTAHSIL
                 // uses GetFormsAuthenticationToken instead of ...Ticket.
-                if (dsy == Dosya.E_FATURA || dsy == Dosya.E_ARSIV) tokenId = ((SyteTra.ws_fatura.IntegrationService)ws).GetFormsAuthenticationTicket(P.WsFirmaKodu, P.WsKullanici, P.WsSifre);
-                else if (dsy == Dosya.E_IRSALIYE) tokenId = ((SyteTra.ws_irsaliye.IntegrationService)ws).GetFormsAuthenticationTicket(P.WsFirmaKodu, P.WsKullanici, P.WsSifre);
-                else if (dsy == Dosya.E_MUSTAHSIL) tokenId = ((SyteTra.ws_mustahsil.IntegrationService)ws).GetFormsAuthenticationToken(P.WsFirmaKodu, P.WsKullanici, P.WsSifre);
+                if (dsy == Dosya.EFatura || dsy == Dosya.EArsiv) tokenId = ((SyteTra.ws_fatura.IntegrationService)ws).GetFormsAuthenticationTicket(P.WsFirmaKodu, P.WsKullanici, P.WsSifre);
+                else if (dsy == Dosya.EIrsaliye) tokenId = ((SyteTra.ws_irsaliye.IntegrationService)ws).GetFormsAuthenticationTicket(P.WsFirmaKodu, P.WsKullanici, P.WsSifre);
+                else if (dsy == Dosya.EMustahsil) tokenId = ((SyteTra.ws_mustahsil.IntegrationService)ws).GetFormsAuthenticationToken(P.WsFirmaKodu, P.WsKullanici, P.WsSifre);
 
                 if (tokenId.Length > 0) { break; }
                 Thread.Sleep(10);
@@ -2029,7 +2029,7 @@ namespace Melnolin
                     if (ef.KayitVar == true)
                     {
                         efr.GibBilgi = "Fatura Ret";
-                        efr.EDurum = (byte)GibEDurum.RET;
+                        efr.EDurum = (byte)GibEDurum.Red;
                         ef.Guncelle();
                     }
                 }
@@ -2083,7 +2083,7 @@ namespace Melnolin
                     if (ef.KayitVar == true && efr.GibKod == 25)
                     {
                         efr.GibBilgi = "Fatura Kabul";
-                        efr.EDurum = (byte)GibEDurum.TAMAMLANDI;
+                        efr.EDurum = (byte)GibEDurum.Tamam;
                         ef.Guncelle();
                     }
                 }
@@ -2101,20 +2101,20 @@ namespace Melnolin
         /// opens it with the shell's default viewer. The local row is flagged as printed (EFatYaz =
         /// 1) whether or not a PDF was received.
         /// </summary>
-        public Sonuc XmlPdfGoster(string ftip, string ettn_no, Dosya dsy = Dosya.E_FATURA, bool ihrac_doviz = false)
+        public Sonuc XmlPdfGoster(string ftip, string ettn_no, Dosya dsy = Dosya.EFatura, bool ihrac_doviz = false)
         {
             sirket.S = new Sonuc();
             SoapHttpClientProtocol ws = null;
             switch (dsy)
             {
-                case Dosya.E_ARSIV:
-                case Dosya.E_FATURA:
+                case Dosya.EArsiv:
+                case Dosya.EFatura:
                     ws = new SyteTra.ws_fatura.IntegrationService();
                     break;
-                case Dosya.E_IRSALIYE:
+                case Dosya.EIrsaliye:
                     ws = new SyteTra.ws_irsaliye.IntegrationService();
                     break;
-                case Dosya.E_MUSTAHSIL:
+                case Dosya.EMustahsil:
                     ws = new SyteTra.ws_mustahsil.IntegrationService();
                     break;
             }
@@ -2132,12 +2132,12 @@ namespace Melnolin
 
                 // Export or foreign-currency archive documents are fetched through the e-invoice
                 // PDF call, matching the way they were sent.
-                if (dsy == Dosya.E_FATURA | ihrac_doviz)
+                if (dsy == Dosya.EFatura | ihrac_doviz)
                 {
                     InvoiceInfoResult isr = ((SyteTra.ws_fatura.IntegrationService)ws).GetInvoicePDF(ticket, ettn_no);
                     using (FileStream fs = new FileStream(rd, FileMode.Create, FileAccess.Write)) { fs.Write(isr.ReturnValue, 0, isr.ReturnValue.Length); }
                 }
-                else if (dsy == Dosya.E_ARSIV)
+                else if (dsy == Dosya.EArsiv)
                 {
                     InvoiceInfoResult isr = ((SyteTra.ws_fatura.IntegrationService)ws).GetEArchiveInvoice(ticket, ettn_no, "UUID", "PDF");
                     if (isr.ReturnValue != null)
@@ -2145,7 +2145,7 @@ namespace Melnolin
                         using (FileStream fs = new FileStream(rd, FileMode.Create, FileAccess.Write)) { fs.Write(isr.ReturnValue, 0, isr.ReturnValue.Length); }
                     }
                 }
-                else if (dsy == Dosya.E_IRSALIYE)
+                else if (dsy == Dosya.EIrsaliye)
                 {
                     // ftip "EIrsaliyeAlis" fetches an incoming despatch; any other value fetches
                     // an outgoing one.
@@ -2157,7 +2157,7 @@ namespace Melnolin
                         using (FileStream fs = new FileStream(rd, FileMode.Create, FileAccess.Write)) { fs.Write(di.ReturnValue, 0, di.ReturnValue.Length); }
                     }
                 }
-                else if (dsy == Dosya.E_MUSTAHSIL)
+                else if (dsy == Dosya.EMustahsil)
                 {
                     SyteTra.ws_mustahsil.ReceiptInfoResult isr = ((SyteTra.ws_mustahsil.IntegrationService)ws).GetReceipt(ticket, ettn_no, "UUID", "PDF");
                     if (isr.ReturnValue != null)
@@ -2201,22 +2201,22 @@ namespace Melnolin
 
             try
             {
-                if (dsy == Dosya.E_FATURA)
+                if (dsy == Dosya.EFatura)
                 {
                     DocumentContent dc = ws.GetDocumentFile(app, true, ettn_no, "PDF",false, true);
                     using (FileStream fs = new FileStream(rd, FileMode.Create, FileAccess.Write)) { fs.Write(dc.DocumentFile, 0, dc.DocumentFile.Length); }
                 }
-                else if (dsy == Dosya.E_ARSIV)
+                else if (dsy == Dosya.EArsiv)
                 {
                     DocumentContent dc = ws.GetDocumentFile(app, true, ettn_no, "PDF", false, true);
                     using (FileStream fs = new FileStream(rd, FileMode.Create, FileAccess.Write)) { fs.Write(dc.DocumentFile, 0, dc.DocumentFile.Length); }
                 }
-                else if (dsy == Dosya.E_IRSALIYE)
+                else if (dsy == Dosya.EIrsaliye)
                 {
                     DocumentContent dc = ws.GetDocumentFile(app, true, ettn_no, "PDF", false, true);
                     using (FileStream fs = new FileStream(rd, FileMode.Create, FileAccess.Write)) { fs.Write(dc.DocumentFile, 0, dc.DocumentFile.Length); }
                 }
-                else if (dsy == Dosya.E_MUSTAHSIL)
+                else if (dsy == Dosya.EMustahsil)
                 {
                     DocumentContent dc = ws.GetDocumentFile( 7, true, ettn_no, "PDF", false, true);
                     using (FileStream fs = new FileStream(rd, FileMode.Create, FileAccess.Write)) { fs.Write(dc.DocumentFile, 0, dc.DocumentFile.Length); }

@@ -98,9 +98,9 @@ namespace Melnolin
                     if (P.WsFirmaKodu == "")
                     {
                         this.efat.YeniGibGonder(this.grdGrid.SelectedItems);
-                        this.efat.YeniFaturaArsivGonderHs(Dosya.Satis, fn.StrX(this.grdGrid.GetValue("uuid_no")), false);
+                        this.efat.YeniFaturaArsivGonderHs(Dosya.EArsiv, fn.StrX(this.grdGrid.GetValue("uuid_no")), false);
                     }
-                    else if (!this.efat.GidenDurum(Dosya.Satis, fn.StrX(this.grdGrid.GetValue("uuid_no")), fn.StrX(this.grdGrid.GetValue("belge_no")), "").Devam)
+                    else if (!this.efat.GidenDurum(Dosya.EArsiv, fn.StrX(this.grdGrid.GetValue("uuid_no")), fn.StrX(this.grdGrid.GetValue("belge_no")), "").Devam)
                     {
                         new frmMBox(this.sirket.S).ShowDialog();
                     }
@@ -210,11 +210,11 @@ namespace Melnolin
                 {
                     // islendi is true when Devam is false, and that is what triggers the message
                     // box below.
-                    islendi = !this.efat.XmlPdfGosterHs("EArsivFatura", fn.StrX(drow["ettn_no"]), Dosya.Satis, 3).Devam;
+                    islendi = !this.efat.XmlPdfGosterHs("EArsivFatura", fn.StrX(drow["ettn_no"]), Dosya.EArsiv, 3).Devam;
                 }
                 else
                 {
-                    islendi = !this.efat.XmlPdfGoster("EArsivFatura", fn.StrX(drow["ettn_no"]), Dosya.Satis, senaryo3).Devam;
+                    islendi = !this.efat.XmlPdfGoster("EArsivFatura", fn.StrX(drow["ettn_no"]), Dosya.EArsiv, senaryo3).Devam;
                 }
                 if (islendi)
                 {
@@ -248,11 +248,11 @@ namespace Melnolin
             {
                 // The final argument is true only for preview, so the Hs path receives preview as
                 // a flag rather than skipping the call.
-                this.efat.YeniFaturaArsivGonderHs(Dosya.Satis, "", sender == this.btnOnizle);
+                this.efat.YeniFaturaArsivGonderHs(Dosya.EArsiv, "", sender == this.btnOnizle);
             }
             else if (sender == this.btnGib)
             {
-                this.efat.YeniFaturaArsivGonder(Dosya.Satis);
+                this.efat.YeniFaturaArsivGonder(Dosya.EArsiv);
             }
             // Only the pending status is inspected after a send. Delivered and cancelled rows are
             // refreshed by btnYenile_Click.
@@ -366,7 +366,7 @@ namespace Melnolin
                 };
                 return;
             }
-            if (durum == GibEDurum.Basarili)
+            if (durum == GibEDurum.BASARILI)
             {
                 e.Row.RowStyle = new GridEXFormatStyle
                 {

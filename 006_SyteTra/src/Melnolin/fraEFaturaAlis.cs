@@ -177,7 +177,7 @@ namespace Melnolin
 
                 // An empty WsFirmaKodu picks XmlPdfGosterHs, any other value picks XmlPdfGoster;
                 // when the result's Devam is false a message box is shown.
-                if (VelroVia.P.WsFirmaKodu == "" ? !efat.XmlPdfGosterHs("EFaturaAlis", dr["uuid_no"].StrX(), Dosya.Gib).Devam : !efat.XmlPdfGoster("EFaturaAlis", dr["uuid_no"].StrX(), Dosya.Gib).Devam)
+                if (VelroVia.P.WsFirmaKodu == "" ? !efat.XmlPdfGosterHs("EFaturaAlis", dr["uuid_no"].StrX(), Dosya.EFatura).Devam : !efat.XmlPdfGoster("EFaturaAlis", dr["uuid_no"].StrX(), Dosya.EFatura).Devam)
                     new frmMBox(sirket.S).ShowDialog();
 
                 base.DataGoster();
@@ -199,9 +199,9 @@ namespace Melnolin
             thr.Start();
             // Three calls run in a fixed order with the same status: the selected grid items
             // first, then the status-only overload, then YEFaturaGelenIncele.
-            efat.YEFaturaGelenDurum(grdGrid.SelectedItems, GibEDurum.Onaylandı);
-            efat.YEFaturaGelenDurum(GibEDurum.Onaylandı);
-            efat.YEFaturaGelenIncele(GibEDurum.Onaylandı);
+            efat.YEFaturaGelenDurum(grdGrid.SelectedItems, GibEDurum.Kabul);
+            efat.YEFaturaGelenDurum(GibEDurum.Kabul);
+            efat.YEFaturaGelenIncele(GibEDurum.Kabul);
 
             base.DataGoster();
             // The list is reloaded so the grid shows the statuses just written.

@@ -189,7 +189,7 @@ namespace Melnolin
 			thread.Start();
 			// Needs a current row; with an empty grid CurrentRow is null and this line throws.
 			DataRow row = ((DataRowView)grdGrid.CurrentRow.DataRow).Row;
-			Sonuc fArg = efat.XmlPdfGoster("EFaturaSatis", fn.StrX(row["ettn_no"]), Dosya.E_FATURA, ihrac_doviz: false);
+			Sonuc fArg = efat.XmlPdfGoster("EFaturaSatis", fn.StrX(row["ettn_no"]), Dosya.EFatura, ihrac_doviz: false);
 			if (!fArg.Devam)
 			{
 				new frmMBox(sirket.S).ShowDialog();
@@ -306,7 +306,7 @@ namespace Melnolin
 					FontBold = TriState.True
 				});
 			}
-			else if (gibEDurum == GibEDurum.ONAYLANDI)
+			else if (gibEDurum == GibEDurum.Kabul)
 			{
 				e.Row.RowStyle = (value ? new GridEXFormatStyle
 				{
@@ -339,7 +339,7 @@ namespace Melnolin
 					FontBold = TriState.True
 				});
 			}
-			else if (gibEDurum == GibEDurum.REDDEDILDI)
+			else if (gibEDurum == GibEDurum.Red)
 			{
 				e.Row.RowStyle = (value ? new GridEXFormatStyle
 				{

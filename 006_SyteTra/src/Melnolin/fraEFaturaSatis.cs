@@ -71,8 +71,8 @@ namespace Melnolin {
 					// btnPdf_Click and in btnGib_Click. A non-empty one selects the other calls.
 					if (P.WsFirmaKodu == "") {
 						efat.YeniGibGonder(grdGrid.SelectedItems);
-						efat.YeniFaturaArsivGonderHs(Dosya.EFatSatis, grdGrid.GetValue("uuid_no").StrX());
-					} else if (!efat.GidenDurum(Dosya.EFatSatis, grdGrid.GetValue("uuid_no").StrX(), grdGrid.GetValue("belge_no").StrX()).Devam) {
+						efat.YeniFaturaArsivGonderHs(Dosya.EFatura, grdGrid.GetValue("uuid_no").StrX());
+					} else if (!efat.GidenDurum(Dosya.EFatura, grdGrid.GetValue("uuid_no").StrX(), grdGrid.GetValue("belge_no").StrX()).Devam) {
 						new frmMBox(sirket.S).ShowDialog();
 					}
 				}
@@ -131,7 +131,7 @@ namespace Melnolin {
 				DataRow dr = ((DataRowView)grdGrid.CurrentRow.DataRow).Row;
 				// A failed PDF display is reported through frmMBox. The grid is refreshed either
 				// way.
-				if (P.WsFirmaKodu == "" ? !efat.XmlPdfGosterHs("EFaturaSatis", dr["ettn_no"].StrX(), Dosya.EFatSatis, 2).Devam : !efat.XmlPdfGoster("EFaturaSatis", dr["ettn_no"].StrX(), Dosya.EFatSatis).Devam) new frmMBox(sirket.S).ShowDialog();
+				if (P.WsFirmaKodu == "" ? !efat.XmlPdfGosterHs("EFaturaSatis", dr["ettn_no"].StrX(), Dosya.EFatura, 2).Devam : !efat.XmlPdfGoster("EFaturaSatis", dr["ettn_no"].StrX(), Dosya.EFatura).Devam) new frmMBox(sirket.S).ShowDialog();
 				DataGoster();
 				btnPdf.Enabled = true;
 			}
@@ -151,8 +151,8 @@ namespace Melnolin {
 			// When WsFirmaKodu is empty, preview and send take the same path and differ only in
 			// the flag passed here. Otherwise only btnGib reaches YeniFaturaArsivGonder, while
 			// preview still runs YeniGibGonder above.
-			if (P.WsFirmaKodu == "") efat.YeniFaturaArsivGonderHs(Dosya.EFatSatis, "", sender == btnOnizle ? true : false);
-			else if (sender == btnGib) efat.YeniFaturaArsivGonder(Dosya.EFatSatis);
+			if (P.WsFirmaKodu == "") efat.YeniFaturaArsivGonderHs(Dosya.EFatura, "", sender == btnOnizle ? true : false);
+			else if (sender == btnGib) efat.YeniFaturaArsivGonder(Dosya.EFatura);
 			// Sending is followed by a status check of the Gonderilecek invoices, so the reloaded
 			// grid reflects the outcome.
 			efat.YeniEFaturaIncele(GibEDurum.Gonderilecek);
@@ -206,13 +206,13 @@ namespace Melnolin {
 			// A status that matches none of the branches below leaves the row unstyled.
 			GibEDurum eDur = (GibEDurum)e.Row.Cells["e_durum"].Value.ByteX();
 			bool efat_yaz = e.Row.Cells["efat_yaz"].Value.BlnX();
-			if (eDur == GibEDurum.Gonderilecek || eDur == GibEDurum.Gonderildi) {
+			if (eDur == GibEDurum.Gonderilecek || eDur == GibEDurum.GONDERILDI) {
 				// In every status, rows with efat_yaz false get the lighter colour and, except for
 				// OnayHata, bold text. Printed rows are shown plainer.
 				e.Row.RowStyle = efat_yaz == false ? new GridEXFormatStyle() { ForeColor = System.Drawing.Color.Blue, FontBold = TriState.True } : new GridEXFormatStyle() { ForeColor = System.Drawing.Color.DarkBlue };
 			} else if (eDur == GibEDurum.OnayHata) {
 				e.Row.RowStyle = efat_yaz == false ? new GridEXFormatStyle() { ForeColor = System.Drawing.Color.Green } : new GridEXFormatStyle() { ForeColor = System.Drawing.Color.DarkGreen };
-			} else if (eDur == GibEDurum.Onaylandi) {
+			} else if (eDur == GibEDurum.Kabul) {
 				e.Row.RowStyle = efat_yaz == false ? new GridEXFormatStyle() { ForeColor = System.Drawing.Color.Green, FontBold = TriState.True } : new GridEXFormatStyle() { ForeColor = System.Drawing.Color.DarkGreen, FontBold = TriState.True };
 			} else if (eDur == GibEDurum.GonderiHata) {
 				e.Row.RowStyle = efat_yaz == false ? new GridEXFormatStyle() { ForeColor = System.Drawing.Color.Red, FontBold = TriState.True } : new GridEXFormatStyle() { ForeColor = System.Drawing.Color.Red };

@@ -172,7 +172,7 @@ namespace Melnolin
                 // With an empty P.WsFirmaKodu the note is opened through XmlPdfGosterHs, otherwise
                 // through XmlPdfGoster. In both cases a false Devam shows a message box built from
                 // sirket.S.
-                if ((P.WsFirmaKodu == "" ? !efat.XmlPdfGosterHs("EIrsaliyeAlis", dr["uuid_no"].StrX(), Dosya.PDF, 4).Devam : !efat.XmlPdfGoster("EIrsaliyeAlis", dr["uuid_no"].StrX(), Dosya.PDF, false).Devam))
+                if ((P.WsFirmaKodu == "" ? !efat.XmlPdfGosterHs("EIrsaliyeAlis", dr["uuid_no"].StrX(), Dosya.EIrsaliye, 4).Devam : !efat.XmlPdfGoster("EIrsaliyeAlis", dr["uuid_no"].StrX(), Dosya.EIrsaliye, false).Devam))
                     new frmMBox(sirket.S).ShowDialog();
                 DataGoster();
                 btnPdf.Enabled = true;

@@ -23,8 +23,8 @@ namespace EvdeRo
             string rFile = sirket.AnaDizin + sirket.TMakbuz + "VallavexPos\\" + frxAdi + ".frz";
             using (MakbuzFrz makbuzFrz = new MakbuzFrz(rFile, null, fisDatFiltre, cariTb, (FisTip)761, sirket))
             {
-                // The template prints in Epson mode only when P.FrzAktif is EH.E.
-                makbuzFrz.FxEpson = (P.FrzAktif == EH.E);
+                // The template prints in Epson mode only when P.FrzAktif is EH.Evet.
+                makbuzFrz.FxEpson = (P.FrzAktif == EH.Evet);
                 makbuzFrz.FxYazici = P.HizliYazici;
                 makbuzFrz.Makbuz(ytip, false);
             }
@@ -110,7 +110,7 @@ namespace EvdeRo
             // An e-invoice, e-archive or e-retail document has to be opened with
             // StartSaleWithInvoice and closed later with EndSaleWithInvoice through BelgeYazdir. A
             // plain sale is started and closed without it.
-            bool faturali = Cari.AktifBelge == AktifBelge.eFatura || Cari.AktifBelge == AktifBelge.eArsiv || Cari.AktifBelge == AktifBelge.ePerakende;
+            bool faturali = Cari.AktifBelge == AktifBelge.EFatura || Cari.AktifBelge == AktifBelge.EArsiv || Cari.AktifBelge == AktifBelge.ePerakende;
             Fonksiyon.fn.LogYaz("(II01)" + DateTime.Now.ToString() + ";" + Cari.AktifBelge.ToString(), "Inpos");
             inposExtError = ((!faturali) ? Inpos.InposExt.StartSale(timeout) : Inpos.InposExt.StartSaleWithInvoice(timeout));
             Fonksiyon.fn.LogYaz("(II02)" + DateTime.Now.ToString() + ";" + inposExtError.ToString(), "Inpos");
@@ -571,7 +571,7 @@ namespace EvdeRo
                 Cari.TCVKNo = "11111111111";
             }
             Inpos.InposInvoiceData data = default(Inpos.InposInvoiceData);
-            InvoiceType invoiceType = ((Cari.AktifBelge == AktifBelge.eFatura) ? InvoiceType.eFatura : ((Cari.AktifBelge == AktifBelge.eArsiv) ? InvoiceType.eArsiv : InvoiceType.ePerakende));
+            InvoiceType invoiceType = ((Cari.AktifBelge == AktifBelge.EFatura) ? InvoiceType.eFatura : ((Cari.AktifBelge == AktifBelge.EArsiv) ? InvoiceType.eArsiv : InvoiceType.ePerakende));
             data.invoiceType = invoiceType;
             // A 10-digit number is sent as a tax number (EFatura) and any other length as a
             // personal identity number (TCKN).

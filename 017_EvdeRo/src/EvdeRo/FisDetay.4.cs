@@ -33,9 +33,9 @@ namespace EvdeRo
 				int bll = Fonksiyon.fn.IntX(Fonksiyon.fn.RightX(Cari.BelgeNo, Cari.BelgeNo.Length - 3, '0'));
 				rc = arc.billInfoReceipt(Cari.TCVKNo, Fonksiyon.fn.LeftX(Cari.BelgeNo, 2, '0'), bll);
 			}
-			else if (Cari.AktifBelge == AktifBelge.e_Fatura)
+			else if (Cari.AktifBelge == AktifBelge.EFatura)
 				rc = arc.e_BillInfoReceipt(Cari.TCVKNo, dispatchSelection.NONE);
-			else if (Cari.AktifBelge == AktifBelge.e_Arsiv)
+			else if (Cari.AktifBelge == AktifBelge.EArsiv)
 			{
 				// An e-archive receipt needs an identity number, so an empty one is replaced by
 				// the generic eleven-digit number. This also changes Cari.TCVKNo for later use.
@@ -566,7 +566,7 @@ namespace EvdeRo
 				{
 					Kodu = Fonksiyon.fn.StrX(dr["refkodu"])
 					, Adi = Fonksiyon.fn.StrX(dr["aciklama"])
-					, Resim = Fonksiyon.fn.MemoResim(P.RposEkran == EH.E ? dr["resim"] : null)
+					, Resim = Fonksiyon.fn.MemoResim(P.RposEkran == EH.Evet ? dr["resim"] : null)
 				});
 
 			return ret;
@@ -583,7 +583,7 @@ namespace EvdeRo
 					, Adi = dr.StokAdi
 					, Fiyat = dr.SatisFiyat
 					, Birim = P.EFirma == EYazilim.Sislemen ? dr.OzelKoduS : dr.BirimKodu
-					, Resim = Fonksiyon.fn.MemoResim(P.RposEkran == EH.E ? (sirket.GetirCmd("SELECT TOP(1) dosya FROM te_arsiv with(nolock) WHERE refno=@refno ORDER BY arefno", "@refno", dr.Stokno)) : null)
+					, Resim = Fonksiyon.fn.MemoResim(P.RposEkran == EH.Evet ? (sirket.GetirCmd("SELECT TOP(1) dosya FROM te_arsiv with(nolock) WHERE refno=@refno ORDER BY arefno", "@refno", dr.Stokno)) : null)
 				});
 
 			return ret;

@@ -49,7 +49,7 @@ namespace EvdeRo
                 rw["ia_tip"] = NI.Normal;
                 rw["gc_tip"] = VelroVia.GC.Girdi;
                 rw["ekleme_tarih"] = fn.TarihSaatX();
-                rw["fiyat_gir"] = EH.Hay;
+                rw["fiyat_gir"] = EH.Hayir;
                 rw["stokno"] = skrw["stokno"];
                 rw["stok_kodu"] = skrw["stok_kodu"];
                 rw["stok_adi"] = skrw["stok_adi"];
@@ -434,7 +434,7 @@ namespace EvdeRo
             BsDetay.EndEdit(); fds.DetayD.Guncelle();
         }
 
-        public void AdisyonYazdir(Yazici ytip, string frxAdi, EH kayit = EH.Hay)
+        public void AdisyonYazdir(Yazici ytip, string frxAdi, EH kayit = EH.Hayir)
         {
             DataTableM tbm = new(sirket);
             tbm.cmdSQL = "SELECT * FROM vw_fis_detay with(nolock) WHERE tipi= @tipi AND fisno= @fisno AND kayit= " + ((int)kayit).ToString() + " AND dr_tip in (" + (byte)SatirTip.Stok + ", " + (byte)SatirTip.Manuel + ", " + (byte)SatirTip.Slayt + ")";
@@ -476,7 +476,7 @@ namespace EvdeRo
             }
         }
 
-        public void SiparisYazdir(Yazici ytip, string frxAdi, EH ipt = EH.Hay)
+        public void SiparisYazdir(Yazici ytip, string frxAdi, EH ipt = EH.Hayir)
         {
             DataTableM tbs = new(sirket, "yazici", "SELECT * FROM tb_yazici with(nolock) WHERE adisyon= 0");
             tbs.Getir();

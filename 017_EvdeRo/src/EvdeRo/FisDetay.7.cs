@@ -318,7 +318,7 @@ namespace EvdeRo
             return fn.IntX(sirket.GetirCmd(true,
                 "SELECT COUNT(fisno)adet FROM te_fis_detay with(nolock) WHERE "
                 + " posno=@posno AND tipi<>@tipi AND entegre=@entegre AND kayit=@kayit AND dr_tip in (@d1,@d2,@d3)",
-                "@posno", P.AktifPos, "@tipi", FisTip.SatisIade, "@entegre", EH.H, "@kayit", EH.E, "@d1", SatirTip.Satis
+                "@posno", P.AktifPos, "@tipi", FisTip.SatisIade, "@entegre", EH.Hayir, "@kayit", EH.Evet, "@d1", SatirTip.Satis
                 , "@d2", SatirTip.Paketleme, "@d3", SatirTip.Aciklama));
         }
 
@@ -327,7 +327,7 @@ namespace EvdeRo
             return fn.IntX(sirket.GetirCmd(true,
                 "SELECT COUNT(fisno)adet FROM te_fis_detay with(nolock) WHERE "
                 + " posno=@posno AND tipi<>@tipi AND aktarim=@aktarim AND kayit=@kayit AND dr_tip NOT in (@d1,@d2)", "@posno", P.AktifPos
-                , "@tipi", FisTip.SatisIade, "@aktarim", EH.H, "@kayit", EH.E, "@d1", SatirTip.Bekleyen, "@d2", SatirTip.OdemeBekliyor));
+                , "@tipi", FisTip.SatisIade, "@aktarim", EH.Hayir, "@kayit", EH.Evet, "@d1", SatirTip.Bekleyen, "@d2", SatirTip.OdemeBekliyor));
         }
 
         public Int32 ArayanOku()
@@ -475,11 +475,11 @@ namespace EvdeRo
                         item.ettn_no = fn.StrX(BI["ettn_no"]);
                         item.sip_fisno = fn.IntX(BI["sip_fisno"]);
                         item.satir_not = fn.StrX(BI["satir_not"]);
-                        item.aktarim = (byte)EH.H;
-                        item.entegre = (byte)EH.H;
+                        item.aktarim = (byte)EH.Hayir;
+                        item.entegre = (byte)EH.Hayir;
                         // Flags are cleared so the copy counts as unsent, unintegrated and
                         // unsaved.
-                        item.kayit = (byte)EH.H;
+                        item.kayit = (byte)EH.Hayir;
                     }
 
                     // All rows are inserted in one transaction, so a failure rolls back the whole

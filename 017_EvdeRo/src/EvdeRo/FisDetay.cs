@@ -140,7 +140,7 @@ namespace EvdeRo
 
             // The device interface and request and response members exist only for the VERIFONE
             // setting; with any other setting they stay null.
-            if (P.AkilliIslem == AkilliIslem.VERIFONE)
+            if (P.AkilliIslem == AkilliIslem.Verifone)
             {
                 ei = new EcrInterface();
                 ei.SetDeviceInfo("VERIFONE", "EXTDEVICEDLL", "000201");

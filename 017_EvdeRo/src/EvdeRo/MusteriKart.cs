@@ -36,7 +36,7 @@ namespace EvdeRo
             // row added afterwards starts as a customer with an open account.
             kartDs.CariDat.Bosalt();
             kartDs.CariDat.Columns["kart_tip"].DefaultValue = CaKartTip.Musteri;
-            kartDs.CariDat.Columns["acik_hesap"].DefaultValue = EH.E;
+            kartDs.CariDat.Columns["acik_hesap"].DefaultValue = EH.Evet;
             kartDs.AdresDat.Bosalt();
             kartDs.AciklamaDat.Bosalt();
             kartDs.CariTelefonDat.Bosalt();

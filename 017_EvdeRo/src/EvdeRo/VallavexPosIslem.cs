@@ -92,7 +92,7 @@ namespace EvdeRo
             DataTableM dt1 = new DataTableM(sirket);
             // In the Logo variants, dt1 collects Vallavex-POS invoices whose DOCODE occurs more than
             // once in the date range and that no te_fis_detay row links through bag_fisno.
-            if (P.EFirma == EYazilim.LOGO || P.EFirma == EYazilim.LOGO_PG || P.EFirma == EYazilim.LOGO_CSTK || P.EFirma == EYazilim.LOGO_PG_CSTK)
+            if (P.EFirma == EYazilim.Logo || P.EFirma == EYazilim.LOGO_PG || P.EFirma == EYazilim.LOGO_CSTK || P.EFirma == EYazilim.LOGO_PG_CSTK)
             {
                 dt1.cmdSQL = @"SELECT posno, tarih, tipi, fisno, belge_no,(LOGICALREF)bag_fisno,iif(belge_tip in(8),'F4XFiş',choose(pesin+1,'Nakit','KKart','Kart-Nakit','Vadeli','Yok','Tahsil'))odeme_islem,(0)islem,(0.0)pnet_tutar,(0.0)pozet_tutar,(0.0)anet_tutar,(0.0)aozet_tutar,
                                 (NETTOTAL)logo_tutar, (SELECT sum(PAID) FROM "+ MelnolinRapor.sen.Lg(true) + @"PAYTRANS p with(nolock) WHERE d.LOGICALREF= FICHEREF AND TRCODE in (7,8))logo_kapat
@@ -207,7 +207,7 @@ GROUP BY posno,tarih,tipi,fisno,belge_tip,belge_no,bag_fisno,pesin";
             // In the Logo variants, logo_nakit counts payments with PAYMENTTYPE 1 and logo_kkart
             // those with PAYMENTTYPE 4. In other variants all three logo columns fall back to the
             // default sum(net_tutar) expressions.
-            if (P.EFirma == EYazilim.LOGO || P.EFirma == EYazilim.LOGO_PG || P.EFirma == EYazilim.LOGO_CSTK || P.EFirma == EYazilim.LOGO_PG_CSTK)
+            if (P.EFirma == EYazilim.Logo || P.EFirma == EYazilim.LOGO_PG || P.EFirma == EYazilim.LOGO_CSTK || P.EFirma == EYazilim.LOGO_PG_CSTK)
             {
                 net_tutar = "(SELECT sum(NETTOTAL) FROM "+ MelnolinRapor.sen.Lg(true) + @"INVOICE d with(nolock) WHERE LOGICALREF = f.bag_fisno)";
                 pays_tutar = "(SELECT sum(PAID) FROM "+ MelnolinRapor.sen.Lg(true) + @"PAYTRANS with(nolock) WHERE FICHEREF = f.bag_fisno AND TRCODE in (7,8) AND PAYMENTTYPE=1)";

@@ -82,9 +82,9 @@ namespace EvdeRo
             liste.Add(new MGrup("03", "Stok Adı Gir"));
             liste.Add(new MGrup("04", "Fiş Notu Gir"));
             liste.Add(new MGrup("05", "Ekstre Getir"));
-            if (P.YeniStok == EH.E) liste.Add(new MGrup("06", "Yeni Stok"));
-            if (P.YeniMusteri == EH.E) liste.Add(new MGrup("07", "Yeni Müşteri"));
-            if (P.F4Fis == EH.E)
+            if (P.YeniStok == EH.Evet) liste.Add(new MGrup("06", "Yeni Stok"));
+            if (P.YeniMusteri == EH.Evet) liste.Add(new MGrup("07", "Yeni Müşteri"));
+            if (P.F4Fis == EH.Evet)
             {
                 // Only these three firm types get both info slips. All others get only 08.
                 if (P.EFirma == EYazilim.F4YN || P.EFirma == EYazilim.F4YV || P.EFirma == EYazilim.F4D)

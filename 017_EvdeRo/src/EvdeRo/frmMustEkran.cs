@@ -83,8 +83,8 @@ namespace EvdeRo
             grdPosFis.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(grdPosFis_FormattingRow);
             // The discount caption and value appear only when IndirimGir is E; otherwise both stay
             // hidden.
-            lblIskTutT.Visible = VelroVia.P.IndirimGir == VelroVia.EH.E;
-            lblIskTut.Visible = VelroVia.P.IndirimGir == VelroVia.EH.E;
+            lblIskTutT.Visible = VelroVia.P.IndirimGir == VelroVia.EH.Evet;
+            lblIskTut.Visible = VelroVia.P.IndirimGir == VelroVia.EH.Evet;
 
             fis.FisBagla(this);
 

@@ -140,8 +140,8 @@ namespace EvdeRo
 
 				DialogResult = DialogResult.OK;
 			};
-			// New customers can be created only when P.YeniMusteri is EH.E.
-			btnYeni.Enabled = P.YeniMusteri == EH.E;
+			// New customers can be created only when P.YeniMusteri is EH.Evet.
+			btnYeni.Enabled = P.YeniMusteri == EH.Evet;
 			btnAnaliz.Enabled = true;
 			btnYeni.Click += delegate
 			{

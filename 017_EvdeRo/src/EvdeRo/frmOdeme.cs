@@ -332,7 +332,7 @@ namespace EvdeRo
                 switch(e.KeyCode)
                 {
                     case Keys.F2:  { fis.Cari.AktifBelge = AktifBelge.EIrsaliye;  break; }
-                    case Keys.F4:  { fis.Cari.AktifBelge = AktifBelge.EFaturasi;  break; }
+                    case Keys.F4:  { fis.Cari.AktifBelge = AktifBelge.EFatura;  break; }
                 }
                 DialogResult = DialogResult.OK;
             }

@@ -415,7 +415,7 @@ namespace EvdeRo
 
             // With ParaYukle enabled and no open account, the menu amount may not exceed the
             // customer's balance.
-            if (P.ParaYukle == EH.Var && !cari.AcikHesap && Math.Round(cari.Toplam, 2) > Math.Round(cari.Bakiye, 2))
+            if (P.ParaYukle == EH.Evet && !cari.AcikHesap && Math.Round(cari.Toplam, 2) > Math.Round(cari.Bakiye, 2))
             {
                 new frmMBox(EGorunum.Standart, EButon.TamamUyari, EMesaj.C_97, new object[0]).ShowDialog();
                 return false;

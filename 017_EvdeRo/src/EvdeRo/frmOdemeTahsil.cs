@@ -411,16 +411,16 @@ namespace EvdeRo
 				DovizRw dovizRw = new DovizTb(sirket).Getir(fis.Cari.Dovizno);
 				switch (P.AktifKur)
 				{
-				case AktifKur.MerkezAlış:
+				case AktifKur.MerkezA:
 					txtDKur.Text = fn.StrX(((DataRow)dovizRw)["merkez_alis"].DblX());
 					break;
-				case AktifKur.MerkezSatis:
+				case AktifKur.MerkezS:
 					txtDKur.Text = fn.StrX(((DataRow)dovizRw)["merkez_satis"].DblX());
 					break;
-				case AktifKur.SerbestAlış:
+				case AktifKur.SerbestA:
 					txtDKur.Text = fn.StrX(((DataRow)dovizRw)["serbest_alis"].DblX());
 					break;
-				case AktifKur.SerbestSatış:
+				case AktifKur.SerbestS:
 					txtDKur.Text = fn.StrX(((DataRow)dovizRw)["serbest_satis"].DblX());
 					break;
 				}

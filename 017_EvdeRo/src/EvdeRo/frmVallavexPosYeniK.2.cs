@@ -36,7 +36,7 @@ namespace EvdeRo
 
             // Without sales permission the form closes right after the message, and nothing below
             // is wired.
-            if (P.VallavexSatis == EH.H)
+            if (P.VallavexSatis == EH.Hayir)
             {
                 new frmMBox(F.Hata, B.Tamam, M.Yetkiniz_Yok, "@1", "Kullanıcı").ShowDialog();
                 this.Close();
@@ -312,17 +312,17 @@ namespace EvdeRo
                 // error box pumps messages, are simply missed.
                 tmrGenel.Enabled = true;
 
-                pnlDepoMik.Visible = P.DepoMiktar == EH.E;
+                pnlDepoMik.Visible = P.DepoMiktar == EH.Evet;
 
-                btnStok.Enabled = P.StokListe == EH.E;
-                btnMiktarG.Enabled = P.MiktarGir == EH.E;
+                btnStok.Enabled = P.StokListe == EH.Evet;
+                btnMiktarG.Enabled = P.MiktarGir == EH.Evet;
                 btnFiyatSec.Enabled = P.SfiyatSec != SFiyatSec.Yok;
-                btnIndirim.Enabled = P.IndirimGir == EH.E;
-                btnIndirimTam.Enabled = P.IndirimGir == EH.E;
-                lblIskonto.Visible = P.IndirimGir == EH.E;
-                pnlIskonto.Visible = P.IndirimGir == EH.E;
-                btnIndirim.Visible = P.IndirimGir == EH.E;
-                btnIndirimTam.Visible = P.IndirimGir == EH.E;
+                btnIndirim.Enabled = P.IndirimGir == EH.Evet;
+                btnIndirimTam.Enabled = P.IndirimGir == EH.Evet;
+                lblIskonto.Visible = P.IndirimGir == EH.Evet;
+                pnlIskonto.Visible = P.IndirimGir == EH.Evet;
+                btnIndirim.Visible = P.IndirimGir == EH.Evet;
+                btnIndirimTam.Visible = P.IndirimGir == EH.Evet;
 
                 // The code reads each element of tp as one payment flag: 0 cash, 1 card, 2 pesin,
                 // 3 vadeli. A value of 1 enables the matching buttons.
@@ -361,7 +361,7 @@ namespace EvdeRo
 
                 // With HizliKayit on, a saved receipt is reloaded if one exists. Otherwise a new
                 // PosSatis receipt is opened.
-                if (P.HizliKayit == EH.E)
+                if (P.HizliKayit == EH.Evet)
                 {
                     if (fis.KayitFisGetir())
                     {
@@ -435,7 +435,7 @@ namespace EvdeRo
                 {
                     lblZaman.Text = $"{DateTime.Now:dd/MM/yyyy ddd HH:mm:ss}";
 
-                    if (P.AktarimUyar == EH.E)
+                    if (P.AktarimUyar == EH.Evet)
                     {
                         // A positive count from the worker makes the label blink, toggling each
                         // tick; zero hides it. The IsBusy check matters because BackgroundWorker
@@ -444,7 +444,7 @@ namespace EvdeRo
                         if (!bgwA.IsBusy) bgwA.RunWorkerAsync(lblAktarim.Tag);
                     }
 
-                    if (P.EntegreUyar == EH.E)
+                    if (P.EntegreUyar == EH.Evet)
                     {
                         lblEntegre.Visible = IntX(lblEntegre.Tag) > 0 ? !lblEntegre.Visible : false;
                         if (!bgwE.IsBusy) bgwE.RunWorkerAsync(lblEntegre.Tag);

@@ -22,7 +22,7 @@ namespace EvdeRo
             // The invoice limit applies only to cash payment (not card or return), only for
             // invoice or dispatch documents, and only when a limit above zero is set. It reads the
             // displayed total, which ABilgiGoster also copies into fis.Cari.Toplam.
-            if (P.FaturaLimit > 0 && lblAToplam.Text.DblX() > P.FaturaLimit && oi == OdemeIslem.Odeme && (fis.Cari.AktifBelge == AktifBelge.FAT || fis.Cari.AktifBelge == AktifBelge.IRS || fis.Cari.AktifBelge == AktifBelge.E_FAT))
+            if (P.FaturaLimit > 0 && lblAToplam.Text.DblX() > P.FaturaLimit && oi == OdemeIslem.Odeme && (fis.Cari.AktifBelge == AktifBelge.Fatura || fis.Cari.AktifBelge == AktifBelge.Irsaliye || fis.Cari.AktifBelge == AktifBelge.EFatura))
             {
                 new frmMBox(F.DevamSor, B.Tutar, M.FaturaLimitAsıldı, "@1", lblAToplam.Text, "@2", P.FaturaLimit).ShowDialog();
                 return false;
@@ -35,7 +35,7 @@ namespace EvdeRo
             }
 
             if (grdPosFis.RecordCount == 0) { new frmMBox(F.Hata, B.Satir, M.EnAzAraDeğer, "@1", "Satır").ShowDialog(); return false; }
-            if (fis.Cari.AktifBelge == AktifBelge.FIS && fis.Cari.Toplam > P.FisLimit) { new frmMBox(F.DevamSor, B.Satir, M.BelgeToplamıAsıldı, "@1", fis.Cari.Toplam, "@2", P.FisLimit).ShowDialog(); return false; }
+            if (fis.Cari.AktifBelge == AktifBelge.Fis && fis.Cari.Toplam > P.FisLimit) { new frmMBox(F.DevamSor, B.Satir, M.BelgeToplamıAsıldı, "@1", fis.Cari.Toplam, "@2", P.FisLimit).ShowDialog(); return false; }
 
             // Bakiye + Toplam > 0 means the customer would end up owing. Example: a balance of -50
             // with a receipt of 30 gives -20, so these checks are skipped. They apply only to sale
@@ -50,7 +50,7 @@ namespace EvdeRo
             }
 
             // These two checks return false with no message from this method.
-            if (P.EksiStok == EH.H && fis.EksiStok()) return false;
+            if (P.EksiStok == EH.Hayir && fis.EksiStok()) return false;
             if (P.SFiyatKontrol && fis.DusukSFiyat()) return false;
             return true;
         }
@@ -389,14 +389,14 @@ namespace EvdeRo
             if (btnXPrint.SubItems.Count == 0)
             {
                 btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.PAK.ToString(), AktifBelge.PAK.ToString() + " Tasarla"));
-                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.IRS.ToString(), AktifBelge.IRS.ToString() + " Tasarla"));
-                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.FAT.ToString(), AktifBelge.FAT.ToString() + " Tasarla"));
-                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.E_FAT.ToString(), AktifBelge.E_FAT.ToString() + " Tasarla"));
+                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.Irsaliye.ToString(), AktifBelge.Irsaliye.ToString() + " Tasarla"));
+                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.Fatura.ToString(), AktifBelge.Fatura.ToString() + " Tasarla"));
+                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.EFatura.ToString(), AktifBelge.EFatura.ToString() + " Tasarla"));
                 btnXPrint.SubItems.Add(new DevComponents.DotNetBar.Separator());
                 btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.PAK.ToString() + "V", "Vadeli " + AktifBelge.PAK.ToString() + " Tasarla"));
-                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.IRS.ToString() + "V", "Vadeli " + AktifBelge.IRS.ToString() + " Tasarla"));
-                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.FAT.ToString() + "V", "Vadeli " + AktifBelge.FAT.ToString() + " Tasarla"));
-                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.E_FAT.ToString() + "V", "Vadeli " + AktifBelge.E_FAT.ToString() + " Tasarla"));
+                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.Irsaliye.ToString() + "V", "Vadeli " + AktifBelge.Irsaliye.ToString() + " Tasarla"));
+                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.Fatura.ToString() + "V", "Vadeli " + AktifBelge.Fatura.ToString() + " Tasarla"));
+                btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosSatis_" + AktifBelge.EFatura.ToString() + "V", "Vadeli " + AktifBelge.EFatura.ToString() + " Tasarla"));
                 btnXPrint.SubItems.Add(new DevComponents.DotNetBar.Separator());
                 btnXPrint.SubItems.Add(new DevComponents.DotNetBar.ButtonItem("PosTahsilat_" + AktifBelge.PAK.ToString(), "Tahsil " + AktifBelge.PAK.ToString() + " Tasarla"));
 
@@ -427,7 +427,7 @@ namespace EvdeRo
                 // UrunEkle.
                 Melnolin.MtiX m = new Melnolin.MtiX((eMetroTileColor)22, new System.Drawing.Size(128, 64));
                 m.Tag = a.Kodu;
-                m.Text = a.Adi; if (P.RposEkran == EH.E) m.Image = a.Resim;
+                m.Text = a.Adi; if (P.RposEkran == EH.Evet) m.Image = a.Resim;
 
                 m.Click += new EventHandler(btnGrup_Click);
                 itmB.SubItems.Add(m);

@@ -32,7 +32,7 @@ namespace EvdeRo
 
             // Without the sales permission the form shows a warning and closes before any events
             // are wired or devices opened.
-            if (P.VallavexSatis == EH.Hayır)
+            if (P.VallavexSatis == EH.Hayir)
             {
                 frmMBox fm = new frmMBox(F.Uyarı, B.Tamam, M._1_2, "@1", "Kullanıcı");
                 fm.ShowDialog();

@@ -43,7 +43,7 @@ namespace Melnolin
             bao.SetBalloonCaption(btnCikis, cKK.Replace("%", "ESC"));
             bao.SetBalloonText(btnCikis, tESC.Replace("%", "ESC"));
             // The sec column is selected as 0 so every row opens unticked.
-            DataTableM Ekstralar = new DataTableM(sirket, "te_stok_ekstra", "SELECT (0)sec, * FROM te_stok_ekstra WHERE stokno= @stokno AND ekstra_tip= 9 " + (P.EkstraSirala == EH.E ? " ORDER BY ekstra_adi" : ""));
+            DataTableM Ekstralar = new DataTableM(sirket, "te_stok_ekstra", "SELECT (0)sec, * FROM te_stok_ekstra WHERE stokno= @stokno AND ekstra_tip= 9 " + (P.EkstraSirala == EH.Evet ? " ORDER BY ekstra_adi" : ""));
             Ekstralar.Getir("@stokno", fn.IntX(rw["stokno"]));
             if (Ekstralar.KayitVar)
             {
