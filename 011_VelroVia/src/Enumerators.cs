@@ -694,7 +694,7 @@ namespace VelroVia
         Kayit = 7,
         Oku = 8,
         Yazdir = 9,
-        Kaydet = 10,
+        Kaydet = Ekle,
         Uygula = 11,
         Yok = 12,
         Eski = 13,

@@ -3,7 +3,7 @@ CREATE VIEW [dbo].[vw_kasa_fisdetay]
 AS
 SELECT f.*, coalesce(f.borc, 0) + coalesce(f.alacak, 0) AS tutar, coalesce(f.dborc, 0) + coalesce(f.dalacak, 0) AS dtutar,
 	d.doviz_kodu, d.doviz_adi,
-	c.cari_kodu, c.cari_unvani, c.yetkili, c.telefon_is, c.telefon_cep, c.vergi_daire, c.vergi_no,
+	c.cari_kodu, c.cari_unvani, c.yetkili, c.vergi_daire, c.vergi_no,
 	g.cari_kodu AS gg_kodu, g.cari_unvani AS gg_adi,
 	k.kasa_kodu, k.kasa_adi, b.banka_kodu, b.banka_adi, b.hesap_no, b.hesap_adi,
 	s.satici_kodu, s.satici_adi, s.satici_soyadi,

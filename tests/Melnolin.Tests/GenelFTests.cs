@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Vallavex;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>008 G1/G3/G4 için ortak işler: menüden kasa fişi girip kaydetmek.</summary>
+    internal static class GenelFEkran
+    {
+        /// <summary>Kasa ve cari kartı (kartların kendi ekranları bu işin konusu değil).</summary>
+        public static void Kartlar(Sirket s, string kasa, string cari)
+        {
+            if (s.GetirCmd("SELECT count(*) FROM tb_kasa WHERE kasa_kodu = @k", "@k", kasa).IntX() == 0)
+                s.UpdateCmd("INSERT INTO tb_kasa (subeno, kasano, kasa_kodu, kasa_adi, iptal, durum, dovizno) " +
+                    "SELECT 0, coalesce(max(kasano), 0) + 1, @k, @a, 0, 0, 0 FROM tb_kasa", "@k", kasa, "@a", "Merkez Kasa " + kasa);
+            if (s.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_kodu = @k", "@k", cari).IntX() == 0)
+                s.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) " +
+                    "SELECT coalesce(max(carino), 0) + 1, 0, @k, @u, 0, 0, 0 FROM tb_cari", "@k", cari, "@u", "Deneme Ticaret " + cari);
+        }
+
+        /// <summary>Soru soran ileti penceresinde Evet'e basar.</summary>
+        public static void Evet(Form f)
+        {
+            if (f is frmMBox && GenelAEkran.Alan<ButtonX>(f, "btnEvet").Visible) f.DialogResult = DialogResult.Yes;
+        }
+
+        /// <summary>Menüden (mkey = fiş tipi) kasa fişi açılır, alanlar yazılıp kaydedilir; fiş numarası döner.</summary>
+        public static int KasaFisiGir(Veri veri, short mkey, string kasa, string cari, string aciklama, double tutar)
+        {
+            using (var f = (frmKasaFis)GenelBEkran.MenudenAc(veri, mkey))
+            {
+                KasaFis fis = GenelAEkran.Alan<KasaFis>(f, "fis");
+                int fisno = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text.IntX();
+                // Önerilen fiş numarasında Enter: fiş yoksa yeni fiş satırı açılır.
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new System.ComponentModel.CancelEventArgs());
+                Assert.False(fis.KodEkle("kasa_kodu", kasa, ""));
+                Assert.False(fis.KodEkle("cari_kodu", cari, ""));
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtAciklama"), aciklama);
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtTutar"), tutar.ToString());
+                // Kayıt onayı (P.KayitOnay) sorulursa Evet denir; başka ileti çıkmamalı.
+                List<string> uyari = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), Evet);
+                Assert.All(uyari, u => Assert.StartsWith("frmMBox: Onay", u));
+                return fisno;
+            }
+        }
+    }
+
+    /// <summary>G1: kaydedilen kasa fişi tasarım ve yazıcı seçilerek önizlenir, tasarlanır, yazdırılır.</summary>
+    [Collection("veri")]
+    public class GenelFYazdirTests
+    {
+        private readonly Veri veri;
+        public GenelFYazdirTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void KasaFisiTasarimSecilerekOnizlenir()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-G1", "CR-G1");
+            int fisno = GenelFEkran.KasaFisiGir(veri, 222, "KS-G1", "CR-G1", "Kira ödemesi G1", 1250);
+            FisKey fKey = new FisKey { tipi = FisTip.KasaIslem, fisno = fisno };
+            KasaFis fis = new KasaFis(veri.sirket, fKey);
+            Assert.True(fis.FisGetir(fKey));
+
+            using (var y = new frmYazdir(veri.sirket, fKey) { DBaslik = fis.fds.FisDetayDat, DDetay = fis.fds.FisDetayDat })
+            {
+                GenelAEkran.Goster(y);
+                var belge = GenelAEkran.Alan<ComboTree>(y, "cmtBelge");
+                Assert.Contains("KasaFis.frx", belge.Items.Cast<object>().Select(o => belge.GetItemText(o)));
+                belge.SelectedIndex = belge.FindStringExact("KasaFis.frx");
+                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(y, "btnOnizle"), EventArgs.Empty));
+                Assert.Single(acilan);
+                Assert.Contains("Kira ödemesi G1", acilan[0]);
+                Assert.Contains("KASA FİŞİ  Fiş No: " + fisno, acilan[0]);
+                // Önizleme pencereyi kapatmaz; seçilen tasarım bu fiş tipi için saklanır.
+                Assert.False(y.IsDisposed);
+                Assert.Equal("KasaFis.frx", fn.KeyOku("Makbuz", "KasaIslem"));
+
+                acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(y, "btnTasarla"), EventArgs.Empty));
+                Assert.Single(acilan);
+                Assert.Contains("KasaFis.frx", acilan[0]);
+                Assert.Contains("[detay.aciklama]", acilan[0]);
+
+                // Yazdır: yazıcı penceresinden vazgeçilse de iletişim kutusu Tamam ile kapanır.
+                acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(y, "btnYazdir"), EventArgs.Empty));
+                Assert.Equal(DialogResult.OK, y.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void KasaKoduBosFisYazdirilmaz()
+        {
+            using (var f = (frmKasaFis)GenelBEkran.MenudenAc(veri, 222))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new System.ComponentModel.CancelEventArgs());
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtTutar"), "10");
+                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click"), GenelFEkran.Evet);
+                Assert.DoesNotContain(acilan, a => a.StartsWith("frmYazdir"));
+                Assert.Contains(acilan, a => a.StartsWith("frmMBox") && a.Contains("Kasa Kart"));
+            }
+        }
+    }
+
+    /// <summary>G3: kasa fişi başka tipe kopyalanır / taşınır; cari kartı başka koda kopyalanır.</summary>
+    [Collection("veri")]
+    public class GenelFKopyaTests
+    {
+        private readonly Veri veri;
+        public GenelFKopyaTests(Veri veri) { this.veri = veri; }
+
+        private static void FisSec(Form f, int fisno)
+        {
+            if (!(f is frm_BSecY sec)) { GenelFEkran.Evet(f); return; }
+            var grd = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(sec, "grdGrid");
+            grd.FilterRow.Cells["fisno"].Value = fisno;
+            grd.MoveFirst();
+            GenelAEkran.Alan<ButtonX>(sec, "btnSec").PerformClick();
+        }
+
+        [Fact]
+        public void TahsilatFisiOdemeFisineKopyalanirVeTasinir()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-G3", "CR-G3");
+            int fisno = GenelFEkran.KasaFisiGir(veri, 224, "KS-G3", "CR-G3", "Tahsilat G3", 300);
+            int hedef = veri.sirket.SonFisNo(FisTip.KasaOdeme);
+            FisKey fKey = new FisKey { tipi = FisTip.KasaTahsilat, fisno = fisno };
+            using (var k = new frmKopyaFis(veri.sirket, fKey))
+            {
+                GenelAEkran.Goster(k);
+                var hdf = GenelAEkran.Alan<ComboTree>(k, "cmtHedef");
+                hdf.SelectedValue = FisTip.KasaOdeme;
+                GenelBEkran.Pencereler(() => GenelAEkran.Alan<TextBoxX>(k, "txtFisNo").PerformButtonCustomClick(), f => FisSec(f, fisno));
+                Assert.Equal(fisno.ToString(), GenelAEkran.Alan<TextBoxX>(k, "txtFisNo").Text);
+                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnKopya_Click"));
+                Assert.Contains(acilan, a => a.Contains("Kopyalanmıştır"));
+            }
+            var yeni = new DataTableM(veri.sirket, "", "SELECT * FROM vw_kasa_fisdetay WHERE tipi = 225 AND fisno = @f");
+            yeni.Getir("@f", hedef);
+            Assert.Equal(1, yeni.Rows.Count);
+            Assert.Equal("Tahsilat G3", yeni.Rows[0]["aciklama"]);
+            Assert.Equal(300.0, yeni.Rows[0]["alacak"].DblX());
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = 224 AND fisno = @f", "@f", fisno).IntX());
+
+            // Taşıma: kaynak silinir, hedefte yeni numarayla durur.
+            int hedef2 = veri.sirket.SonFisNo(FisTip.KasaOdeme);
+            using (var k = new frmKopyaFis(veri.sirket, fKey))
+            {
+                GenelAEkran.Goster(k);
+                GenelAEkran.Alan<ComboTree>(k, "cmtHedef").SelectedValue = FisTip.KasaOdeme;
+                GenelBEkran.Pencereler(() => GenelAEkran.Alan<TextBoxX>(k, "txtFisNo").PerformButtonCustomClick(), f => FisSec(f, fisno));
+                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnTasi_Click"));
+                Assert.Contains(acilan, a => a.Contains("Taşınmıştır"));
+            }
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = 224 AND fisno = @f", "@f", fisno).IntX());
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = 225 AND fisno = @f", "@f", hedef2).IntX());
+        }
+
+        [Fact]
+        public void CariKoduMenudenKopyalanirBosKodReddedilir()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-G3K", "CR-G3K");
+            using (var k = (frmKartKopya)GenelBEkran.MenudenAc(veri, 10803))
+            {
+                var eski = GenelAEkran.Alan<TextBoxX>(k, "txtEKodu");
+                var yeniK = GenelAEkran.Alan<TextBoxX>(k, "txtYKodu");
+                // Bilinmeyen eski kod: adı boş kalır, işlem reddedilir.
+                eski.Text = "YOK-G3K";
+                GenelAEkran.Cagir(k, "txtEKodu_Validating", eski, new System.ComponentModel.CancelEventArgs());
+                yeniK.Text = "CR-G3K2";
+                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnIslem_Click", GenelAEkran.Alan<ButtonX>(k, "btnKopya"), EventArgs.Empty));
+                Assert.Single(acilan);
+                Assert.False(new CariTb(veri.sirket).KoduVar("CR-G3K2"));
+
+                eski.Text = "CR-G3K";
+                GenelAEkran.Cagir(k, "txtEKodu_Validating", eski, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal("Deneme Ticaret CR-G3K", GenelAEkran.Alan<LabelX>(k, "lblAdi").Text);
+                acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnIslem_Click", GenelAEkran.Alan<ButtonX>(k, "btnKopya"), EventArgs.Empty));
+                Assert.Equal(DialogResult.OK, k.DialogResult);
+            }
+            CariRw kopya = new CariTb(veri.sirket).Getir("CR-G3K2");
+            Assert.NotNull(kopya);
+            Assert.Equal("Deneme Ticaret CR-G3K", kopya.CariUnvani);
+            Assert.True(new CariTb(veri.sirket).KoduVar("CR-G3K"));
+        }
+    }
+
+    /// <summary>G4: fatura XML olarak dışa verilir, geri alınır.</summary>
+    [Collection("veri")]
+    public class GenelFAlVerTests
+    {
+        private readonly Veri veri;
+        public GenelFAlVerTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void FaturaXmlVerilirVeGeriAlinir()
+        {
+            Directory.CreateDirectory(Ls.AnaDizin + "Text/" + P.AktifKullanici);
+            FisKey fKey = new FisKey { tipi = FisTip.FaturaSatis, fisno = 77 };
+            using (var f = new frmAlVerFat(veri.sirket, fKey))
+            {
+                DataRow b = f.DBaslik.NewRow();
+                b["subeno"] = 0; b["tipi"] = (short)fKey.tipi; b["fisno"] = 77; b["belge_no"] = "SF-G4-0077"; b["net_toplam"] = 118.0;
+                f.DBaslik.Rows.Add(b);
+                DataRow d = f.DDetay.NewRow();
+                d["subeno"] = 0; d["tipi"] = (short)fKey.tipi; d["fisno"] = 77; d["sirano"] = 1; d["miktar"] = 2.0; d["aciklama"] = "Vida G4";
+                f.DDetay.Rows.Add(d);
+                GenelAEkran.Goster(f);
+                GenelAEkran.Alan<ComboTree>(f, "cmtIceDisa").SelectedIndex = 1;
+                GenelAEkran.Cagir(f, "btnAktar_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            string dosya = Ls.AnaDizin + "Text/" + P.AktifKullanici + "/FDat" + fKey.tipi + ".xml";
+            Assert.True(File.Exists(dosya));
+
+            using (var f = new frmAlVerFat(veri.sirket, fKey))
+            {
+                GenelAEkran.Goster(f);
+                GenelAEkran.Alan<ComboTree>(f, "cmtIceDisa").SelectedIndex = 0;
+                // Dosya seçilmeden aktarım boş döner.
+                GenelAEkran.Cagir(f, "btnAktar_Click");
+                Assert.Equal(0, f.DBaslik.Rows.Count);
+                GenelAEkran.Alan<TextBoxX>(f, "txtExcel").Tag = dosya;
+                GenelAEkran.Cagir(f, "btnAktar_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal("SF-G4-0077", f.DBaslik.Rows[0]["belge_no"]);
+                Assert.Equal(118.0, f.DBaslik.Rows[0]["net_toplam"].DblX());
+                Assert.Equal("Vida G4", f.DDetay.Rows[0]["aciklama"]);
+            }
+        }
+    }
+}
