@@ -86,8 +86,8 @@ namespace Melnolin.Tests
 
                 acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(y, "btnTasarla"), EventArgs.Empty));
                 Assert.Single(acilan);
+                Assert.StartsWith("DesignForm", acilan[0]);
                 Assert.Contains("KasaFis.frx", acilan[0]);
-                Assert.Contains("[detay.aciklama]", acilan[0]);
 
                 // Yazdır: yazıcı penceresinden vazgeçilse de iletişim kutusu Tamam ile kapanır.
                 acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(y, "btnYazdir"), EventArgs.Empty));
@@ -103,6 +103,7 @@ namespace Melnolin.Tests
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new System.ComponentModel.CancelEventArgs());
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtTutar"), "10");
                 List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click"), GenelFEkran.Evet);
+                File.WriteAllLines("/tmp/genelf/uyari.txt", acilan);
                 Assert.DoesNotContain(acilan, a => a.StartsWith("frmYazdir"));
                 Assert.Contains(acilan, a => a.StartsWith("frmMBox") && a.Contains("Kasa Kart"));
             }

@@ -66,6 +66,20 @@ namespace DevComponents.DotNetBar.Controls
             }
         }
 
+        /// <summary>The value of the selected row. A value of another type finds its row by number or text
+        /// (an enum member finds the row holding its number); one not in the list clears the selection.</summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                object v = value is Enum ? Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType())) : value;
+                for (int i = 0; v != null && DataSource != null && ValueMember.Length > 0 && i < Items.Count; i++)
+                    if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == Convert.ToString(v)) { SelectedIndex = i; return; }
+                base.SelectedValue = value;
+            }
+        }
+
         public event EventHandler ButtonCustomClick;
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
