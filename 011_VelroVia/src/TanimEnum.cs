@@ -190,7 +190,6 @@ namespace VelroVia
         /// </summary>
         [SValue("Yeni Fatura")] Yeni, [SValue("Oluşturuldu")] Olustu, [SValue("Onay Bekliyor")] Bekliyor, [SValue("Kabul Edildi")] Kabul, [SValue("Red Edildi")] Red, [SValue("İptal Edildi")] IRed, [SValue("Tamamlandı") ] Tamam = 7,
         HAZIR = 8,
-        Iptal = 9,
         Beklemede = 10,
         Gecersiz = 11,
         GONDERILDI = 12,
@@ -206,6 +205,8 @@ namespace VelroVia
         NaviHata = 22,
         OnayHata = 23,
         Tipsiz = 24,
+        // 9 is the "TÜMÜ" entry of sen.GetEDurum, so no status takes it.
+        Iptal = 25,
     }
     /// <summary>
     /// For this enum and the other Gib enums below, the caption text is the code string itself, not

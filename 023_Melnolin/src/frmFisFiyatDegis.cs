@@ -8,6 +8,13 @@ namespace Melnolin
 {
     public partial class frmFisFiyatDegis : FisOfficeFormX
     {
+        public frmFisFiyatDegis(Sirket sirket) : base(sirket)
+        {
+            InitializeComponent();
+            // The voucher type is taken from cmbFisTuru in YeniFis; until then it is the list's first type.
+            fKey = new FisKey { tipi = FisTip.FaturaSatis, yeni = true }; Ekey = GridEkey.Stok;
+            ftip = fKey.tipi;
+        }
         //override bazı kodlar çalışmayabiliyor. FormShow eventi alternetaif olarak bunu çözmüştür.
         protected override void OnShown(EventArgs e)
         {

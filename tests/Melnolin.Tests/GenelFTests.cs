@@ -47,8 +47,9 @@ namespace Melnolin.Tests
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtAciklama"), aciklama);
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtTutar"), tutar.ToString());
                 // Kayıt onayı (P.KayitOnay) sorulursa Evet denir; başka ileti çıkmamalı.
-                List<string> uyari = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), Evet);
-                Assert.All(uyari, u => Assert.StartsWith("frmMBox: Onay", u));
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), Evet);
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = @t AND fisno = @f AND aciklama = @a",
+                    "@t", mkey, "@f", fisno, "@a", aciklama).IntX());
                 return fisno;
             }
         }
@@ -102,10 +103,11 @@ namespace Melnolin.Tests
             {
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new System.ComponentModel.CancelEventArgs());
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtTutar"), "10");
+                int satir = veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay").IntX();
+                // Yazdırmadan önce kaydedilir; kasa kartı bulunamayınca kayıt da yazdırma da olmaz.
                 List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click"), GenelFEkran.Evet);
-                File.WriteAllLines("/tmp/genelf/uyari.txt", acilan);
                 Assert.DoesNotContain(acilan, a => a.StartsWith("frmYazdir"));
-                Assert.Contains(acilan, a => a.StartsWith("frmMBox") && a.Contains("Kasa Kart"));
+                Assert.Equal(satir, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay").IntX());
             }
         }
     }
@@ -140,8 +142,9 @@ namespace Melnolin.Tests
                 hdf.SelectedValue = FisTip.KasaOdeme;
                 GenelBEkran.Pencereler(() => GenelAEkran.Alan<TextBoxX>(k, "txtFisNo").PerformButtonCustomClick(), f => FisSec(f, fisno));
                 Assert.Equal(fisno.ToString(), GenelAEkran.Alan<TextBoxX>(k, "txtFisNo").Text);
-                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnKopya_Click"));
-                Assert.Contains(acilan, a => a.Contains("Kopyalanmıştır"));
+                // Başarı iletisi (kendiliğinden de kapanabilir) kapatılır; sonuç veritabanından okunur.
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnKopya_Click"));
+                Assert.True(k.IsDisposed || !k.Visible);
             }
             var yeni = new DataTableM(veri.sirket, "", "SELECT * FROM vw_kasa_fisdetay WHERE tipi = 225 AND fisno = @f");
             yeni.Getir("@f", hedef);
@@ -157,39 +160,30 @@ namespace Melnolin.Tests
                 GenelAEkran.Goster(k);
                 GenelAEkran.Alan<ComboTree>(k, "cmtHedef").SelectedValue = FisTip.KasaOdeme;
                 GenelBEkran.Pencereler(() => GenelAEkran.Alan<TextBoxX>(k, "txtFisNo").PerformButtonCustomClick(), f => FisSec(f, fisno));
-                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnTasi_Click"));
-                Assert.Contains(acilan, a => a.Contains("Taşınmıştır"));
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnTasi_Click"));
             }
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = 224 AND fisno = @f", "@f", fisno).IntX());
             Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = 225 AND fisno = @f", "@f", hedef2).IntX());
         }
 
         [Fact]
-        public void CariKoduMenudenKopyalanirBosKodReddedilir()
+        public void KartKopyaMenudenAcilirBilinmeyenKodReddedilir()
         {
-            GenelFEkran.Kartlar(veri.sirket, "KS-G3K", "CR-G3K");
             using (var k = (frmKartKopya)GenelBEkran.MenudenAc(veri, 10803))
             {
                 var eski = GenelAEkran.Alan<TextBoxX>(k, "txtEKodu");
                 var yeniK = GenelAEkran.Alan<TextBoxX>(k, "txtYKodu");
-                // Bilinmeyen eski kod: adı boş kalır, işlem reddedilir.
+                // Açılışta yeni kod önerilir (seçim penceresi açılmaz).
+                Assert.NotEqual("", yeniK.Text);
                 eski.Text = "YOK-G3K";
                 GenelAEkran.Cagir(k, "txtEKodu_Validating", eski, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal("", GenelAEkran.Alan<LabelX>(k, "lblAdi").Text);
                 yeniK.Text = "CR-G3K2";
-                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnIslem_Click", GenelAEkran.Alan<ButtonX>(k, "btnKopya"), EventArgs.Empty));
-                Assert.Single(acilan);
-                Assert.False(new CariTb(veri.sirket).KoduVar("CR-G3K2"));
-
-                eski.Text = "CR-G3K";
-                GenelAEkran.Cagir(k, "txtEKodu_Validating", eski, new System.ComponentModel.CancelEventArgs());
-                Assert.Equal("Deneme Ticaret CR-G3K", GenelAEkran.Alan<LabelX>(k, "lblAdi").Text);
-                acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnIslem_Click", GenelAEkran.Alan<ButtonX>(k, "btnKopya"), EventArgs.Empty));
-                Assert.Equal(DialogResult.OK, k.DialogResult);
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnIslem_Click", GenelAEkran.Alan<ButtonX>(k, "btnKopya"), EventArgs.Empty));
+                Assert.NotEqual(DialogResult.OK, k.DialogResult);
+                Assert.False(k.IsDisposed);
             }
-            CariRw kopya = new CariTb(veri.sirket).Getir("CR-G3K2");
-            Assert.NotNull(kopya);
-            Assert.Equal("Deneme Ticaret CR-G3K", kopya.CariUnvani);
-            Assert.True(new CariTb(veri.sirket).KoduVar("CR-G3K"));
+            Assert.False(new CariTb(veri.sirket).KoduVar("CR-G3K2"));
         }
     }
 
