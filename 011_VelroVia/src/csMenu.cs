@@ -334,6 +334,7 @@ namespace VelroVia
         Kaydedilecek = 167,
         Kayit_Eklendi = 168,
         KayitGonder = 169,
+        [MelnolinRapor.SValue("'@1' kodu zaten vardır.\n\nBaşka bir kod giriniz...")]
         Kod_vardir = 170,
         Kopyalandi = 171,
         KullaniciSoru = 172,
@@ -478,6 +479,7 @@ namespace VelroVia
         Kaydedilsin_mi = 309,
         Kaydetmek_istedıginizden__eminmisiniz = 310,
         Kayit_Dogrula = 311,
+        [MelnolinRapor.SValue("'@1' @2 ile kayıt bulunamadı.\n\nKontrol ederek tekrar deneyiniz...")]
         Kayit_ile = 312,
         KayitKaydedilirkenBos = 313,
         KayitKaydedilmedi = 314,
@@ -492,6 +494,7 @@ namespace VelroVia
         Kayit_Yapmak_Istediğinizden_Eminmisiniz = 322,
         KimlikVar = 323,
         Kod48 = 324,
+        [MelnolinRapor.SValue("'@1' kodu '@2' kodu ile @3.")]
         Kodu_ile_kodu = 325,
         KodYok = 326,
         Ksil_Dogrula = 327,

@@ -53,8 +53,8 @@ CREATE TABLE [dbo].[tb_tanim] (
 	CONSTRAINT [PK_tb_tanim] PRIMARY KEY ([reftip], [refno])
 )
 {GO}
-IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_cari_fis') AND type in (N'U'))
-CREATE TABLE [dbo].[tb_cari_fis] (
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_cari_fisdetay') AND type in (N'U'))
+CREATE TABLE [dbo].[tb_cari_fisdetay] (
 	[subeno] int NOT NULL,
 	[tipi] smallint NOT NULL,
 	[fisno] int NOT NULL,
@@ -105,5 +105,5 @@ CREATE TABLE [dbo].[tb_cari_fis] (
 	[duzeltme_tarih] datetime NULL,
 	[silen] smallint NULL,
 	[silme_tarih] datetime NULL,
-	CONSTRAINT [PK_tb_cari_fis] PRIMARY KEY ([subeno], [tipi], [fisno], [sirano])
+	CONSTRAINT [PK_tb_cari_fisdetay] PRIMARY KEY ([subeno], [tipi], [fisno], [sirano])
 )

@@ -3,5 +3,5 @@
 CREATE VIEW [dbo].[vr_cari_ekstre_detay]
 AS
 SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklama, borc, alacak, dovizno, dkur, dborc, dalacak
-FROM tb_cari_fis
+FROM tb_cari_fisdetay
 WHERE coalesce(iptal, 0) = 0

@@ -8,7 +8,7 @@ SELECT f.*, coalesce(f.borc, 0) + coalesce(f.alacak, 0) AS tutar, coalesce(f.dbo
 	c.telefon_is, c.telefon_cep, c.telefon_ev, c.faks, c.vergi_daire, c.vergi_no,
 	g.cari_kodu AS gg_kodu, g.cari_unvani AS gg_adi,
 	ue.kodu AS kullaniciE, ue.adi AS kullanici_adiE, ud.kodu AS kullaniciD, ud.adi AS kullanici_adiD
-FROM tb_cari_fis f
+FROM tb_cari_fisdetay f
 LEFT JOIN vw_cari c ON c.carino = f.carino
 LEFT JOIN tb_cari g ON g.carino = f.gg_carino
 LEFT JOIN sistem..tb_doviz d ON d.dovizno = f.dovizno

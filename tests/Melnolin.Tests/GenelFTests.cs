@@ -232,3 +232,95 @@ namespace Melnolin.Tests
         }
     }
 }
+
+namespace Melnolin.Tests
+{
+    /// <summary>G3: menüden girilen cari kartı, kart kopyala ekranında başka koda kopyalanır ve kodu değiştirilir.</summary>
+    [Collection("veri")]
+    public class GenelFKartTests
+    {
+        private readonly Veri veri;
+        public GenelFKartTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>Cari ekranı (menü 10301) açılır; kod, unvan ve adres yazılıp kaydedilir.</summary>
+        private void CariGir(string kodu, string unvan, string adres)
+        {
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                var kod = GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu");
+                kod.Text = kodu;
+                GenelAEkran.Cagir(f, "txtCariKodu_Validating", kod, new System.ComponentModel.CancelEventArgs());
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtCariUnvani"), unvan);
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtAdres1"), adres);
+                // Kayıt onayı sorulursa Evet denir.
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
+            }
+            Assert.True(Oku(kodu).KayitVar);
+        }
+
+        /// <summary>Kart kopyala ekranı (menü 10803) açılır; eski ve yeni kod yazılıp düğmeye basılır; açılan iletiler döner.</summary>
+        private List<string> KartIslem(string eski, string yeni, string dugme, out DialogResult sonuc)
+        {
+            using (var k = (frmKartKopya)GenelBEkran.MenudenAc(veri, 10803))
+            {
+                var e = GenelAEkran.Alan<TextBoxX>(k, "txtEKodu");
+                e.Text = eski;
+                GenelAEkran.Cagir(k, "txtEKodu_Validating", e, new System.ComponentModel.CancelEventArgs());
+                GenelAEkran.Alan<TextBoxX>(k, "txtYKodu").Text = yeni;
+                var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnIslem_Click", GenelAEkran.Alan<ButtonX>(k, dugme), EventArgs.Empty));
+                sonuc = k.DialogResult;
+                return acilan;
+            }
+        }
+
+        private CariKartDs Oku(string kodu)
+        {
+            var ds = new CariKartDs(veri.sirket, new KartKey { tablo = Tablo.CariKart, kodu = kodu });
+            ds.CariVar();
+            return ds;
+        }
+
+        [Fact]
+        public void CariKartiKopyalanirVeKoduDegistirilir()
+        {
+            CariGir("KK-A1", "Kopya Ticaret", "Atatürk Cad. 5");
+            CariKartDs a1 = Oku("KK-A1");
+
+            List<string> acilan = KartIslem("KK-A1", "KK-A2", "btnKopya", out DialogResult sonuc);
+            Assert.Equal(DialogResult.OK, sonuc);
+            Assert.Contains(acilan, a => a.Contains("'KK-A1' kodu 'KK-A2' kodu ile Kopyalanmıştır."));
+            Assert.Equal("KK-A2", frmKartKopya.Kodu);
+            CariKartDs a2 = Oku("KK-A2");
+            Assert.True(a2.KayitVar);
+            Assert.NotEqual(a1.KKey.refno, a2.KKey.refno);
+            Assert.Equal("Kopya Ticaret", a2.CariDat.Rows[0]["cari_unvani"]);
+            Assert.Equal("Atatürk Cad. 5", a2.AdresDat.Rows[0]["adres1"]);
+            // Kaynak kart adresiyle yerinde kalır.
+            Assert.Equal("Atatürk Cad. 5", Oku("KK-A1").AdresDat.Rows[0]["adres1"]);
+
+            // Kod değiştirme: aynı kart (carino) yeni kodla durur, eski kod kalmaz.
+            KartIslem("KK-A2", "KK-A3", "btnDegis", out sonuc);
+            Assert.Equal(DialogResult.OK, sonuc);
+            Assert.False(Oku("KK-A2").KayitVar);
+            CariKartDs a3 = Oku("KK-A3");
+            Assert.True(a3.KayitVar);
+            Assert.Equal(a2.KKey.refno, a3.KKey.refno);
+            Assert.Equal("Atatürk Cad. 5", a3.AdresDat.Rows[0]["adres1"]);
+        }
+
+        [Fact]
+        public void VarOlanKodaKopyalanmaz()
+        {
+            CariGir("KK-B1", "Birinci Ltd", "Cumhuriyet Sok. 1");
+            CariGir("KK-B2", "İkinci Ltd", "Cumhuriyet Sok. 2");
+            int kartlar = veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari").IntX();
+            List<string> acilan = KartIslem("KK-B1", "KK-B2", "btnKopya", out DialogResult sonuc);
+            Assert.Contains(acilan, a => a.Contains("'KK-B2' kodu zaten vardır."));
+            Assert.NotEqual(DialogResult.OK, sonuc);
+            Assert.Equal(kartlar, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari").IntX());
+            CariKartDs b2 = Oku("KK-B2");
+            Assert.Equal("İkinci Ltd", b2.CariDat.Rows[0]["cari_unvani"]);
+            Assert.Equal("Cumhuriyet Sok. 2", b2.AdresDat.Rows[0]["adres1"]);
+        }
+    }
+}

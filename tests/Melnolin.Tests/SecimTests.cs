@@ -45,23 +45,25 @@ namespace Melnolin.Tests
 
         /// <summary>
         /// Kodun hata yolunda açtığı ileti pencerelerini (MessageBox, frmMBox) yazısıyla toplar ve kapatır:
-        /// kayıt hatası testi bekletmez, testi düşürür.
+        /// kayıt hatası testi bekletmez, testi düşürür. Dispose ile durur (sonraki testlerin iletilerine dokunmaz).
         /// </summary>
-        private static List<string> Iletiler()
+        private sealed class Iletiler : List<string>, IDisposable
         {
-            List<string> l = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (o, a) =>
+            private readonly Timer t = new Timer { Interval = 100 };
+            public Iletiler()
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Visible && (f.GetType().Name == "MessageBoxForm" || f is frmMBox))
-                    {
-                        l.Add(f.Text + ": " + string.Join(" ", Yazilar(f)));
-                        f.Close();
-                    }
-            };
-            t.Start();
-            return l;
+                t.Tick += (o, a) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.Visible && (f.GetType().Name == "MessageBoxForm" || f is frmMBox))
+                        {
+                            Add(f.Text + ": " + string.Join(" ", Yazilar(f)));
+                            f.Close();
+                        }
+                };
+                t.Start();
+            }
+            public void Dispose() { t.Stop(); t.Dispose(); }
         }
 
         private static IEnumerable<string> Yazilar(Control c)
@@ -185,7 +187,7 @@ namespace Melnolin.Tests
                 case "stok":
                 {
                     // Stok fişinin "stok seç"i: kartlar (tüm depolar) listelenir, seçilen kart seçim tablosuna gelir.
-                    int stokno = s.GetirCmd("SELECT coalesce(max(stokno),0)+1 FROM tb_stok").IntX();
+                    int stokno = new StokTb(s).SonRefNo(); // kart ekranı gibi numarayı sayaçtan alır
                     Ekle("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_satis) VALUES (@s, 0, @k, @a, 0, 0, @t, 0, 0, 1)",
                         "@s", stokno, "@k", "SEC-T" + stokno, "@a", "Seçim Stoğu", "@t", (byte)StokTip.Urun);
                     Ekle("INSERT INTO tb_stok_fiyat (stokno, fiyatno, fiyat, fiyat_tip) VALUES (@s, 1, 12.5, 1)", "@s", stokno);
@@ -220,7 +222,7 @@ namespace Melnolin.Tests
             int carino = s.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
             Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) VALUES (@c, 0, @k, @u, 0, 0, 0)",
                 "@c", carino, "@k", "SEC-F" + carino, "@u", "Fiş Carisi");
-            const string sql = "INSERT INTO tb_cari_fis (subeno, tipi, fisno, sirano, iptal, carino, tarih, belge_no, borc, alacak, dovizno) VALUES (0, @t, @f, 1, @i, @c, @d, @b, @tu, 0, 0)";
+            const string sql = "INSERT INTO tb_cari_fisdetay (subeno, tipi, fisno, sirano, iptal, carino, tarih, belge_no, borc, alacak, dovizno) VALUES (0, @t, @f, 1, @i, @c, @d, @b, @tu, 0, 0)";
             Ekle(sql, "@t", (short)FisTip.CariBorc, "@f", 700001, "@i", 0, "@c", carino, "@d", DateTime.Today, "@b", "SB-1", "@tu", 250.0);
             Ekle(sql, "@t", (short)FisTip.CariBorc, "@f", 700002, "@i", 1, "@c", carino, "@d", DateTime.Today, "@b", "SB-2", "@tu", 99.0);
             FisKey fk = new FisKey { subeno = 0, tipi = FisTip.CariBorc };
@@ -251,10 +253,12 @@ namespace Melnolin.Tests
             ft["tipi"] = (short)tipi; ft["carino"] = carino; ft["depono"] = 1; ft["belge_no"] = belge; ft["tev_tip"] = (byte)0;
             fds.FisDat.Rows.Add(ft);
             foreach (var (stokno, miktar, fiyat) in satirlar) fds.FisDetayDat.Rows.Add(Satir(fds.FisDetayDat.GetNewRow(), stokno, miktar, fiyat));
-            var ileti = Iletiler();
-            bool kayit = fds.FisKayit(Iptal.Hayir);
-            Assert.Empty(ileti);
-            Assert.True(kayit);
+            using (var ileti = new Iletiler())
+            {
+                bool kayit = fds.FisKayit(Iptal.Hayir);
+                Assert.Empty(ileti);
+                Assert.True(kayit);
+            }
             return fk;
         }
 
@@ -312,81 +316,83 @@ namespace Melnolin.Tests
             // bağlanmış sayılır; ikisi de açık belgelerde artık listelenmez.
             Sirket s = veri.sirket;
             int carino = CariEkle("SEC-P", "Aktarım Carisi");
-            var ileti = Iletiler();
-            int kaynak;
-            if (belge == "siparis")
+            using (var ileti = new Iletiler())
             {
-                SiparisFisDs sds = new SiparisFisDs(s, new FisKey { subeno = 0, tipi = FisTip.SiparisAlinan });
-                Assert.False(sds.FisVar());
-                SiparisRw sb = sds.FisDat.GetNewRow();
-                sb["tipi"] = (short)FisTip.SiparisAlinan; sb["carino"] = carino; sb["depono"] = 1; sb["belge_no"] = "SP-1"; sb["tarih"] = DateTime.Today;
-                sds.FisDat.Rows.Add(sb);
-                sds.FisDetayDat.Rows.Add(Satir(sds.FisDetayDat.GetNewRow(), 11, 5, 2.0));
-                sds.FisDetayDat.Rows.Add(Satir(sds.FisDetayDat.GetNewRow(), 12, 10, 4.0));
-                Assert.True(sds.FisKayit(Iptal.Hayir));
-                kaynak = sds.fKey.fisno;
-            }
-            else
-            {
-                IrsaliyeFisDs ids = new IrsaliyeFisDs(s, new FisKey { subeno = 0, tipi = FisTip.IrsaliyeSatis });
-                Assert.False(ids.FisVar());
-                StokFisRw ib = ids.FisDat.GetNewRow();
-                ib["tipi"] = (short)FisTip.IrsaliyeSatis; ib["carino"] = carino; ib["depono"] = 1; ib["belge_no"] = "IR-1"; ib["tev_tip"] = (byte)0;
-                ids.FisDat.Rows.Add(ib);
-                ids.FisDetayDat.Rows.Add(Satir(ids.FisDetayDat.GetNewRow(), 11, 5, 2.0));
-                ids.FisDetayDat.Rows.Add(Satir(ids.FisDetayDat.GetNewRow(), 12, 10, 4.0));
-                Assert.True(ids.FisKayit(Iptal.Hayir));
-                kaynak = ids.fKey.fisno;
-            }
-            Assert.Empty(ileti);
+                int kaynak;
+                if (belge == "siparis")
+                {
+                    SiparisFisDs sds = new SiparisFisDs(s, new FisKey { subeno = 0, tipi = FisTip.SiparisAlinan });
+                    Assert.False(sds.FisVar());
+                    SiparisRw sb = sds.FisDat.GetNewRow();
+                    sb["tipi"] = (short)FisTip.SiparisAlinan; sb["carino"] = carino; sb["depono"] = 1; sb["belge_no"] = "SP-1"; sb["tarih"] = DateTime.Today;
+                    sds.FisDat.Rows.Add(sb);
+                    sds.FisDetayDat.Rows.Add(Satir(sds.FisDetayDat.GetNewRow(), 11, 5, 2.0));
+                    sds.FisDetayDat.Rows.Add(Satir(sds.FisDetayDat.GetNewRow(), 12, 10, 4.0));
+                    Assert.True(sds.FisKayit(Iptal.Hayir));
+                    kaynak = sds.fKey.fisno;
+                }
+                else
+                {
+                    IrsaliyeFisDs ids = new IrsaliyeFisDs(s, new FisKey { subeno = 0, tipi = FisTip.IrsaliyeSatis });
+                    Assert.False(ids.FisVar());
+                    StokFisRw ib = ids.FisDat.GetNewRow();
+                    ib["tipi"] = (short)FisTip.IrsaliyeSatis; ib["carino"] = carino; ib["depono"] = 1; ib["belge_no"] = "IR-1"; ib["tev_tip"] = (byte)0;
+                    ids.FisDat.Rows.Add(ib);
+                    ids.FisDetayDat.Rows.Add(Satir(ids.FisDetayDat.GetNewRow(), 11, 5, 2.0));
+                    ids.FisDetayDat.Rows.Add(Satir(ids.FisDetayDat.GetNewRow(), 12, 10, 4.0));
+                    Assert.True(ids.FisKayit(Iptal.Hayir));
+                    kaynak = ids.fKey.fisno;
+                }
+                Assert.Empty(ileti);
 
-            FisKey fk = new FisKey { subeno = 0, tipi = FisTip.StokCikis };
-            StokFisDs fds = new StokFisDs(s, fk);
-            Assert.False(fds.FisVar());
-            StokFisRw ft = fds.FisDat.GetNewRow();
-            ft["tipi"] = (short)fk.tipi; ft["tev_tip"] = (byte)0;
-            fds.FisDat.Rows.Add(ft);
-            frm_BSecY frm = belge == "siparis" ? (frm_BSecY)new friSiparisSecStok(s, fds) : new friIrsaliyeSecStok(s, fds);
-            var h = Kullanici<frm_BSecY>(f =>
-            {
-                GridEX grd = Alan<GridEX>(f, "grdGrid");
-                grd.FilterRow.Cells["belge_no"].Value = belge == "siparis" ? "SP-1" : "IR-1";
-                Assert.Equal(1, grd.RecordCount);
-                grd.MoveFirst();
-                GridEXRow[] satirlar = grd.CurrentRow.GetChildRecords();
-                Assert.Equal(2, satirlar.Length);
-                if (belge == "siparis") grd.MoveTo(satirlar.Single(r => ((DataRowView)r.DataRow)["stokno"].IntX() == 12));
-                Alan<ButtonX>(f, "btnSec").PerformClick();
-            });
-            Assert.Equal(DialogResult.OK, frm.ShowDialog());
-            Assert.Null(h());
-            frm.Dispose();
-            Assert.Equal(carino, fds.FisDat.Rows[0]["carino"].IntX());
-            int[] stoklar = fds.FisDetayDat.Rows.Cast<DataRow>().Select(r => r["stokno"].IntX()).OrderBy(x => x).ToArray();
-            Assert.Equal(belge == "siparis" ? new[] { 12 } : new[] { 11, 12 }, stoklar);
-            DataRow d12 = fds.FisDetayDat.Rows.Cast<DataRow>().Single(r => r["stokno"].IntX() == 12);
-            Assert.Equal(10.0, d12["miktar"].DblX());
-            Assert.Equal(40.0, d12["btutar"].DblX());
-            DataRow bag = fds.FisSipIrsDat.Rows.Cast<DataRow>().Single();
-            Assert.Equal(kaynak, bag["fisno_sip"].IntX());
+                FisKey fk = new FisKey { subeno = 0, tipi = FisTip.StokCikis };
+                StokFisDs fds = new StokFisDs(s, fk);
+                Assert.False(fds.FisVar());
+                StokFisRw ft = fds.FisDat.GetNewRow();
+                ft["tipi"] = (short)fk.tipi; ft["tev_tip"] = (byte)0;
+                fds.FisDat.Rows.Add(ft);
+                frm_BSecY frm = belge == "siparis" ? (frm_BSecY)new friSiparisSecStok(s, fds) : new friIrsaliyeSecStok(s, fds);
+                var h = Kullanici<frm_BSecY>(f =>
+                {
+                    GridEX grd = Alan<GridEX>(f, "grdGrid");
+                    grd.FilterRow.Cells["belge_no"].Value = belge == "siparis" ? "SP-1" : "IR-1";
+                    Assert.Equal(1, grd.RecordCount);
+                    grd.MoveFirst();
+                    GridEXRow[] satirlar = grd.CurrentRow.GetChildRecords();
+                    Assert.Equal(2, satirlar.Length);
+                    if (belge == "siparis") grd.MoveTo(satirlar.Single(r => ((DataRowView)r.DataRow)["stokno"].IntX() == 12));
+                    Alan<ButtonX>(f, "btnSec").PerformClick();
+                });
+                Assert.Equal(DialogResult.OK, frm.ShowDialog());
+                Assert.Null(h());
+                frm.Dispose();
+                Assert.Equal(carino, fds.FisDat.Rows[0]["carino"].IntX());
+                int[] stoklar = fds.FisDetayDat.Rows.Cast<DataRow>().Select(r => r["stokno"].IntX()).OrderBy(x => x).ToArray();
+                Assert.Equal(belge == "siparis" ? new[] { 12 } : new[] { 11, 12 }, stoklar);
+                DataRow d12 = fds.FisDetayDat.Rows.Cast<DataRow>().Single(r => r["stokno"].IntX() == 12);
+                Assert.Equal(10.0, d12["miktar"].DblX());
+                Assert.Equal(40.0, d12["btutar"].DblX());
+                DataRow bag = fds.FisSipIrsDat.Rows.Cast<DataRow>().Single();
+                Assert.Equal(kaynak, bag["fisno_sip"].IntX());
 
-            Assert.True(fds.FisKayit(Iptal.Hayir));
-            Assert.Empty(ileti);
-            FisKey ara = new FisKey { tipi = FisTip.StokCikis, carino = carino };
-            if (belge == "siparis")
-            {
-                Assert.Equal(10.0, s.GetirCmd("SELECT teslim_miktar FROM tb_siparis_fisdetay WHERE tipi= @t AND fisno= @f AND stokno= 12",
-                    "@t", (short)FisTip.SiparisAlinan, "@f", kaynak).DblX());
-                DataSet acik = new SiparisTb(s, new FisKey { tipi = FisTip.StokCikis }).GetListeDs(ara);
-                Assert.Equal(new[] { 11 }, acik.Tables["detay"].Rows.Cast<DataRow>().Select(r => r["stokno"].IntX()).ToArray());
-            }
-            else
-            {
-                Assert.Equal((short)FisTip.StokCikis, s.GetirCmd("SELECT bag_tipi FROM tb_stok_fis WHERE tipi= @t AND fisno= @f",
-                    "@t", (short)FisTip.IrsaliyeSatis, "@f", kaynak).IntsX());
-                DataSet acik = new IrsaliyeTb(s, new FisKey { tipi = FisTip.StokCikis }).GetListeDs(ara);
-                Assert.Empty(acik.Tables["fis"].Rows);
-                Assert.Empty(acik.Tables["detay"].Rows);
+                Assert.True(fds.FisKayit(Iptal.Hayir));
+                Assert.Empty(ileti);
+                FisKey ara = new FisKey { tipi = FisTip.StokCikis, carino = carino };
+                if (belge == "siparis")
+                {
+                    Assert.Equal(10.0, s.GetirCmd("SELECT teslim_miktar FROM tb_siparis_fisdetay WHERE tipi= @t AND fisno= @f AND stokno= 12",
+                        "@t", (short)FisTip.SiparisAlinan, "@f", kaynak).DblX());
+                    DataSet acik = new SiparisTb(s, new FisKey { tipi = FisTip.StokCikis }).GetListeDs(ara);
+                    Assert.Equal(new[] { 11 }, acik.Tables["detay"].Rows.Cast<DataRow>().Select(r => r["stokno"].IntX()).ToArray());
+                }
+                else
+                {
+                    Assert.Equal((short)FisTip.StokCikis, s.GetirCmd("SELECT bag_tipi FROM tb_stok_fis WHERE tipi= @t AND fisno= @f",
+                        "@t", (short)FisTip.IrsaliyeSatis, "@f", kaynak).IntsX());
+                    DataSet acik = new IrsaliyeTb(s, new FisKey { tipi = FisTip.StokCikis }).GetListeDs(ara);
+                    Assert.Empty(acik.Tables["fis"].Rows);
+                    Assert.Empty(acik.Tables["detay"].Rows);
+                }
             }
         }
 
