@@ -86,6 +86,79 @@ namespace Melnolin.Tests
             Assert.Equal(DateTime.Today.AddDays(bugundenGun), a.OrtTarih);
         }
 
+        /// <summary>Fiyat tanımları, birim, fiyatlı stok kartı, iki cari, carinin ve genel fiyat listesi; bir kez, programın kendi sınıflarıyla.</summary>
+        private static string gfStok;
+        private static int[] gf;   // listeli carino, listesiz carino, genel liste arefno, alış fiyatno, satış fiyatno
+
+        private static void FiyatlariKur(Sirket s)
+        {
+            FiyatTb ft = new FiyatTb(s); ft.Liste();
+            DataRow fa = ft.NewRow(); fa["fiyat_kodu"] = "GF-A"; fa["fiyat_tip"] = (byte)0; ft.Rows.Add(fa);
+            DataRow fs = ft.NewRow(); fs["fiyat_kodu"] = "GF-S"; fs["fiyat_tip"] = (byte)1; ft.Rows.Add(fs);
+            Assert.True(ft.Guncelle());
+            BirimTb bt = new BirimTb(s); bt.Liste();
+            DataRow br = bt.NewRow(); br["birim_kodu"] = "GF-AD"; bt.Rows.Add(br);
+            Assert.True(bt.Guncelle());
+            int afn = fa["fiyatno"].IntX(), sfn = fs["fiyatno"].IntX(), birimno = br["birimno"].IntX();
+
+            // Stok kartı ekranı gibi: kart, birimi ve alış/satış fiyatları; stokno kaydederken SonRefNo'dan.
+            StokKartDs sk = new StokKartDs(s, new KartKey { tablo = Tablo.StokKart, kodu = "GF-STK" });
+            DataRow k = sk.StokDat.NewRow(); k["stok_adi"] = "Fiyat Deneme"; k["alis_kdv"] = 10.0; k["satis_kdv"] = 20.0; k["psatis_kdv"] = 20.0;
+            sk.StokDat.Rows.Add(k);
+            DataRow u = sk.StokBirimDat.NewRow(); u["birimno"] = birimno; u["katsayi"] = 1.0; u["katsayi2"] = 1.0; sk.StokBirimDat.Rows.Add(u);
+            foreach (var (fno, fiyat, ftip) in new[] { (afn, 8.0, (byte)0), (sfn, 12.5, (byte)1) })
+            {
+                DataRow r = sk.StokFiyatDat.NewRow(); r["fiyatno"] = fno; r["fiyat"] = fiyat; r["fiyat_tip"] = ftip; r["birimno"] = birimno;
+                sk.StokFiyatDat.Rows.Add(r);
+            }
+            Assert.True(sk.StokGecerli().Devam, s.S.Mesaj);
+            Assert.True(sk.StokKayit(Iptal.Hayir).Devam, s.S.Mesaj);
+
+            int Cari(string kodu)
+            {
+                CariKartDs c = new CariKartDs(s, new KartKey { tablo = Tablo.CariKart, kodu = kodu });
+                DataRow r = c.CariDat.NewRow(); r["cari_unvani"] = kodu; r["alis_fiyatno"] = afn; r["satis_fiyatno"] = sfn; c.CariDat.Rows.Add(r);
+                Assert.True(c.CariKayit(Iptal.Hayir).Devam, s.S.Mesaj);
+                return c.KKey.refno;
+            }
+            // Fiyat listesi ekranı gibi (FiyatList.ListGetir/CariKontrol): başlık ve stok satırı, satış tarafı dolu.
+            long Liste(string kodu, object carino, double sfiyat)
+            {
+                FiyatListDs l = new FiyatListDs(s) { KKey = new KartKey { kodu = kodu } };
+                Assert.False(l.ListVar());
+                DataRow h = l.FListDat.NewRow(); h["flist_kodu"] = kodu; h["carino"] = carino; l.FListDat.Rows.Add(h);
+                DataRow d = l.FListDetayDat.NewRow(); d["sirano"] = (short)1; d["stokno"] = sk.kKey.refno; d["sfiyatno"] = sfn; d["sfiyat"] = sfiyat;
+                l.FListDetayDat.Rows.Add(d);
+                bool kaydetti = false;
+                List<string> uyari = GenelAEkran.Uyarilar(() => kaydetti = l.FListKayit(Iptal.Hayir, false));
+                Assert.True(kaydetti, string.Join(" ", uyari));
+                return l.FListDat.Rows[0]["arefno"].LngX();
+            }
+            int listeli = Cari("GF-C1"), listesiz = Cari("GF-C2");
+            Liste("GF-C1", listeli, 11);
+            gf = new[] { listeli, listesiz, (int)Liste("GF-GENEL", DBNull.Value, 10.5), afn, sfn };
+            gfStok = sk.kKey.kodu;
+        }
+
+        [Theory]
+        // Kart: alış 8 (KDV 10), satış 12,5 (KDV 20); carinin listesinde satış 11, genel listede satış 10,5.
+        // Carinin alış/satış fiyat no'ları kartın fiyatlarını gösterir; listelerin alış tarafı boştur.
+        [InlineData(FisTip.FaturaSatis, false, false, 12.5, 20)]  // liste yok: satış fiyat no'su, stok fiyat tablosundan
+        [InlineData(FisTip.FaturaAlis, true, false, 8, 10)]       // alış fişi: alış fiyat no'su ve KDV'si; listenin alış tarafı yok
+        [InlineData(FisTip.FaturaSatis, true, false, 11, 20)]     // carinin listesi stok fiyatının önüne geçer
+        [InlineData(FisTip.FaturaSatis, false, true, 10.5, 20)]   // fişteki genel liste (flistno), carinin listesi yoksa
+        public void FisSatirininFiyatiBulunur(FisTip tip, bool cariListesi, bool genelListe, double fiyat, double kdv)
+        {
+            Sirket s = veri.sirket;
+            if (gf == null) FiyatlariKur(s);
+            GFiyat.DovizNo = 0; GFiyat.DKur = 0; GFiyat.CokKur = false;
+            // Fişin yaptığı gibi: başlıktaki cari, liste ve fiyat no'larıyla (FaturaFis.SatirEkle).
+            GFiyat.FiyatAktarY(s, tip, new StokTb(s).GetirTb(gfStok),
+                new VelroVia.MelnolinRapor.TCari { CariNo = cariListesi ? gf[0] : gf[1], Flistno = genelListe ? gf[2] : 0, AFiyatno = gf[3], SFiyatno = gf[4] }, false, true);
+            Assert.Equal(fiyat, GFiyat.BFiyat);
+            Assert.Equal(kdv, GFiyat.Kdv);
+        }
+
         public static IEnumerable<object[]> Bos => new[] { new object[] { null }, new object[] { DBNull.Value }, new object[] { "" }, new object[] { "abc" } };
 
         [Theory, MemberData(nameof(Bos))]

@@ -303,6 +303,132 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Fiş ekranının "fiş getir"i gibi açar (ShowDialog), açılınca kullanıcının işini yapar.</summary>
+        private void Sec<TF>(TF frm, Action<TF> yap) where TF : Form
+        {
+            var h = Kullanici<TF>(yap);
+            frm.ShowDialog();
+            Assert.Null(h());
+        }
+
+        /// <summary>
+        /// Her fiş türünün seçimi kendi görünümünü ve yolunu okur: kayıt o türün 011 sınıfıyla yazılır, seçim
+        /// penceresi fiş ekranının açtığı gibi açılır, süzgeçle bulunan fiş seçilir; dönen anahtar ve satır denetlenir.
+        /// </summary>
+        [Theory]
+        [InlineData("fatura")]
+        [InlineData("arsiv")]
+        [InlineData("izin")]
+        [InlineData("pos")]
+        public void FisTuruSecilirVeAnahtarDoner(string tur)
+        {
+            Sirket s = veri.sirket;
+            int carino = CariEkle("SEC-" + tur + "-", tur + " Carisi");
+            using (var ileti = new Iletiler())
+            {
+                switch (tur)
+                {
+                    case "fatura":
+                    {
+                        // Fatura ekranı FaturaFisDs ile yazar; seçim yalnız o türün iptal edilmemiş faturalarını, satırlarıyla listeler.
+                        int Kaydet(FisTip tipi, string belge)
+                        {
+                            FaturaFisDs fds = new FaturaFisDs(s, new FisKey { subeno = 0, tipi = tipi });
+                            Assert.False(fds.FisVar());
+                            StokFisRw ft = fds.FisDat.GetNewRow();
+                            ft["tipi"] = (short)tipi; ft["carino"] = carino; ft["cari_unvani"] = tur + " Carisi"; ft["depono"] = 1; ft["belge_no"] = belge; ft["tev_tip"] = (byte)0;
+                            fds.FisDat.Rows.Add(ft);
+                            fds.FisDetayDat.Rows.Add(Satir(fds.FisDetayDat.GetNewRow(), 1, 4, 5.0));
+                            Assert.True(fds.FisKayit(Iptal.Hayir));
+                            return fds.fKey.fisno;
+                        }
+                        int fisno = Kaydet(FisTip.FaturaSatis, "FT-1");
+                        Kaydet(FisTip.FaturaAlis, "FT-2");
+                        FisKey fk = new FisKey { subeno = 0, tipi = FisTip.FaturaSatis };
+                        using (friFaturaFisSec frm = new friFaturaFisSec(s, fk))
+                        {
+                            Sec(frm, f =>
+                            {
+                                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                                grd.FilterRow.Cells["belge_no"].Value = "FT-2";
+                                Assert.Equal(0, grd.RecordCount); // alış faturası satış seçiminde yok
+                                SuzVeSec(f, "belge_no", "FT-1");
+                            });
+                            Assert.Equal(DialogResult.OK, frm.DialogResult);
+                            Assert.Equal(fisno, fk.fisno);
+                            Assert.Equal(tur + " Carisi", frm.FaturaBilgi["cari_unvani"]);
+                            Assert.Equal(20.0, frm.FaturaBilgi["net_toplam"].DblX());
+                        }
+                        Assert.Equal(20.0, s.GetirCmd("SELECT fatura_t FROM te_fatura_odeme WHERE tipi= @t AND fisno= @f", "@t", (short)FisTip.FaturaSatis, "@f", fisno).DblX());
+                        break;
+                    }
+                    case "arsiv":
+                    {
+                        // Evrak arşivi K_ArsivFis ile yazılır; liste kullanıcının belge yetkisine süzülür (yetkisiz kullanıcı türsüz belgeleri görür).
+                        int Kaydet(string belge)
+                        {
+                            K_ArsivFis a = new K_ArsivFis(s, new FisKey { tipi = FisTip.EvrakArsiv });
+                            Assert.False(a.FisGetir());
+                            a.R["carino"] = carino; a.R["belge_no"] = belge; a.R["icerik_konu"] = "Sözleşme";
+                            Assert.True(a.FisKayit(Iptal.Hayir));
+                            return a.FK.fisno;
+                        }
+                        int fisno = Kaydet("AR-1");
+                        FisKey fk = new FisKey { tipi = FisTip.EvrakArsiv };
+                        using (friArsivFisSec frm = new friArsivFisSec(s, fk))
+                        {
+                            Sec(frm, f => SuzVeSec(f, "belge_no", "AR-1"));
+                            Assert.Equal(DialogResult.OK, frm.DialogResult);
+                            Assert.Equal(fisno, fk.fisno);
+                            Assert.Equal("Sözleşme", frm.ArsivFisBilgi["icerik_konu"]);
+                            Assert.Equal(tur + " Carisi", frm.ArsivFisBilgi["cari_unvani"]);
+                        }
+                        break;
+                    }
+                    case "izin":
+                    {
+                        // Personel izni K_IzinFis ile yazılır (ekran kendi BindingSource'unu bağlar).
+                        K_IzinFis k = new K_IzinFis(s, new FisKey { tipi = FisTip.PersonelIzin }) { Bs = new BindingSource() };
+                        k.FisBagla();
+                        Assert.False(k.FisGetir());
+                        k.R["carino"] = carino; k.R["belge_no"] = "IZ-1"; k.R["izin_tip"] = (byte)1;
+                        k.R["izin_gidis"] = DateTime.Today; k.R["izin_donus"] = DateTime.Today.AddDays(3);
+                        Assert.True(k.FisKayit(Iptal.Hayir));
+                        FisKey fk = new FisKey { tipi = FisTip.PersonelIzin };
+                        using (friIzinFisSec frm = new friIzinFisSec(s, fk))
+                        {
+                            Sec(frm, f => SuzVeSec(f, "belge_no", "IZ-1"));
+                            Assert.Equal(k.FK.fisno, fk.fisno);
+                            Assert.Equal(DateTime.Today.AddDays(3), frm.IzinFisBilgi["izin_donus"]);
+                            Assert.Equal(tur + " Carisi", frm.IzinFisBilgi["cari_unvani"]);
+                        }
+                        break;
+                    }
+                    case "pos":
+                    {
+                        // Kasa (POS) fişleri günlük listelenir: dünün fişi bugünün listesinde yok.
+                        FisKey bugun = StokFisiKaydet(FisTip.VallavexSatis, carino, "PS-1", (1, 3, 2.0));
+                        FisKey dun = StokFisiKaydet(FisTip.VallavexSatis, carino, "PS-2", (1, 1, 2.0));
+                        Ekle("UPDATE tb_stok_fis SET tarih= @d WHERE tipi= @t AND fisno= @f", "@d", DateTime.Today.AddDays(-1), "@t", (short)FisTip.VallavexSatis, "@f", dun.fisno);
+                        using (friVallavexPosFisSec frm = new friVallavexPosFisSec(s, new FisKey { tipi = FisTip.VallavexSatis }))
+                        {
+                            Sec(frm, f =>
+                            {
+                                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                                grd.FilterRow.Cells["belge_no"].Value = "PS-2";
+                                Assert.Equal(0, grd.RecordCount);
+                                SuzVeSec(f, "belge_no", "PS-1");
+                            });
+                            Assert.Equal(bugun.fisno, frm.StokFisBilgi["fisno"].IntX());
+                            Assert.Equal(6.0, frm.StokFisBilgi["net_toplam"].DblX());
+                        }
+                        break;
+                    }
+                }
+                Assert.Empty(ileti);
+            }
+        }
+
         // ------------------------------------------------------------------ P3 açık belgeden satır aktarımı
 
         [Theory]

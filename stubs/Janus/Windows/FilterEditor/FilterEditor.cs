@@ -14,6 +14,9 @@ namespace Janus.Windows.FilterEditor
     {
         private Janus.Windows.GridEX.GridEXFilterCondition condition;
 
+        /// <summary>The designer gives it a transparent background over the grid.</summary>
+        public FilterEditor() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         public Janus.Windows.GridEX.GridEX SourceControl { get; set; }
         public bool AutoApply { get; set; }
         public bool AllowFilterByFieldValue { get; set; }
