@@ -320,6 +320,7 @@ namespace Melnolin.Tests
         [InlineData("arsiv")]
         [InlineData("izin")]
         [InlineData("pos")]
+        [InlineData("recete")]
         public void FisTuruSecilirVeAnahtarDoner(string tur)
         {
             Sirket s = veri.sirket;
@@ -422,6 +423,44 @@ namespace Melnolin.Tests
                             Assert.Equal(bugun.fisno, frm.StokFisBilgi["fisno"].IntX());
                             Assert.Equal(6.0, frm.StokFisBilgi["net_toplam"].DblX());
                         }
+                        break;
+                    }
+                    case "recete":
+                    {
+                        // Reçete ekranı K_ReceteFis ile yazar; GenelLs.ReceteListe yalnız geçerlilik süresi içindeki reçeteleri listeler
+                        // ve seçilenleri bir tabloda döndürür.
+                        int stokno = new StokTb(s).SonRefNo();
+                        Ekle("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_satis) VALUES (@s, 0, @k, @a, 0, 0, @t, 0, 1, 1)",
+                            "@s", stokno, "@k", "SEC-R" + stokno, "@a", "Reçeteli Ürün", "@t", (byte)StokTip.Urun);
+                        int Kaydet(string belge, DateTime son)
+                        {
+                            K_ReceteFis r = new K_ReceteFis(s, new FisKey { subeno = 0, tipi = FisTip.Recete })
+                            { Bs = new BindingSource(), BsDetay = new BindingSource(), BsIscilik = new BindingSource() };
+                            r.FisBagla();
+                            Assert.False(r.FisGetir());
+                            r.R["stokno_rec"] = stokno; r.R["carino"] = carino; r.R["belge_no"] = belge; r.R["tarih"] = DateTime.Today;
+                            r.R["rec_tarih_ilk"] = DateTime.Today.AddDays(-10); r.R["rec_tarih_son"] = son;
+                            r.FisDetayD.Rows.Add(Satir(r.FisDetayD.NewRow(), 1, 2, 3.0));
+                            Assert.True(r.FisKayit(Iptal.Hayir));
+                            return r.FK.fisno;
+                        }
+                        int fisno = Kaydet("RC-1", DateTime.Today.AddDays(30));
+                        Kaydet("RC-2", DateTime.Today.AddDays(-1));
+                        var h = Kullanici<friReceteFisSec>(f =>
+                        {
+                            GridEX grd = Alan<GridEX>(f, "grdGrid");
+                            grd.FilterRow.Cells["belge_no"].Value = "RC-2";
+                            Assert.Equal(0, grd.RecordCount); // süresi geçmiş reçete listelenmez
+                            grd.FilterRow.Cells["belge_no"].Value = "RC-1";
+                            grd.MoveFirst();
+                            Assert.Single(grd.CurrentRow.GetChildRecords());
+                            SuzVeSec(f, "belge_no", "RC-1");
+                        });
+                        ReceteTb sec = new GenelLs(s).ReceteListe(new FisKey { subeno = 0, tipi = FisTip.Recete });
+                        Assert.Null(h());
+                        DataRow rw = sec.Rows.Cast<DataRow>().Single();
+                        Assert.Equal(fisno, rw["fisno"].IntX());
+                        Assert.Equal("SEC-R" + stokno, rw["stok_kodu"]);
                         break;
                     }
                 }

@@ -1,0 +1,7 @@
+-- Reçetenin işçilik satırları, carisi ve işçilik kodunun adı (tb_tanim 86). ReceteIscilikTb.Getir okur.
+CREATE VIEW [dbo].[vw_recete_iscilik]
+AS
+SELECT i.*, c.cari_kodu, c.cari_unvani, t.aciklama AS iscilik_adi
+FROM tb_recete_iscilik i
+LEFT JOIN tb_cari c ON c.carino = i.carino
+LEFT JOIN tb_tanim t ON t.reftip_ana = 0 AND t.refno_ana = 0 AND t.reftip = 86 AND t.refkodu = i.iscilik_kod
