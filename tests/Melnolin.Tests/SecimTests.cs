@@ -321,6 +321,9 @@ namespace Melnolin.Tests
         [InlineData("izin")]
         [InlineData("pos")]
         [InlineData("recete")]
+        [InlineData("sayim")]
+        [InlineData("efatura")]
+        [InlineData("uretis")]
         public void FisTuruSecilirVeAnahtarDoner(string tur)
         {
             Sirket s = veri.sirket;
@@ -461,6 +464,112 @@ namespace Melnolin.Tests
                         DataRow rw = sec.Rows.Cast<DataRow>().Single();
                         Assert.Equal(fisno, rw["fisno"].IntX());
                         Assert.Equal("SEC-R" + stokno, rw["stok_kodu"]);
+                        break;
+                    }
+                    case "sayim":
+                    {
+                        // Sayım fişleri (641) birleştirme fişine bag_sayim ile bağlanır (SayimBirDs); seçim birleştirme
+                        // fişlerini, altlarında yalnız bağlı sayım fişlerinin satırlarıyla listeler.
+                        int Sayim(int stokno, double miktar)
+                        {
+                            int no = s.GetirCmd("SELECT coalesce(max(fisno),0)+1 FROM tb_sayim_fis WHERE tipi= 641").IntX();
+                            Ekle("INSERT INTO tb_sayim_fis (subeno, tipi, fisno, carino, depono, tarih, iptal, aciklama) VALUES (0, 641, @f, @c, 1, @d, 0, @a)",
+                                "@f", no, "@c", carino, "@d", DateTime.Today, "@a", "SY-" + no);
+                            Ekle("INSERT INTO tb_sayim_fisdetay (subeno, tipi, fisno, sirano, depono, stokno, tarih, miktar, katsayi, katsayi2) VALUES (0, 641, @f, 1, 1, @s, @d, @m, 1, 1)",
+                                "@f", no, "@s", stokno, "@d", DateTime.Today, "@m", miktar);
+                            return no;
+                        }
+                        int s1 = Sayim(1, 4), s2 = Sayim(2, 6);
+                        Sayim(3, 9); // birleştirmeye bağlanmayan fiş
+                        FisKey fk = new FisKey { subeno = 0, tipi = FisTip.SayimBir };
+                        SayimBirDs bds = new SayimBirDs(s, fk);
+                        Assert.False(bds.FisVar());
+                        SayimBirRw b = bds.FisDat.GetNewRow();
+                        b["carino"] = carino; b["aciklama"] = "SB-" + s1; b["bag_sayim"] = s1 + ", " + s2;
+                        bds.FisDat.Rows.Add(b);
+                        Assert.True(bds.FisKayit(Iptal.Hayir));
+                        using (friSayimBirSec frm = new friSayimBirSec(s, new FisKey { subeno = 0, tipi = FisTip.SayimBir }))
+                        {
+                            Sec(frm, f =>
+                            {
+                                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                                grd.FilterRow.Cells["aciklama"].Value = "SB-" + s1;
+                                grd.MoveFirst();
+                                int[] stoklar = grd.CurrentRow.GetChildRecords().Select(r => ((DataRowView)r.DataRow)["stokno"].IntX()).OrderBy(x => x).ToArray();
+                                Assert.Equal(new[] { 1, 2 }, stoklar);
+                                SuzVeSec(f, "aciklama", "SB-" + s1);
+                            });
+                            Assert.Equal(fk.fisno, frm.SayimBilgi["fisno"].IntX());
+                            Assert.Equal(tur + " Carisi", frm.SayimBilgi["cari_unvani"]);
+                        }
+                        break;
+                    }
+                    case "efatura":
+                    {
+                        // Entegratörden alınan e-belgeler: fatura ekranı (GelGid.Yok) gelen e-faturaları, irsaliye ekranı
+                        // (GelGid.Irsaliye) gelen e-irsaliyeleri seçer; bir fişe bağlanmış belge listelenmez.
+                        long EBelge(byte gelgid, string no)
+                        {
+                            Ekle("INSERT INTO tb_efatura_fis (uuid_no, fatura_unvan, fatura_no, fatura_tarih, e_durum, gel_gid, e_toplam, iptal, carino, cari_unvani) VALUES (@u, @fu, @n, @d, 0, @g, 118, 0, @c, @cu)",
+                                "@u", "UUID-" + no, "@fu", tur + " Carisi", "@n", no, "@d", DateTime.Today, "@g", gelgid, "@c", carino, "@cu", tur + " Carisi");
+                            return s.GetirCmd("SELECT arefno FROM tb_efatura_fis WHERE uuid_no= @u", "@u", "UUID-" + no).LngX();
+                        }
+                        long fatura = EBelge(0, "EF-" + carino), irsaliye = EBelge(3, "EI-" + carino), bagli = EBelge(0, "EB-" + carino);
+                        int bagfis = s.GetirCmd("SELECT coalesce(max(fisno),0)+1 FROM tb_stok_fis WHERE tipi= @t", "@t", (short)FisTip.FaturaAlis).IntX();
+                        Ekle("INSERT INTO tb_stok_fis (subeno, tipi, fisno, iptal, carino, tarih, efatura_arefno) VALUES (0, @t, @f, 0, @c, @d, @e)",
+                            "@t", (short)FisTip.FaturaAlis, "@f", bagfis, "@c", carino, "@d", DateTime.Today, "@e", bagli);
+                        foreach (var (gg, sec, yok) in new[] { (GelGid.Yok, "EF-", "EI-"), (GelGid.Irsaliye, "EI-", "EF-") })
+                            using (friEFaturaSec frm = new friEFaturaSec(s, gg))
+                            {
+                                Sec(frm, f =>
+                                {
+                                    GridEX grd = Alan<GridEX>(f, "grdGrid");
+                                    foreach (string no in new[] { yok + carino, "EB-" + carino })
+                                    {
+                                        grd.FilterRow.Cells["fatura_no"].Value = no;
+                                        Assert.Equal(0, grd.RecordCount);
+                                    }
+                                    SuzVeSec(f, "fatura_no", sec + carino);
+                                });
+                                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                                Assert.Equal(gg == GelGid.Yok ? fatura : irsaliye, frm.EFaturaFisBilgi.Arefno);
+                                Assert.Equal("UUID-" + sec + carino, frm.EFaturaFisBilgi.UuidNo);
+                                Assert.Equal("-", frm.EFaturaFisBilgi.FtDurum);
+                            }
+                        break;
+                    }
+                    case "uretis":
+                    {
+                        // Üretim ekranları UretisDs ile yazar; seçim yalnız açık fişin türünü, satırlarıyla listeler.
+                        int Kaydet(FisTip tipi, string belge)
+                        {
+                            UretisDs uds = new UretisDs(s, new FisKey { subeno = 0, tipi = tipi });
+                            UretisRw u = uds.UretisDat.GetNewRow();
+                            u["carino"] = carino; u["belge_no"] = belge;
+                            uds.UretisDat.Rows.Add(u);
+                            DataRow d = Satir(uds.UretisDetayDat.NewRow(), 1, 2, 3.0);
+                            d["sirano"] = (short)1;
+                            uds.UretisDetayDat.Rows.Add(d);
+                            Assert.True(uds.FisKayit(Iptal.Hayir));
+                            return uds.fKey.fisno;
+                        }
+                        int fisno = Kaydet(FisTip.UretimGiris, "UR-1");
+                        Kaydet(FisTip.UretimCikis, "UR-2");
+                        using (friUretisFisSec frm = new friUretisFisSec(s, new FisKey { subeno = 0, tipi = FisTip.UretimGiris }))
+                        {
+                            Sec(frm, f =>
+                            {
+                                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                                grd.FilterRow.Cells["belge_no"].Value = "UR-2";
+                                Assert.Equal(0, grd.RecordCount); // çıkış fişi giriş seçiminde yok
+                                grd.FilterRow.Cells["belge_no"].Value = "UR-1";
+                                grd.MoveFirst();
+                                Assert.Single(grd.CurrentRow.GetChildRecords());
+                                SuzVeSec(f, "belge_no", "UR-1");
+                            });
+                            Assert.Equal(fisno, frm.UretisBilgi["fisno"].IntX());
+                            Assert.Equal(tur + " Carisi", frm.UretisBilgi["cari_unvani"]);
+                        }
                         break;
                     }
                 }
