@@ -27,7 +27,7 @@ namespace VelroVia
     public enum HET : byte { [SValue("HAYIR")] Hayir, [SValue("Evet")] Evet, [SValue("TÜMÜ")] Tumu = 9 }
     public enum GecerliTarih : byte { [SValue("İşlem Tarih")] IslemT, [SValue("Aktarım Tarih")] AktarimT }
     public enum GC : byte { [SValue("Giriş")] Giris, [SValue("Cikis")] Cikis, ALIS = Giris, Girdi = Giris, SATIS = Cikis }
-    public enum GelGid : byte { [SValue("EFatura Alış")] GelenEFatura, [SValue("EFatura Satış")] GidenEFatura, [SValue("EArşiv Satış")] GidenEArsiv, [SValue("EIrsaliye Alış")] GelenEIrsaliye, [SValue("EIrsaliye Satış")] GidenEIrsaliye, [SValue("EMüstahsil Satış")] GidenEMustahsil, GIDEN = 6, E_FATURA = 7, E_IRSALIYE = 8, E_IRSALIYE_GELEN = 9, GELEN = 10, MUSTAHSIL = 11, Irsaliye = 12, Yok = 0 }
+    public enum GelGid : byte { [SValue("EFatura Alış")] GelenEFatura, [SValue("EFatura Satış")] GidenEFatura, [SValue("EArşiv Satış")] GidenEArsiv, [SValue("EIrsaliye Alış")] GelenEIrsaliye, [SValue("EIrsaliye Satış")] GidenEIrsaliye, [SValue("EMüstahsil Satış")] GidenEMustahsil, GIDEN = GidenEArsiv, E_FATURA = GidenEFatura, E_IRSALIYE = GidenEIrsaliye, E_IRSALIYE_GELEN = GelenEIrsaliye, GELEN = GelenEFatura, MUSTAHSIL = GidenEMustahsil, Irsaliye = GelenEIrsaliye, Yok = 0 }
     /// <summary>
     /// Numbering starts at 1, so a zero value is not a defined member. Later members follow on as 2
     /// to 6.
