@@ -256,7 +256,7 @@ namespace Melnolin
             // The Tag is read as the menu permission. Saving checks add or edit rights based on
             // kKey.yeni. A successful save resets to a new entry.
             if (!sirket.MYetki((MelnolinRapor.MenuYetki)Tag, kKey.yeni ? YetkiSec.Ekle : YetkiSec.Duzelt)) return;
-            if (kart.BankaKayit(Iptal.Aktif))
+            if (kart.BankaKayit(Iptal.Hayir))
                 btnYeni_Click(sender, e);
         }
 

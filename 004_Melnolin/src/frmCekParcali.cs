@@ -194,7 +194,7 @@ namespace Melnolin
                 return;
             // The form is reset only when the save succeeds, so on failure the entered parts stay
             // on screen.
-            if (parca.ParcaliKayit(Iptal.aktif))
+            if (parca.ParcaliKayit(Iptal.Hayir))
                 btnYeni_Click(sender, e);
         }
 
