@@ -324,6 +324,8 @@ namespace Melnolin.Tests
         [InlineData("sayim")]
         [InlineData("efatura")]
         [InlineData("uretis")]
+        [InlineData("cek")]
+        [InlineData("basvuru")]
         public void FisTuruSecilirVeAnahtarDoner(string tur)
         {
             Sirket s = veri.sirket;
@@ -570,6 +572,125 @@ namespace Melnolin.Tests
                             Assert.Equal(fisno, frm.UretisBilgi["fisno"].IntX());
                             Assert.Equal(tur + " Carisi", frm.UretisBilgi["cari_unvani"]);
                         }
+                        break;
+                    }
+                    case "cek":
+                    {
+                        // Çek fişi CekFisDs ile (ekran gibi önce CekGecerli), çek işlemi CekIslemDs ile yazılır; işlem çekin son
+                        // durumunu işler. Fiş ve işlem seçimleri yalnız açık fişin türünü (müşteri), satırlarıyla listeler.
+                        string kod = "SEC-" + tur + "-" + carino;
+                        (int fisno, int ceksntno) Cek(FisTip tipi, string seri, double tutar)
+                        {
+                            FisKey fk = new FisKey { subeno = 0, tipi = tipi, yeni = true };
+                            CekFisDs cds = new CekFisDs(s, fk);
+                            CekFisRw r = cds.FisDetayDat.GetNewRow();
+                            r["ceksntno"] = 0; r["carino"] = carino; r["cari_kodu"] = kod; r["serino"] = seri; r["tutar"] = tutar;
+                            cds.FisDetayDat.Rows.Add(r);
+                            Assert.True(cds.CekGecerli(Iptal.Hayir).Devam);
+                            Assert.True(cds.FisKayit(Iptal.Hayir));
+                            return (fk.fisno, r["ceksntno"].IntX());
+                        }
+                        int Islem(FisTip tipi, int ceksntno, double tutar)
+                        {
+                            FisKey fk = new FisKey { subeno = 0, tipi = tipi, yeni = true };
+                            CekIslemDs ids = new CekIslemDs(s, fk);
+                            CekIslemRw r = ids.IslemDetayDat.GetNewRow();
+                            r["ceksntno"] = ceksntno; r["carino"] = carino; r["kayitno"] = carino; r["modul"] = (short)Modul.CariDegisik;
+                            r["tutar"] = tutar;
+                            ids.IslemDetayDat.Rows.Add(r);
+                            Assert.True(ids.IslemKayit(Iptal.Hayir));
+                            return fk.fisno;
+                        }
+                        var musteri = Cek(FisTip.CekMusteri, "CK-1", 150.0);
+                        var firma = Cek(FisTip.CekFirma, "CK-2", 70.0);
+                        int islem = Islem(FisTip.CekIslemMusteri, musteri.ceksntno, 150.0);
+                        Islem(FisTip.CekIslemFirma, firma.ceksntno, 70.0);
+                        Assert.Equal(islem, s.GetirCmd("SELECT son_fisno FROM tb_ceksnt_fisdetay WHERE subeno= 0 AND tipi= @t AND ceksntno= @c",
+                            "@t", (short)FisTip.CekMusteri, "@c", musteri.ceksntno).IntX());
+                        FisKey fkc = new FisKey { subeno = 0, tipi = FisTip.CekMusteri };
+                        using (friCekFisSec frm = new friCekFisSec(s, fkc))
+                        {
+                            Sec(frm, f =>
+                            {
+                                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                                grd.FilterRow.Cells["cari_kodu"].Value = kod;
+                                grd.MoveFirst();
+                                Assert.Single(grd.CurrentRow.GetChildRecords());
+                                SuzVeSec(f, "cari_kodu", kod); // firma çeki müşteri çeki seçiminde yok
+                            });
+                            Assert.Equal(DialogResult.OK, frm.DialogResult);
+                            Assert.Equal(musteri.fisno, fkc.fisno);
+                            Assert.Equal(tur + " Carisi", frm.CekFisBilgi["cari_unvani"]);
+                            Assert.Equal(150.0, frm.CekFisBilgi["tutar"].DblX());
+                            Assert.Equal(1, frm.CekFisBilgi["kadet"].IntX());
+                        }
+                        FisKey fki = new FisKey { subeno = 0, tipi = FisTip.CekIslemMusteri };
+                        using (friCekIslemSec frm = new friCekIslemSec(s, fki))
+                        {
+                            Sec(frm, f =>
+                            {
+                                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                                grd.FilterRow.Cells["cari_kodu"].Value = kod;
+                                grd.MoveFirst();
+                                DataRowView d = (DataRowView)grd.CurrentRow.GetChildRecords().Single().DataRow;
+                                Assert.Equal("CK-1", d["serino"]);
+                                SuzVeSec(f, "kayit_kodu", kod);
+                            });
+                            Assert.Equal(islem, fki.fisno);
+                            Assert.Equal(tur + " Carisi", frm.CekIslemBilgi["kayit_adi"]);
+                            Assert.Equal(150.0, frm.CekIslemBilgi["tutar"].DblX());
+                        }
+                        break;
+                    }
+                    case "basvuru":
+                    {
+                        // Başvuru ekranı BasvuruFisDs ile yazar (ilk tespit kendiliğinden açılır); seçim (GenelLs.BasvuruFisListe)
+                        // başvuruları kişi, kimlik, adres, son kurul kararı ve yaşla listeler; başvurusu olmayan kişi listede yok.
+                        string tc = (70000000000L + carino).ToString(), tcYok = (80000000000L + carino).ToString();
+                        int Kisi(string no, string adi)
+                        {
+                            Ekle("INSERT INTO tb_kisi (tc_kimlikno, adi, soyadi, adres_sirano, durum, iptal, carino) VALUES (@t, @a, @s, 1, 0, 0, @c)",
+                                "@t", no, "@a", adi, "@s", "Seçimli", "@c", carino);
+                            return s.GetirCmd("SELECT kisino FROM tb_kisi WHERE tc_kimlikno= @t", "@t", no).IntX();
+                        }
+                        int kisino = Kisi(tc, "Ayşe");
+                        Kisi(tcYok, "Fatma");
+                        Ekle("INSERT INTO tb_kimlik (tc_kimlikno, adi, soyadi, dogum_tarih, cinsiyet) VALUES (@t, @a, @s, @d, 2)",
+                            "@t", tc, "@a", "Ayşe", "@s", "Seçimli", "@d", DateTime.Today.AddYears(-30).AddDays(-5));
+                        Ekle("INSERT INTO tb_adres (subeno, tablo, refno, sirano, adres1) VALUES (0, 802, @k, 1, @a)", "@k", kisino, "@a", "Gül Sokak 5");
+                        int kabul = s.GetirCmd("SELECT coalesce(max(refno),0)+1 FROM tb_tanim WHERE reftip= 863").IntX();
+                        Ekle("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama, grup) VALUES (0, 0, 863, @r, @k, @a, 0)",
+                            "@r", kabul, "@k", "KBL", "@a", "Kabul");
+                        FisKey fk = new FisKey { tipi = FisTip.TellaviaBasv, yeni = true };
+                        BasvuruFisDs bds = new BasvuruFisDs(s, fk);
+                        Assert.False(bds.FisVar()); // ekran gibi: yeni başvuru, tespit ve kurul numaraları sürdürülür
+                        BasvuruRw b = bds.FisDat.GetNewRow();
+                        b["kisino"] = kisino; b["tarih"] = DateTime.Today.AddDays(-10); b["b_nedeni"] = "Kira";
+                        bds.FisDat.Rows.Add(b);
+                        KurulRw kr = bds.KurulDat.GetNewRow();
+                        kr["tarih"] = DateTime.Today; kr["k_durum"] = kabul.ToString(); kr["yardim_limit"] = 500.0;
+                        bds.KurulDat.Rows.Add(kr);
+                        Assert.True(bds.FisKayit(Iptal.Hayir));
+                        Assert.Equal(1, s.GetirCmd("SELECT count(*) FROM tb_tespit WHERE basvuruno= @b", "@b", fk.fisno).IntX());
+                        var h = Kullanici<friBasvuruFisSec>(f =>
+                        {
+                            GridEX grd = Alan<GridEX>(f, "grdGrid");
+                            grd.FilterRow.Cells["tc_kimlikno"].Value = tcYok;
+                            Assert.Equal(0, grd.RecordCount);
+                            SuzVeSec(f, "tc_kimlikno", tc);
+                        });
+                        BasvuruRw sec = null;
+                        new GenelLs(s).BasvuruFisListe(ref sec);
+                        Assert.Null(h());
+                        Assert.Equal(fk.fisno, sec.Basvuruno);
+                        Assert.Equal("Ayşe Seçimli", sec["adisoyadi"]);
+                        Assert.Equal(30, sec["yas"].IntX());  // bugün
+                        Assert.Equal(29, sec["yasi"].IntX()); // başvuru tarihinde doğum günü gelmemişti
+                        Assert.Equal("Kadın", sec["cinsiyet_a"]);
+                        Assert.Equal("Gül Sokak 5", sec["k_adres1"]);
+                        Assert.Equal("Kabul", sec["k_durum_adi"]);
+                        Assert.Equal(500.0, sec["yardim_limit"].DblX());
+                        Assert.Equal("SEC-basvuru-" + carino, sec["bagisci_kodu"]);
                         break;
                     }
                 }
