@@ -6,6 +6,7 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using Janus.Windows.GridEX;
 using VelroVia.MelnolinRapor;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 using System.ComponentModel;
 using System.Threading;
 using System.Linq;

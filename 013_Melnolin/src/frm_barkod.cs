@@ -7,7 +7,6 @@ using FastReport.Data;
 using DevComponents.DotNetBar;
 using melnolin;
 using melnolin.fonksiyon;
-using melnolin.fonksiyon_win;
 using melnolin.sql_win;
 
 namespace Melnolin
@@ -305,7 +304,7 @@ namespace Melnolin
         {
             // The folder of the running executable is used as the start folder unless the stored
             // design file for this tab exists.
-            FileInfo dt = new FileInfo(fn_pp.exe_yol());
+            FileInfo dt = new FileInfo(VelroVia.Fonksiyon.fn.ExePath());
 
             OpenFileDialog f = new OpenFileDialog();
 

@@ -65,7 +65,7 @@ namespace Melnolin
             // An empty box stores an empty string; otherwise the text is stored in encoded form.
             // The value is written before Close, so the close handler runs afterwards.
             string sifre = (txt_sifre.TextLength > 0) ? tg.EncodeTo64(txt_sifre.Text) : "";
-            melnolin.fonksiyon_win.fn_pp.key_kaydet("tiger", "yetki_sifre", sifre);
+            VelroVia.Fonksiyon.fn.KeyKaydet("tiger", "yetki_sifre", sifre);
             Close();
         }
 
@@ -77,7 +77,7 @@ namespace Melnolin
                 lsv_isaretle(lsv_yetki, melnolin.fonksiyon.fn.int_s(dr["chz_yetki"]));
                 // The approval password shown is the single stored value and is the same for every
                 // device.
-                txt_sifre.Text = tg.DecodeFrom64(melnolin.fonksiyon_win.fn_pp.key_oku("tiger", "yetki_sifre"));
+                txt_sifre.Text = tg.DecodeFrom64(VelroVia.Fonksiyon.fn.KeyOku("tiger", "yetki_sifre"));
             }
         }
         
@@ -199,7 +199,7 @@ namespace Melnolin
             txt_tarih_ayrac.Text = prm.aa.st_tarih_ayrac;
             cmb_basamak.Text = prm.aa.ch_basamak.ToString();
             cmb_ondalik.Text = prm.aa.ch_ondalik.ToString();
-            chc_aktarim.Checked = fonksiyon.fn.bool_s(prm.aa.d_aktarim);
+            chc_aktarim.Checked = melnolin.fonksiyon.fn.bool_s(prm.aa.d_aktarim);
             chc_atarih_sec.Checked = prm.aa.atarih_sec;
             chc_starih_sec.Checked = prm.aa.starih_sec;
             chc_otomatik_aktar.Checked = prm.aa.oto_aktar;
@@ -210,8 +210,8 @@ namespace Melnolin
             chc_sms_gonder.Checked = prm.aa.sms_gonder;
             textBox1.Text = prm.aa.d_firma;
             textBox2.Text = prm.aa.d_donem;
-            cmb_ozel.SelectedIndex = fonksiyon.fn.int_s(prm.aa.barkod_ozel);
-            cmb_fatura.SelectedIndex = fonksiyon.fn.int_s(prm.aa.fatura);
+            cmb_ozel.SelectedIndex = melnolin.fonksiyon.fn.int_s(prm.aa.barkod_ozel);
+            cmb_fatura.SelectedIndex = melnolin.fonksiyon.fn.int_s(prm.aa.fatura);
             txt_faturano.Text = prm.aa.faturano;
             // Clear keeps the list from doubling if OnShown runs again.
             lsv_yetki.Items.Clear();
@@ -250,8 +250,8 @@ namespace Melnolin
         /// </summary>
         private void lsv_isaretle(ListView lsv, int yetki)
         {
-            int s_yetki = fonksiyon.fn.int_s(yetki);
-            byte[] s_sayi = fonksiyon.fn.sayi_coz(s_yetki, true);
+            int s_yetki = melnolin.fonksiyon.fn.int_s(yetki);
+            byte[] s_sayi = melnolin.fonksiyon.fn.sayi_coz(s_yetki, true);
             for (int a = 0; a < lsv.Items.Count; a++)
             {
                 lsv.Items[a].Checked = (s_sayi[a] == 1 ? true : false);
@@ -289,7 +289,7 @@ namespace Melnolin
             // all settings intact.
             if (tg.versiyon_ekle("192.168.1.99"))
             {
-                fonksiyon.fn.bilgi_mesaj("Yeni Versiyon oluşturuldu.\n\nTerminallerin güncellenebilmesi için;\nTerminal üzerindeki programı kapatarak yeniden çalıştırınız...");
+                melnolin.fonksiyon.fn.bilgi_mesaj("Yeni Versiyon oluşturuldu.\n\nTerminallerin güncellenebilmesi için;\nTerminal üzerindeki programı kapatarak yeniden çalıştırınız...");
                 Close();
             }
         }
@@ -298,7 +298,7 @@ namespace Melnolin
         {
             // This needs a device row loaded through cmb_cihaz, because dr is read directly here.
             tg.cihaz_rutu_ac(melnolin.fonksiyon.fn.str(dr["cihaz"]));
-            fonksiyon.fn.bilgi_mesaj("Rut Başlat Yetkisi oluşturuldu.\n\nTerminallerden Rut Başlatı yeniden çalıştırınız...");
+            melnolin.fonksiyon.fn.bilgi_mesaj("Rut Başlat Yetkisi oluşturuldu.\n\nTerminallerden Rut Başlatı yeniden çalıştırınız...");
         }
 
         protected override void Dispose(bool disposing)

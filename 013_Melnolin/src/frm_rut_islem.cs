@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using melnolin;
 using melnolin.fonksiyon;
-using melnolin.fonksiyon_win;
 
 #endregion
 
@@ -66,7 +65,7 @@ namespace Melnolin
             dtp_tarih.Value = DateTime.Today;
             // The stored device index is applied only when the list has more items than its value.
             // With 5 devices a stored 7 is ignored and the default selection stays.
-            int lngel = fn.int_s(fn_pp.key_oku("tiger", "cihaz_sec", "0"));
+            int lngel = fn.int_s(VelroVia.Fonksiyon.fn.KeyOku("tiger", "cihaz_sec", "0"));
             if (cmb_cihaz.Items.Count > lngel) cmb_cihaz.SelectedIndex = lngel;
             // Route 1 is the default each time the form opens.
             cmb_rut.SelectedIndex = 0;
@@ -79,7 +78,7 @@ namespace Melnolin
             base.OnFormClosing(e);
             tg.Dispose();
             tg = null;
-            sql_win.bg.cnn_kapa();
+            melnolin.sql_win.bg.cnn_kapa();
         }
 
         private void btn_kapat_Click(object sender, EventArgs e)
@@ -257,7 +256,7 @@ namespace Melnolin
                 // The typed text is compared with the stored setting after DecodeFrom64. The
                 // dialog's result is not checked, so closing it still compares whatever is in the
                 // box.
-                if (xsifre != tg.DecodeFrom64(fn_pp.key_oku("tiger", "yetki_sifre")))
+                if (xsifre != tg.DecodeFrom64(VelroVia.Fonksiyon.fn.KeyOku("tiger", "yetki_sifre")))
                 {
                     lst_ekle("Yetki şifresi yanlış, Devam edilemiyor...");
                     return;

@@ -19,7 +19,7 @@ namespace Melnolin
 
             // The path is the program folder plus a name. %1 is a placeholder that is replaced by
             // the template name or by the output name.
-            string f_isim = melnolin.fonksiyon_win.fn_pp.exe_yol() + @"%1.xlsx";
+            string f_isim = VelroVia.Fonksiyon.fn.ExePath() + @"%1.xlsx";
             // Copies the template over the output with overwrite enabled, so each run starts from
             // a clean template. Any earlier report at that path is lost.
             System.IO.File.Copy(f_isim.Replace("%1", "yonetici_t"), f_isim.Replace("%1", "yonetici_rapor_tarihli"), true);

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using melnolin.fonksiyon;
 using DevComponents.DotNetBar;
 using VelroVia;
-using prm;
 namespace Melnolin
 {
     public partial class ver

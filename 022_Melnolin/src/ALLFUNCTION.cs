@@ -54,6 +54,10 @@ namespace Melnolin
         /// Any exception raised here is written to the "SMarket" text log and never passed to the
         /// caller.
         /// </summary>
+        public static void LogDatayaKaydet(string aciklama, string kaynak = "", string jobCode = "")
+        {
+            LogDatayaKaydet(aciklama, null, null, null, null, kaynak, jobCode);
+        }
         public static void LogDatayaKaydet(string aciklama, int? fisno, int? islem, int? tipi, int? mkey, string uyari_adi, string uyari_kod)
         {
             try

@@ -409,7 +409,8 @@ namespace Melnolin
                         isk_tutarg3 = item.PazaryeriOdemeTutari
 
                     };
-                   siparis.products=new List<Products>();
+                   var urunler = new List<Products>();
+                   siparis.products = urunler;
 
                     foreach (var s in item.Urunler)
                     {
@@ -424,7 +425,7 @@ namespace Melnolin
                         urun.barkodu = s.Barkod.ToString();
                         urun.stok_kodu = s.StokKodu;
 
-                        siparis.products.Add(urun);
+                        urunler.Add(urun);
                     }
                     
                     Liste.supplierOrderListWithBranch.Add(siparis);

@@ -1,7 +1,7 @@
 using Dapper;
+using Dapper.Contrib.Extensions;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Kernel;
 using LorveRio;
 using System;
 using System.Data.SqlClient;

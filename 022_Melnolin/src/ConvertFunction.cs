@@ -1,17 +1,11 @@
 using Janus.Windows.GridEX;
 using VelroVia.Fonksiyon;
-using VelroVia.Kernel;
 using LorveRio;
-using LorveRio.Sirket;
-using LorveRio.YeniKapi;
-using MelnolinPos.Fonk;
 using System;
 using DevComponents.DotNetBar;
 using VelroVia;
 using System.Windows.Forms;
 using Dapper;
-using static LorveRio.XGenel;
-using Melnolin.Fonk;
 
 namespace Melnolin
 {

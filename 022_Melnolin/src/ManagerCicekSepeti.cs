@@ -11,6 +11,8 @@ using LorveRio;
 using Dapper;
 using Newtonsoft.Json.Linq;
 
+using Fonksiyon = VelroVia.Fonksiyon;
+
 namespace Melnolin
 {
     /// <summary>

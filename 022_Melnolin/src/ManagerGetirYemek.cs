@@ -7,15 +7,11 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using Melnolin;
 using LorveRio;
-using static Melnolin.MelnolinSabit;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 using System.Dynamic;
-using static Melnolin.ClsZiyoOrder;
 using Newtonsoft.Json.Linq;
 using DevComponents.DotNetBar.Controls;
-using static Melnolin.ClsGetirYemek;
-using static Melnolin.MelnolinServis;
 using System.Net.Http;
 using System.Security.Policy;
 

@@ -11,7 +11,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web;
-using static Melnolin.MelnolinSabit;
 using Newtonsoft.Json;
 
 namespace Melnolin

@@ -1,6 +1,5 @@
 using Dapper;
 using Newtonsoft.Json;
-using VelroVia.AuthServer;
 using VelroVia.Fonksiyon;
 using LorveRio;
 using System;
@@ -8,7 +7,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
-using static VelroVia.GenelType;
+using VelroVia;
 using static System.Net.Mime.MediaTypeNames;
 
 
@@ -180,7 +179,7 @@ namespace Melnolin
             Product Liste = new Product();
             try
             {
-                var Data = await GetAsync<TRYemekStokListe>(MarketBilgi.api_secret, MarketBilgi.api_key, URL + "restaurants/" + MarketBilgi.sube_id + "/products", clientTipi: ClientTipi.TRENDYOLYEMEK);
+                var Data = await GetAsync<TRYemekStokListe>(MarketBilgi.api_secret, MarketBilgi.api_key, URL + "restaurants/" + MarketBilgi.sube_id + "/products", clientTip: ClientTipi.TRENDYOLYEMEK);
                 if (Liste == null) Liste = new Product();
                 if (Data != null)
                 {
@@ -207,7 +206,7 @@ namespace Melnolin
     public class payment
     {
         public string paymentType { get; set; }
-        public object mealCard { get; set; }
+        public dynamic mealCard { get; set; }
 
     }
     public class TRYemekStokListe

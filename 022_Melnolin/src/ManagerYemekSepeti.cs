@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using VelroVia.AuthServer;
 using VelroVia.Fonksiyon;
 using LorveRio;
 using VelriLin.ws_yemeksepeti;
@@ -11,7 +10,7 @@ using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Threading.Tasks;
 using System.Web.Services.Description;
 using System.Xml;
-using static VelroVia.GenelType;
+using VelroVia;
 
 
 namespace Melnolin

@@ -1,20 +1,10 @@
 using Dapper;
-using Melnolin.Control.Dialog;
-using Melnolin.Control.Formlar;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.KullaniciAraclari;
-using VelroVia.XMLIslemler;
-using MelnolinListe.Listeler;
 using LorveRio;
-using LorveRio.Data;
-using LorveRio.Data.DataEntities;
 using System.ComponentModel.Design.Serialization;
 using System.Data.SqlClient;
 using System.Net.Http.Headers;
-using VelroVia.CRC;
-using MelnolinControl.Yazicilar;
 
 namespace Melnolin
 {

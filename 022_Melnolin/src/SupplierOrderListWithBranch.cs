@@ -1716,7 +1716,7 @@ namespace Melnolin
         public string orderPaymentType { get; set; }
         public int? orderItemStatusId { get; set; }
         public string orderProductStatus { get; set; }
-        public List<LorveRio.OrderItemTextListModel> orderItemTextListModel { get; set; }
+        public List<OrderItemTextListModel> orderItemTextListModel { get; set; }
         public double? discount { get; set; }
         public double? tax { get; set; }
         public string receiverName { get; set; }

@@ -8,9 +8,10 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using LorveRio;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
+
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

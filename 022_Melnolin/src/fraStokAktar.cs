@@ -7,8 +7,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using VelroVia;
-using static VelroVia.MelnolinRapor;
-using static VelroVia.Fonksiyon;
+using VelroVia.MelnolinRapor;
+using VelroVia.Fonksiyon;
 
 namespace Melnolin
 {

@@ -3,7 +3,6 @@ using Dapper.Contrib.Extensions;
 using Newtonsoft.Json;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using ZentaVel;
 using LorveRio;
 using VelriLin;
 using System;
@@ -14,6 +13,8 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace IxneVia
 {

@@ -13,7 +13,6 @@ using System.Web.Services;
 using System.Windows.Forms;
 using VelriLin;
 using MelnolinRapor = VelroVia.MelnolinRapor;
-using VelroVia.Entegrasyon;
 
 namespace IxneVia
 {

@@ -3,7 +3,6 @@ using Dapper.Contrib.Extensions;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using VelroVia;
-using ZentaVel;
 using LorveRio;
 using VelriLin;
 using Melnolin;
@@ -12,7 +11,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using static Melnolin.ALLFUNCTION;
-using static VelroVia.Fonksiyon;
+using VelroVia.Fonksiyon;
+
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace IxneVia
 {

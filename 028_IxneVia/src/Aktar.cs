@@ -13,6 +13,8 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 
+using Fonksiyon = VelroVia.Fonksiyon;
+
 namespace IxneVia
 {
     public partial class Aktar

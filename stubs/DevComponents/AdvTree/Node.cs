@@ -11,8 +11,11 @@ namespace DevComponents.AdvTree
     /// <summary>An entry of a tree or tree combo.</summary>
     public class Node
     {
-        public Node() { }
-        public Node(string text) { Text = text; }
+        public Node() { Cells = new List<Cell> { new Cell(this) }; }
+        public Node(string text) : this() { Text = text; }
+
+        /// <summary>The node's cells; the first cell is the node's own text.</summary>
+        public List<Cell> Cells { get; }
 
         public string Text { get; set; } = "";
         public bool Checked { get; set; }

@@ -39,7 +39,7 @@ namespace DevComponents.DotNetBar.Controls
         public string LicenseKey { get; set; }
         public bool EnterKeyTogglesPopup { get; set; }
         public bool SelectionClosesPopup { get; set; } = true;
-        public ElementStyle SelectionBoxStyle { get; } = new ElementStyle();
+        public DevComponents.AdvTree.eSelectionStyle SelectionBoxStyle { get; set; }
         public NodeCollection Nodes { get; }
         public List<AdvTree.ColumnHeader> Columns { get; }
 

@@ -1,0 +1,31 @@
+namespace VelriLin.Properties {
+    
+    
+    /// <summary>
+    /// Service addresses of the marketplace web service clients (ws_yemeksepeti). The client reads its
+    /// address here when it is created; an &lt;applicationSettings&gt;&lt;VelriLin.Properties.Settings&gt;
+    /// section in the program's .config file replaces the default below.
+    /// </summary>
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.0.0.0")]
+    public sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/YemekSepeti/Integration.asmx")]
+        public string VelriLin_ws_yemeksepeti_Integration {
+            get {
+                return ((string)(this["VelriLin_ws_yemeksepeti_Integration"]));
+            }
+        }
+    }
+}
