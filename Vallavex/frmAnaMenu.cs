@@ -159,6 +159,8 @@ namespace Vallavex
             { 668, s => new Melnolin.frmUretimIslemi(s, new FisKey { tipi = FisTip.UretimIslemi, yeni = true }) },
             { 12401, s => new Melnolin.frmReceteFisY(s, new FisKey { tipi = FisTip.ReceteFis, yeni = true }) },
             { 12411, s => new Melnolin.frpUretimRecete(s) },
+            { 12201, s => new Melnolin.fraSiparisAktar(s) },
+            { 12202, s => new Melnolin.fraStokAktar(s) },
             { 10801, s => new Melnolin.frmSeriBelge(s, 0) },
             { 10802, s => new Melnolin.frmKopyaFis(s, new FisKey { tipi = FisTip.KasaTahsilat }) },
             { 10803, s => new Melnolin.frmKartKopya(s, new KartKey { tablo = Tablo.CariKart }) },

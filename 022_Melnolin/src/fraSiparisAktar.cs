@@ -130,10 +130,10 @@ namespace Melnolin
             if (e.Argument != null && (Yazici)e.Argument == Yazici.Ekran)
             {
                 var kosul = new MelnolinRapor.GetKosul();
-                kosul.Add(cmbSMarket.Name, new MelnolinRapor.Kosul(cmbSMarket.SelectedValue, deger: DegerIsle.Normal));
+                kosul.Add(cmbSMarket.Name, new MelnolinRapor.Kosul(cmbSMarket.SelectedValue, hesap: DegerIsle.Normal));
                 // Both date pickers start at today, so by default the range covers a single day.
-                kosul.Add(dtmTarihI.Name, new MelnolinRapor.Kosul(dtmTarihI.Value, deger: DegerIsle.Normal, tip: DegerTip.Tarih, yon: DegerYon.Once));
-                kosul.Add(dtmTarihS.Name, new MelnolinRapor.Kosul(dtmTarihS.Value, deger: DegerIsle.Normal, tip: DegerTip.Tarih, yon: DegerYon.Sonra));
+                kosul.Add(dtmTarihI.Name, new MelnolinRapor.Kosul(dtmTarihI.Value, hesap: DegerIsle.Normal, tip: DegerTip.Tarih, yon: DegerYon.Once));
+                kosul.Add(dtmTarihS.Name, new MelnolinRapor.Kosul(dtmTarihS.Value, hesap: DegerIsle.Normal, tip: DegerTip.Tarih, yon: DegerYon.Sonra));
                 rpr.FrxSiparisGetir(kosul);
             }
         }

@@ -37,7 +37,7 @@ namespace IxneVia
         /// </summary>
         public void Dispose()
         {
-            GC.Collect();
+            System.GC.Collect();
         }
         public static bool InternetVar()
         {
@@ -190,20 +190,20 @@ namespace IxneVia
                 // The e-invoice list is requested from the newest ekleme_tarih across all rows.
                 DateTime ftarih = cnn.QueryFirstOrDefault<DateTime>($"SELECT coalesce(MAX(ekleme_tarih),'2001/01/01')FROM te_gib_vergi with(nolock)");
 
-                VallavexAktar.ws_fatura.IntegrationService ws = new VallavexAktar.ws_fatura.IntegrationService();
+                SyteTra.ws_fatura.IntegrationService ws = new SyteTra.ws_fatura.IntegrationService();
                 string ticket = ws.GetFormsAuthenticationTicket("YOUR_COMPANY_CODE", "YOUR_WS_USER", "YOUR_WS_PASSWORD");
                 if (string.IsNullOrEmpty(ticket))
                 {
                     Fonksiyon.fn.LogYaz("(GetGibFF)".PadRight(15) + DateTime.Now.ToString() + "; fat.bağlantı yok." + ticket, "_kayit");
                     return;
                 }
-                VallavexAktar.ws_fatura.EInvoiceCustomerListResult vknFat = ws.GetEInvoiceCustomerListByDate(ticket, Fonksiyon.fn.TarihX(ftarih));
+                SyteTra.ws_fatura.EInvoiceCustomerListResult vknFat = ws.GetEInvoiceCustomerListByDate(ticket, Fonksiyon.fn.TarihX(ftarih));
 
                 if (vknFat.CustomerInfoList.Count() > 0)
                 {
                     Fonksiyon.fn.LogYaz("(GetGibFO)".PadRight(15) + DateTime.Now.ToString() + "; oku t." + ftarih.ToString() + "; fat.c." + vknFat.CustomerInfoList.Count().ToString(), "_kayit");
 
-                    foreach (VallavexAktar.ws_fatura.EInvoiceCustomerResult cus in vknFat.CustomerInfoList)
+                    foreach (SyteTra.ws_fatura.EInvoiceCustomerResult cus in vknFat.CustomerInfoList)
                     {
                         // Ids are left-padded to 10 digits: a 9-digit id becomes "0" plus the id,
                         // and an 11-digit personal id stays as it is. The length 11 check below
@@ -227,20 +227,20 @@ namespace IxneVia
                 // independently of the invoice date.
                 DateTime itarih = cnn.QueryFirstOrDefault<DateTime>($"SELECT coalesce(MAX(ekleme_tarih),'2001/01/01')FROM te_gib_vergi with(nolock) WHERE irsaliye is not null");
 
-                VallavexAktar.ws_irsaliye.IntegrationService wsi = new VallavexAktar.ws_irsaliye.IntegrationService();
+                SyteTra.ws_irsaliye.IntegrationService wsi = new SyteTra.ws_irsaliye.IntegrationService();
                 ticket = wsi.GetFormsAuthenticationTicket("YOUR_COMPANY_CODE", "YOUR_WS_USER", "YOUR_WS_PASSWORD");
                 if (string.IsNullOrEmpty(ticket))
                 {
                     Fonksiyon.fn.LogYaz("(GetGibFI)".PadRight(15) + DateTime.Now.ToString() + "; irs.bağlantı yok." + ticket, "_kayit");
                     return;
                 }
-                VallavexAktar.ws_irsaliye.EDespatchCustomerListResult vknIrs = wsi.GetEDespatchCustomerListByDate(ticket, itarih);
+                SyteTra.ws_irsaliye.EDespatchCustomerListResult vknIrs = wsi.GetEDespatchCustomerListByDate(ticket, itarih);
 
                 if (vknIrs.CustomerInfoList.Count() > 0)
                 {
                     Fonksiyon.fn.LogYaz("(GetGibFO)".PadRight(15) + DateTime.Now.ToString() + "; oku t." + itarih.ToString() + "; irs.c." + vknIrs.CustomerInfoList.Count().ToString(), "_kayit");
 
-                    foreach (VallavexAktar.ws_irsaliye.EDespatchCustomerResult cus in vknIrs.CustomerInfoList)
+                    foreach (SyteTra.ws_irsaliye.EDespatchCustomerResult cus in vknIrs.CustomerInfoList)
                     {
                         string tckn_vkn = cus.TaxIdOrPersonalId.PadLeft(10, '0');
                         IRGibVergiTe vergi = cnn.QueryFirstOrDefault<IRGibVergiTe>("SELECT * FROM te_gib_vergi with(nolock) WHERE tckn_vkn= @tckn_vkn", new { tckn_vkn });

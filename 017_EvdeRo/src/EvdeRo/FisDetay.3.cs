@@ -7,8 +7,6 @@ using Dapper;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using LorveRio;
-using MelnolinGenel;
-using MelnolinCari;
 using PCPOSOKC;
 using Inpos;
 namespace EvdeRo

@@ -9,14 +9,9 @@ using System.Threading;
 using Arcelik.Okc.External;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors.DateTimeAdv;
-using MelnolinCari;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.MelnolinRapor;
-using MelnolinListe;
 using LorveRio;
-using static MelnolinGenel.Melnolin;
-using Melnolin = MelnolinGenel.Melnolin;
 #endregion
 
 namespace EvdeRo

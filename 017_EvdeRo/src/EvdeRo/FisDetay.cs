@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json;
 using PCPOSOKC;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 using AktifBelge = VelroVia.AktifBelge;

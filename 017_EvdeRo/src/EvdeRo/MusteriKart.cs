@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 using VelroVia;
 using System.Drawing;
-using MelnolinControl.Yonlendir;
-using MelnolinControl.Panoram;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
 

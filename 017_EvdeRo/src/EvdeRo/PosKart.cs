@@ -1,8 +1,6 @@
 using Melnolin;
 using VelroVia;
-using VelroVia.Bilgi;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 using LorveRio;
 using System;
 using System.Data;

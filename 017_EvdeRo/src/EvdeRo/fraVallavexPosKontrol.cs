@@ -14,7 +14,6 @@ using Janus.Windows.GridEX;
 using System.Collections.Generic;
 using Melnolin;
 using VelroVia;
-using MelnolinGenel;
 namespace EvdeRo
 {
 	public class fraVallavexPosKontrol : FRaporYGrid

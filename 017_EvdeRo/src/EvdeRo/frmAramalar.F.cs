@@ -7,7 +7,7 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using Melnolin;
 using static VelroVia.Fonksiyon.fn;
-using static VelroVia.MelnolinRapor;
+using VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Melnolin;
-using MelnolinCari;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using System;

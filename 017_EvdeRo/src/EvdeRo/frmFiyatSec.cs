@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using VelroVia.MelnolinRapor;
-using PostExt;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

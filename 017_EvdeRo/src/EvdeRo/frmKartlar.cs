@@ -1,4 +1,3 @@
-using MelnolinGenel;
 using LorveRio;
 using System;
 using System.Drawing;

@@ -5,7 +5,6 @@ using Janus.Windows.GridEX.EditControls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using Melnolin;
-using MelnolinCari.Islem;
 namespace EvdeRo
 {
 public partial class frmMusteri : KartOfficeFormX

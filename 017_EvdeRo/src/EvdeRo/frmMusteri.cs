@@ -6,10 +6,8 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using Melnolin;
-using MelnolinGenel;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 using LorveRio;
 
 namespace EvdeRo

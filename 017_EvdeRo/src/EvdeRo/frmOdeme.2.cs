@@ -7,9 +7,6 @@ using VelroVia.MelnolinRapor;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using TProd = LorveRio.TProd;
-using TBankaOrt2 = LorveRio.TBankaOrt2;
-using TParam = LorveRio.TParam;
 
 namespace EvdeRo
 {

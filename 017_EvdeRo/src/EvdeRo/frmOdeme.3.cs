@@ -1,6 +1,4 @@
 using Melnolin;
-using Melnolin.SC;
-using MelnolinGenel;
 using System.Drawing;
 using System.Windows.Forms;
 

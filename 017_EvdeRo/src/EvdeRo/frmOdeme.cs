@@ -5,10 +5,8 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Melnolin;
 using VelroVia;
-using MelnolinGenel;
 using VelroVia.MelnolinRapor;
 using VelroVia.Fonksiyon;
-using Melnolin.Forms;
 
 namespace EvdeRo
 {

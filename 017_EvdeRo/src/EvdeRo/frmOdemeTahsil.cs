@@ -8,13 +8,9 @@ using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json.Linq;
 using Melnolin;
-using MelnolinControl;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Melnolin;
 using VelroVia.MelnolinRapor;
-using MelnolinListe;
-using EvdeRo.Taksit_Islemleri;
 
 namespace EvdeRo
 {

@@ -12,7 +12,6 @@ using LorveRio;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
 using System.Data.OleDb;
-using EvdeRo.Fis;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 

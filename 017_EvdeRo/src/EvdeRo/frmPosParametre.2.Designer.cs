@@ -7,7 +7,6 @@ namespace EvdeRo
 	using Janus.Windows.GridEX;
 	using Janus.Windows.GridEX.EditControls;
 	using DevComponents.DotNetBar;
-	using MelnolinControl;
 
 	public partial class frmPosParametre : Melnolin.KartOfficeFormX
 	{

@@ -2,11 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using VelroVia;
-using MelnolinGenel;
 using LorveRio;
-using ZentaVel;
-using MelnolinCari;
-using PostAktar;
 
 namespace EvdeRo
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using MelnolinCari;
 using VelroVia;
 using static VelroVia.Fonksiyon.fn;
 

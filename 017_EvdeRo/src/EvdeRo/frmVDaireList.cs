@@ -9,7 +9,6 @@ using Janus.Data;
 using Janus.Windows.GridEX;
 
 using VelroVia.Fonksiyon;
-using VelroVia.Tanimlar;
 using VelroVia;
 
 namespace EvdeRo

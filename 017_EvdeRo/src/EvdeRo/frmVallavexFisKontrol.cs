@@ -9,7 +9,6 @@ using Janus.Windows.GridEX;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Melnolin;
-using MelnolinControl;
 
 namespace EvdeRo
 {

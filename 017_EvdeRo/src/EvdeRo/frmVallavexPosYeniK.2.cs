@@ -12,18 +12,11 @@ using Janus.Windows.GridEX;
 
 using Melnolin;
 
-using MelnolinArcelik;
-using MelnolinPosOKC;
 
 using VelroVia;
 using VelroVia.Fonksiyon;
-using MelnolinListe;
 using LorveRio;
-using Melnolin.Control;
-using Melnolin.Fonksiyon;
-using MelnolinGenel;
 using System.Linq;
-using MelnolinGenel.Okc.Tanim;
 using static VelroVia.Fonksiyon.fn;
 
 namespace EvdeRo

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.Metro;
 using Melnolin;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.MelnolinQueries;
 
 namespace EvdeRo
 {

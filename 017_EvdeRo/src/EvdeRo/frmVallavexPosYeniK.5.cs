@@ -20,14 +20,8 @@ using Janus.Windows.GridEX;
 using Janus.Data;
 using Newtonsoft.Json;
 using Dapper;
-using MelnolinControl;
-using MelnolinGenel;
-using MelnolinListe;
 using VelroVia;
-using ZentaVel;
 using LorveRio;
-using VelriLin;
-using MelnolinCari;
 using PCPOSOKC;
 using static PCPOSOKC.PostaPosNFT;
 

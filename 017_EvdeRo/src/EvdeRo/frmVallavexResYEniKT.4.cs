@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Melnolin;
 using VelroVia;
-using VelroVia.Entegrasyon;
 using VelroVia.MelnolinRapor;
 using System.Data;
 using System.Data.OleDb;
@@ -20,9 +19,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using VelroVia.Fonksiyon;
-using MelnolinControl;
-using VelroVia.SMarket;
-using static MelnolinGenel.Gen;
 
 namespace EvdeRo
 {

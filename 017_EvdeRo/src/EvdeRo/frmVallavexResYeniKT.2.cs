@@ -7,19 +7,13 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
 using VelroVia;
-using Sunucu;
 using VelroVia.Fonksiyon;
 using VelroVia.MelnolinRapor;
 using System.Diagnostics;
 using System.Threading;
 using System.IO.Ports;
 using Melnolin;
-using Melnolin.RestAPI;
-using Melnolin.e_Fatura;
-using Melnolin.Nesne;
 using System.Runtime.InteropServices;
-using Melnolin.WinAPI;
-using Melnolin.User_Interface;
 using System.Runtime.ConstrainedExecution;
 
 namespace EvdeRo

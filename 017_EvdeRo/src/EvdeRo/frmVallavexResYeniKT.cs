@@ -8,19 +8,14 @@ using DevComponents.DotNetBar.Validator;
 using Janus.Windows.Common;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using MelnolinCari;
-using MelnolinGenel;
 using VelroVia;
 using LorveRio;
 using System.Threading;
 using System.Media;
 using InposExt;
 using InposExt.Net;
-using EvdeRo.Cekmece;
 using System.Net.Http;
 
-using MelnolinControl;
-using MelnolinListe;
 
 using Arcelik.Okc.External;
 using Arcelik.Okc.External.Dto;

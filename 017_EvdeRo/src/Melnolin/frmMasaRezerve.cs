@@ -8,10 +8,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using VelroVia;
 using VelroVia.Fonksiyon;
-using VelroVia.Servis;
 using LorveRio;
-using LorveRio.Migrations;
-using SMARTPOS;
 
 namespace Melnolin
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using VelroVia;
-using MelnolinEnum = VelroVia.MelnolinEnum;
-using MyModel = LorveRio.MyModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.ComponentModel;

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Dev = MelnolinControl.VeriTabaniX;
 using VelroVia;
 using EvdeRo;
 using VelroVia.Fonksiyon;
-using RK = VelroVia.RaporX;
-using VelroVia.Fonksiyon.rp;
 
 namespace Melnolin
 {
