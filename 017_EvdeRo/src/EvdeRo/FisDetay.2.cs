@@ -6,6 +6,7 @@ using System;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace EvdeRo
 {

@@ -9,6 +9,7 @@ using VelroVia.Fonksiyon;
 using LorveRio;
 using PCPOSOKC;
 using Inpos;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 namespace EvdeRo
 {
     public partial class FisDetay

@@ -12,6 +12,7 @@ using DevComponents.Editors.DateTimeAdv;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 using LorveRio;
+using Fonksiyon = VelroVia.Fonksiyon;
 #endregion
 
 namespace EvdeRo

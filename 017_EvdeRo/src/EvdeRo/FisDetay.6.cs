@@ -7,6 +7,7 @@ using VelroVia.Fonksiyon;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -6,6 +6,7 @@ using VelroVia;
 using System.Drawing;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using LorveRio;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -14,6 +14,7 @@ using Janus.Windows.GridEX;
 using System.Collections.Generic;
 using Melnolin;
 using VelroVia;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 namespace EvdeRo
 {
 	public class fraVallavexPosKontrol : FRaporYGrid

@@ -6,6 +6,7 @@ using VelroVia.Fonksiyon;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace EvdeRo
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using Janus.Windows.GridEX;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace EvdeRo
 {

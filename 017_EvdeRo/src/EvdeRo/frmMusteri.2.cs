@@ -7,6 +7,8 @@ using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using Melnolin;
 using VelroVia;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using Melnolin;

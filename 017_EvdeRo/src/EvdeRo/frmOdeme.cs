@@ -7,6 +7,7 @@ using Melnolin;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 using VelroVia.Fonksiyon;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace EvdeRo
 {

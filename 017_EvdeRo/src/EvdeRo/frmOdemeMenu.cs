@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace EvdeRo
 {

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json.Linq;
 using Melnolin;

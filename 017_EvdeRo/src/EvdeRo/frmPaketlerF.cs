@@ -9,6 +9,7 @@ using Melnolin;
 using VelroVia;
 using VelroVia.MelnolinRapor;
 using QuataTix.Properties;
+using Fonksiyon = VelroVia.Fonksiyon;
 
 namespace EvdeRo
 {

@@ -5,7 +5,6 @@ namespace EvdeRo
 	using System.Windows.Forms;
 	using System.Runtime.CompilerServices;
 	using Janus.Windows.GridEX;
-	using Janus.Windows.GridEX.EditControls;
 	using DevComponents.DotNetBar;
 
 	public partial class frmPosParametre : Melnolin.KartOfficeFormX

@@ -780,7 +780,7 @@ namespace EvdeRo {
         }
 
 		#region 1. Satış
-		private Melnolin.Kontrol.BTopluKodx cmtBnSatici;
+		private DevComponents.DotNetBar.Controls.ComboTree cmtBnSatici;
 		private DevComponents.DotNetBar.LabelX labelX170;
 		private DevComponents.Editors.ComboItem comboItem25;
 		/// <summary>
@@ -891,8 +891,8 @@ namespace EvdeRo {
 		private DevComponents.DotNetBar.PanelEx panelEx8;
 		private DevComponents.Editors.ComboItem comboItem16;
 		private DevComponents.Editors.ComboItem comboItem17;
-		private Melnolin.Kontrol.CmtBankaKayit cmtBnCariKayit;
-		private Melnolin.Kontrol.CmtKasaKayit cmtBnKasaKayit;
+		private DevComponents.DotNetBar.Controls.ComboTree cmtBnCariKayit;
+		private DevComponents.DotNetBar.Controls.ComboTree cmtBnKasaKayit;
 		#endregion
 
 		#region 2. Stok
@@ -999,8 +999,8 @@ namespace EvdeRo {
 		private DevComponents.DotNetBar.LabelX labelX158;
 		private DevComponents.DotNetBar.Controls.ComboBoxEx cmbKasaKGir;
 		private DevComponents.DotNetBar.LabelX labelX76;
-		private Melnolin.Kontrol.CmtKasaKayit cmtCrKasaKayit;
-		private Melnolin.Kontrol.CmtBankaKayit cmtCrBankaKayit;
+		private DevComponents.DotNetBar.Controls.ComboTree cmtCrKasaKayit;
+		private DevComponents.DotNetBar.Controls.ComboTree cmtCrBankaKayit;
 		private DevComponents.DotNetBar.LabelX labelX174;
 		/// <summary>
 		/// cmbCariArtir and the risk combos use DropDownList, so only the five listed digit counts

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using Microsoft.Win32;
 using DevComponents.DotNetBar.Validator;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Charting;
 using System.Linq.Expressions;
 using LorveRio;
 namespace EvdeRo

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Validator;
 
-using Janus.Data;
 using Janus.Windows.GridEX;
 
 using VelroVia.Fonksiyon;

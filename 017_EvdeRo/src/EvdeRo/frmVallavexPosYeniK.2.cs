@@ -18,6 +18,8 @@ using VelroVia.Fonksiyon;
 using LorveRio;
 using System.Linq;
 using static VelroVia.Fonksiyon.fn;
+using MelnolinRapor = VelroVia.MelnolinRapor;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace EvdeRo
 {

@@ -7,6 +7,8 @@ using VelroVia.Fonksiyon;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using MelnolinRapor = VelroVia.MelnolinRapor;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 namespace EvdeRo
 {

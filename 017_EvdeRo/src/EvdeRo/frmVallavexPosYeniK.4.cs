@@ -6,6 +6,7 @@ using DevComponents.DotNetBar.Metro;
 using Melnolin;
 using VelroVia;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -12,18 +12,15 @@ using System.ComponentModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.Editors.ComboItemEditor;
 using DevComponents.DotNetBar.Schedule;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.Metro;
 using Janus.Windows.GridEX;
-using Janus.Data;
 using Newtonsoft.Json;
 using Dapper;
 using VelroVia;
 using LorveRio;
 using PCPOSOKC;
-using static PCPOSOKC.PostaPosNFT;
 
 namespace EvdeRo
 {

@@ -12,6 +12,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.ComponentModel;
+using Fonksiyon = VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
+using MelnolinDil = VelroVia.MelnolinDil;
 namespace EvdeRo
 {
 

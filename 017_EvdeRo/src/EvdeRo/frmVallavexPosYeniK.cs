@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
-using Inpos.InposExt;
+using Inpos;
 
 namespace EvdeRo
 {

@@ -19,6 +19,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -9,6 +9,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using fn = VelroVia.Fonksiyon.fn;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace EvdeRo
 {

@@ -7,18 +7,15 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Validator;
 using Janus.Windows.Common;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using VelroVia;
 using LorveRio;
 using System.Threading;
 using System.Media;
-using InposExt;
-using InposExt.Net;
 using System.Net.Http;
 
 
 using Arcelik.Okc.External;
-using Arcelik.Okc.External.Dto;
+using MelnolinDil = VelroVia.MelnolinDil;
 
 
 namespace EvdeRo
@@ -152,7 +149,7 @@ namespace EvdeRo
         private PanelEx pnlTerazi2;
         private Melnolin.BtnX btnNakitU;
         private Melnolin.BtnX btnKKartU;
-        public VelroVia.FisDetay fis { get; set; }
+        public FisDetay fis { get; set; }
         internal DevComponents.DotNetBar.Controls.ComboBoxEx cmbMiktarD;
         private LabelX labelX1;
         private Melnolin.BtnX btnAcKapa;

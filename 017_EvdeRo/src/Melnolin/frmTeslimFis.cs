@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using VelroVia;
 using EvdeRo;
 using VelroVia.Fonksiyon;
+using MelnolinRapor = VelroVia.MelnolinRapor;
 
 namespace Melnolin
 {

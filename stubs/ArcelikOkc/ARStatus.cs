@@ -1,0 +1,12 @@
+// Stand-in for the Arcelik OKC (GMP3) fiscal register library, written from the project's calls: no register is attached here.
+namespace Arcelik.Okc.External
+{
+    public enum ARStatus
+    {
+        Success = 0,
+        NotPaired = 1,
+        NoReceipt = 2,
+        WrongPassword = 3,
+        NotFound = 4
+    }
+}

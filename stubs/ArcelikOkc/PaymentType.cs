@@ -1,0 +1,10 @@
+// Stand-in for the Arcelik OKC (GMP3) fiscal register library, written from the project's calls: no register is attached here.
+namespace Arcelik.Okc.External
+{
+    public enum PaymentType
+    {
+        Cash = 0,
+        BankCard = 1,
+        CouponPayment = 2
+    }
+}

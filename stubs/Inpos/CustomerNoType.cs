@@ -1,0 +1,9 @@
+// Stand-in for the Inpos fiscal register library, written from the project's calls: no register is attached here.
+namespace Inpos
+{
+    public enum CustomerNoType
+    {
+        TCKN = 0,
+        EFatura = 1
+    }
+}

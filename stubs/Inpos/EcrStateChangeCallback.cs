@@ -1,0 +1,5 @@
+// Stand-in for the Inpos fiscal register library, written from the project's calls: no register is attached here.
+namespace Inpos
+{
+    public delegate void EcrStateChangeCallback(InposEcrState state);
+}

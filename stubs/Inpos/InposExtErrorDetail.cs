@@ -1,0 +1,8 @@
+// Stand-in for the Inpos fiscal register library, written from the project's calls: no register is attached here.
+namespace Inpos
+{
+    public enum InposExtErrorDetail
+    {
+        None = 0
+    }
+}

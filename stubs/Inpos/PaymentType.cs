@@ -1,0 +1,9 @@
+// Stand-in for the Inpos fiscal register library, written from the project's calls: no register is attached here.
+namespace Inpos
+{
+    public enum PaymentType
+    {
+        Cash = 0,
+        ByCard = 1
+    }
+}
