@@ -101,7 +101,7 @@ namespace IxneVia
                         IRStokTb irStokTb = sirket.cnn.QueryFirstOrDefault<IRStokTb>("SELECT * FROM tb_stok with(nolock) WHERE stokno= @stokno", new { stokno = irIslemTe.isrefno });
                         if (irStokTb != null)
                         {
-                            VelroVia.MelnolinRapor.YeniAdoR yeniAdoR = new VelroVia.MelnolinRapor.YeniAdoR(sirket, "friStokSec", printOut: true);
+                            VelroVia.MelnolinRapor.YeniAdoR yeniAdoR = new VelroVia.MelnolinRapor.YeniAdoR(sirket, "friStokSec", etiket: true);
                             yeniAdoR.RYazdirTip = Yazici.Ekran;
                             yeniAdoR.FrxAdi = irIslemTe.isdetay;
                             yeniAdoR.FrxStokEtiket(new VelroVia.MelnolinRapor.GetKosul("txtStok", new VelroVia.MelnolinRapor.Kosul(irStokTb.stok_kodu, DegerIsle.Esittir, DegerTip.Normal, DegerYon.SagdanSola)));

@@ -129,6 +129,14 @@ namespace SyteTra.ws_fatura {
             return ((EInvoiceCustomerListResult)(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetEInvoiceCustomerListByDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public EInvoiceCustomerListResult GetEInvoiceCustomerListByDate(string Ticket, string StartDate) {
+            object[] results = this.Invoke("GetEInvoiceCustomerListByDate", new object[] {
+                        Ticket,
+                        StartDate});
+            return ((EInvoiceCustomerListResult)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFormsAuthenticationTicket", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetFormsAuthenticationTicket(string CorporateCode, string LoginName, string Password) {
             object[] results = this.Invoke("GetFormsAuthenticationTicket", new object[] {

@@ -125,6 +125,14 @@ namespace SyteTra.ws_irsaliye {
             return ((DespatchPackResult)(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetEDespatchCustomerListByDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public EDespatchCustomerListResult GetEDespatchCustomerListByDate(string Ticket, System.DateTime StartDate) {
+            object[] results = this.Invoke("GetEDespatchCustomerListByDate", new object[] {
+                        Ticket,
+                        StartDate});
+            return ((EDespatchCustomerListResult)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckCustomerTaxId", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public EDespatchCustomerListResult CheckCustomerTaxId(string Ticket, string TaxIdOrPersonalId) {
             object[] results = this.Invoke("CheckCustomerTaxId", new object[] {

@@ -1,0 +1,50 @@
+using System;
+using System.Threading;
+using VelroVia;
+
+namespace IxneVia
+{
+    /// <summary>
+    /// Aktarım programının başlangıcı: VallavexAktar.exe [firma] [kullanici]. vallavex.ini'deki
+    /// bağlantı firma verisine çevrilir (firma boşsa vallavex_firmalar'ın ilki), kullanıcının
+    /// parametreleri (P) yüklenir ve Aktar'ın işleri dakikada bir sırayla çalıştırılır.
+    /// </summary>
+    public static class Program
+    {
+        public static Sirket sirket;
+
+        static void Main(string[] args)
+        {
+            string firma = args.Length > 0 ? args[0] : "";
+            sirket = new Sirket(BaglanY.Aktar, firma);
+            sirket.Baglan();
+            P.VallavexKullanici = args.Length > 1 ? args[1] : "yonetici";
+            new P(sirket).Getir(P.VallavexKullanici);
+            Aktar aktar = new Aktar(sirket);
+            while (true)
+            {
+                Calis("ArsivBilgi", () => aktar.ArsivBilgi().Wait());
+                Calis("KartBilgi", () => aktar.KartBilgi().Wait());
+                Calis("CariBilgi", () => aktar.CariBilgi(false).Wait());
+                Calis("StokBilgi", () => aktar.StokBilgi().Wait());
+                Calis("IslemBilgi", () => aktar.IslemBilgi().Wait());
+                Calis("TcknVknBilgi", () => aktar.TcknVknBilgi().Wait());
+                Calis("GibVknIncele", () => aktar.GibVknIncele().Wait());
+                Calis("VallavexGonder", () => aktar.VallavexGonder().Wait());
+                Calis("DovizGonder", () => aktar.DovizGonder().Wait());
+                Calis("MobelEntegre", aktar.MobelEntegre);
+                Calis("SmsGonder", aktar.SmsGonder);
+                Calis("MailGonder", aktar.MailGonder);
+                Calis("Aktar_SMarket", () => aktar.Aktar_SMarket().Wait());
+                Thread.Sleep(60000);
+            }
+        }
+
+        /// <summary>Bir işi çalıştırır; hatası kayda yazılır, sıradaki iş yine çalışır.</summary>
+        static void Calis(string ad, Action is_)
+        {
+            try { is_(); }
+            catch (Exception ex) { VelroVia.Fonksiyon.fn.LogYaz("(" + ad + ")" + DateTime.Now + "; " + ex.GetBaseException().Message, "_kayit"); }
+        }
+    }
+}
