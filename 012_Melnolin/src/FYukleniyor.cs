@@ -31,6 +31,24 @@ namespace Melnolin
             lbl.Text = "YÜKLENİYOR...LÜTFEN Bekleyiniz...";
         }
 
+        /// <summary>
+        /// Ends the wait window that a picker's BekleGoster opens modally on its own thread, once
+        /// that window is up. The picker's thread is not blocked meanwhile: it keeps handling its
+        /// messages, which the wait window's thread may be waiting on while it opens.
+        /// </summary>
+        public static void Kapat(Func<FYukleniyor> fy)
+        {
+            Timer t = new Timer { Interval = 10 };
+            t.Tick += (o, a) =>
+            {
+                FYukleniyor f = fy();
+                if (f == null || !f.IsHandleCreated) return;
+                t.Dispose();
+                f.BeginInvoke(new MethodInvoker(() => f.DialogResult = DialogResult.Cancel));
+            };
+            t.Start();
+        }
+
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);

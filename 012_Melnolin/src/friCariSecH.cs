@@ -84,10 +84,8 @@ namespace Melnolin
                 }
             };
             OnYukleme();
-            // The wait window opens modally on BekleGoster's thread and may not be up yet; once it
-            // is, its dialog is ended on that thread (a modal picker may have disabled it for Close).
-            while (fy == null || !fy.IsHandleCreated) System.Threading.Thread.Sleep(10);
-            fy.BeginInvoke(new System.Windows.Forms.MethodInvoker(() => fy.DialogResult = System.Windows.Forms.DialogResult.Cancel));
+            // The wait window opens modally on BekleGoster's thread and may not be up yet.
+            FYukleniyor.Kapat(() => fy);
             // When no stored layout exists, the column captions are applied and the current layout
             // is saved as the stored one.
             if (!jgrid.JGrid((int)GridEkey.CariSecGrid, grdGrid))

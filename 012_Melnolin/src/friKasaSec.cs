@@ -163,10 +163,8 @@ namespace Melnolin
 
             OnYukleme();
 
-            // The wait window opens modally on BekleGoster's thread and may not be up yet; once it
-            // is, its dialog is ended on that thread (a modal picker may have disabled it for Close).
-            while (fy == null || !fy.IsHandleCreated) System.Threading.Thread.Sleep(10);
-            fy.BeginInvoke(new System.Windows.Forms.MethodInvoker(() => fy.DialogResult = System.Windows.Forms.DialogResult.Cancel));
+            // The wait window opens modally on BekleGoster's thread and may not be up yet.
+            FYukleniyor.Kapat(() => fy);
 
             // When no saved layout exists for this grid key, the language is applied and the
             // current layout is stored as the first saved one.

@@ -75,10 +75,8 @@ namespace Melnolin
             cmbSFiyatS.SelectionChangeCommitted += cmbSFiyatS_SelectionChangeCommitted;
             cmbDepo.SelectedValueChanged += cmbDepo_SelectedValueChanged;
             OnYukleme();
-            // The wait window opens modally on BekleGoster's thread and may not be up yet; once it
-            // is, its dialog is ended on that thread (a modal picker may have disabled it for Close).
-            while (fy == null || !fy.IsHandleCreated) System.Threading.Thread.Sleep(10);
-            fy.BeginInvoke(new System.Windows.Forms.MethodInvoker(() => fy.DialogResult = System.Windows.Forms.DialogResult.Cancel));
+            // The wait window opens modally on BekleGoster's thread and may not be up yet.
+            FYukleniyor.Kapat(() => fy);
             // With no saved layout, the default is captioned and saved. Otherwise columns are
             // added or removed until the grid matches the grdStokSec definition.
             if (!jgrid.JGrid((int)GridEkey.friStokSec, grdGrid))

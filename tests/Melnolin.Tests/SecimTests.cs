@@ -174,7 +174,7 @@ namespace Melnolin.Tests
                         Assert.Equal(carino, tx.Tag);
                         Assert.Equal("Seçim Carisi", rw.CariUnvani);
                         // Bekleme penceresi kendi iş parçacığında açıldı; seçim penceresi açılınca kapanır.
-                        for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) System.Threading.Thread.Sleep(50);
+                        for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                         Assert.Empty(Application.OpenForms.OfType<FYukleniyor>());
                     }
                     finally
@@ -197,7 +197,7 @@ namespace Melnolin.Tests
                     Assert.Single(sec.Rows.Cast<DataRow>());
                     Assert.Equal("SEC-T" + stokno, sec[0].StokKodu);
                     Assert.Equal(12.5, sec.Rows[0]["satis_fiyat"].DblX());
-                    for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) System.Threading.Thread.Sleep(50);
+                    for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                     Assert.Empty(Application.OpenForms.OfType<FYukleniyor>());
                     break;
                 }
