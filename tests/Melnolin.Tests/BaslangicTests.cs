@@ -77,6 +77,17 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void ResimListeliFisEkraniMenudenAcilir()
+        {
+            // Fiş ekranlarının düğme resimleri, tasarımcının kaynaktan okuduğu resim listesindedir.
+            using (Form f = GenelBEkran.MenudenAc(veri, 462))
+            {
+                Assert.IsType<frmStokFis>(f);
+                Assert.Equal(5, GenelBEkran.Alan<ImageList>(f, "ımageList1").Images.Count);
+            }
+        }
+
+        [Fact]
         public void ParametreKaydedilirVeGeriOkunur()
         {
             P p = new P(veri.sirket);
