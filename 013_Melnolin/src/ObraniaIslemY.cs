@@ -50,6 +50,14 @@ namespace Melnolin
             if (toplu == EH.Evet && data.Rows.Count > 0) new TeFisDetayDs(sirket).YeniEntegre(aktarim_tarih, data);
         }
 
+        // Logo (nesne DLL'i ve SQL veritabanı) dışarıdaki muhasebe programıdır ve burada yoktur:
+        // iki yol da fiş aktarmaz, fişler entegre = 0 kalır ve kullanıcıya bildirilir.
+        public void LogoDLLEntegre(string efirmaNo, string efirmaDn, DateTime aktarim_tarih, GridEXSelectedItemCollection secili) =>
+            System.Windows.Forms.MessageBox.Show("Logo nesne DLL'i bulunamadı; firma " + efirmaNo + "/" + efirmaDn + " fişleri aktarılmadı.", "Entegrasyon");
+
+        public void SQLLogoEntegre(string efirmaNo, string efirmaDn, DateTime aktarim_tarih, GridEXSelectedItemCollection secili) =>
+            System.Windows.Forms.MessageBox.Show("Logo veritabanı bulunamadı; firma " + efirmaNo + "/" + efirmaDn + " fişleri aktarılmadı.", "Entegrasyon");
+
         /// <summary>Seçili öğe bir fiş kaydıysa satırını, değilse null döndürür.</summary>
         static DataRowView FisSatir(GridEXSelectedItem item)
         {

@@ -176,7 +176,7 @@ namespace Melnolin
         // The first date is the start of the range. The end date below closes it.
         kosul.Add(dtmTarihI.Name, new Kosul(dtmTarihI.Value, DegerIsle.Buyuk, DegerTip.Tarih, DegerYon.Basi));
         kosul.Add(dtmTarihS.Name, new Kosul(dtmTarihS.Value, DegerIsle.Buyuk, DegerTip.Tarih, DegerYon.Sonu));
-        rpr.FrxObraniaIslem(kosul);
+        rpr.FrxVallavexPosKontrol(kosul);
       }
     }
     #endregion

@@ -16,7 +16,7 @@ namespace Melnolin
     {
         SqlCommand cmd;
         SqlDataAdapter dap;
-        /// <summary>Aktarılan fişin başlığı: tek satır; tipi, fis_no, ambar, satici, proje, tipi_ba, kasano, isyeri, bolum.</summary>
+        /// <summary>Aktarılan fişin başlığı: tek satır; tipi, fis_no, ambar, satici, proje, tipi_ba, kasano, isyeri, bolum, fis_ref.</summary>
         DataTable dtb;
 
         /// <summary>Yüzde sütunlarının Excel biçimi.</summary>
@@ -32,7 +32,7 @@ namespace Melnolin
             cmd.CommandTimeout = cmd.Connection.ConnectionTimeout;
             dap = new SqlDataAdapter(cmd);
             dtb = new DataTable("tb_baslik");
-            foreach (string s in new[] { "tipi", "fis_no", "ambar", "satici", "proje", "tipi_ba", "kasano", "isyeri", "bolum" })
+            foreach (string s in new[] { "tipi", "fis_no", "ambar", "satici", "proje", "tipi_ba", "kasano", "isyeri", "bolum", "fis_ref" })
                 dtb.Columns.Add(s, typeof(object));
             dtb.Rows.Add(dtb.NewRow());
         }

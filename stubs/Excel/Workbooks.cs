@@ -8,9 +8,9 @@ namespace Microsoft.Office.Interop.Excel
     {
         private readonly List<Workbook> acik = new List<Workbook>();
 
-        public Workbook Open(string Filename, object UpdateLinks, object ReadOnly, object Format, object Password, object WriteResPassword,
-            object IgnoreReadOnlyRecommended, object Origin, object Delimiter, object Editable, object Notify, object Converter,
-            object AddToMru, object Local, object CorruptLoad)
+        public Workbook Open(string Filename, object UpdateLinks = null, object ReadOnly = null, object Format = null, object Password = null, object WriteResPassword = null,
+            object IgnoreReadOnlyRecommended = null, object Origin = null, object Delimiter = null, object Editable = null, object Notify = null, object Converter = null,
+            object AddToMru = null, object Local = null, object CorruptLoad = null)
         {
             Workbook wb = new Workbook(Filename);
             acik.Add(wb);

@@ -4,6 +4,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface _Workbook
     {
         Sheets Worksheets { get; }
+        void Save();
         void Close(object SaveChanges, object Filename, object RouteWorkbook);
     }
 }

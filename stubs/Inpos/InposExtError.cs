@@ -7,6 +7,7 @@ namespace Inpos
         None = 0,
         SUCCESS = 0,
         IERR_NO_ERROR = 0,
+        ERR_NOT_ERR = 0,
         ERROR_DEVICE_CONNECTED = 1,
         ERROR_CANCEL = 2,
         NoResponse = 3,

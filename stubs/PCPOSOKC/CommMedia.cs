@@ -4,5 +4,7 @@ namespace PCPOSOKC
     public class CommMedia
     {
         public string strSerialPort;
+        public string strServerAddr;
+        public int iServerPort;
     }
 }

@@ -6,6 +6,15 @@ namespace PCPOSOKC
         DEVICEINIT,
         CASHINIT,
         MODESETIN,
-        BANKLIST
+        BANKLIST,
+        StartUp,
+        Login,
+        EcrMode,
+        BeginOfDoc,
+        BeginOfSale,
+        SaleOperation,
+        PaymentOperation,
+        EndOfSale,
+        ZXReport
     }
 }

@@ -8,6 +8,7 @@ using VelroVia;
 using VelroVia.Fonksiyon;
 using static VelroVia.Fonksiyon.fn;
 using SR = VelroVia.FisDetayRw;
+using GC = VelroVia.GC;
 
 namespace EvdeRo
 {

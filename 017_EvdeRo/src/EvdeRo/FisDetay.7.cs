@@ -292,7 +292,7 @@ namespace EvdeRo
 
             // Pending grid edits are committed first so the receipt-wide discount is computed on
             // current values.
-            hsp.YTutarHesapla(KdvTip.Normal, Cari.IskOrn, fds.DetayD);
+            hsp.YTutarHesapla(KdvTip.Normal, Cari.IskOrn, fds.DetayD, fn.FTipAlisFiyat(FKey.tipi));
             fds.DetayD.Guncelle();
         }
 

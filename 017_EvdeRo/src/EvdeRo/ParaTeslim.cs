@@ -125,7 +125,7 @@ namespace EvdeRo
                 if (new frmMBox(F.Evet_Hayır, B.Soru, M.İptalDevamMı).ShowDialog() == DialogResult.No) return false;
 
             if (iptal == Iptal.yok && P.KayitOnay == EH.varsayılan)
-                if (new frmMBox(F.Soru, B.OnayTamam_Vazgeç).ShowDialog() == DialogResult.No) return false;
+                if (new frmMBox(F.Soru, B.OnayTamam_Vazgeç, M.S_Kayit).ShowDialog() == DialogResult.No) return false;
 
             // A normal save needs a slip row; cancelling is allowed without one.
             if (iptal == Iptal.yok && Bs.Count <= 0)

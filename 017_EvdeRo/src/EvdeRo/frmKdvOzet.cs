@@ -32,8 +32,8 @@ namespace EvdeRo
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            bao.SetBalloonCaption(btnCikis, Melnolin.Fonksiyon.cKK.Replace("%", "ESC"));
-            bao.SetBalloonText(btnCikis, Melnolin.Fonksiyon.tESC.Replace("%", "ESC"));
+            bao.SetBalloonCaption(btnCikis, cKK.Replace("%", "ESC"));
+            bao.SetBalloonText(btnCikis, tESC.Replace("%", "ESC"));
             btnCikis.Click += (o, a) => Close();
             // The handler is attached before KdvEkle fills the grid, so the first drawn total row
             // already gets these values.

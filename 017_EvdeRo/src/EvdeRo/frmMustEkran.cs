@@ -172,7 +172,7 @@ namespace EvdeRo
         /// Copies the current property values to the labels as they are, with no calculation, so
         /// set the properties before calling this.
         /// </summary>
-        public void Doldur(bool odeme)
+        public void Doldur(bool eklenti)
         {
             lblAToplam.Text = Toplam;
             lblABilgi.Text = ABilgi;

@@ -5,6 +5,7 @@ namespace EvdeRo
     /// </summary>
     public partial class frmPosParametre
     {
+        private PosParametreDt pdt;
         private DevComponents.DotNetBar.BalloonTip bao;
         private DevComponents.DotNetBar.ButtonX btnCikis;
         private DevComponents.DotNetBar.ButtonX btnKaydet;

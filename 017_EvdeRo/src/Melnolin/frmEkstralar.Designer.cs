@@ -25,8 +25,8 @@ namespace Melnolin
             this.highlighter1 = new DevComponents.DotNetBar.Validator.Highlighter();
             this.grsEkstra = new Janus.Windows.GridEX.GridEX();
             this.bao = new DevComponents.DotNetBar.BalloonTip();
-            this.btnCikis = new VelroVia.Fonksiyon.BtnX();
-            this.btnTamam = new VelroVia.Fonksiyon.BtnX();
+            this.btnCikis = new Melnolin.BtnX();
+            this.btnTamam = new Melnolin.BtnX();
             this.groupPanel13 = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.lblEkstra = new DevComponents.DotNetBar.LabelX();
             this.lblBaslik = new DevComponents.DotNetBar.LabelX();

@@ -13,7 +13,7 @@ namespace Melnolin
 {
     public partial class frmEkstralar : FisOfficeFormX
     {
-        FisDetay fis;
+        EvdeRo.FisDetay fis;
         DataRowView rw;
 
         #region Class elements
@@ -29,7 +29,7 @@ namespace Melnolin
         #endregion
 
         #region Constructer&Dsipose
-        public frmEkstralar(FisDetay fis): base(fis.sirket)
+        public frmEkstralar(EvdeRo.FisDetay fis): base(fis.sirket)
         {
             InitializeComponent();
             this.fis = fis;

@@ -28,7 +28,15 @@ namespace DevComponents.DotNetBar
         public float SymbolSize { get; set; }
         public eImagePosition ImagePosition { get; set; }
         public int ImageTextSpacing { get; set; }
-        public bool Checked { get { return isChecked; } set { isChecked = value; Invalidate(); } }
+        public bool Checked { get { return isChecked; } set { bool degisti = isChecked != value; isChecked = value; Invalidate(); if (degisti) CheckedChanged?.Invoke(this, EventArgs.Empty); } }
+        /// <summary>Raised when Checked changes.</summary>
+        public event EventHandler CheckedChanged;
+        /// <summary>Where the text stands across the button.</summary>
+        public eButtonTextAlignment TextAlignment
+        {
+            get { return TextAlign == ContentAlignment.MiddleLeft ? eButtonTextAlignment.Left : TextAlign == ContentAlignment.MiddleRight ? eButtonTextAlignment.Right : eButtonTextAlignment.Center; }
+            set { TextAlign = value == eButtonTextAlignment.Left ? ContentAlignment.MiddleLeft : value == eButtonTextAlignment.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleCenter; }
+        }
         public bool AutoExpandOnClick { get; set; }
         public bool ShowSubItems { get; set; } = true;
         public SubItemsCollection SubItems { get; }
@@ -55,7 +63,10 @@ namespace DevComponents.DotNetBar
             if (SubItems.Count > 0 && (AutoExpandOnClick || ShowSubItems)) ShowMenu();
         }
 
-        private void ShowMenu()
+        /// <summary>Drops the sub items down as a menu at the given screen point.</summary>
+        public void Popup(int x, int y) { ShowMenu(new Point(x, y)); }
+
+        private void ShowMenu(Point? ekranNokta = null)
         {
             var menu = new ContextMenuStrip();
             foreach (BaseItem item in SubItems)
@@ -69,7 +80,7 @@ namespace DevComponents.DotNetBar
                 menu.Items.Add(mi);
             }
             menu.Closed += (s, a) => BeginInvoke((Action)menu.Dispose);
-            menu.Show(this, new Point(0, Height));
+            if (ekranNokta.HasValue) menu.Show(ekranNokta.Value); else menu.Show(this, new Point(0, Height));
         }
 
         protected override void OnPaint(PaintEventArgs pevent)

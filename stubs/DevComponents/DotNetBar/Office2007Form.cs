@@ -11,5 +11,10 @@ namespace DevComponents.DotNetBar
     /// <summary>Base form of the project's screens.</summary>
     public class Office2007Form : Form
     {
+        /// <summary>Corner roundings of the form's frame, in pixels; kept for the designer, the frame is drawn by the system.</summary>
+        public int TopLeftCornerSize { get; set; } = 6;
+        public int TopRightCornerSize { get; set; } = 6;
+        public int BottomLeftCornerSize { get; set; } = 6;
+        public int BottomRightCornerSize { get; set; } = 6;
     }
 }

@@ -12,5 +12,6 @@ namespace DevComponents.DotNetBar
     public class SuperTabControlPanel : Panel
     {
         public SuperTabItem TabItem { get; set; }
+        public eDotNetBarStyle ColorSchemeStyle { get; set; }
     }
 }

@@ -42,6 +42,7 @@ namespace DevComponents.DotNetBar.Controls
         public bool FocusHighlightEnabled { get; set; }
         public Color FocusHighlightColor { get; set; } = Color.FromArgb(255, 255, 213);
         public Color WatermarkColor { get; set; } = SystemColors.GrayText;
+        public ContentAlignment WatermarkImageAlignment { get; set; } = ContentAlignment.MiddleLeft;
         public string WatermarkText { get { return watermarkText; } set { watermarkText = value ?? ""; Invalidate(); } }
         public bool AutoSelectAll { get; set; }
 
