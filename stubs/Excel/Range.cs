@@ -1,6 +1,5 @@
 // Stand-in for Excel automation (Microsoft.Office.Interop.Excel), which needs Excel installed: it reads the cells of an .xlsx file itself; written from the project's calls.
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -44,7 +43,7 @@ namespace Microsoft.Office.Interop.Excel
 
         private string Kaydir(int satir, int sutun) { return Worksheet.Adresle(Worksheet.Satir(adres) + satir - 1, Worksheet.Sutun(adres) + sutun - 1); }
 
-        public int Row { get { return int.Parse(Regex.Match(adres, "[0-9]+").Value); } }
+        public int Row { get { return Worksheet.Satir(adres); } }
         public string Text { get { return sayfa.Deger(adres); } }
 
         public Range SpecialCells(XlCellType Type, object Value = null)

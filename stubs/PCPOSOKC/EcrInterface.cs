@@ -49,14 +49,6 @@ namespace PCPOSOKC
                 case Tags.StartUp:
                 case Tags.BeginOfDoc:
                     break;
-                case Tags.Login:
-                    kasiyer = istek?.CashierId;
-                    cevap.CashierId = kasiyer;
-                    break;
-                case Tags.EcrMode:
-                    mod = istek?.EcrMode;
-                    cevap.EcrMode = mod;
-                    break;
                 case Tags.BeginOfSale:
                     satisAcik = true;
                     satisToplam = 0;
@@ -80,10 +72,12 @@ namespace PCPOSOKC
                 case Tags.ZXReport:
                     if (satisAcik) cevap.InternalErrNum = "1";
                     break;
+                case Tags.Login:
                 case Tags.CASHINIT:
                     kasiyer = istek?.CashierId;
                     cevap.CashierId = kasiyer;
                     break;
+                case Tags.EcrMode:
                 case Tags.MODESETIN:
                     mod = istek?.EcrMode;
                     cevap.EcrMode = mod;

@@ -586,9 +586,6 @@ namespace Janus.Windows.GridEX
             return true;
         }
 
-        /// <summary>Cells made read-only one by one (GridEXCell.Enabled = false), by record and column key.</summary>
-        internal readonly HashSet<Tuple<object, string>> disabledCells = new HashSet<Tuple<object, string>>();
-
         internal bool IsChecked(GridEXRow row)
         {
             var sel = rootTable.Columns.FirstOrDefault(c => c.ActAsSelector);

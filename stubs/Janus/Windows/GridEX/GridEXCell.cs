@@ -26,14 +26,11 @@ namespace Janus.Windows.GridEX
         /// <summary>False makes this one cell read-only.</summary>
         public bool Enabled
         {
-            get { return !Row.Grid.disabledCells.Contains(Tuple.Create(Row.Grid.DataItemAt(Row) ?? Row.RowIndex, key)); }
-            set
-            {
-                var k = Tuple.Create(Row.Grid.DataItemAt(Row) ?? Row.RowIndex, key);
-                if (value) Row.Grid.disabledCells.Remove(k); else Row.Grid.disabledCells.Add(k);
-                if (Row.RowIndex >= 0 && Row.RowIndex < Row.Grid.Rows.Count && Row.Grid.Columns.Contains(key)) Row.Grid.Rows[Row.RowIndex].Cells[key].ReadOnly = !value;
-            }
+            get { return !IsShownCell() || !Row.Grid.Rows[Row.RowIndex].Cells[key].ReadOnly; }
+            set { if (IsShownCell()) Row.Grid.Rows[Row.RowIndex].Cells[key].ReadOnly = !value; }
         }
+
+        private bool IsShownCell() => Row.RowIndex >= 0 && Row.RowIndex < Row.Grid.Rows.Count && Row.Grid.Columns.Contains(key);
 
         /// <summary>The shown text: the value-list text or the value formatted with the column's FormatString.</summary>
         public string Text
