@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the desktop program with what it needs from stubs/: builds it, starts the SQL Server
-# stand-in on 127.0.0.1 (port SQLSTUB_PORT, default 1433) when it isn't running, and writes
+# stand-in on 127.0.0.1 (port SQLSTUB_PORT, default 1433) and the ElmeFen web service
+# (ElmeFen/host.sh, port ELMEFEN_PORT, default 8080) when they aren't running, and writes
 # vallavex.ini and connect.udl beside the program on first run. The program itself creates the
 # sistem and first company databases from Script/ on its first run.
 set -euo pipefail
@@ -12,6 +13,10 @@ out=Vallavex/bin/Debug/net48
 if ! (exec 3<>/dev/tcp/127.0.0.1/"$port") 2>/dev/null; then
   nohup dotnet stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll --port "$port" > /tmp/sqlserver-stub.log 2>&1 &
   for _ in $(seq 50); do grep -q LISTENING /tmp/sqlserver-stub.log 2>/dev/null && break; sleep 0.2; done
+fi
+# The ElmeFen web service (transfer routes for the agent and the POS front) on ELMEFEN_PORT.
+if ! (exec 3<>/dev/tcp/127.0.0.1/"${ELMEFEN_PORT:-8080}") 2>/dev/null; then
+  SQLSTUB_PORT=$port ELMEFEN_NOBUILD=1 bash ElmeFen/host.sh > /tmp/elmefen-host.log 2>&1 || echo "ElmeFen did not start: /tmp/elmefen-host.log"
 fi
 if [ ! -f "$out/vallavex.ini" ]; then
   cat > "$out/vallavex.ini" <<INI

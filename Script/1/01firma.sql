@@ -715,11 +715,11 @@ CREATE TABLE [dbo].[tb_sms_giden] (
 )
 {GO}
 
--- Kodun onsuz çalışamadığı kayıtlar: parametre satırı, kullanıcı parametreleri, aktif pos, fiş tipleri ve tablo adları.
+-- Kodun onsuz çalışamadığı kayıtlar: parametre satırı (aktarım servisi bu makinede, dış muhasebe programı yok: e_aktar 30 = EYazilim.Yok), kullanıcı parametreleri, aktif pos, fiş tipleri ve tablo adları.
 
 IF NOT EXISTS (SELECT * FROM tb_parametre)
-INSERT INTO tb_parametre (firmano, aktif_sube, aktif_depo, aktif_kasa, aktif_banka, aktif_doviz, aktif_satici, bekleme, kurus_hane, scriptno)
-SELECT coalesce((SELECT firmano FROM sistem..tb_firma WHERE kodu = DB_NAME()), 1), 0, 0, 0, 0, 0, 0, 60000, 2, 0
+INSERT INTO tb_parametre (firmano, aktif_sube, aktif_depo, aktif_kasa, aktif_banka, aktif_doviz, aktif_satici, bekleme, kurus_hane, scriptno, aktarim_ip, e_aktar)
+SELECT coalesce((SELECT firmano FROM sistem..tb_firma WHERE kodu = DB_NAME()), 1), 0, 0, 0, 0, 0, 0, 60000, 2, 0, N'http://127.0.0.1:8080', 30
 {GO}
 INSERT INTO tb_param (kullanicino, ekleyen, ekleme_tarih)
 SELECT k.kullanicino, 1, GETDATE() FROM sistem..tb_kullanici k WHERE NOT EXISTS (SELECT * FROM tb_param p WHERE p.kullanicino = k.kullanicino)

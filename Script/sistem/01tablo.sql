@@ -142,11 +142,13 @@ CREATE TABLE [dbo].[te_vergi_daire] (
 {GO}
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_gib_vergi') AND type in (N'U'))
 CREATE TABLE [dbo].[te_gib_vergi] (
+	[arefno] int IDENTITY(1,1) NOT NULL,
 	[tckn_vkn] nvarchar(11) NULL,
 	[irsaliye] tinyint NULL,
 	[fatura_unvan] nvarchar(100) NULL,
 	[posta_kutu] nvarchar(100) NULL,
 	[posta_kutu_irs] nvarchar(250) NULL,
-	[ekleme_tarih] datetime NULL
+	[ekleme_tarih] datetime NULL,
+	CONSTRAINT [PK_te_gib_vergi] PRIMARY KEY ([arefno])
 )
 {GO}

@@ -20,7 +20,8 @@ namespace IxdaLix.RData
         /// <summary>Tabloyu dolduran sorgu.</summary>
         public string CmdSQL { get { return cmdSql; } set { cmdSql = value ?? ""; } }
         public bool KayitVar { get; private set; }
-        public DataRow DataRw { get; private set; }
+        /// <summary>Tablonun ilk satırı (yeni eklenen dahil; yoksa null).</summary>
+        public DataRow DataRw => Rows.Count > 0 ? Rows[0] : null;
         /// <summary>Sayfalı listelerde toplam kayıt sayısı.</summary>
         public int Rcount { get; set; }
 
@@ -83,7 +84,6 @@ namespace IxdaLix.RData
             using (SqlDataAdapter dap = new SqlDataAdapter(Komut(CmdSQL, prm)))
                 dap.Fill(this);
             KayitVar = Rows.Count > 0;
-            DataRw = KayitVar ? Rows[0] : null;
             return DataRw;
         }
 

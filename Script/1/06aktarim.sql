@@ -1,0 +1,202 @@
+-- Kasa ile merkez arasında aktarılan tablolar: POS fiş satırları (te_fis_detay), arayanlar (te_arayan),
+-- kasalara gönderilecek işlemler (te_islem), stok ekstraları (te_stok_ekstra) ve dış programdan gelen
+-- stok/cari toplamları (tg_stok_t, tg_cekstre). Sütunlar LorveRio modellerinden (IR*) ve onları okuyan SQL'den.
+
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_fis_detay') AND type in (N'U'))
+CREATE TABLE [dbo].[te_fis_detay] (
+	[arefno] bigint IDENTITY(1,1) NOT NULL,
+	[posno] int NULL,
+	[tipi] smallint NULL,
+	[fisno] int NULL,
+	[tarih] datetime NULL,
+	[aktarim] tinyint NULL,
+	[entegre] tinyint NULL,
+	[carino] int NULL,
+	[bankano] int NULL,
+	[subeno] int NULL,
+	[kasano] int NULL,
+	[depono] int NULL,
+	[xdepono] int NULL,
+	[saticino] int NULL,
+	[stokno] int NULL,
+	[barkodu] nvarchar(250) NULL,
+	[seri_kodu] nvarchar(250) NULL,
+	[belge_tip] smallint NULL,
+	[belge_seri] nvarchar(250) NULL,
+	[belge_no] nvarchar(250) NULL,
+	[ettn_no] nvarchar(250) NULL,
+	[vade_tarih] datetime NULL,
+	[aciklama] nvarchar(max) NULL,
+	[fis_not] nvarchar(max) NULL,
+	[satir_not] nvarchar(max) NULL,
+	[dr_tip] tinyint NULL,
+	[ia_tip] tinyint NULL,
+	[gc_tip] tinyint NULL,
+	[miktar] float NULL,
+	[birimno] int NULL,
+	[katsayi] float NULL,
+	[katsayi2] float NULL,
+	[fiyatno] int NULL,
+	[bfiyat] float NULL,
+	[btutar] float NULL,
+	[tutar] float NULL,
+	[kdv_tip] tinyint NULL,
+	[kdv_orn] float NULL,
+	[isk_1] float NULL,
+	[isk_2] float NULL,
+	[isk_3] float NULL,
+	[isk_4] float NULL,
+	[isk_5] float NULL,
+	[isk_g1] float NULL,
+	[isk_g2] float NULL,
+	[isk_g3] float NULL,
+	[isk_g4] float NULL,
+	[isk_g5] float NULL,
+	[isk_tutar_1] float NULL,
+	[isk_tutar_2] float NULL,
+	[isk_tutar_3] float NULL,
+	[isk_tutar_4] float NULL,
+	[isk_tutar_5] float NULL,
+	[isk_tutar_g1] float NULL,
+	[isk_tutar_g2] float NULL,
+	[isk_tutar_g3] float NULL,
+	[isk_tutar_g4] float NULL,
+	[isk_tutar_g5] float NULL,
+	[isk_tutar] float NULL,
+	[isk_tutar_g] float NULL,
+	[ara_tutar] float NULL,
+	[kdv_tutar] float NULL,
+	[net_tutar] float NULL,
+	[net_fiyat] float NULL,
+	[dovizno] int NULL,
+	[alinan] float NULL,
+	[od_tip] tinyint NULL,
+	[ekleyen] smallint NULL,
+	[ekleme_tarih] datetime NULL,
+	[silen] smallint NULL,
+	[silme_tarih] datetime NULL,
+	[pesin] tinyint NULL,
+	[kayit] tinyint NULL,
+	[yz_tip] tinyint NULL,
+	[sip_yaz] tinyint NULL,
+	[ipt_yaz] tinyint NULL,
+	[masano] smallint NULL,
+	[otv_orn] float NULL,
+	[otv_tutar] float NULL,
+	[stp_orn] float NULL,
+	[stp_tutar] float NULL,
+	[tev_orn] float NULL,
+	[tev_tutar] float NULL,
+	[sip_fisno] int NULL,
+	[sip_sirano] smallint NULL,
+	[sip_miktar] float NULL,
+	[seri_detay] nvarchar(max) NULL,
+	[dkur] float NULL,
+	[dfiyat] float NULL,
+	[bag_tipi] smallint NULL,
+	[bag_fisno] int NULL,
+	[sgk_orn] float NULL,
+	[sgk_tutar] float NULL,
+	[miktar_b] float NULL,
+	[bor_orn] float NULL,
+	[bor_tutar] float NULL,
+	[isk_tip] tinyint NULL,
+	[ind_tutar] float NULL,
+	[kamp_tip] tinyint NULL,
+	[kamp_arefno] bigint NULL,
+	[smarketno] tinyint NULL,
+	[gib_no] nvarchar(250) NULL,
+	[islem_puan] float NULL,
+	[aktif_adres] smallint NULL,
+	[basvuruno] int NULL,
+	CONSTRAINT [PK_te_fis_detay] PRIMARY KEY ([arefno])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_arayan') AND type in (N'U'))
+CREATE TABLE [dbo].[te_arayan] (
+	[arefno] bigint IDENTITY(1,1) NOT NULL,
+	[telefon] nvarchar(250) NULL,
+	[posno] int NULL,
+	[tarih] datetime NULL,
+	[islem] tinyint NULL,
+	[yeni] tinyint NULL,
+	[ekleyen] smallint NULL,
+	[ekleme_tarih] datetime NULL,
+	[islem_tarih] datetime NULL,
+	[tipi] smallint NULL,
+	[fisno] int NULL,
+	[ads_yaz] tinyint NULL,
+	[carino] int NULL,
+	[saticino] int NULL,
+	[sip_adres] nvarchar(max) NULL,
+	CONSTRAINT [PK_te_arayan] PRIMARY KEY ([arefno])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_stok_ekstra') AND type in (N'U'))
+CREATE TABLE [dbo].[te_stok_ekstra] (
+	[arefno] bigint IDENTITY(1,1) NOT NULL,
+	[stokno] int NULL,
+	[ekstra_adi] nvarchar(250) NULL,
+	[ek_fiyat] float NULL,
+	[ekstra_tip] tinyint NULL,
+	[aciklama] nvarchar(max) NULL,
+	CONSTRAINT [PK_te_stok_ekstra] PRIMARY KEY ([arefno])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_islem') AND type in (N'U'))
+CREATE TABLE [dbo].[te_islem] (
+	[arefno] int IDENTITY(1,1) NOT NULL,
+	[posno] int NULL,
+	[tarih] datetime NULL,
+	[islem] tinyint NULL,
+	[istipi] smallint NULL,
+	[isrefno] int NULL,
+	[isdeger] float NULL,
+	[isdetay] nvarchar(max) NULL,
+	[onay] tinyint NULL,
+	[ekleyen] int NULL,
+	[ekleme_tarih] datetime NULL,
+	[smarketno] tinyint NULL,
+	CONSTRAINT [PK_te_islem] PRIMARY KEY ([arefno])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tg_stok_t') AND type in (N'U'))
+CREATE TABLE [dbo].[tg_stok_t] (
+	[depono] int NOT NULL,
+	[stokno] int NOT NULL,
+	[barkodu] nvarchar(50) NOT NULL,
+	[giren] float NULL,
+	[cikan] float NULL,
+	[kmiktar] float NULL,
+	[giren_tut] float NULL,
+	[cikan_tut] float NULL,
+	[ktutar] float NULL,
+	[net_giris] float NULL,
+	[net_cikis] float NULL,
+	CONSTRAINT [PK_tg_stok_t] PRIMARY KEY ([depono],[stokno],[barkodu])
+)
+{GO}
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tg_cekstre') AND type in (N'U'))
+CREATE TABLE [dbo].[tg_cekstre] (
+	[carino] int NOT NULL,
+	[arefno] int NOT NULL,
+	[tipi] int NULL,
+	[fisno] int NULL,
+	[fis_aciklama] nvarchar(250) NULL,
+	[tarih] datetime NULL,
+	[fis_not] nvarchar(max) NULL,
+	[aciklama] nvarchar(max) NULL,
+	[belge_no] nvarchar(250) NULL,
+	[borc] float NULL,
+	[alacak] float NULL,
+	[bakiye] float NULL,
+	[bakiye_tip] nvarchar(250) NULL,
+	CONSTRAINT [PK_tg_cekstre] PRIMARY KEY ([carino],[arefno])
+)
+{GO}
+-- Aktarımın yazdığı modellerin (IRAdresTb, IRKategoriTeX) tablolarda olmayan kolonları.
+IF COL_LENGTH('tb_adres', 'ulke') IS NULL
+ALTER TABLE [dbo].[tb_adres] ADD [ulke] nvarchar(40) NULL, [il] nvarchar(20) NULL, [ilce] nvarchar(20) NULL, [semt] nvarchar(20) NULL, [mahalle] nvarchar(80) NULL
+{GO}
+IF COL_LENGTH('te_kategori', 'resim') IS NULL
+ALTER TABLE [dbo].[te_kategori] ADD [resim] varbinary(max) NULL

@@ -1,0 +1,193 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using IxneVia;
+using Newtonsoft.Json.Linq;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>
+    /// Merkez: ikinci bir SQL Server yerine geçen sunucu (kasanın firmasının ve sistem verisinin
+    /// yedeğiyle açılır) ve onun önünde README'nin komutuyla (ElmeFen/host.sh) barındırılan ElmeFen.
+    /// Kasa, testlerin ortak verisidir; P.AktarimIp parametresi ElmeFen'e çevrilir.
+    /// </summary>
+    public sealed class Merkez
+    {
+        private static Merkez merkez;
+        public string Adres, Baglanti;
+
+        public static Merkez Ac(Veri veri)
+        {
+            lock (typeof(Merkez))
+                return merkez ?? (merkez = new Merkez(veri));
+        }
+
+        private Merkez(Veri veri)
+        {
+            string kok = Path.Combine(Path.GetTempPath(), "vallavex-merkez-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(kok + "/data");
+            foreach (string v in new[] { "sistem", P.VallavexFirma })
+                veri.sirket.UpdateCmd("BACKUP DATABASE [" + v + "] TO DISK = @d", new object[] { "@d", kok + "/data/" + v + ".db" });
+            Process sql = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Veri.Kok, "stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll")}\" --port 0 --data \"{kok}/data\"")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            string port = sql.StandardOutput.ReadLine().Split(' ')[1];
+            Baglanti = $"Data Source=127.0.0.1,{port};Initial Catalog={P.VallavexFirma};User ID=sa;Password=x";
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0); l.Start();
+            int webPort = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+            ProcessStartInfo ps = new ProcessStartInfo("bash", $"\"{Path.Combine(Veri.Kok, "ElmeFen/host.sh")}\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            ps.EnvironmentVariables["SQLSTUB_PORT"] = port;
+            ps.EnvironmentVariables["ELMEFEN_PORT"] = webPort.ToString();
+            ps.EnvironmentVariables["ELMEFEN_DIR"] = kok + "/web";
+            ps.EnvironmentVariables["ELMEFEN_NOBUILD"] = "1";
+            Process host = Process.Start(ps);
+            string cikti = host.StandardOutput.ReadToEnd();
+            host.WaitForExit();
+            Assert.Contains("LISTENING", cikti);
+            Adres = "http://127.0.0.1:" + webPort;
+            AppDomain.CurrentDomain.ProcessExit += (o, a) =>
+            {
+                try { sql.Kill(); } catch { }
+                Process.Start("nginx", $"-c \"{kok}/web/nginx.conf\" -s stop")?.WaitForExit();
+                Process.Start("pkill", $"-f \"{kok}/web\"")?.WaitForExit();
+            };
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET aktarim_ip = @a", new object[] { "@a", Adres });
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+        }
+
+        public object Getir(string sql, params object[] prm) => Calistir(sql, prm, true);
+        public void Yaz(string sql, params object[] prm) => Calistir(sql, prm, false);
+
+        private object Calistir(string sql, object[] prm, bool oku)
+        {
+            using (SqlConnection c = new SqlConnection(Baglanti))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                c.Open();
+                for (int i = 0; i < prm.Length; i += 2) cmd.Parameters.AddWithValue((string)prm[i], prm[i + 1]);
+                return oku ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
+            }
+        }
+
+        public JObject Al(string yol)
+        {
+            using (HttpClient h = new HttpClient())
+            {
+                HttpResponseMessage r = h.GetAsync(Adres + "/elmefen/" + yol).Result;
+                return JObject.Parse(r.Content.ReadAsStringAsync().Result);
+            }
+        }
+    }
+
+    /// <summary>ElmeFen'in lisans kaydı yolları (Sirket/GetLS*): verilen girdiye kayıttan cevap.</summary>
+    [Collection("veri")]
+    public class ElmeFenSirketTests
+    {
+        private readonly Merkez m;
+        public ElmeFenSirketTests(Veri veri) { m = Merkez.Ac(veri); }
+
+        [Fact]
+        public void LisansKaydiFirmaVeTalepCevaplar()
+        {
+            m.Yaz("INSERT INTO vallavex_lisans..tb_firma (adi, lisans_kodu, lisans_adet) VALUES (N'Deneme Ltd', N'LK-7', 3)");
+            JObject f = m.Al("Sirket/GetLSFirma?lisans_kodu=LK-7");
+            Assert.True((bool)f["Result"]);
+            Assert.Equal("Deneme Ltd", (string)f["Data"]["adi"]);
+            Assert.Equal(0, (int)f["Data"]["verilen_adet"]);
+            JObject yok = m.Al("Sirket/GetLSFirma?lisans_kodu=LK-YOK");
+            Assert.True((bool)yok["Success"]);
+            Assert.False((bool)yok["Result"]);
+
+            int firma = (int)f["Data"]["firma_no"];
+            m.Al($"Sirket/GetLSTalep?firma_no={firma}&kurulum_no=KUR-7&paket=3&lisans_tip=1");
+            Assert.Equal(1, m.Getir("SELECT talep_onay FROM vallavex_lisans..tb_talep WHERE kurulum_no = N'KUR-7'").IntX());
+            JObject t = m.Al($"Sirket/GetLSTalep?firma_no={firma}&kurulum_no=KUR-7&paket=5&lisans_tip=1");
+            Assert.Equal(5, (int)t["Data"]["aktif_modul"]);
+            Assert.Equal(3, m.Getir("SELECT talep_onay FROM vallavex_lisans..tb_talep WHERE kurulum_no = N'KUR-7'").IntX());
+        }
+
+        [Fact]
+        public void TanimsizKurulumVeEksikDegerReddedilir()
+        {
+            JObject i = m.Al("Sirket/GetLSIncele?kurulum_no=KUR-YOK&lisans_no=0");
+            Assert.False((bool)i["Result"]);
+            Assert.Equal("Kayıt bulunamadı.", (string)i["Message"]);
+            Assert.Contains("No HTTP resource", (string)m.Al("Sirket/GetLSFirma")["Message"]);
+        }
+    }
+
+    /// <summary>Aktarım programının işleri, ElmeFen'in Aktarim yolları üzerinden merkez ile kasa arasında.</summary>
+    [Collection("veri")]
+    public class ElmeFenAktarimTests
+    {
+        private readonly Veri veri;
+        private readonly Merkez m;
+        public ElmeFenAktarimTests(Veri veri) { this.veri = veri; m = Merkez.Ac(veri); }
+
+        [Fact]
+        public void MerkezdekiKartCariStokVeArsivKasayaGelir()
+        {
+            DateTime sonra = DateTime.Now.AddMinutes(1);
+            m.Yaz("INSERT INTO tb_kasa (kasano, kasa_kodu, kasa_adi, ekleme_tarih) VALUES (901, N'MK901', N'Merkez Kasa 901', @t)", "@t", sonra);
+            m.Yaz("INSERT INTO tb_cari (carino, cari_kodu, cari_unvani, ekleme_tarih) VALUES (9901, N'MC9901', N'Merkez Cari', @t)", "@t", sonra);
+            m.Yaz("INSERT INTO tb_cari_satici (carino, saticino) VALUES (9901, 0)");
+            m.Yaz("INSERT INTO tb_stok (stokno, stok_kodu, stok_adi, ekleme_tarih) VALUES (9901, N'MS9901', N'Merkez Stok', @t)", "@t", sonra);
+            m.Yaz("INSERT INTO tb_barkod (barkodu, refno, bartip) VALUES (N'8690000099018', 9901, 0)");
+            m.Yaz("INSERT INTO te_arsiv (tablo, refno, sirano, bilgi, ekleme_tarih) VALUES (101, 9901, 1, N'Merkez belgesi', @t)", "@t", sonra);
+            Aktar a = new Aktar(veri.sirket);
+            a.KartBilgi().Wait();
+            a.CariBilgi(false).Wait();
+            a.StokBilgi().Wait();
+            a.ArsivBilgi().Wait();
+            Assert.Equal("Merkez Kasa 901", veri.sirket.GetirCmd("SELECT kasa_adi FROM tb_kasa WHERE kasano = 901"));
+            Assert.Equal("Merkez Cari", veri.sirket.GetirCmd("SELECT cari_unvani FROM tb_cari WHERE carino = 9901"));
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari_satici WHERE carino = 9901").IntX());
+            Assert.Equal("Merkez Stok", veri.sirket.GetirCmd("SELECT stok_adi FROM tb_stok WHERE stokno = 9901"));
+            Assert.Equal(9901, veri.sirket.GetirCmd("SELECT refno FROM tb_barkod WHERE barkodu = N'8690000099018'").IntX());
+            Assert.Equal("Merkez belgesi", veri.sirket.GetirCmd("SELECT bilgi FROM te_arsiv WHERE refno = 9901 AND tablo = 101"));
+        }
+
+        [Fact]
+        public void KasaFisiMerkezeBirKezGider()
+        {
+            DateTime t = DateTime.Today;
+            foreach (int s in new[] { 1, 2 })
+                veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, aktarim, kayit, dr_tip, stokno, miktar, tutar) VALUES (1, 1, 70901, @t, 0, 1, 0, 1, @m, @m)", new object[] { "@t", t, "@m", s * 10.0 });
+            Aktar a = new Aktar(veri.sirket);
+            a.VallavexGonder().Wait();
+            Assert.Equal(2, m.Getir("SELECT count(*) FROM te_fis_detay WHERE fisno = 70901").IntX());
+            Assert.Equal(30.0, Convert.ToDouble(m.Getir("SELECT sum(tutar) FROM te_fis_detay WHERE fisno = 70901")));
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM te_fis_detay WHERE fisno = 70901 AND aktarim = 0").IntX());
+            a.VallavexGonder().Wait();
+            Assert.Equal(2, m.Getir("SELECT count(*) FROM te_fis_detay WHERE fisno = 70901").IntX());
+        }
+
+        [Fact]
+        public void MerkezinVergiNoListesiSistemVerisineGelir()
+        {
+            m.Yaz("INSERT INTO sistem..te_gib_vergi (tckn_vkn, irsaliye, fatura_unvan, posta_kutu, ekleme_tarih) VALUES (N'9990000011', 0, N'Merkez Mükellef', N'urn:mail:pk@ornek', @t)", "@t", DateTime.Now.AddMinutes(1));
+            new Aktar(veri.sirket).TcknVknBilgi().Wait();
+            Assert.Equal("Merkez Mükellef", veri.sirket.GetirCmd("SELECT fatura_unvan FROM sistem..te_gib_vergi WHERE tckn_vkn = N'9990000011'"));
+        }
+
+        [Fact]
+        public void MerkezinSilmeIsiKasadaUygulanirVeOnaylanir()
+        {
+            veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, cari_kodu, cari_unvani) VALUES (9902, N'KC9902', N'Silinecek Cari')", null);
+            m.Yaz("INSERT INTO te_islem (posno, tarih, islem, isrefno, onay, ekleme_tarih) VALUES (@p, @t, @i, 9902, 0, @t)", "@p", P.AktifPos, "@t", DateTime.Now, "@i", (byte)IslemTip.Cari);
+            new Aktar(veri.sirket).IslemBilgi().Wait();
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE carino = 9902").IntX());
+            Assert.Equal(1, m.Getir("SELECT onay FROM te_islem WHERE isrefno = 9902").IntX());
+            JObject bos = m.Al($"Aktarim/GetIslemBilgi?posno={P.AktifPos}&islem={(int)IslemTip.Cari}");
+            Assert.True((bool)bos["Success"]);
+            Assert.False((bool)bos["Result"]);
+        }
+    }
+}
