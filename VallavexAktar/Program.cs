@@ -32,12 +32,20 @@ namespace IxneVia
                 Calis("GibVknIncele", () => aktar.GibVknIncele().Wait());
                 Calis("VallavexGonder", () => aktar.VallavexGonder().Wait());
                 Calis("DovizGonder", () => aktar.DovizGonder().Wait());
+                Calis("TcmbDoviz", () => VelroVia.MelnolinRapor.sen.TcmbDovizYeni(sirket, KurTarih(sirket)).Wait());
                 Calis("MobelEntegre", aktar.MobelEntegre);
                 Calis("SmsGonder", aktar.SmsGonder);
                 Calis("MailGonder", aktar.MailGonder);
                 Calis("Aktar_SMarket", () => aktar.Aktar_SMarket().Wait());
                 Thread.Sleep(60000);
             }
+        }
+
+        /// <summary>Kurların alınacağı ilk gün: sistem..tb_dkur'daki son günün ertesi (kur yoksa bugün).</summary>
+        public static DateTime KurTarih(Sirket sirket)
+        {
+            object son = sirket.GetirCmd("SELECT max(tarih) FROM sistem..tb_dkur");
+            return son is DateTime t ? t.AddDays(1) : DateTime.Today;
         }
 
         /// <summary>Bir işi çalıştırır; hatası kayda yazılır, sıradaki iş yine çalışır.</summary>

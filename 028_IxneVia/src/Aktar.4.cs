@@ -338,7 +338,7 @@ FROM " + MelnolinRapor.sen.Lg(false) + "MARK G with(nolock) " +
                 xml += "</kullanicibilgi>";						
 
 
-                string adres = @"http://www.oztekbayi.com/panel/kullanicibilgipost.php";
+                string adres = VelroVia.MelnolinDil.re.GetVallavex("sms", "bakiye_adres", "http://www.oztekbayi.com/panel/kullanicibilgipost.php");
                 sonuc = XmlPost(adres, xml);
                 string[] deger = sonuc.Split(new string[] { "<br>" }, StringSplitOptions.None);
                 if (deger.Length > 3)

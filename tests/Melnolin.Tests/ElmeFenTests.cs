@@ -36,12 +36,9 @@ namespace Melnolin.Tests
             Directory.CreateDirectory(kok + "/data");
             foreach (string v in new[] { "sistem", P.VallavexFirma })
                 veri.sirket.UpdateCmd("BACKUP DATABASE [" + v + "] TO DISK = @d", new object[] { "@d", kok + "/data/" + v + ".db" });
-            Process sql = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Veri.Kok, "stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll")}\" --port 0 --data \"{kok}/data\"")
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            string port = sql.StandardOutput.ReadLine().Split(' ')[1];
+            string port = Sunucu("sqlserver", kok + "/data");
             Baglanti = $"Data Source=127.0.0.1,{port};Initial Catalog={P.VallavexFirma};User ID=sa;Password=x";
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0); l.Start();
-            int webPort = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+            int webPort = BosPort();
             ProcessStartInfo ps = new ProcessStartInfo("bash", $"\"{Path.Combine(Veri.Kok, "ElmeFen/host.sh")}\"") { UseShellExecute = false, RedirectStandardOutput = true };
             ps.EnvironmentVariables["SQLSTUB_PORT"] = port;
             ps.EnvironmentVariables["ELMEFEN_PORT"] = webPort.ToString();
@@ -54,12 +51,29 @@ namespace Melnolin.Tests
             Adres = "http://127.0.0.1:" + webPort;
             AppDomain.CurrentDomain.ProcessExit += (o, a) =>
             {
-                try { sql.Kill(); } catch { }
                 Process.Start("nginx", $"-c \"{kok}/web/nginx.conf\" -s stop")?.WaitForExit();
                 Process.Start("pkill", $"-f \"{kok}/web\"")?.WaitForExit();
             };
             veri.sirket.UpdateCmd("UPDATE tb_parametre SET aktarim_ip = @a", new object[] { "@a", Adres });
             new P(veri.sirket).Getir(P.VallavexKullanici);
+        }
+
+        private static int BosPort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0); l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+            return port;
+        }
+
+        /// <summary>stubs/ altındaki bir net10 yerine geçeni boş bir portta başlatır, portu döndürür.</summary>
+        public static string Sunucu(string ad, string data)
+        {
+            Process p = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Veri.Kok, $"stubs/{ad}/bin/Debug/net10.0/{ad}.dll")}\" --port {(ad == "sqlserver" ? 0 : BosPort())} --data \"{data}\"")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            AppDomain.CurrentDomain.ProcessExit += (o, a) => { try { p.Kill(); } catch { } };
+            string satir;
+            while ((satir = p.StandardOutput.ReadLine()) != null && !satir.StartsWith("LISTENING")) { }
+            return satir.Split(' ')[1];
         }
 
         public object Getir(string sql, params object[] prm) => Calistir(sql, prm, true);
@@ -188,6 +202,60 @@ namespace Melnolin.Tests
             JObject bos = m.Al($"Aktarim/GetIslemBilgi?posno={P.AktifPos}&islem={(int)IslemTip.Cari}");
             Assert.True((bool)bos["Success"]);
             Assert.False((bool)bos["Result"]);
+        }
+    }
+
+    /// <summary>Aktarım programının SMS gönderimi (SMS sağlayıcısının yerine geçen) ve merkez bankası kurları (kur dosyalarının yerine geçeni).</summary>
+    [Collection("veri")]
+    public class AktarServisTests
+    {
+        private readonly Veri veri;
+        public AktarServisTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void SiradakiSmslerSaglayiciyaGiderVeGonderildiOlur()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "vallavex-sms-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            File.WriteAllText(data + "/hesap.txt", "kno=7001\nkulad=vallavex\nsifre=gizli\nbakiye=5\n");
+            string adres = "http://127.0.0.1:" + Merkez.Sunucu("sms", data);
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_eadres = @a, sms_kullanicino = N'7001', sms_kullanici = N'vallavex', sms_sifre = @s, sms_baslik = N'VALLAVEX'", new object[] { "@a", adres + "/panel/smsgonder1Npost.php", "@s", "yanlis" });
+            VelroVia.MelnolinDil.re.SetVallavex("sms", "bakiye_adres", adres + "/panel/kullanicibilgipost.php");
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            veri.sirket.UpdateCmd("DELETE FROM tb_sms_giden", null);
+            foreach (string tel in new[] { "05550000001", "05550000002" })
+                veri.sirket.UpdateCmd("INSERT INTO tb_sms_giden (tipi, fisno, aciklama, ceptel, aktarim, sms, ekleme_tarih) VALUES (101, 1, N'Tahsilat & teşekkür', @t, 0, 1, @d)", new object[] { "@t", tel, "@d", DateTime.Now });
+            Aktar a = new Aktar(veri.sirket);
+            a.SmsGonder();
+            Assert.False(File.Exists(data + "/giden.txt"));
+            Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms_giden WHERE aktarim = 0").IntX());
+
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_sifre = N'gizli'", null);
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            a.SmsGonder();
+            string[] giden = File.ReadAllLines(data + "/giden.txt");
+            Assert.Equal(2, giden.Length);
+            Assert.Contains("05550000002\tTahsilat & teşekkür (", giden[1]);
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms_giden WHERE aktarim = 0").IntX());
+            Assert.Contains("bakiye=3", File.ReadAllText(data + "/hesap.txt"));
+        }
+
+        [Fact]
+        public void GununKurlariMerkezBankasindanAlinir()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "vallavex-kur-" + Guid.NewGuid().ToString("N"));
+            DateTime bugun = DateTime.Today;
+            Directory.CreateDirectory(data + "/" + bugun.ToString("yyyyMM"));
+            File.WriteAllText(data + "/" + bugun.ToString("yyyyMM") + "/" + bugun.ToString("ddMMyyyy") + ".xml",
+                "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Tarih_Date><Currency Kod=\"USD\"><ForexBuying>34.5012</ForexBuying><ForexSelling>34.5634</ForexSelling><BanknoteBuying>34.4770</BanknoteBuying><BanknoteSelling>34.6152</BanknoteSelling></Currency>" +
+                "<Currency Kod=\"EUR\"><ForexBuying>36.1011</ForexBuying><ForexSelling>36.1662</ForexSelling><BanknoteBuying>36.0758</BanknoteBuying><BanknoteSelling>36.2204</BanknoteSelling></Currency></Tarih_Date>");
+            VelroVia.MelnolinDil.re.SetVallavex("genel", "kur_adres", "http://127.0.0.1:" + Merkez.Sunucu("kurlar", data) + "/kurlar/");
+            veri.sirket.UpdateCmd("IF NOT EXISTS (SELECT * FROM sistem..tb_doviz WHERE dovizno = 1) INSERT INTO sistem..tb_doviz (dovizno, doviz_kodu, doviz_adi) VALUES (1, N'USD', N'Amerikan Doları')", null);
+            veri.sirket.UpdateCmd("IF NOT EXISTS (SELECT * FROM sistem..tb_doviz WHERE dovizno = 2) INSERT INTO sistem..tb_doviz (dovizno, doviz_kodu, doviz_adi) VALUES (2, N'EUR', N'Euro')", null);
+            VelroVia.MelnolinRapor.sen.TcmbDovizYeni(veri.sirket, IxneVia.Program.KurTarih(veri.sirket)).Wait();
+            Assert.Equal(36.1662, Convert.ToDouble(veri.sirket.GetirCmd("SELECT merkez_satis FROM sistem..tb_dkur WHERE dovizno = 2 AND tarih = @t", "@t", bugun)), 4);
+            Assert.Equal(34.4770, Convert.ToDouble(veri.sirket.GetirCmd("SELECT serbest_alis FROM sistem..tb_dkur WHERE dovizno = 1 AND tarih = @t", "@t", bugun)), 4);
+            Assert.Equal(bugun.AddDays(1), IxneVia.Program.KurTarih(veri.sirket));
         }
     }
 }

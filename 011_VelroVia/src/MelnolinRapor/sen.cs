@@ -51,6 +51,9 @@ namespace VelroVia.MelnolinRapor
         /// such as weekends and holidays, fail to load and are skipped silently. The do/while runs
         /// the body at least once, so a dtm of today or later still tries that one day.
         /// </summary>
+        /// <summary>Merkez bankasının kur dosyalarının adresi: vallavex.ini [genel] kur_adres.</summary>
+        private static string KurAdres => MelnolinDil.re.GetVallavex("genel", "kur_adres", "https://www.tcmb.gov.tr/kurlar/");
+
         public static Task TcmbDovizYeni(Sirket sirket, DateTime dtm)
         {
             var st0 = new DovizTb(sirket).GetirList();
@@ -66,7 +69,7 @@ namespace VelroVia.MelnolinRapor
                     // '.' or '-' that a culture date separator puts in the path into '/'. DTD
                     // processing is ignored so the feed's document type declaration does not stop
                     // the load.
-                    oku.Load(new XmlTextReader("https://www.tcmb.gov.tr/kurlar/" + now.ToString("yyyyMM/ddMMyyyy").Replace(".", "/").Replace("-", "/") + ".xml") { DtdProcessing = DtdProcessing.Ignore });
+                    oku.Load(new XmlTextReader(KurAdres + now.ToString("yyyyMM/ddMMyyyy").Replace(".", "/").Replace("-", "/") + ".xml") { DtdProcessing = DtdProcessing.Ignore });
                     // Walks each stored currency and scans the whole feed for its code. Nothing
                     // breaks out after a match, so a code that appears twice in the feed is
                     // written twice.
@@ -122,7 +125,7 @@ namespace VelroVia.MelnolinRapor
             {
                 try
                 {
-                    oku.Load(new XmlTextReader("https://www.tcmb.gov.tr/kurlar/" + now.ToString("yyyyMM/ddMMyyyy").Replace(".", "/").Replace("-", "/") + ".xml") { DtdProcessing = DtdProcessing.Ignore });
+                    oku.Load(new XmlTextReader(KurAdres + now.ToString("yyyyMM/ddMMyyyy").Replace(".", "/").Replace("-", "/") + ".xml") { DtdProcessing = DtdProcessing.Ignore });
                 }
                 catch { now = now.AddDays(-1); }
                 // Stops without touching the rows once the search passes seven days back. Without
