@@ -177,7 +177,44 @@ namespace Vallavex
             { 10814, s => new Melnolin.freSiparisAlan(s) },
             { 10815, s => new Melnolin.frmDurum(s, new KartKey { tablo = Tablo.CariKart }) },
             { 10816, s => new Melnolin.frmExcelIslem(s, Tablo.StokKart) },
+            { 11301, s => new Melnolin.frm_barkod(s) },
+            { 11302, s => new Melnolin.frm_cihaz_islem(s) },
+            { 11303, s => CihazBelge(new Melnolin.ver(s)) },
+            { 11304, s => new Melnolin.frm_parametre(s) },
+            { 11305, s => new Melnolin.frm_yetki() },
+            { 11306, s => new Melnolin.frm_rut_islem(s) },
+            { 11307, s => new Melnolin.frm_para_teslim(s) },
+            { 11308, s => new Melnolin.frm_raporlar_y(s) },
+            { 11309, s => Aktar(new Melnolin.ver(s)) },
+            { 11310, s => new Melnolin.fraObraniaIslem(s) },
+            { 11311, s => new Melnolin.frm_yeni_cari { tg_tiger = new Melnolin.ver(s), cihaz = "", tarih = DateTime.Today } },
+            { 11312, s => IslemIncele() },
         };
+
+        /// <summary>Dış muhasebeye aktarım: cihazın aktarılmamış fişleri; aktarılanlar işaretlenir.</summary>
+        static Form Aktar(Melnolin.ver tg)
+        {
+            DataSet ds = tg.aktar_oku();
+            Melnolin.frm_aktar f = new Melnolin.frm_aktar { tg_tiger = tg, ds_tiger = ds };
+            f.FormClosed += (o, a) => { if (f.islem_onay) tg.aktar_onayla(ds); tg.Dispose(); };
+            return f;
+        }
+
+        /// <summary>Terminal işlemleri: bu bilgisayarın cihazının ([tiger] cihaz) bn_ydk klasöründeki işlem yedekleri.</summary>
+        static Form IslemIncele()
+        {
+            string cihaz = VelroVia.Fonksiyon.fn.KeyOku("tiger", "cihaz", "");
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine("bn_ydk", cihaz));
+            return new Melnolin.frm_islem_incele { cihaz = cihaz, tarih = DateTime.Today };
+        }
+
+        /// <summary>Cihaz belgeleri: cihaz kartlarının belge serileri; Tamam ile kaydedilir.</summary>
+        static Form CihazBelge(Melnolin.ver tg)
+        {
+            Melnolin.frm_cihaz_belge f = new Melnolin.frm_cihaz_belge { dt_cihaz = tg.cihaz_liste("") };
+            f.FormClosed += (o, a) => { if (f.DialogResult == DialogResult.OK) tg.cihaz_kaydet(f.dt_cihaz); tg.Dispose(); };
+            return f;
+        }
 
         private readonly Sirket sirket;
         private MenuStrip mnsAna;

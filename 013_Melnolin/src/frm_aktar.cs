@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace Melnolin
 {
-    partial class frm_aktar : Form
+    public partial class frm_aktar : Form
     {
         Thread thread1;
         Thread thread2;

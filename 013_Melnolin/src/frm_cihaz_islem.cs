@@ -138,6 +138,9 @@ namespace Melnolin
 			this.grd_kayit.ColumnAutoResize = true;
 			grd_kayit_DesignTimeLayout.LayoutString = resources.GetString("grd_kayit_DesignTimeLayout.LayoutString");
 			this.grd_kayit.DesignTimeLayout = grd_kayit_DesignTimeLayout;
+			// The layout's drop-down lists, bound in OnShown.
+			foreach (string k in new[] { "satici_liste", "bolge_liste", "kasa_liste", "isyeri_liste", "bolum_liste", "fabrika_liste", "ambar_liste", "banka_liste", "cari_liste" })
+				this.grd_kayit.DropDowns.Add(k);
 			this.grd_kayit.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grd_kayit.DynamicFiltering = true;
 			this.grd_kayit.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;

@@ -6,7 +6,7 @@ using System.Xml;
 
 namespace Melnolin
 {
-	internal class frm_islem_incele : DevComponents.DotNetBar.Office2007Form
+	public class frm_islem_incele : DevComponents.DotNetBar.Office2007Form
 	{
 		private System.DateTime dtp;
 		private string scihaz;
@@ -40,7 +40,8 @@ namespace Melnolin
 		/// </summary>
 		private void frm_islem_incele_Load(object sender, EventArgs e)
 		{
-			dosya = System.IO.Directory.GetFiles("bn_ydk\\" + scihaz);
+			// Full path: Mono maps a path written with a backslash only when it is rooted.
+			dosya = System.IO.Directory.GetFiles(System.IO.Path.GetFullPath("bn_ydk\\" + scihaz));
 			grd_satis.DataSource = dt_s;
 			grd_iade.DataSource = dt_i;
 			grd_tahsilat.DataSource = dt_t;

@@ -593,7 +593,8 @@ namespace Melnolin
             }
             // First run saves the designer layout as the user's working .xml and copies it to
             // .xmx, which keeps the starting layout; later runs restore the saved .xml.
-            if (!File.Exists(prm.pp.kullanici + @"\" + this.grd_tiger.Name + ".xml"))
+            // Checked by its full path: Mono finds a relative path written with "\" only when rooted.
+            if (!File.Exists(Path.GetFullPath(prm.pp.kullanici + @"\" + this.grd_tiger.Name + ".xml")))
             {
                 Stream s = File.Open(prm.pp.kullanici + @"\" + this.grd_tiger.Name + ".xml", FileMode.Create);
                 this.grd_tiger.SaveLayoutFile(s);

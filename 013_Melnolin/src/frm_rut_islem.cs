@@ -378,14 +378,14 @@ namespace Melnolin
 
             // The relative path resolves against the current working directory. A device with no
             // folder under bn_ydk makes GetFiles throw.
-            foreach (string file in Directory.GetFiles("bn_ydk\\" + xcihaz))
+            foreach (string file in Directory.GetFiles(Path.GetFullPath("bn_ydk\\" + xcihaz)))
                 lst_ekle(file);
             lst_ekle("");
             lst_ekle("İşlem incelemesi tamamlandı..." + DateTime.Now.ToShortTimeString());
 
             // The folder is read a second time here, so an empty folder gives a warning and the
             // review form is never opened.
-            if (Directory.GetFiles("bn_ydk\\" + xcihaz).Length == 0)
+            if (Directory.GetFiles(Path.GetFullPath("bn_ydk\\" + xcihaz)).Length == 0)
             {
                 fn.uyari_mesaj("Belirlenen cihaz için işlem bulunamadı!..");
             }
@@ -402,7 +402,7 @@ namespace Melnolin
                     .Equals(DialogResult.No)) return;
                 // The folder is listed again at delete time, so files that appeared after the
                 // review are deleted too.
-                foreach (string file in Directory.GetFiles("bn_ydk\\" + xcihaz))
+                foreach (string file in Directory.GetFiles(Path.GetFullPath("bn_ydk\\" + xcihaz)))
                     File.Delete(file);
             }
         }

@@ -12,7 +12,7 @@ namespace Melnolin
     /// Moves customers entered on terminals (upper grid) into the accounting system's cards (lower
     /// grid). Set tg_tiger, cihaz, tarih and bolge before showing, because Load reads them.
     /// </summary>
-    internal class frm_yeni_cari : Office2007Form
+    public class frm_yeni_cari : Office2007Form
     {
         private ver tg;
         private DateTime dtp;

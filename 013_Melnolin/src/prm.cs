@@ -14,15 +14,18 @@ namespace Melnolin
         /// <summary>Aktarım, barkod ve terminal ayarları.</summary>
         public static class aa
         {
-            public static string[] tasarim_dosya = new string[5] { "", "", "", "", "" };
+            /// <summary>Sekmelerin (stok, cari, fatura, özel 1, özel 2) etiket tasarımları; stokunki programla gelir.</summary>
+            public static string[] tasarim_dosya = new string[5] { VelroVia.Fonksiyon.fn.ExePath() + "Tasarim" + System.IO.Path.DirectorySeparatorChar + "etiket_stok.frx", "", "", "", "" };
             public static string basim_sekli = "0";
             public static string yport = "";
             public static string barkod_scm_cari = "";
             public static string barkod_scm_cari_k1 = "";
             public static string barkod_scm_fatura = "";
             public static string barkod_scm_fatura_k1 = "";
-            public static string barkod_scm_stok = "";
-            public static string barkod_scm_stok_k1 = "";
+            /// <summary>Stok etiketinin sorgusu: %1 aranan alan (barkod_scm_stok_k1), %2 ekrandaki stok kodu.</summary>
+            public static string barkod_scm_stok = "SELECT s.stok_kodu, s.stok_adi, (SELECT MIN(b.barkodu) FROM tb_barkod b WHERE b.refno = s.stokno AND b.cari = 0) AS barkodu, " +
+                "(SELECT MAX(f.fiyat) FROM tb_stok_fiyat f WHERE f.stokno = s.stokno AND f.fiyatno = 1) AS fiyat FROM tb_stok s WHERE %1 = '%2'";
+            public static string barkod_scm_stok_k1 = "s.stok_kodu";
             public static string barkod_scm_ozel = "";
             public static string barkod_scm_ozel2 = "";
             public static int barkod_ozel;

@@ -13,6 +13,39 @@ namespace Melnolin
     public partial class ver
     {
         #region Aktarım yolları
+        /// <summary>Aktarımın yazdığı terminal tabloları (tb_el_*; ds'te tbl_* adıyla, satırları *_dty).</summary>
+        static string[] AktarTablolar(Aktarim aktarim) =>
+            aktarim == Aktarim.Stok ? new[] { "ambar_giris", "ambar_cikis" } : aktarim == Aktarim.Sayim ? new[] { "sayim" } : new[] { "satis", "iade", "kkart" };
+
+        /// <summary>
+        /// frm_aktar'a verilecek veri: cihazın "chz" satırı ve aktarılmamış (onay 0) fişleri. Cihaz boşsa bu
+        /// bilgisayarın aktardığı cihaz ([tiger] cihaz ayarı), o da yoksa ilk cihaz.
+        /// </summary>
+        public DataSet aktar_oku(string cihaz = "", Aktarim aktarim = Aktarim.Islem)
+        {
+            if (string.IsNullOrEmpty(cihaz)) cihaz = VelroVia.Fonksiyon.fn.KeyOku("tiger", "cihaz", "");
+            DataSet ds = new DataSet();
+            DataTable chz = Tablo("chz", "SELECT TOP 1 * FROM tb_el_cihaz WHERE (@cihaz = '' OR cihaz = @cihaz) ORDER BY cihaz", "@cihaz", cihaz ?? "");
+            ds.Tables.Add(chz);
+            cihaz = chz.Rows.Count > 0 ? fn.str(chz.Rows[0]["cihaz"]) : "";
+            foreach (string t in AktarTablolar(aktarim))
+            {
+                ds.Tables.Add(Tablo("tbl_" + t, "SELECT * FROM tb_el_" + t + " WHERE cihaz = @cihaz AND onay = 0", "@cihaz", cihaz));
+                if (t != "kkart") ds.Tables.Add(Tablo("tbl_" + t + "_dty", "SELECT * FROM tb_el_" + t + "_dty WHERE cihaz = @cihaz AND onay = 0", "@cihaz", cihaz));
+            }
+            return ds;
+        }
+
+        /// <summary>Aktarılan (ds'teki) fişleri terminal tablolarında aktarıldı (onay 1) olarak işaretler.</summary>
+        public void aktar_onayla(DataSet ds)
+        {
+            if (ds.Tables["chz"].Rows.Count == 0) return;
+            string cihaz = fn.str(ds.Tables["chz"].Rows[0]["cihaz"]);
+            foreach (DataTable dt in ds.Tables)
+                if (dt.TableName.StartsWith("tbl_") && dt.Rows.Count > 0)
+                    Calistir("UPDATE tb_el_" + dt.TableName.Substring(4) + " SET onay = 1 WHERE cihaz = @cihaz AND onay = 0", "@cihaz", cihaz);
+        }
+
         /// <summary>MELNOLIN: satış ve iade irsaliyeleri, kredi kartı tahsilatları.</summary>
         public bool ixnevia(DataSet ds) => Islemde(() =>
         {
@@ -69,11 +102,23 @@ namespace Melnolin
             }
         }
 
-        /// <summary>Aktarımı tek işlemde çalıştırır; hata olursa geri alır, mesaj verir ve false döner.</summary>
+        /// <summary>Şirket veritabanı: aktarım sırasında bağlantı MELNOLIN veritabanındadır.</summary>
+        string firma_db = "";
+
+        /// <summary>
+        /// Aktarımı MELNOLIN veritabanında ([tiger] veritabani ayarı) tek işlemde çalıştırır; hata olursa geri
+        /// alır, mesaj verir ve false döner. Bağlantı sonunda şirket veritabanına döner.
+        /// </summary>
         bool Islemde(Func<bool> aktar)
         {
+            firma_db = cmd.Connection.Database;
+            try { cmd.Connection.ChangeDatabase(VelroVia.Fonksiyon.fn.KeyOku("tiger", "veritabani", "ixnevia")); }
+            catch (SqlException ex) { return Hata(ex); }
             SqlTransaction tr = cmd.Connection.BeginTransaction();
             cmd.Transaction = tr;
+            // Fiş satırları iskonto oranlarını ve tutarlarını SQL metnine sayı olarak yazar: ondalık ayracı nokta olmalı.
+            System.Globalization.CultureInfo kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             try
             {
                 bool sonuc = aktar();
@@ -90,6 +135,8 @@ namespace Melnolin
                 cmd.Parameters.Clear();
                 cmd.Transaction = null;
                 tr.Dispose();
+                cmd.Connection.ChangeDatabase(firma_db);
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
             }
         }
         #endregion
@@ -126,7 +173,7 @@ namespace Melnolin
 
         /// <summary>Cihazın bankasının hesap numarası (hesap false ise banka adı).</summary>
         string melnolin_banka_bilgi(int bankano, bool hesap) =>
-            fn.str(Deger(hesap ? "SELECT hesap_no FROM tb_banka WHERE bankano = @bankano" : "SELECT banka_adi FROM tb_banka WHERE bankano = @bankano", "@bankano", bankano));
+            fn.str(Deger("SELECT " + (hesap ? "hesap_no" : "banka_adi") + " FROM [" + firma_db.Replace("]", "]]") + "]..tb_banka WHERE bankano = @bankano", "@bankano", bankano));
 
         /// <summary>Satırın biriminin numarası ve ana birime oranı (tanımsızsa 1 ve 1).</summary>
         string melnolin_birimler_ref(DataRow drv, out double oran)

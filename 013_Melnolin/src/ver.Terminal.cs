@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using VelroVia;
 using fn = melnolin.fonksiyon.fn;
 
 namespace Melnolin
@@ -73,6 +74,24 @@ namespace Melnolin
                 adlar.Add(p);
             }
             return string.Join(",", adlar);
+        }
+
+        /// <summary>Kart tablosunun yeni referans numarası (carino, stokno): kartların kendi sayacı sp_sonrefno.</summary>
+        int SonRefNo(VelroVia.Tablo tablo)
+        {
+            Hazirla("dbo.sp_sonrefno", new object[] { "@tablo", (short)tablo });
+            cmd.CommandType = CommandType.StoredProcedure;
+            cmd.Parameters.Add("@sonref", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
+            try
+            {
+                cmd.ExecuteNonQuery();
+                return fn.int_s(cmd.Parameters["@sonref"].Value);
+            }
+            finally
+            {
+                cmd.CommandType = CommandType.Text;
+                cmd.Parameters.Clear();
+            }
         }
 
         /// <summary>Hata mesajını gösterip false döndürür; kayıt işlemlerinin ortak sonu.</summary>
@@ -348,7 +367,10 @@ namespace Melnolin
             }
         }
 
-        /// <summary>Aktarılmamış (krefno 0) teslimlere sıradaki kasa referans numarasını verir.</summary>
+        /// <summary>
+        /// Aktarılmamış (krefno 0) teslimlerin nakdini cihazın kasasına kasa tahsilat fişi olarak yazar;
+        /// krefno o fişin numarasıdır.
+        /// </summary>
         public bool para_teslim_aktar(DataTable dt)
         {
             try
@@ -356,9 +378,17 @@ namespace Melnolin
                 foreach (DataRow r in dt.Rows)
                 {
                     if (r.RowState == DataRowState.Deleted || fn.int_s(r["krefno"]) > 0 || fn.dbl_s(r["nakit"]) + fn.dbl_s(r["kkart"]) == 0) continue;
-                    int refno = fn.int_s(Deger("SELECT MAX(krefno) FROM tb_el_para_teslim")) + 1;
-                    Calistir("UPDATE tb_el_para_teslim SET krefno = @refno WHERE cihaz = @cihaz AND tarih = @gun", "@refno", refno, "@cihaz", fn.str(r["cihaz"]), "@gun", fn.trh_s(r["tarih"]).Date);
-                    r["krefno"] = refno;
+                    string cihaz = fn.str(r["cihaz"]);
+                    KasaFisDs kasa = new KasaFisDs(MSirket, new FisKey { subeno = P.AktifSube, tipi = FisTip.KasaTahsilat, yeni = true });
+                    DataRow k = kasa.FisDetayDat.NewRow();
+                    k["sirano"] = 1; k["kasano"] = fn.int_s(Deger("SELECT kasano FROM tb_el_cihaz WHERE cihaz = @cihaz", "@cihaz", cihaz));
+                    k["tarih"] = fn.trh_s(r["tarih"]).Date; k["ba_tip"] = 0; k["tutar"] = fn.dbl_s(r["nakit"]); k["borc"] = 0; k["alacak"] = 0; k["dovizno"] = 0;
+                    k["iptal"] = 0; k["belge_no"] = cihaz;
+                    k["aciklama"] = "El terminali para teslimi: " + cihaz + " " + fn.str(r["adi_soyadi"]) + " (kredi kartı " + fn.ondalik(r["kkart"]) + ")";
+                    kasa.FisDetayDat.Rows.Add(k);
+                    if (!kasa.FisKayit(Iptal.Hayir)) return false;
+                    Calistir("UPDATE tb_el_para_teslim SET krefno = @refno WHERE cihaz = @cihaz AND tarih = @gun", "@refno", kasa.fKey.fisno, "@cihaz", cihaz, "@gun", fn.trh_s(r["tarih"]).Date);
+                    r["krefno"] = kasa.fKey.fisno;
                 }
                 return true;
             }
@@ -429,9 +459,10 @@ namespace Melnolin
             {
                 string kodu = fn.str(drg["barkodu"]);
                 if (kodu == "") kodu = bos_kod;
-                object carino = Deger("INSERT INTO tb_cari (subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, bolge_kodu, ekleme_tarih) " +
-                    "VALUES (0, @kodu, @unvan, 0, 0, 0, 0, @bolge, @simdi); SELECT SCOPE_IDENTITY()",
-                    "@kodu", kodu, "@unvan", fn.str(drg["crhadi"]), "@bolge", drg.Table.Columns.Contains("bolge") ? fn.str(drg["bolge"]) : "", "@simdi", DateTime.Now);
+                int carino = SonRefNo(VelroVia.Tablo.CariKart);
+                Calistir("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, bolge_kodu, ekleme_tarih) " +
+                    "VALUES (@carino, 0, @kodu, @unvan, 0, 0, 0, 0, @bolge, @simdi)",
+                    "@carino", carino, "@kodu", kodu, "@unvan", fn.str(drg["crhadi"]), "@bolge", drg.Table.Columns.Contains("bolge") ? fn.str(drg["bolge"]) : "", "@simdi", DateTime.Now);
                 Calistir("UPDATE tb_el_fis_cari SET durum = 1, carino = @carino WHERE cihaz = @cihaz AND barkodu = @barkodu",
                     "@carino", carino, "@cihaz", fn.str(drg["cihaz"]), "@barkodu", fn.str(drg["barkodu"]));
                 return true;
@@ -457,8 +488,11 @@ namespace Melnolin
                     string barkodu = fn.str(r["barkodu"]);
                     object stokno = Deger("SELECT stokno FROM tb_stok WHERE stok_kodu = @kodu", "@kodu", barkodu);
                     if (stokno == null || stokno == DBNull.Value)
-                        stokno = Deger("INSERT INTO tb_stok (subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ekleme_tarih) VALUES (0, @kodu, @adi, 0, 0, 0, @simdi); SELECT SCOPE_IDENTITY()",
-                            "@kodu", barkodu, "@adi", fn.str(r["stkadi"]), "@simdi", DateTime.Now);
+                    {
+                        stokno = SonRefNo(VelroVia.Tablo.StokKart);
+                        Calistir("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ekleme_tarih) VALUES (@stokno, 0, @kodu, @adi, 0, 0, 0, @simdi)",
+                            "@stokno", stokno, "@kodu", barkodu, "@adi", fn.str(r["stkadi"]), "@simdi", DateTime.Now);
+                    }
                     if (fn.int_s(Deger("SELECT COUNT(*) FROM tb_barkod WHERE barkodu = @barkodu", "@barkodu", barkodu)) == 0)
                         Calistir("INSERT INTO tb_barkod (barkodu, refno, bartip, birimno, fiyatno, oncelik, cari) VALUES (@barkodu, @stokno, 0, 0, 0, 0, 0)", "@barkodu", barkodu, "@stokno", stokno);
                     Calistir("UPDATE tb_el_fis_stok SET durum = 1 WHERE cihaz = @cihaz AND tarih = @gun AND barkodu = @barkodu",
@@ -491,7 +525,8 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// Terminal yedeğindeki tabloları (tbl_fis_detay, tbl_fis_cari, ...) aynı adlı tablolara,
+        /// Terminal yedeğindeki tabloları (tbl_fis_detay, tbl_fis_cari, ...) ekranların okuduğu tb_el_* tablolarına
+        /// (tbl_fis_cari → tb_el_fis_cari),
         /// cihazın o günkü önceki kayıtlarının yerine yazar ve rutu kapatır (durum 3); hepsi tek
         /// işlemdedir.
         /// </summary>
@@ -504,7 +539,8 @@ namespace Melnolin
                 foreach (DataTable dt in ds.Tables)
                 {
                     if (dt.Rows.Count == 0) continue;
-                    string tablo = "[" + dt.TableName.Replace("]", "]]") + "]";
+                    string ad = dt.TableName.StartsWith("tbl_") ? "tb_el_" + dt.TableName.Substring(4) : dt.TableName;
+                    string tablo = "[" + ad.Replace("]", "]]") + "]";
                     Calistir("DELETE FROM " + tablo + " WHERE cihaz = @cihaz AND aktarim_tarih = @gun", "@cihaz", cihaz, "@gun", tarih.Date);
                     string[] sutun = dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != "aktarim_tarih").ToArray();
                     string sql = "INSERT INTO " + tablo + " (" + string.Join(", ", sutun.Select(c => "[" + c.Replace("]", "]]") + "]")) + ", aktarim_tarih) VALUES ("

@@ -33,7 +33,7 @@ namespace Melnolin.Tests
             throw new MissingFieldException(ad);
         }
 
-        /// <summary>İş sırasında açılan her kalıcı pencereyi kapatır; frmMBox iletisini (ya da pencere yazısını) döndürür.</summary>
+        /// <summary>İş sırasında açılan her kalıcı pencereyi kapatır; frmMBox iletisini (ya da pencere yazısını, MessageBox'ta iletisiyle) döndürür.</summary>
         public static List<string> Uyarilar(Action is_)
         {
             var acik = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -44,7 +44,7 @@ namespace Melnolin.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (!acik.Contains(f) && f.Modal && f.Visible)
                     {
-                        liste.Add(f is frmMBox ? Alan<Sonuc>(f, "s").Mesaj : f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        liste.Add(f is frmMBox ? Alan<Sonuc>(f, "s").Mesaj : f.Text + " " + (f.GetType().Name == "MessageBoxForm" ? Alan<string>(f, "msgbox_text") + " " : "") + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         f.Close();
                     }
             };

@@ -9,8 +9,10 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     /// <summary>Tab control whose tabs (TabItem) each show an attached TabControlPanel.</summary>
-    public class TabControl : TabHost
+    public class TabControl : TabHost, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SubItemsCollection Tabs { get { return TabItems; } }
         public TabColorScheme ColorScheme { get; } = new TabColorScheme();
         public bool CanReorderTabs { get; set; }

@@ -10,6 +10,8 @@ namespace melnolin.sql_win
     public static class bg
     {
         static SqlConnection _cnn;
+        /// <summary>_cnn'in açıldığı metin: açık bağlantının ConnectionString'i şifreyi artık vermez.</summary>
+        static string _cnn_baglanti;
 
         /// <summary>Şirket veritabanının bağlantı metni.</summary>
         public static string baglanti { get; set; } = "";
@@ -26,7 +28,7 @@ namespace melnolin.sql_win
         {
             get
             {
-                if (_cnn == null || _cnn.ConnectionString != baglanti) { cnn_kapa(); _cnn = new SqlConnection(baglanti); }
+                if (_cnn == null || _cnn_baglanti != baglanti) { cnn_kapa(); _cnn = new SqlConnection(baglanti); _cnn_baglanti = baglanti; }
                 return _cnn;
             }
         }
