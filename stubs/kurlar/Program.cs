@@ -9,7 +9,8 @@ string Arg(string ad, string varsayilan) { int i = Array.IndexOf(args, ad); retu
 string port = Arg("--port", "8093");
 string data = Path.GetFullPath(Arg("--data", Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".kurlar-stub")));
 Directory.CreateDirectory(data);
-var app = WebApplication.CreateBuilder().Build();
+// No configuration file watching: inotify instances are a scarce per-user resource.
+var app = WebApplication.CreateBuilder(new WebApplicationOptions { Args = new[] { "--hostBuilder:reloadConfigOnChange=false" } }).Build();
 app.UseStaticFiles(new StaticFileOptions { FileProvider = new PhysicalFileProvider(data), RequestPath = "/kurlar" });
-app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("LISTENING " + port));
+app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("LISTENING " + new Uri(app.Urls.First()).Port));
 app.Run("http://127.0.0.1:" + port);

@@ -31,7 +31,8 @@ async Task<XmlDocument> Oku(HttpRequest r)
 bool Yetkili(Dictionary<string, string> h, XmlNode n) =>
     h.Count > 0 && n["kno"]?.InnerText == h["kno"] && n["kulad"]?.InnerText == h["kulad"] && n["sifre"]?.InnerText == h["sifre"];
 
-var app = WebApplication.CreateBuilder().Build();
+// No configuration file watching: inotify instances are a scarce per-user resource.
+var app = WebApplication.CreateBuilder(new WebApplicationOptions { Args = new[] { "--hostBuilder:reloadConfigOnChange=false" } }).Build();
 app.MapPost("/panel/kullanicibilgipost.php", async (HttpRequest r) =>
 {
     XmlNode n = (await Oku(r)).DocumentElement;
@@ -56,5 +57,5 @@ app.MapPost("/{**yol}", async (HttpRequest r) =>
         return "1:" + mesajlar.Count;
     }
 });
-app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("LISTENING " + port));
+app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("LISTENING " + new Uri(app.Urls.First()).Port));
 app.Run("http://127.0.0.1:" + port);

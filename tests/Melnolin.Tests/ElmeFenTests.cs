@@ -68,7 +68,7 @@ namespace Melnolin.Tests
         /// <summary>stubs/ altındaki bir net10 yerine geçeni boş bir portta başlatır, portu döndürür.</summary>
         public static string Sunucu(string ad, string data)
         {
-            Process p = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Veri.Kok, $"stubs/{ad}/bin/Debug/net10.0/{ad}.dll")}\" --port {(ad == "sqlserver" ? 0 : BosPort())} --data \"{data}\"")
+            Process p = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Veri.Kok, $"stubs/{ad}/bin/Debug/net10.0/{ad}.dll")}\" --port 0 --data \"{data}\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
             AppDomain.CurrentDomain.ProcessExit += (o, a) => { try { p.Kill(); } catch { } };
             string satir;
