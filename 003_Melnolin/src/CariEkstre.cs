@@ -159,7 +159,7 @@ namespace Melnolin
         {
             var fisDs = new CariFisDs(sirket, fKey);
             fisDs.FisDetayDat.Getir(fKey);
-            if (fisDs.KayitVar)
+            if (fisDs.FisDetayDat.KayitVar)
             {
                 var frm = new frmYazdir(sirket, fKey) { TopMost = true };
                 frm.DBaslik = fisDs.FisDetayDat;

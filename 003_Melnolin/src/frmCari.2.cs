@@ -317,6 +317,7 @@ namespace Melnolin
         private void btnAnaliz_Click(object sender, EventArgs e)
         {
             var analizForm = new frpCariEkstresi(sirket, txtCariKodu.Text);
+            analizForm.Show(this);
             kart.AnalizEtiket(YTip(sender), false);
         }
 

@@ -34,6 +34,9 @@ namespace Melnolin
         {
             // DilForm is assigned before base.OnShown runs.
             base.DilForm = this; base.OnShown(e);
+            // Joined before the bindings: the card it finds (code and number) must be in the boxes when their
+            // bindings take the values on leaving (Mono's BindingSource.EndEdit takes no values from the boxes).
+            this.txtCariKodu.Validating += new System.ComponentModel.CancelEventHandler(this.txtCariKodu_Validating);
             this.fis.FisBagla(this);
             // The "%" in each balloon caption and text is replaced by that button's shortcut key
             // name.
@@ -51,7 +54,6 @@ namespace Melnolin
 
             this.txtFisNo.ButtonCustomClick += new System.EventHandler(this.txtFisNo_ButtonCustomClick);
             this.txtFisNo.Validating += new System.ComponentModel.CancelEventHandler(this.txtFisNo_Validating);
-            this.txtCariKodu.Validating += new System.ComponentModel.CancelEventHandler(this.txtCariKodu_Validating);
             this.txtTCKimlikNo.Validating += new System.ComponentModel.CancelEventHandler(this.txtTCKimlikNo_Validating);
             this.txdTutar.ValueChanged += new System.EventHandler(this.txdTutar_ValueChanged);
             // Loading a customer changes the previous balance label, which must also refresh the

@@ -182,7 +182,7 @@ namespace VelroVia
             sirket.cmd.CommandText =
 
                 "SELECT *, (SELECT cari_kodu FROM tb_cari with(nolock) WHERE carino= t.carino)cari_kodu FROM vw_cari_plaka t with(nolock) \n" +
-                "WHERE plaka= @plaka AND satildi= " + EH.Hayir.ToString() + " AND carino" + (kendi ? "=" : "<>") + " @carino";
+                "WHERE plaka= @plaka AND satildi= " + ((byte)EH.Hayir).ToString() + " AND carino" + (kendi ? "=" : "<>") + " @carino";
 
             // Plates longer than 20 characters are cut to that length by the parameter size before
             // they are compared.

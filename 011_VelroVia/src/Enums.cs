@@ -225,7 +225,7 @@ public enum FisTip : short
     ToptanSatis = 889,
     AF = 890,
     AI = 891,
-    ARSIVEKSTRE = 892,
+    ARSIVEKSTRE = EvrakArsiv,
     BankaTahsil = 893,
     Borc = 894,
     cari_fisi = 895,

@@ -1,7 +1,11 @@
 -- Cari hareketleri (borç/alacak): f_cbakiye, f_son_tarih ve vw_cari okur. Cari fişlerinin iptal edilmemiş satırları;
 -- diğer modüllerin (fatura, kasa, banka, çek...) cari hareketleri kendi tabloları gelince buraya UNION ALL ile eklenir.
+-- Cari listesi/ekstresi (YeniAdoR.FrxCariListe, FrxCariEkstre) satırları cari koduyla süzer ve ünvanıyla yazar; ekstreden
+-- fiş yazdırma (CariEkstre.Yazdir) satırın modülünü okur: fiş tipinin ait olduğu modül (Modul: 101-119 -> 100, 221-239 -> 220...).
 CREATE VIEW [dbo].[vr_cari_ekstre_detay]
 AS
+SELECT h.*, c.cari_kodu, c.cari_unvani, CAST((h.tipi / 20) * 20 AS smallint) AS modul FROM (
 SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklama, borc, alacak, dovizno, dkur, dborc, dalacak
 FROM tb_cari_fisdetay
 WHERE coalesce(iptal, 0) = 0
+) h LEFT JOIN tb_cari c ON c.carino = h.carino
