@@ -29,6 +29,16 @@ namespace Vallavex
                 foreach (string d in Directory.GetDirectories(diz).Select(Path.GetFileName).Where(d => d.IntX() > 0).OrderBy(d => d.IntX()))
                     Klasor(cnn, diz + d);
                 Klasor(cnn, diz + "vwSabit");
+                // A new company (FirmaTb.FirmaKayit → MsSql.DataEkle) is attached from _vallavex.mdf/.ldf beside the
+                // program: a copy of the company database as just set up (the log file holds nothing here).
+                Directory.CreateDirectory(fn.ExePath() + "Veri");
+                using (SqlCommand cmd = new SqlCommand("BACKUP DATABASE @veri TO DISK = @dosya WITH INIT", cnn))
+                {
+                    cmd.Parameters.AddWithValue("@veri", firma);
+                    cmd.Parameters.AddWithValue("@dosya", fn.ExePath() + "_vallavex.mdf");
+                    cmd.ExecuteNonQuery();
+                }
+                File.WriteAllBytes(fn.ExePath() + "_vallavex.ldf", new byte[0]);
             }
         }
 

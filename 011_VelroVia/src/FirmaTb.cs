@@ -44,6 +44,7 @@ namespace VelroVia
 			this.Columns.Add("tanim", typeof(string));
 			this.Columns.Add("durum", typeof(byte));
 			this.Columns.Add("iptal", typeof(byte));
+			this.Columns.Add("oto_yedek", typeof(byte));
 			this.Columns.Add("veri_dizin", typeof(string));
 			this.Columns.Add("dnm_ilk", typeof(DateTime));
 			this.Columns.Add("dnm_son", typeof(DateTime));

@@ -217,8 +217,6 @@ INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, sevi
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (1, 830, 1178, 10605, N'Gelen E-İrsaliyeler', N'fraEIrsaliyeAlis', NULL, NULL, 1, 5)
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (1, 950, 1179, 11101, N'Parametreler', N'frsRDizin', NULL, NULL, 1, 1)
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (1, 950, 1180, 11102, N'Veritabanı Güncelle', N'frsRGuncelle', NULL, NULL, 1, 2)
-INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (1, 950, 1181, 11103, N'Firma Tanımları', N'frsRFirma', NULL, NULL, 1, 3)
-INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (1, 950, 1182, 11104, N'Veritabanı Yedekle', N'frsRYedek', NULL, NULL, 1, 4)
 END
 {GO}
 INSERT INTO tb_menu (kullanicino, firmano, tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira, goster, ekle, duzelt, sil, ozel, islem)

@@ -63,7 +63,7 @@ namespace Melnolin.Tests
                 ToolStripItem guncelle = sistem.DropDownItems["mno1180"];
                 Assert.Equal("Veritabanı Güncelle", guncelle.Text);
                 Assert.True(guncelle.Enabled);
-                Assert.False(sistem.DropDownItems["mno1181"].Enabled);
+                Assert.Null(sistem.DropDownItems["mno1181"]);
 
                 using (Form ekran = f.EkranAc(11102))
                 {

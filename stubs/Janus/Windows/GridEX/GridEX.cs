@@ -182,8 +182,10 @@ namespace Janus.Windows.GridEX
                     col.Name = c.Key;
                     col.Tag = c;
                     map[c] = col;
-                    Columns.Add(col);
+                    // The base grid binds a column to its field when the column is added (a column built while the
+                    // grid is bound, as a stored layout does, would otherwise keep the typed values to itself).
                     UpdateColumn(c, col);
+                    Columns.Add(col);
                 }
                 foreach (var c in rootTable.Columns.OrderBy(x => x.Position))
                 {
@@ -524,7 +526,7 @@ namespace Janus.Windows.GridEX
                 var p = item == null || string.IsNullOrEmpty(member) ? null : TypeDescriptor.GetProperties(item).Find(member, true);
                 if (p != null && !p.IsReadOnly)
                 {
-                    p.SetValue(item, ConvertTo(value, p.PropertyType));
+                    p.SetValue(item, ConvertTo(value, p.PropertyType) ?? (item is DataRowView ? DBNull.Value : null));
                     InvalidateRow(i);
                     return;
                 }
@@ -855,6 +857,7 @@ namespace Janus.Windows.GridEX
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
+            if (YeniKayitEkle(e)) return;
             var c = ColumnOf(e.ColumnIndex);
             if (c != null && EditingCell != null)
             {
@@ -863,6 +866,8 @@ namespace Janus.Windows.GridEX
                 if (a.Cancel) { e.Cancel = true; return; }
             }
             if (Rows[e.RowIndex].IsNewRow) addingRow = true;
+            ilkDeger = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            ayrildi = false;
             base.OnCellBeginEdit(e);
         }
 
@@ -873,12 +878,45 @@ namespace Janus.Windows.GridEX
             if (c == null) return;
             object value;
             if (!e.ParsingApplied && TryParse(e.Value, c, out value)) { e.Value = value; e.ParsingApplied = true; }
+            ayrildi = true;
             if (UpdatingCell == null) return;
             object initial = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             var a = new UpdatingCellEventArgs(c, initial, e.Value);
             UpdatingCell(this, a);
             e.Value = a.Cancel ? initial : a.Value;
             e.ParsingApplied = true;
+        }
+
+        // The value the cell held when its edit began; whether the typed text went through OnCellParsing; what
+        // UpdatingCell decided, to be written once the base grid has committed the typed value.
+        private object ilkDeger, sonDeger;
+        private bool ayrildi, sonDegerVar, sonIptal;
+        private DataRowView bosKayit;
+
+        /// <summary>Mono's grid commits the typed text with no parsing step, so UpdatingCell is raised here, before the
+        /// commit; a value the handler changed, or the first value when it cancels, is written right after the commit.</summary>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            base.OnCellValidating(e);
+            var c = ColumnOf(e.ColumnIndex);
+            if (e.Cancel || ayrildi || satirBirakiliyor || c == null || UpdatingCell == null || !IsCurrentCellInEditMode) return;
+            object value;
+            if (!TryParse(e.FormattedValue, c, out value)) value = e.FormattedValue;
+            var a = new UpdatingCellEventArgs(c, ilkDeger, value);
+            var m = Manager;
+            DataRowView yeni = BekleyenYeni;
+            int n = m == null ? 0 : m.Count;
+            bool bos = !rowDirty;
+            // While the handler runs, the rows it adds or moves to are not rows the user leaves.
+            satirBirakiliyor = true;
+            try { UpdatingCell(this, a); }
+            finally { satirBirakiliyor = false; }
+            // A handler that adds the line itself (a voucher's code lookup) leaves the record the grid added for the
+            // new-record row blank: it goes once the edit has ended.
+            if (yeni != null && bos && !yeni.IsNew && m.Count > n) bosKayit = yeni;
+            sonIptal = a.Cancel;
+            sonDegerVar = a.Cancel || !SameValue(a.Value, value);
+            sonDeger = a.Cancel ? ilkDeger : a.Value;
         }
 
         protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
@@ -892,6 +930,14 @@ namespace Janus.Windows.GridEX
             base.OnCellValueChanged(e);
             rowStyles.Remove(e.RowIndex);
             if (programmatic || building || e.RowIndex < 0) return;
+            if (sonDegerVar)
+            {
+                sonDegerVar = false;
+                programmatic = true;
+                try { Rows[e.RowIndex].Cells[e.ColumnIndex].Value = sonDeger; }
+                finally { programmatic = false; }
+                if (sonIptal) return;
+            }
             var c = ColumnOf(e.ColumnIndex);
             if (c == null) return;
             rowDirty = true;
@@ -901,7 +947,12 @@ namespace Janus.Windows.GridEX
 
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
         {
+            sonDegerVar = false;
             base.OnCellEndEdit(e);
+            var bos = bosKayit;
+            bosKayit = null;
+            if (bos != null && bos.Row.RowState == DataRowState.Added && !(CurrentCell != null && Rows[CurrentCell.RowIndex].DataBoundItem == bos))
+                bos.Row.Delete();
             var c = ColumnOf(e.ColumnIndex);
             if (c != null) CellEdited?.Invoke(this, new ColumnActionEventArgs(c));
         }
@@ -931,19 +982,86 @@ namespace Janus.Windows.GridEX
         /// row then is a record still to be shown, not the user entering the new row (which would add a blank record).</summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            // Entering the new-record row moves the list position past the last record, which the list turns back onto
+            // the last record; the grid does not follow it there.
+            if (yeniSatiraGidiliyor) return false;
             var m = Manager;
             if (rowIndex >= 0 && rowIndex < Rows.Count && Rows[rowIndex].IsNewRow && m != null && rowIndex < m.Count && BekleyenYeni == null) return false;
-            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            // The base grid validates no row it leaves: the row's checks and events are raised here. A record added
+            // from the new-record row and left with nothing typed is dropped; AddingRecord may keep the user in it.
+            var c = CurrentCell;
+            if (c != null && rowIndex >= 0 && rowIndex != c.RowIndex && !satirBirakiliyor && !c.OwningRow.IsNewRow)
+            {
+                satirBirakiliyor = true;
+                try
+                {
+                    if (IsCurrentCellInEditMode && !EndEdit()) return false;
+                    bool yeniKayit = BekleyenYeni != null && m.Position == c.RowIndex;
+                    if (yeniKayit) addingRow = true;
+                    var a = new DataGridViewCellCancelEventArgs(c.ColumnIndex, c.RowIndex);
+                    OnRowValidating(a);
+                    if (a.Cancel) return false;
+                    if (yeniKayit && !rowDirty)
+                    {
+                        base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, false, false);
+                        CancelCurrentEdit();
+                        if (rowIndex > c.RowIndex) rowIndex--;
+                    }
+                    else OnRowValidated(new DataGridViewCellEventArgs(c.ColumnIndex, c.RowIndex));
+                }
+                finally { satirBirakiliyor = false; }
+                if (rowIndex >= Rows.Count) return false;
+            }
+            yeniSatiraGidiliyor = m != null && rowIndex >= 0 && rowIndex < Rows.Count && Rows[rowIndex].IsNewRow;
+            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+            finally { yeniSatiraGidiliyor = false; }
         }
+
+        private bool satirBirakiliyor, yeniSatiraGidiliyor;
 
         /// <summary>The current-cell change is told only while there is a current cell (not while the grid rebinds).</summary>
         public new event EventHandler CurrentCellChanged;
         protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); if (CurrentCell != null || inFilterRow) CurrentCellChanged?.Invoke(this, e); }
 
+        /// <summary>On bound data, entering the new-record row adds no record (see OnCellBeginEdit). (The base grid adds
+        /// one here, and first swaps out its new-record row, which moves the current cell off it, cancels the add and
+        /// lets the list position enter the new-record row again: a second blank record.)</summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
+            if (Manager == null) { addingRow = true; base.OnUserAddedRow(e); }
+        }
+
+        /// <summary>The user starts typing in the new-record row of bound data: its record is added to the list (pending
+        /// until the row is left or UpdateData) and shown as a row above the new-record row, which stays in place; the
+        /// current cell moves to it with the list position and the edit goes on there.</summary>
+        private bool YeniKayitEkle(DataGridViewCellCancelEventArgs e)
+        {
+            var m = Manager;
+            if (m == null || !Rows[e.RowIndex].IsNewRow || satirBirakiliyor) return false;
+            e.Cancel = true;
+            if (izlenen != m)
+            {
+                if (izlenen != null) izlenen.ListChanged -= EklenenFazlasi;
+                izlenen = m;
+                m.ListChanged += EklenenFazlasi;
+            }
+            satirBirakiliyor = true;
+            try { m.AddNew(); }
+            finally { satirBirakiliyor = false; }
+            if (CurrentCell == null || Rows[CurrentCell.RowIndex].IsNewRow) return true;
             addingRow = true;
-            base.OnUserAddedRow(e);
+            BeginEdit(true);
+            return true;
+        }
+
+        private CurrencyManager izlenen;
+
+        /// <summary>The list tells of a record added from the new-record row twice (when it is added and again when it is
+        /// committed) and the base grid shows a row each time: the rows past the list's records go.</summary>
+        private void EklenenFazlasi(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemAdded || sender != Manager) return;
+            for (int i = Rows.Count - 1; i >= izlenen.Count; i--) if (!Rows[i].IsNewRow) Rows.RemoveAt(i);
         }
 
         protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
