@@ -178,6 +178,14 @@ namespace Melnolin
 
 		private void grdGrid_SortKeysChanged(object sender, EventArgs e)
 		{
+			// Yürüyen bakiye satırların sırasına (ve gruplarına) göre yeniden hesaplanır.
+			BakiyeHesapla(grdGrid.GetRows());
+		}
+
+		public override void Bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			base.Bw_RunWorkerCompleted(sender, e);
+			if (e.Error == null && grdGrid.DataSource != null) grdGrid_SortKeysChanged(grdGrid, e);
 		}
 
 		private void grdGrid_DoubleClick(object sender, EventArgs e)

@@ -24,7 +24,23 @@ namespace Melnolin
 
         public FRaporYeni(VelroVia.Sirket sirket) : base(sirket)
         {
+            // Raporun tasarımı ve kullanıcı XML'indeki bölümü formun adıyla bulunur.
+            Name = "FRaporYeni";
+        }
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            OnYukleme();
+        }
+
+        /// <summary>Ekrandaki ölçütler koşullara, koşullar sorgulara yazılır; sorgular raporu doldurur.</summary>
+        public override void Bw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            base.Bw_DoWork(sender, e);
+            ControlGKAktar();
+            GKSQLPrmAktar();
+            rpr.FrxRaporYeni(GS, GK);
         }
 
         protected override void OnYukleme()

@@ -144,13 +144,12 @@ namespace Melnolin
 
         private void btnYeni_Click(object sender, EventArgs e)
         {
-            // Kod kutusundaki kod temizlikten sonra geri yazılır.
-            kKey.kodu = txtKasaKodu.Text;
+            // Yeni kart: temizlenen kartın yerine varsayılanlarını taşıyan boş kodlu satır bağlanır.
             kart.KasaTemizle();
+            kKey.yeni = !kart.KasaGetir(kKey);
             lblIslem.Text = XmlSql.IslemDil("YeniGir");
             chcKod.Checked = false;
             txtKasaKodu.ReadOnly = false;
-            txtKasaKodu.Text = kKey.kodu;
             txtKasaKodu.Focus();
             txtKasaKodu.SelectAll();
         }

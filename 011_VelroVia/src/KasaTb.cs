@@ -117,6 +117,7 @@ namespace VelroVia
             Columns[@"kasano"].DefaultValue = P.AktifKasa;
             Columns[@"iptal"].DefaultValue = (byte)0;
             Columns[@"durum"].DefaultValue = (byte)0;
+            Columns[@"raporla"].DefaultValue = (byte)0;
             Columns[@"ekleyen"].DefaultValue = P.AktifKullanici;
             // The add time is fixed when the schema is built, not when the row is made. Rows added
             // long after construction all carry that same time.

@@ -281,6 +281,7 @@ namespace VelroVia
         MESAJ47 = 115,
         Ox_Sarter = 116,
         Sorun1 = 117,
+        [MelnolinRapor.SValue("@1 kodlu £'@2'# bulunamadı.\n\nKontrol ederek tekrar deneyiniz...")]
         Bulunamadi = 118,
         BulunamadıK = 119,
         DB_KAYDET_HATA = 120,
@@ -289,6 +290,7 @@ namespace VelroVia
         Uyari = 123,
         XYokBunlu = 124,
         Bilgi = 125,
+        [MelnolinRapor.SValue("@1 kodlu £'@2'# kaydı bulunamadı.\n\nKontrol ederek tekrar deneyiniz...")]
         KayitSistemBulunamadi = 126,
         TümüİzinVer = 127,
         YazarKasa_hatasi = 128,
@@ -481,8 +483,11 @@ namespace VelroVia
         Kayit_Dogrula = 311,
         [MelnolinRapor.SValue("'@1' @2 ile kayıt bulunamadı.\n\nKontrol ederek tekrar deneyiniz...")]
         Kayit_ile = 312,
+        [MelnolinRapor.SValue("£'@2'# kaydedilemedi: kod boş.\n\nKodu girerek tekrar deneyiniz...")]
         KayitKaydedilirkenBos = 313,
+        [MelnolinRapor.SValue("Kaydedilecek £'@1'# bilgisi yok.\n\nKodu girerek tekrar deneyiniz...")]
         KayitKaydedilmedi = 314,
+        [MelnolinRapor.SValue("£'@2'# kaydedilemedi: kod boş.\n\nKodu girerek tekrar deneyiniz...")]
         KayitKodeYukseltilemedi = 315,
         KayitMevcut = 316,
         [MelnolinRapor.SValue("Kayıt mevcut! (@1) kodunu daha önce tanımladınız.")]

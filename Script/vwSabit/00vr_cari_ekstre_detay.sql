@@ -1,7 +1,16 @@
 -- Cari hareketleri (borç/alacak): f_cbakiye, f_son_tarih ve vw_cari okur. Cari fişlerinin iptal edilmemiş satırları;
 -- diğer modüllerin (fatura, kasa, banka, çek...) cari hareketleri kendi tabloları gelince buraya UNION ALL ile eklenir.
+-- Kasa ve banka fişlerinin carili satırları kasa/banka tarafından yazılır; carinin borcu satırın alacağıdır.
 CREATE VIEW [dbo].[vr_cari_ekstre_detay]
 AS
 SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklama, borc, alacak, dovizno, dkur, dborc, dalacak
 FROM tb_cari_fisdetay
 WHERE coalesce(iptal, 0) = 0
+UNION ALL
+SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklama, alacak, borc, dovizno, dkur, dalacak, dborc
+FROM tb_kasa_fisdetay
+WHERE coalesce(iptal, 0) = 0 AND coalesce(carino, 0) > 0
+UNION ALL
+SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklama, alacak, borc, dovizno, dkur, dalacak, dborc
+FROM tb_banka_fisdetay
+WHERE coalesce(iptal, 0) = 0 AND coalesce(carino, 0) > 0

@@ -1,11 +1,16 @@
 -- Banka hesap kartları ve dövizi; yalnız BankaTb'nin sütunları (friBankaSec seçilen satırı BankaTb satırına sütun sütun kopyalar). BankaTb.GetListe/GetListePos, friBankaSec okur.
--- Bakiye sütunları (yatirilan/cekilen/kalan, d_kalan/t_kalan/guncel_bakiye) banka hareketleri (vr_banka_ekstre_detay) tanımlanınca eklenir.
+-- Bakiye (yatirilan - cekilen = kalan) banka hareketlerinden (vr_banka_ekstre_detay); BankaRw.Kalan, frmBanka okur.
+-- Hesap türü BankaTanim.Turu (263) tanımından; frmBanka ve banka bakiye raporu okur.
 CREATE VIEW [dbo].[vw_banka]
 AS
 SELECT b.*, d.doviz_kodu,
 	CASE b.durum WHEN 0 THEN N'Aktif' WHEN 1 THEN N'Kilitli' WHEN 2 THEN N'Pasif' ELSE N'' END AS durum_bilgi,
+	coalesce(h.borc, 0) AS yatirilan, coalesce(h.alacak, 0) AS cekilen, coalesce(h.borc, 0) - coalesce(h.alacak, 0) AS kalan,
+	ht.refkodu AS hesap_tur_kodu, ht.aciklama AS hesap_tur_adi,
 	ue.kodu AS kullaniciE, ue.adi AS kullanici_adiE, ud.kodu AS kullaniciD, ud.adi AS kullanici_adiD
 FROM tb_banka b
+LEFT JOIN (SELECT bankano, sum(coalesce(borc, 0)) AS borc, sum(coalesce(alacak, 0)) AS alacak FROM vr_banka_ekstre_detay GROUP BY bankano) h ON h.bankano = b.bankano
+LEFT JOIN tb_tanim ht ON ht.reftip = 263 AND ht.refno = b.hesap_turno
 LEFT JOIN sistem..tb_doviz d ON d.dovizno = b.dovizno
 LEFT JOIN sistem..tb_kullanici ue ON ue.kullanicino = b.ekleyen
 LEFT JOIN sistem..tb_kullanici ud ON ud.kullanicino = b.duzelten

@@ -9,9 +9,30 @@ using DevComponents.DotNetBar;
 
 namespace DevComponents.DotNetBar.Controls
 {
-    /// <summary>A combo box; ComboItem entries show their Text.</summary>
+    /// <summary>
+    /// A combo box; ComboItem entries show their Text. A value bound to SelectedValue is found in
+    /// the list whatever its numeric type (a smallint column against an int list), as the real
+    /// control finds it; Mono's ListControl matches only the exact type.
+    /// </summary>
     public class ComboBoxEx : ComboBox
     {
+        public ComboBoxEx()
+        {
+            DataBindings.CollectionChanged += (o, a) =>
+            {
+                if (a.Action == CollectionChangeAction.Add && a.Element is Binding b && b.PropertyName == "SelectedValue") b.Format += DegerTipi;
+            };
+        }
+
         public eDotNetBarStyle Style { get; set; }
+
+        private void DegerTipi(object sender, ConvertEventArgs e)
+        {
+            if (!(e.Value is IConvertible) || e.Value is DBNull || DataManager == null || string.IsNullOrEmpty(ValueMember)) return;
+            Type t = DataManager.GetItemProperties().Find(ValueMember, true)?.PropertyType;
+            if (t == null || t == e.Value.GetType() || !(t.IsPrimitive || t.IsEnum)) return;
+            try { e.Value = t.IsEnum ? Enum.ToObject(t, e.Value) : Convert.ChangeType(e.Value, t); }
+            catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException || ex is FormatException || ex is ArgumentException) { }
+        }
     }
 }

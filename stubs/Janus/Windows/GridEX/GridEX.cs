@@ -524,7 +524,8 @@ namespace Janus.Windows.GridEX
                 var p = item == null || string.IsNullOrEmpty(member) ? null : TypeDescriptor.GetProperties(item).Find(member, true);
                 if (p != null && !p.IsReadOnly)
                 {
-                    p.SetValue(item, ConvertTo(value, p.PropertyType));
+                    // A data row takes DBNull for an empty value, never null.
+                    p.SetValue(item, ConvertTo(value, p.PropertyType) ?? (item is DataRowView ? DBNull.Value : null));
                     InvalidateRow(i);
                     return;
                 }

@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using Janus.Windows.GridEX;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using VelroVia.MelnolinRapor;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>001 banka: kart, fiş, iptal geri alma, terminal listesi, tanım raporu.</summary>
+    [Collection("veri")]
+    public class BankaTests
+    {
+        private readonly Veri veri;
+        public BankaTests(Veri veri) { this.veri = veri; }
+
+        private static T A<T>(Form f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        /// <summary>Banka kartında kod yazılıp çıkılır (kart getirilir ya da yeni olur).</summary>
+        private static void KodGir(frmBanka f, string kod)
+        {
+            var k = A<TextBoxX>(f, "txtBankaKodu");
+            k.Text = kod;
+            GenelAEkran.Cagir(f, "txtBankaKodu_Validating", k, new CancelEventArgs());
+        }
+
+        internal static List<string> Bas(Form f, string dugme) => GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, dugme), GenelFEkran.Evet);
+
+        private object Oku(string sql, params object[] p) => veri.sirket.GetirCmd(sql, p);
+
+        /// <summary>Menüden (mkey = fiş tipi) banka fişi girilip kaydedilir; fiş numarası döner.</summary>
+        private int FisGir(short mkey, string banka, string cari, string aciklama, double tutar, string sms = null)
+        {
+            using (var f = (frmBankaFis)GenelBEkran.MenudenAc(veri, mkey))
+            {
+                BankaFis fis = A<BankaFis>(f, "fis");
+                int fisno = A<TextBoxX>(f, "txtFisNo").Text.IntX();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                KodYaz(f, "txtBankaKodu", banka);
+                KodYaz(f, "txtCariKodu", cari);
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtAciklama"), aciklama);
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtTutar"), tutar.ToString());
+                if (sms != null) { A<CheckBoxX>(f, "chcSms").Checked = true; A<TextBoxX>(f, "txtSms").Text = sms; }
+                Assert.Empty(Bas(f, "btnKaydet_Click").Where(p => !p.Contains("Kaydedelim")));
+                Assert.Equal(fisno + 1, A<TextBoxX>(f, "txtFisNo").Text.IntX());
+                return fisno;
+            }
+        }
+
+        /// <summary>Fişte kod kutusuna kod yazılıp çıkılır; bulunamazsa kodun iletisi döner.</summary>
+        private static List<string> KodYaz(frmBankaFis f, string kutu, string kod)
+        {
+            var t = A<TextBoxX>(f, kutu);
+            t.Text = kod;
+            return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, kutu + "_Validating", t, new CancelEventArgs()));
+        }
+
+        private void KartlarB(string banka, string adi, string cari)
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-" + banka, cari);
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            {
+                KodGir(f, banka);
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtBankaAdi"), adi);
+                Assert.Empty(Bas(f, "btnKaydet_Click"));
+            }
+        }
+
+        [Fact]
+        public void BankaKartiGirilirDuzeltilirHareketsizKartSilinir()
+        {
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            {
+                foreach (var (kod, adi) in new[] { ("BN-B1A", "Ziraat Merkez"), ("BN-B1B", "Vakıf Şube") })
+                {
+                    KodGir(f, kod);
+                    GenelAEkran.Yaz(A<TextBoxX>(f, "txtBankaAdi"), adi);
+                    GenelAEkran.Yaz(A<TextBoxX>(f, "txtHesapNo"), "TR-" + kod);
+                    Assert.Empty(Bas(f, "btnKaydet_Click"));
+                    // Kayıttan sonra yeni karta döner: önceki kartın kodu ve adı ekranda kalmaz.
+                    Assert.Equal("", A<TextBoxX>(f, "txtBankaKodu").Text);
+                    Assert.Equal("", A<TextBoxX>(f, "txtBankaAdi").Text);
+                }
+                KodGir(f, "BN-B1A");
+                Assert.Equal("Ziraat Merkez", A<TextBoxX>(f, "txtBankaAdi").Text);
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtBankaAdi"), "Ziraat Kızılay");
+                Assert.Empty(Bas(f, "btnKaydet_Click"));
+
+                KodGir(f, "BN-B1B");
+                Assert.Empty(Bas(f, "btnIptal_Click"));
+                // Yeni kartta kod boşken Kaydet kodun kendi uyarısını verir.
+                Assert.Contains(Bas(f, "btnKaydet_Click"), p => p.Contains("Banka Kart"));
+            }
+            Assert.Equal("Ziraat Kızılay", Oku("SELECT banka_adi FROM tb_banka WHERE banka_kodu = @k", "@k", "BN-B1A"));
+            Assert.Equal("TR-BN-B1A", Oku("SELECT hesap_no FROM tb_banka WHERE banka_kodu = @k", "@k", "BN-B1A"));
+            Assert.Equal(0, Oku("SELECT count(*) FROM tb_banka WHERE banka_kodu = @k", "@k", "BN-B1B").IntX());
+        }
+
+        [Fact]
+        public void HareketGorenBankaKartiSilinmez()
+        {
+            KartlarB("BN-B1H", "Halk Merkez", "CR-B1H");
+            FisGir(264, "BN-B1H", "CR-B1H", "Gelen havale B1", 500);
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            {
+                KodGir(f, "BN-B1H");
+                Assert.Equal("500.00", A<Control>(f, "lblBakiye").Text);
+                Assert.Contains(Bas(f, "btnIptal_Click"), p => p.Contains("Kart İptal"));
+            }
+            Assert.Equal(1, Oku("SELECT count(*) FROM tb_banka WHERE banka_kodu = @k", "@k", "BN-B1H").IntX());
+        }
+
+        [Fact]
+        public void TerminaldenBankaListesiOkunur()
+        {
+            // Akıllı işlem, kasanın (tb_pos) kart tipi ayarıdır; parametreler yeniden yüklenir.
+            object eski = Oku("SELECT kart_tip FROM tb_pos WHERE posno = @p", "@p", P.AktifPos);
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            try
+            {
+                PosAyar((byte)AkilliIslem.VeriPOS);
+                GenelAEkran.Cagir(f, "btnGetir_Click");
+                Assert.Equal("İşlem Tamam", A<Control>(f, "lblBIslem").Text);
+                // Terminal bağlı değil: 15 satırlık tablonun kimlikleri boş gelir.
+                Assert.Equal(15, A<TextBoxX>(f, "txtAcquirerId").Text.Count(c => c == '\n'));
+                PosAyar((byte)AkilliIslem.Inpos);
+                A<TextBoxX>(f, "txtAcquirerId").Text = "";
+                GenelAEkran.Cagir(f, "btnGetir_Click");
+                Assert.Equal("", A<TextBoxX>(f, "txtAcquirerId").Text);
+            }
+            finally { PosAyar(eski); }
+        }
+
+        private void PosAyar(object kartTip)
+        {
+            veri.sirket.UpdateCmd("UPDATE tb_pos SET kart_tip = @k WHERE posno = @p", "@k", kartTip ?? DBNull.Value, "@p", P.AktifPos);
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+        }
+
+        [Fact]
+        public void BankaFisiKaydedilirSecilerekAcilirYazdirilirIptalEdilipGeriAlinir()
+        {
+            KartlarB("BN-B3", "İş Bankası", "CR-B3");
+            veri.sirket.UpdateCmd("INSERT INTO tb_adres (tablo, refno, sirano, telefon_cep) SELECT 101, carino, 1, '05321234567' FROM tb_cari WHERE cari_kodu = @k", "@k", "CR-B3");
+            veri.sirket.UpdateCmd("UPDATE tb_cari SET adres_sirano = 1 WHERE cari_kodu = @k", "@k", "CR-B3");
+            int f1 = FisGir(264, "BN-B3", "CR-B3", "Kira havalesi B3", 1200, "Havaleniz alındı");
+            int f2 = FisGir(264, "BN-B3", "CR-B3", "Aidat havalesi B3", 300);
+            Assert.Equal("Havaleniz alındı", Oku("SELECT aciklama FROM tb_sms_giden WHERE tipi = 264 AND fisno = @f", "@f", f1));
+            Assert.Equal("5321234567", Oku("SELECT ceptel FROM tb_sms_giden WHERE tipi = 264 AND fisno = @f", "@f", f1));
+            Assert.Equal(1500.0, Oku("SELECT kalan FROM vw_banka WHERE banka_kodu = @k", "@k", "BN-B3").DblX());
+
+            using (var f = (frmBankaFis)GenelBEkran.MenudenAc(veri, 264))
+            {
+                // Fiş seçiciden ilk fiş seçilir, ekrana gelir.
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtFisNo_ButtonCustomClick", null, EventArgs.Empty), p =>
+                {
+                    if (!(p is frm_BSecY sec)) return;
+                    var grd = A<GridEX>(sec, "grdGrid");
+                    grd.FilterRow.Cells["fisno"].Value = f1;
+                    grd.MoveFirst();
+                    A<DevComponents.DotNetBar.ButtonX>(sec, "btnSec").PerformClick();
+                });
+                Assert.Equal(f1.ToString(), A<TextBoxX>(f, "txtFisNo").Text);
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                Assert.Equal("Kira havalesi B3", A<TextBoxX>(f, "txtAciklama").Text);
+                Assert.Equal("BN-B3", A<TextBoxX>(f, "txtBankaKodu").Text);
+
+                // Yazdır: kaydedip yazdırma penceresini açar; orada fişin tasarımı seçilip önizlenir.
+                var onizleme = new List<string>();
+                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click"), p =>
+                {
+                    GenelFEkran.Evet(p);
+                    if (!(p is frmYazdir y)) return;
+                    var belge = A<DevComponents.DotNetBar.Controls.ComboTree>(y, "cmtBelge");
+                    belge.SelectedIndex = belge.FindStringExact("BankaFis.frx");
+                    onizleme = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", A<DevComponents.DotNetBar.ButtonX>(y, "btnOnizle"), EventArgs.Empty));
+                });
+                Assert.Contains(acilan, p => p.StartsWith("frmYazdir"));
+                Assert.Contains(onizleme, p => p.Contains("BANKA FİŞİ  Fiş No: " + f1) && p.Contains("Kira havalesi B3"));
+
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                Bas(f, "btnIptal_Click");
+            }
+            Assert.Equal(1, Oku("SELECT iptal FROM tb_banka_fisdetay WHERE tipi = 264 AND fisno = @f", "@f", f1).IntX());
+            Assert.Equal(300.0, Oku("SELECT kalan FROM vw_banka WHERE banka_kodu = @k", "@k", "BN-B3").DblX());
+
+            Assert.True(IptalGeriAl(veri, "tb_banka_fisdetay", 264, f1, new BankaIptal(veri.sirket).IptalGeriAl));
+            Assert.Equal(0, Oku("SELECT iptal FROM tb_banka_fisdetay WHERE tipi = 264 AND fisno = @f", "@f", f1).IntX());
+            Assert.Equal(1500.0, Oku("SELECT kalan FROM vw_banka WHERE banka_kodu = @k", "@k", "BN-B3").DblX());
+            Assert.Equal(1, Oku("SELECT count(*) FROM tb_banka_fisdetay WHERE tipi = 264 AND fisno = @f", "@f", f2).IntX());
+        }
+
+        [Fact]
+        public void BankasizFisKaydedilmez()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-B3Y", "CR-B3Y");
+            int satir = Oku("SELECT count(*) FROM tb_banka_fisdetay").IntX();
+            using (var f = (frmBankaFis)GenelBEkran.MenudenAc(veri, 265))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                A<BankaFis>(f, "fis").KodEkle("cari_kodu", "CR-B3Y", "");
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtTutar"), "75");
+                var u = Bas(f, "btnKaydet_Click");
+                Assert.True(u.Any(p => p.Contains("Banka Kart")), string.Join("|", u));
+            }
+            Assert.Equal(satir, Oku("SELECT count(*) FROM tb_banka_fisdetay").IntX());
+        }
+
+        [Fact]
+        public void TopluBankaFisiSatirlariKaydedilirYenidenAcilir()
+        {
+            KartlarB("BN-B4", "Akbank Merkez", "CR-B4");
+            int fisno = TopluGir(veri, 10102, "grdBanka", "banka_kodu", "BN-B4", "CR-B4", ("Açılış B4", 800.0, 0.0), ("Masraf B4", 0.0, 12.5));
+            Assert.Equal(new[] { "Açılış B4", "Masraf B4" }, TopluOku(veri, 10102, "grdBanka", fisno));
+            Assert.Equal(787.5, Oku("SELECT kalan FROM vw_banka WHERE banka_kodu = @k", "@k", "BN-B4").DblX());
+        }
+
+        [Fact]
+        public void BankaEkstresiYuruyenBakiyeyleListelenir()
+        {
+            KartlarB("BN-B5", "Yapı Kredi", "CR-B5");
+            FisGir(264, "BN-B5", "CR-B5", "Gelen B5", 1000);
+            FisGir(265, "BN-B5", "CR-B5", "Giden B5", 250);
+            FisGir(264, "BN-B5", "CR-B5", "Gelen2 B5", 50);
+            using (var f = (fraBankaEkstre)GenelBEkran.MenudenAc(veri, 10103))
+            {
+                A<TextBoxX>(f, "txtBankaI").Text = "BN-B5";
+                A<TextBoxX>(f, "txtBankaS").Text = "BN-B5";
+                A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihI").Value = DateTime.Today.AddDays(-1);
+                A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihS").Value = DateTime.Today.AddDays(1);
+                // Getir düğmesi gibi: listeleme (yazdırmasız) çalıştırılır.
+                GenelAEkran.Alan<YeniAdoR>(f, "rpr").RYazdirTip = Yazici.Yok;
+                Assert.Empty(GenelBEkran.Pencereler(() =>
+                {
+                    f.Bw_DoWork(f, new DoWorkEventArgs(Yazici.Yok));
+                    f.Bw_RunWorkerCompleted(f, new RunWorkerCompletedEventArgs(null, null, false));
+                }));
+                var satir = A<GridEX>(f, "grdGrid").GetRows().Select(r => (DataRowView)r.DataRow).ToList();
+                Assert.Equal(new[] { "Gelen B5", "Giden B5", "Gelen2 B5" }, satir.Select(r => r["aciklama"].StrX()));
+                Assert.Equal(new[] { 1000.0, 750.0, 800.0 }, satir.Select(r => r["bakiye"].DblX()));
+            }
+        }
+
+        [Fact]
+        public void BankaRaporlariGirilenHareketleriOnizler()
+        {
+            KartlarB("BN-B6", "Garanti Levent", "CR-B6");
+            FisGir(264, "BN-B6", "CR-B6", "Gelen B6", 640);
+            FisGir(265, "BN-B6", "CR-B6", "Giden B6", 40);
+            string y = RaporOnizle(veri, 10113, "txtBankaI", "txtBankaS", "BN-B6");
+            Assert.True(y.Contains("Garanti Levent") && y.Contains("600"), y);
+            y = RaporOnizle(veri, 10111, "txtBankaI", "txtBankaS", "BN-B6");
+            Assert.True(y.Contains("Garanti Levent") && y.Contains("600"), y);
+            y = RaporOnizle(veri, 10112, "txtBankaI", "txtBankaS", "BN-B6");
+            Assert.True(y.Contains("Gelen B6") && y.Contains("Giden B6"), y);
+            y = RaporOnizle(veri, 10114, "txtBankaI", "txtBankaS", "BN-B6");
+            Assert.True(y.Contains("Gelen B6") && y.Contains("CR-B6"), y);
+        }
+
+        /// <summary>
+        /// Menüden toplu fiş ekranı açılır; her satıra önce kart ve cari kodu girilir (cari kodu satırın
+        /// tutarlarını sıfırlar), sonra tutarları; fiş kaydedilir, numarası döner.
+        /// </summary>
+        internal static int TopluGir(Veri veri, short mkey, string grid, string kartAlan, string kart, string cari, params (string ack, double borc, double alacak)[] satirlar)
+        {
+            using (var f = GenelBEkran.MenudenAc(veri, mkey))
+            {
+                object fis = GenelAEkran.Alan<object>(f, "fis");
+                var kodEkle = fis.GetType().GetMethod("KodEkle", new[] { typeof(GridEX), typeof(string), typeof(object) });
+                int fisno = A<TextBoxX>(f, "txtFisNo").Text.IntX();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                GridEX g = A<GridEX>(f, grid);
+                foreach (var (ack, borc, alacak) in satirlar)
+                {
+                    DataRow r = GenelAEkran.YeniSatir(g, "aciklama", ack);
+                    GenelAEkran.SatiraGit(g, v => v["aciklama"].StrX() == ack);
+                    Assert.False((bool)kodEkle.Invoke(fis, new object[] { g, kartAlan, kart }));
+                    Assert.False((bool)kodEkle.Invoke(fis, new object[] { g, "cari_kodu", cari }));
+                    r["borc"] = borc; r["alacak"] = alacak; r["ba_tip"] = (byte)(borc > 0 ? BA.Borc : BA.Alacak);
+                }
+                Assert.Empty(Bas(f, "btnKaydet_Click").Where(p => !p.Contains("Kaydedelim")));
+                return fisno;
+            }
+        }
+
+        /// <summary>Toplu fiş ekranında fiş numarası girilip fiş getirilir; satırların açıklamaları döner.</summary>
+        internal static IEnumerable<string> TopluOku(Veri veri, short mkey, string grid, int fisno)
+        {
+            using (var f = GenelBEkran.MenudenAc(veri, mkey))
+            {
+                A<TextBoxX>(f, "txtFisNo").Text = fisno.ToString();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                return A<GridEX>(f, grid).GetRows().Select(r => ((DataRowView)r.DataRow)["aciklama"].StrX()).ToList();
+            }
+        }
+
+        /// <summary>
+        /// İptal edilen fiş, iptal listesinden (ızgaranın "fis" düzeyi) seçilip geri alınır; geri alma
+        /// yöntemi seçili satırlarla çağrılır.
+        /// </summary>
+        internal static bool IptalGeriAl(Veri veri, string tablo, short tipi, int fisno, Func<GridEXSelectedItemCollection, bool> geriAl)
+        {
+            using (var g = new GridEX())
+            using (var frm = new Form())
+            {
+                frm.Controls.Add(g);
+                GenelAEkran.Goster(frm);
+                g.RootTable.Key = "fis";
+                var t = new DataTableM(veri.sirket, "fis", "SELECT * FROM " + tablo + " WHERE iptal = 1 AND tipi = @t AND fisno = @f");
+                t.Getir("@t", tipi, "@f", fisno);
+                g.DataSource = t;
+                Application.DoEvents();
+                g.MoveFirst();
+                return geriAl(g.SelectedItems);
+            }
+        }
+
+        /// <summary>Menüden rapor ekranı açılır, kod aralığı (varsa) yazılır, Rapor (önizleme) çalıştırılır; önizlemenin yazısı döner.</summary>
+        internal static string RaporOnizle(Veri veri, short mkey, string ilk, string son, string kod)
+        {
+            using (var f = (FRaporY)GenelBEkran.MenudenAc(veri, mkey))
+            {
+                if (ilk != null) A<TextBoxX>(f, ilk).Text = kod;
+                if (son != null) A<TextBoxX>(f, son).Text = kod;
+                GenelAEkran.Alan<YeniAdoR>(f, "rpr").RYazdirTip = Yazici.Onizle;
+                var once = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                Assert.Empty(GenelBEkran.Pencereler(() =>
+                {
+                    f.Bw_DoWork(f, new DoWorkEventArgs(Yazici.Onizle));
+                    f.Bw_RunWorkerCompleted(f, new RunWorkerCompletedEventArgs(null, null, false));
+                }));
+                Application.DoEvents();
+                Form on = Application.OpenForms.Cast<Form>().Single(x => !once.Contains(x) && x.Text == "Vallavex Rapor Önizle");
+                string yazi = Yazilar(on);
+                on.Close();
+                return yazi;
+            }
+        }
+
+        private static string Yazilar(Control c) => c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(Yazilar));
+    }
+}
