@@ -273,9 +273,16 @@ namespace Melnolin
         {
             return new SqlConnection(sirket.Baglanti);
         }
+        /// <summary>
+        /// The tb_smarket row of a marketplace (its address and keys), or null when it is not defined.
+        /// </summary>
+        private static SMarket GetMarket(SMarketTip sm_tip)
+        {
+            return GetConnection().Query<SMarket>("select * from tb_smarket where smarketno=@smarketno", new { smarketno = fn.IntX(sm_tip) }).FirstOrDefault();
+        }
         public static async Task<string> StokGuncelle(string stok_kodu, int stok_adet = -1, double satis_fiyat = 0, double cizili_fiyat = 0)
         {
-            var service = new ManagerCicekSepeti();
+            var service = new ManagerCicekSepeti() { MarketBilgi = GetMarket(SMarketTip.CicekSepeti) };
             return await service.SetStokFiyat(stok_kodu, stok_adet, satis_fiyat, cizili_fiyat);
         }
         /// <summary>
@@ -470,7 +477,7 @@ namespace Melnolin
                 case SMarketTip.TrendyolYemek:
                     grupKodu = "97";
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     grupKodu = "96";
                     break;
             }
@@ -551,7 +558,7 @@ namespace Melnolin
             switch (sm_tip)
             {
                 case SMarketTip.CicekSepeti:
-                    data = await new ManagerCicekSepeti().GetKategoriListe();
+                    data = await new ManagerCicekSepeti() { MarketBilgi = GetMarket(sm_tip) }.GetKategoriListe();
                     break;
                 case SMarketTip.YemekSepeti:
                     break;
@@ -582,7 +589,7 @@ namespace Melnolin
                 case SMarketTip.GetirCarsi:
                     data = await new ManagerGetirCarsi() { MarketBilgi = smarket }.GetStokListe();
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     data = await new ManagerMigrosYemek() { MarketBilgi = smarket }.GetStokListe();
                     break;
                 case SMarketTip.Trendyol:
@@ -620,7 +627,7 @@ namespace Melnolin
                 case SMarketTip.GetirCarsi:
                     data = await new ManagerGetirCarsi() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     data = await new ManagerMigrosYemek() { MarketBilgi = smarket }.GetSiparisListe();
                     break;
                 case SMarketTip.Trendyol:
@@ -666,7 +673,7 @@ namespace Melnolin
                     ManagerTrendyolYemek trendyolyemek = new ManagerTrendyolYemek() { MarketBilgi = smarket };
                     result = await trendyolyemek.FirmaDurumGuncelle(durum);
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     ManagerMigrosYemek migroyemek = new ManagerMigrosYemek() { MarketBilgi = smarket };
                     result = await migroyemek.FirmaDurumGuncelle(durum);
                     break;
@@ -676,13 +683,15 @@ namespace Melnolin
 
         /// <summary>
         /// Sends today's unconfirmed order status changes (onay=0) for marketplace receipts to the
-        /// platform, oldest first.
+        /// platform, oldest first. The changes are the package status rows the POS front writes
+        /// (fn.IslemYaz(IslemTip.PaketDurum, tipi, fisno, PaketTip): isrefno the receipt, isdeger
+        /// the new status); the receipt's lines tell the market.
         /// </summary>
         public static async Task SiparisDurumuGuncelle(SMarket market)
         {
             try
             {
-                var IslemList = sirket.cmd.Connection.Query<IRIslemTe>(string.Format("SELECT * FROM te_islem with(nolock) WHERE islem in ({0}) AND onay=0 AND tarih= @tarih and smarketno>0 order by arefno asc", (int)PaketTip.Iptal * 2), new { tarih = fn.TarihX(System.DateTime.Today) }).ToList();
+                var IslemList = sirket.cmd.Connection.Query<IRIslemTe>(string.Format("SELECT * FROM te_islem with(nolock) WHERE islem in ({0}) AND onay=0 AND tarih= @tarih order by arefno asc", (int)IslemTip.PaketDurum), new { tarih = fn.TarihX(System.DateTime.Today) }).ToList();
                 if (IslemList.Count > 0)
                 {
                     foreach (var islem in IslemList)
@@ -701,24 +710,24 @@ namespace Melnolin
                         {
                             // A change older than the caller row's current status is skipped and
                             // left unconfirmed.
-                            if (!(fn.IntX(islem.isdetay) < fn.IntX(data.islem)))
+                            if (!(fn.IntX(islem.isdeger) < fn.IntX(data.islem)))
                             {
                             switch (data.sm_tip)
                             {
                                 case SMarketTip.YemekSepeti:
-                                    result = await new ManagerYemekSepeti() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data);
+                                    result = await new ManagerYemekSepeti() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdeger), data);
                                     break;
-                                case SMarketTip.Migros:
-                                    result = await new ManagerMigrosYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data);
+                                case SMarketTip.MigrosYemek:
+                                    result = await new ManagerMigrosYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdeger), data);
                                     break;
                                 case SMarketTip.GetirYemek:
-                                    result = await new ManagerGetirYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data,fn.DtmX(islem.ekleme_tarih));
+                                    result = await new ManagerGetirYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdeger), data,fn.DtmX(islem.ekleme_tarih));
                                     break;
                                 case SMarketTip.GetirCarsi:
-                                    result = await new ManagerGetirCarsi() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data,fn.DtmX(islem.ekleme_tarih));
+                                    result = await new ManagerGetirCarsi() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdeger), data,fn.DtmX(islem.ekleme_tarih));
                                     break;
                                 case SMarketTip.TrendyolYemek:
-                                    result = await new ManagerTrendyolYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdetay), data, true);
+                                    result = await new ManagerTrendyolYemek() { MarketBilgi = market }.SiparisDurumuGuncelle((PaketTip)(byte)fn.IntX(islem.isdeger), data, true);
                                     break;
                             }
                             // Marked as sent only when the platform accepted it. Rejected or

@@ -450,7 +450,7 @@ namespace Melnolin
         /// <summary>
         /// The path is concatenated in front of every request, so it must end with a slash.
         /// </summary>
-        public static string URL { get; set; } = "https://api.trendyol.com/sapigw/suppliers/SUPPLIER_ID/";
+        public static string URL { get; set; } = VelriLin.Properties.Settings.Default.TrendyolURL;
      
       /// <summary>
       /// Static, so every instance shares this list; GetSiparisListe replaces it at the start of

@@ -531,27 +531,30 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// The endpoint is rebuilt from the domain and always uses https with the fixed path
-        /// /Servis/SiparisServis.svc, so domainName must be a bare host such as shop.example.com,
-        /// with no scheme or trailing slash. A domain that is not a valid host makes the Uri
-        /// constructor throw.
+        /// The endpoint is built from the domain and the TicimaxServis setting (by default
+        /// https://{domain}/Servis/SiparisServis.svc), so domainName must be a bare host such as
+        /// shop.example.com, with no scheme or trailing slash. A domain that is not a valid host
+        /// makes the Uri constructor throw.
         /// </summary>
         public SiparisServisClient GetSiparisServisClient(string domainName)
         {
-            // Binding and other settings come from the client's default configuration; only the
-            // address is replaced.
-            SiparisServisClient client = new SiparisServisClient();
-            client.Endpoint.Address = new EndpointAddress(new Uri($"https://{domainName}/Servis/SiparisServis.svc"));
-            return client;
+            var adres = TicimaxAdres(domainName, "SiparisServis");
+            return new SiparisServisClient(TicimaxBaglama(adres), new EndpointAddress(adres));
         }
         /// <summary>
-        /// Same host rules as the order service, with the fixed path /Servis/UrunServis.svc.
+        /// Same host rules as the order service, with the service name UrunServis.
         /// </summary>
         public UrunServisClient GetUrunServisClient(string domainName)
         {
-            UrunServisClient client = new UrunServisClient();
-            client.Endpoint.Address = new EndpointAddress(new Uri($"https://{domainName}/Servis/UrunServis.svc"));
-            return client;
+            var adres = TicimaxAdres(domainName, "UrunServis");
+            return new UrunServisClient(TicimaxBaglama(adres), new EndpointAddress(adres));
         }
+        private static Uri TicimaxAdres(string domainName, string servis) => new Uri(string.Format(VelriLin.Properties.Settings.Default.TicimaxServis, domainName, servis));
+        /// <summary>
+        /// Plain SOAP 1.1; transport security only when the address is https.
+        /// </summary>
+        private static System.ServiceModel.Channels.Binding TicimaxBaglama(Uri adres) => adres.Scheme == Uri.UriSchemeHttps
+            ? (System.ServiceModel.Channels.Binding)new BasicHttpsBinding { MaxReceivedMessageSize = int.MaxValue }
+            : new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
     }
 }

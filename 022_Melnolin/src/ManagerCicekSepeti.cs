@@ -22,7 +22,7 @@ namespace Melnolin
     public class ManagerCicekSepeti
     {
         public SMarket MarketBilgi { get; set; }
-        public static string URL { get; set; } = "https://apis.ciceksepeti.com/api/v1/";
+        public static string URL { get; set; } = VelriLin.Properties.Settings.Default.CicekSepetiURL;
         static SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
         static Product StokListe = new Product() { products = new List<Products>() };
 

@@ -49,7 +49,7 @@ namespace Melnolin
                             dn = fn.StrX(name);
                         }
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = title;
                         break;
                     case SMarketTip.BeyMen:
@@ -82,7 +82,7 @@ namespace Melnolin
                         // round-trip still finds TR.
                         name = new NameValue() { TR = value };
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         title = value;
                         break;
                     case SMarketTip.BeyMen:
@@ -132,7 +132,7 @@ namespace Melnolin
                     case SMarketTip.MARKETPAZARI:
                         dn = 8;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = fn.DblX(vatRate);
                         break;
                     case SMarketTip.BIZIMTOPTAN:
@@ -183,7 +183,7 @@ namespace Melnolin
                         // "1999" gives 19.99.
                         dn = (null == defaultPrimaryPrice) ? price/ 100d / miktar : fn.DblX( defaultPrimaryPrice)/100d;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         // Uses the first positive value among salePrice, price and listPrice, then
                         // rounds it to 2 decimals.
                         dn = (salePrice > 0) ? salePrice : (price > 0) ? price : listPrice;
@@ -214,7 +214,7 @@ namespace Melnolin
                     case SMarketTip.BIZIMTOPTAN:
                         price = value;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         salePrice = value;
                         break;
                     case SMarketTip.sodexo:
@@ -342,7 +342,7 @@ namespace Melnolin
                         NameValue nv = Newtonsoft.Json.JsonConvert.DeserializeObject<NameValue>(Newtonsoft.Json.JsonConvert.SerializeObject(description));
                         dn = nv.TR;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = fn.StrX(description);
                         break;
                     case SMarketTip.BIZIMTOPTAN:
@@ -374,7 +374,7 @@ namespace Melnolin
                     case SMarketTip.BeyMen:
                         description = value;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         description = value;
                         break;
                     case SMarketTip.BIZIMTOPTAN:
@@ -433,7 +433,7 @@ namespace Melnolin
                     case SMarketTip.BeyMen:
                         dn = id;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = string.IsNullOrEmpty(productCode) ? barcode : productCode;
                         break;
                     case SMarketTip.sodexo:
@@ -462,7 +462,7 @@ namespace Melnolin
                         id = value.PadRight(2).Substring(2);
                         product = value.PadRight(2).Substring(2);
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         barcode = value.PadRight(2).Substring(2);
                         productCode = value.PadRight(2).Substring(2);
                         break;

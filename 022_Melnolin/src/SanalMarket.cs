@@ -66,8 +66,10 @@ namespace Melnolin
         /// </summary>
         public async Task GetStok(DataSet ds, GetKosul kosul)
         {
-            var dt = ds?.Tables["fis"];
-            if (dt == null) return;
+            if (ds == null) return;
+            // The list is the marketplace's products: the table is made here when the screen's
+            // listing brought none.
+            var dt = ds.Tables["fis"] ?? ds.Tables.Add("fis");
             var market = Market(kosul);
             var liste = await ALLFUNCTION.GetStokListe(market);
             if (liste?.products == null) return;

@@ -14,7 +14,7 @@ namespace Melnolin
     /// Turns one marketplace order (all rows with the same sip_fisno) into a service-sale receipt:
     /// the customer through CariIslemYeni, each line's stock card through StokIslemYeni, the lines in
     /// te_fis_detay (ettn_no = platform order number, smarketno = market) and the caller row in
-    /// te_arayan. Everything runs on one connection and transaction.
+    /// te_arayan. The lines and the caller row are written in one transaction.
     /// </summary>
     public class SiparisIslemYeni
     {
@@ -39,17 +39,21 @@ namespace Melnolin
             using (var cnn = ALLFUNCTION.GetConnection())
             {
                 cnn.Open();
-                var tr = cnn.BeginTransaction();
+                System.Data.SqlClient.SqlTransaction tr = null;
                 try
                 {
+                    // The customer card and the receipt number are drawn first: both write through
+                    // other connections (CariTb, sp_sonkod, sp_sonfisno), which must not wait on this
+                    // connection's open transaction.
                     var gelen = new Cari
                     {
                         cari_unvani = sip.cari_unvani,
                         Adres = new IRAdresTb { adres1 = sip.adres, adres2 = sip.adres2, il = sip.il, ilce = sip.ilce, mahalle = sip.mahalle, telefon_cep = sip.telefon_cep }
                     };
-                    var cari = new CariIslemYeni(cnn, tr, Market).CariKayit(gelen, fn.StrX(sip.carino));
+                    var cari = new CariIslemYeni(cnn, null, Market).CariKayit(gelen, fn.StrX(sip.carino));
                     if (cari == null) throw new Exception("Cari kaydı yapılamadı (" + sip_fisno + ")");
                     if (fisno <= 0) fisno = ALLFUNCTION.sirket.SonFisNo(FisTip.ServisSatisi, 1);
+                    tr = cnn.BeginTransaction();
 
                     var stokIslem = new StokIslemYeni(cnn, tr, Market);
                     DateTime simdi = DateTime.Now;
@@ -78,7 +82,11 @@ namespace Melnolin
                                 seri_detay = s.seri_detay,
                                 fis_not = s.fis_not,
                                 satir_not = s.satir_not(barkod, u.id),
-                                aciklama = ALLFUNCTION.GetSMarketBaslik(Market.sm_tip),
+                                // The platform's line id goes to seri_kodu: its cancel and reject
+                                // calls send the ids read back from there.
+                                seri_kodu = fn.StrX(u.id),
+                                // The marketplace and how the order is paid, e.g. "GETİR YEMEK Online ödeme".
+                                aciklama = (ALLFUNCTION.GetSMarketBaslik(Market.sm_tip) + " " + s.OdemeAciklama).Trim(),
                                 dr_tip = (byte)DetayTipi.DETAY_SATIR,
                                 miktar = s.miktar(barkod, u.id) ?? u.count ?? 1,
                                 birimno = P.AktifBirim,
@@ -107,7 +115,7 @@ namespace Melnolin
                 }
                 catch (Exception ex)
                 {
-                    try { tr.Rollback(); } catch { }
+                    try { tr?.Rollback(); } catch { }
                     Message = ex.Message;
                     ALLFUNCTION.LogDatayaKaydet("Sipariş Kaydı Sırasında Hata Oluştu", null, null, null, null, "SMarket Sipariş Kayıt", "0x000SIY149378");
                     fn.LogYaz("(SiparisK.Hata):" + DateTime.Now.ToString() + "; Sipariş." + sip_fisno + "; Durum." + ex.Message + "; Konum." + ex.StackTrace, "SMarket");

@@ -66,7 +66,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Amazon:
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         // Getir codes 1 and 2 both map to the same online text; code 7, 9, 13, 14
                         // and 20 have no entry and give an empty string.
                         switch (this.paymentMethod)
@@ -121,7 +121,7 @@ namespace Melnolin
                                 break;
                         }
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         break;
                     case SMarketTip.Trendyol:
                         break;
@@ -374,7 +374,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Amazon:
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         switch (this.paymentMethod)
                         {
                             case "1":
@@ -430,7 +430,7 @@ namespace Melnolin
                                 break;
                         }
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         // Migros reads the same paymentMethod field as Getir but recognizes only
                         // codes 1, 3 and 4.
                         switch (paymentMethod)
@@ -547,7 +547,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Trendyol:
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         // For Getir a missing flag counts as active; for Ciceksepeti a missing
                         // flag is passed to BoolX and the result depends on how BoolX treats null.
                         returnValue = isOrderStatusActive == null || fn.BoolX(isOrderStatusActive);
@@ -575,7 +575,7 @@ namespace Melnolin
                 {
                     case SMarketTip.YemekSepeti:
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         break;
                     case SMarketTip.TendyTr:
                         break;
@@ -583,7 +583,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Amazon:
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         // A missing isScheduled makes a Getir order count as scheduled, the
                         // opposite of what a false flag gives; ileri_zaman is then derived from
                         // scheduledDate.
@@ -618,7 +618,7 @@ namespace Melnolin
                 {
                     case SMarketTip.YemekSepeti:
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         break;
                     case SMarketTip.TendyTr:
                         break;
@@ -626,7 +626,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Amazon:
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         // Three hours are added to the Getir value, e.g. 09:30 becomes 12:30. This
                         // runs even when the order is not scheduled, so ileri_zamanli should be
                         // checked before using it.
@@ -667,10 +667,10 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         cariNo = fn.StrX(this.CustomerId);
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         cariNo = fn.StrX(this.client.id);
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         cariNo = fn.StrX(this.customer.id);
                         break;
                     case SMarketTip.Trendyol:
@@ -708,10 +708,10 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = CustomerName;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         returnValue = this.client.name;
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         returnValue = this.customer.name;
                         break;
                     case SMarketTip.Trendyol:
@@ -749,7 +749,7 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = Organization + " " + Address + " " + AddressDescription + " İl/İlçe:" + City + "/" + Region;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         if (client.deliveryAddress != null)
                         {
                             // address and description are joined with no separator between them.
@@ -773,7 +773,7 @@ namespace Melnolin
                     case SMarketTip.Payco:
                         returnValue = aaddress;
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         if (invoiceAddress != null)
                         {
                             // invoiceAddress arrives as an untyped object, so it is round-tripped
@@ -810,7 +810,7 @@ namespace Melnolin
                         // column.
                         returnValue = fn.LeftX(Organization + " - " + AddressDescription, 149);
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         if (client.deliveryAddress != null)
                         {
                             returnValue = client.deliveryAddress.address + client.deliveryAddress.description;
@@ -851,7 +851,7 @@ namespace Melnolin
                     case SMarketTip.Payco:
                         returnValue = City;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         if (client.deliveryAddress != null)
                         {
                             returnValue = client.deliveryAddress.city;
@@ -866,7 +866,7 @@ namespace Melnolin
                     case SMarketTip.TendyTr:
                         returnValue = "";
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         if (invoiceAddress != null)
                         {
                             var va = JsonConvert.DeserializeObject<c_address>(JsonConvert.SerializeObject(invoiceAddress));
@@ -899,7 +899,7 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = "";
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         if (client.deliveryAddress != null)
                         {
                             returnValue = client.deliveryAddress.district;
@@ -914,7 +914,7 @@ namespace Melnolin
                     case SMarketTip.TendyTr:
                         returnValue = "";
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         if (invoiceAddress != null)
                         {
                             var va = JsonConvert.DeserializeObject<c_address>(JsonConvert.SerializeObject(invoiceAddress));
@@ -947,7 +947,7 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = Region;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         returnValue = "";
                         break;
                     case SMarketTip.Trendyol:
@@ -980,7 +980,7 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = fn.StrX(CustomerPhone).Replace("+", "").Replace(" ", "").Replace("(", "").Replace(")", "").Replace("-", "");
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         returnValue = fn.StrX(client.clientPhoneNumber).Replace("+", "").Replace(" ", "").Replace("(", "").Replace(")", "").Replace("-", "");
                         break;
                     case SMarketTip.Trendyol:
@@ -995,7 +995,7 @@ namespace Melnolin
                     case SMarketTip.Payco:
                         returnValue = phoneNumber;
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         returnValue = fn.StrX(customer.clientMaskedPhoneNumber).Replace("+", "").Replace(" ", "").Replace("(", "").Replace(")", "").Replace("-", "");
                         break;
                     default:
@@ -1030,10 +1030,10 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = fn.StrX(Id);
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         returnValue = fn.StrX(id);
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         returnValue = fn.StrX(orderID);
                         break;
                     case SMarketTip.Trendyol:
@@ -1070,7 +1070,7 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = fn.StrX(MessageId);
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         break;
                     case SMarketTip.Trendyol:
                         break;
@@ -1111,7 +1111,7 @@ namespace Melnolin
                     case SMarketTip.TendyTr:
                         returnValue = DateTime.Now;
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         returnValue = fn.DtmX(checkoutDate);
                         break;
                     default:
@@ -1164,7 +1164,7 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = OrderNote;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         
                         string courierJson = string.Empty;
                         try
@@ -1195,7 +1195,7 @@ namespace Melnolin
                     case SMarketTip.Payco:
                         returnValue = orderNote;
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         // Migros joins the two notes without a separator.
                         returnValue = clientNote + clientBatchedNote;
                         break;
@@ -1256,7 +1256,7 @@ namespace Melnolin
                         returnStr = "";
                     }
                     break;
-                case SMarketTip.Getir:
+                case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                     // Unlike the TendyTr branch below, this has no null check: a barcode not in
                     // the product list throws.
                     returnStr = this.StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().note;
@@ -1347,7 +1347,7 @@ namespace Melnolin
                 case SMarketTip.YemekSepeti:
                     btutar = StokListe().Where(i => i.barkodu == barkod && i.OrderIndex == ProductOrderId).ToList().Sum(t => t.satis_fiyat * t.Quantity);
                     break;
-                case SMarketTip.Getir:
+                case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                     // Getir and Payco take quantity from count, YemekSepeti and Trendyol from
                     // Quantity; using the wrong field silently gives zero or null.
                     btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat * t.count);
@@ -1355,7 +1355,7 @@ namespace Melnolin
                 case SMarketTip.Payco:
                     btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat * t.count);
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     // Migros multiplies price, not satis_fiyat, unlike bfiyat and ara_tutar.
                     btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.price * t.count);
                     break;
@@ -1393,10 +1393,10 @@ namespace Melnolin
                 case SMarketTip.YemekSepeti:
                     miktar = StokListe().Where(i => i.barkodu == barkod && i.OrderIndex == ProductOrderId).ToList().FirstOrDefault().Quantity;
                     break;
-                case SMarketTip.Getir:
+                case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                     miktar = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().count;
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     miktar = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().count;
                     break;
                 case SMarketTip.Payco:
@@ -1465,7 +1465,7 @@ namespace Melnolin
                         araTutar = StokListe().Sum(i => i.satis_fiyat * i.Quantity);
                     }
                     break;
-                case SMarketTip.Getir:
+                case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                     // The outer test already ensures totalDiscountedPrice is non-null, so the
                     // discounted price is used whenever it exists, else totalPrice.
                     if (totalDiscountedPrice != null)
@@ -1482,7 +1482,7 @@ namespace Melnolin
                     // Payco sums unit prices without multiplying by count.
                     araTutar = StokListe().Sum(i => i.satis_fiyat);
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     araTutar = StokListe().Sum(i => i.satis_fiyat * i.count);
                     break;
                 case SMarketTip.Trendyol:
@@ -1552,10 +1552,10 @@ namespace Melnolin
                 case SMarketTip.YemekSepeti:
                     bfiyat = StokListe().Where(i => i.barkodu == barkod && i.OrderIndex == ProductOrderId).ToList().Sum(t => t.satis_fiyat);
                     break;
-                case SMarketTip.Getir:
+                case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                     bfiyat = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().satis_fiyat;
                     break;
-                case SMarketTip.Migros:
+                case SMarketTip.MigrosYemek:
                     bfiyat = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().satis_fiyat;
                     break;
                 case SMarketTip.Trendyol:
@@ -1593,7 +1593,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.YemekSepeti:
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         break;
                     case SMarketTip.Trendyol:
                         break;
@@ -1615,10 +1615,10 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = fn.StrX(Id);
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         returnValue = confirmationId;
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         returnValue = confirmationId;
                         break;
                     case SMarketTip.Hepsiburada:
@@ -1828,7 +1828,7 @@ namespace Melnolin
                     case SMarketTip.Amazon:
                         returnValue = this.product;
                         break;
-                    case SMarketTip.Getir:
+                    case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         returnValue = this.product;
                         break;
                     case SMarketTip.Trendyol:
@@ -1840,7 +1840,7 @@ namespace Melnolin
                     case SMarketTip.TendyTr:
                         returnValue = this.products;
                         break;
-                    case SMarketTip.Migros:
+                    case SMarketTip.MigrosYemek:
                         returnValue = this.product;
                         break;
                     case SMarketTip.Payco:

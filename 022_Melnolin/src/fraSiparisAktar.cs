@@ -33,6 +33,8 @@ namespace Melnolin
             InitializeComponent();
             sanal = new SanalMarket(sirket);
         }
+        /// <summary>The list is built when the worker runs with Yazici.Ekran (Bw_DoWork below).</summary>
+        protected override Yazici GetirTip => Yazici.Ekran;
         protected override void OnShown(EventArgs e)
         {
             // The name is set before base.OnShown, which may use it.

@@ -9,7 +9,7 @@ INSERT INTO tb_kullanici (kodu, adi, soyadi, durum, sifre, yetki_kod, firma_yetk
 VALUES (N'yonetici', N'Sistem', N'Yöneticisi', 0, N'1234', 0, N'vallavex', NULL, NULL, 0, 1, GETDATE())
 {GO}
 IF NOT EXISTS (SELECT * FROM tb_yetki WHERE kullanicino = 0 AND firmano = 0)
-INSERT INTO tb_yetki (kullanicino, firmano, xml_data) VALUES (0, 0, N'<Grids><VallavexLocations /><VallavexAyar /><VallavexRapor /><VallavexEtiket /><VallavexHizliMenu /></Grids>')
+INSERT INTO tb_yetki (kullanicino, firmano, xml_data) VALUES (0, 0, N'<Grids><VallavexLocations /><VallavexAyar /><VallavexRapor><fraSiparisAktar Kullanici="False" Tasarim="SiparisAktar.frx" /></VallavexRapor><VallavexEtiket /><VallavexHizliMenu /></Grids>')
 {GO}
 IF NOT EXISTS (SELECT * FROM tb_doviz WHERE dovizno = 0)
 INSERT INTO tb_doviz (dovizno, doviz_kodu, doviz_adi, simge, merkez_alis, merkez_satis, serbest_alis, serbest_satis, kur_tarih)

@@ -1,0 +1,476 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Data;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using Vallavex;
+using IxneVia;
+using Newtonsoft.Json.Linq;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>
+    /// Pazaryerleri (022) stubs/pazaryeri'ye karşı: siparişi pazaryerinde müşteri verir, aktarıcı
+    /// (Aktar_SMarket) çeker ve fişe çevirir, durum değişiklikleri, mağaza aç/kapa, ürün listeleri ve
+    /// stok/fiyat gönderimleri pazaryerinde okunur.
+    /// </summary>
+    public static class Pazar
+    {
+        private static string adres;
+        /// <summary>Yerine geçen pazaryeri sunucusu (bir kez başlatılır) ve ayarların ona çevrilmesi.</summary>
+        public static string Adres(Veri veri)
+        {
+            if (adres != null) return adres;
+            adres = "http://127.0.0.1:" + Merkez.Sunucu("pazaryeri", Path.Combine(Path.GetTempPath(), "vallavex-pazaryeri-" + Guid.NewGuid().ToString("N")));
+            VelriLin.Properties.Settings.Default["VelriLin_ws_yemeksepeti_Integration"] = adres + "/yemeksepeti/Integration.asmx";
+            VelriLin.Properties.Settings.Default["TicimaxServis"] = adres + "/ticimax/{0}/Servis/{1}.svc";
+            ManagerCicekSepeti.URL = adres + "/ciceksepeti/api/v1/";
+            // Pazaryeri tanımları: Getir Yemek ve Getir Çarşı aktarıcıda çekilir (durum 0).
+            Market(veri, SMarketTip.GetirYemek, adres + "/getiryemek/", "uygulama", "restoran", "", "", 0);
+            Market(veri, SMarketTip.GetirCarsi, adres + "/getircarsi/", "DUKKAN1", "ZINCIR1", "kullanici", "sifre", 0);
+            Market(veri, SMarketTip.YemekSepeti, "", "katalog", "kategori", "ysfirma", "ysparola", 1);
+            Market(veri, SMarketTip.CicekSepeti, "", "anahtar", "", "tedarikci", "", 1);
+            Market(veri, SMarketTip.Ticimax, "", "UYEKODU", "", "magaza.test", "", 0);
+            Market(veri, SMarketTip.TrendyolYemek, adres + "/trendyolyemek", "anahtar", "gizli", "SATICI1", "SUBE1", 1);
+            Market(veri, SMarketTip.MigrosYemek, adres + "/migrosyemek/", "anahtar", "0123456789abcdef", "MAGAZA000001", "GRUP1", 1);
+            IxneVia.Program.sirket = veri.sirket;
+            ALLFUNCTION.sirket = veri.sirket;
+            return adres;
+        }
+
+        private static void Market(Veri veri, SMarketTip tip, string url, string key, string secret, string firma, string sube, byte durum)
+        {
+            veri.sirket.UpdateCmd("DELETE FROM tb_smarket WHERE smarketno= @n", new object[] { "@n", (byte)tip });
+            veri.sirket.UpdateCmd("INSERT INTO tb_smarket (smarketno, durum, api_url, api_key, api_secret, firma_id, sube_id, tipi, belge_tip, uyari) VALUES (@n, @d, @u, @k, @s, @f, @b, 0, 0, 0)",
+                new object[] { "@n", (byte)tip, "@d", durum, "@u", url, "@k", key, "@s", secret, "@f", firma, "@b", sube });
+        }
+
+        public static SMarket Bilgi(Veri veri, SMarketTip tip)
+        {
+            ALLFUNCTION.sirket = veri.sirket;
+            return Dapper.SqlMapper.Query<SMarket>(ALLFUNCTION.GetConnection(), "SELECT * FROM tb_smarket WHERE smarketno= @n", new { n = (byte)tip }).Single();
+        }
+
+        /// <summary>Pazaryerinin kendi sitesine (satıcı paneli, müşteri sepeti) bir istek.</summary>
+        public static JToken Panel(string pazar, string yol, object govde = null)
+        {
+            using (var h = new HttpClient())
+            {
+                var r = govde == null ? h.GetAsync(adres + "/" + pazar + "/panel" + yol).Result
+                    : h.PostAsync(adres + "/" + pazar + "/panel" + yol, new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(govde), Encoding.UTF8, "application/json")).Result;
+                string s = r.Content.ReadAsStringAsync().Result;
+                Assert.True(r.IsSuccessStatusCode, s);
+                return s.Length == 0 ? null : JToken.Parse(s);
+            }
+        }
+
+        /// <summary>Yerel stok kartı ve barkodu (pazaryeri ürün koduyla eşleşen).</summary>
+        public static int Stok(Veri veri, string kod, string barkod, string adi)
+        {
+            int no = new StokTb(veri.sirket).SonRefNo();
+            veri.sirket.UpdateCmd("INSERT INTO tb_stok (stokno, stok_kodu, stok_adi, durum, grup_koduS) VALUES (@n, @k, @a, 0, N'PZ')", new object[] { "@n", no, "@k", kod, "@a", adi });
+            veri.sirket.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, oncelik, cari) VALUES (@b, @n, 0, 1, 0)", new object[] { "@b", barkod, "@n", no });
+            return no;
+        }
+
+        /// <summary>Kendi bağlantısıyla tek değer okur (paylaşılan komut saklı yordam kipinde kalabilir).</summary>
+        public static object Oku(Veri veri, string sql, params object[] p)
+        {
+            var d = new Dapper.DynamicParameters();
+            for (int i = 0; i < p.Length; i += 2) d.Add((string)p[i], p[i + 1]);
+            using (var c = new System.Data.SqlClient.SqlConnection(veri.sirket.Baglanti)) return Dapper.SqlMapper.ExecuteScalar(c, sql, d);
+        }
+
+        /// <summary>Müşteri pazaryerinde sipariş verir, aktarıcı bir tur çalışır; siparişin kimliği ve fiş numarası.</summary>
+        public static (string id, int fisno) SiparisAl(Veri veri, string pazar, string musteri, string tel, params object[] satirlar)
+        {
+            string id = (string)Panel(pazar, "/siparis", new { musteri = Musteri(musteri, tel), odeme = "1", satirlar })["id"];
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            return (id, Oku(veri, "SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).IntX());
+        }
+
+        /// <summary>Paket ekranının yaptığı: arayanın durumu ve aktarıcı kuyruğuna paket durumu.</summary>
+        public static void PaketDurum(Veri veri, int fisno, PaketTip durum)
+        {
+            veri.sirket.UpdateCmd("UPDATE te_arayan SET islem= @i WHERE fisno= @f AND tipi= @t", new object[] { "@i", (byte)durum, "@f", fisno, "@t", (short)FisTip.ServisSatisi });
+            fn.IslemYaz(IslemTip.PaketDurum, FisTip.ServisSatisi, fisno, durum);
+        }
+
+        public static JObject PazarSiparis(string pazar, string id) => (JObject)Panel(pazar, "").Value<JArray>("siparisler").Single(x => (string)x["id"] == id);
+
+        public static object Musteri(string ad, string tel) => new { ad, telefon = tel, adres = "Bağdat Cad. No:5", il = "İstanbul", ilce = "Kadıköy", aciklama = "Zil bozuk" };
+    }
+
+    /// <summary>Y1 pazaryeri siparişleri fişe: aktarıcı çeker, her sipariş bir kez fiş olur.</summary>
+    [Collection("veri")]
+    public class PazaryeriSiparisTests
+    {
+        private readonly Veri veri;
+        public PazaryeriSiparisTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        private object Oku(string sql, params object[] p) => Pazar.Oku(veri, sql, p);
+
+        [Fact]
+        public void GetirSiparisleriAktaricidaFiseDonusurBirKez()
+        {
+            Pazar.Stok(veri, "PZY-LAH", "22001", "Lahmacun");
+            Pazar.Stok(veri, "PZY-AYR", "22002", "Ayran");
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22001", ad = "Lahmacun", fiyat = 80, stok = 20, kategori = "Pide", kdv = 10 });
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22002", ad = "Ayran", fiyat = 25, stok = 20, kategori = "İçecek", kdv = 10 });
+            string id = (string)Pazar.Panel("getiryemek", "/siparis", new { musteri = Pazar.Musteri("Ayşe Yemek", "05321110022"), odeme = "1", not = "Acılı olsun",
+                satirlar = new object[] { new { barkod = "22001", adet = 2 }, new { barkod = "22002", adet = 3 } } })["id"];
+
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+
+            Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 26", "@e", id).IntX());
+            Assert.Equal(2.0, Oku("SELECT miktar FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'2622001'", "@e", id).DblX());
+            Assert.Equal(75.0, Oku("SELECT sum(miktar*bfiyat) FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'2622002'", "@e", id).DblX());
+            Assert.Equal("Ayşe Yemek", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", id).StrX());
+            Assert.Equal("5321110022", Oku("SELECT telefon FROM te_arayan a WHERE fisno= (SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e)", "@e", id).StrX());
+            Assert.Equal("GETİR YEMEK Online ödeme", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).StrX());
+        }
+    }
+
+    /// <summary>Y1 kuralları: müşterinin pazaryerinde iptal ettiği sipariş fişte iptal olur.</summary>
+    [Collection("veri")]
+    public class PazaryeriIptalTests
+    {
+        private readonly Veri veri;
+        public PazaryeriIptalTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        [Fact]
+        public void GetirCarsiSiparisiMusteriIptalEdinceFisSatirlariIptalOlur()
+        {
+            Pazar.Stok(veri, "PZY-EKM", "22041", "Ekmek");
+            Pazar.Stok(veri, "PZY-PEY", "22042", "Peynir");
+            Pazar.Panel("getircarsi", "/urun", new { barkod = "22041", ad = "Ekmek", fiyat = 15, stok = 50 });
+            Pazar.Panel("getircarsi", "/urun", new { barkod = "22042", ad = "Peynir", fiyat = 240, stok = 5 });
+            var s = Pazar.SiparisAl(veri, "getircarsi", "Çarşı Müşteri", "05321110066", new { barkod = "22041", adet = 4 }, new { barkod = "22042", adet = 1 });
+            Assert.Equal(2, Pazar.Oku(veri, "SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 27 AND entegre= 0", "@e", s.id).IntX());
+            Assert.Equal(4.0, Pazar.Oku(veri, "SELECT miktar FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'2722041'", "@e", s.id).DblX());
+            Pazar.Panel("getircarsi", "/siparis/" + s.id + "/iptal", new { });
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            Assert.Equal(2, Pazar.Oku(veri, "SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND entegre= 2", "@e", s.id).IntX());
+            Assert.Equal(1, Pazar.Oku(veri, "SELECT count(DISTINCT fisno) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).IntX());
+        }
+    }
+
+    /// <summary>Y2 sipariş durumları pazaryerine, Y3 mağaza aç/kapa.</summary>
+    [Collection("veri")]
+    public class PazaryeriDurumTests
+    {
+        private readonly Veri veri;
+        public PazaryeriDurumTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        private object Oku(string sql, params object[] p) => Pazar.Oku(veri, sql, p);
+
+        [Fact]
+        public void PaketDurumlariGetirYemegeGider()
+        {
+            Pazar.Stok(veri, "PZY-KOF", "22011", "Köfte");
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22011", ad = "Köfte", fiyat = 150, stok = 10 });
+            var s = Pazar.SiparisAl(veri, "getiryemek", "Durum Müşteri", "05321110033", new { barkod = "22011", adet = 1 });
+            Assert.True(s.fisno > 0);
+            foreach (PaketTip d in new[] { PaketTip.Onaylandi, PaketTip.Yolda, PaketTip.Teslim })
+            {
+                Pazar.PaketDurum(veri, s.fisno, d);
+                new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            }
+            var g = Pazar.PazarSiparis("getiryemek", s.id);
+            Assert.Equal(new[] { "verify", "prepare", "deliver" }, g["gecmis"].Select(x => (string)x["durum"]).ToArray());
+            Assert.Equal(0, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND islem= @i AND onay= 0", "@f", s.fisno, "@i", (byte)IslemTip.PaketDurum).IntX());
+        }
+
+        [Fact]
+        public void YemekSepetiSiparisOnayVeRedSoapIleGider()
+        {
+            Pazar.Panel("yemeksepeti", "/urun", new { barkod = "22071", ad = "Mantı", fiyat = 180, stok = 5 });
+            string no = Pazar.Panel("yemeksepeti", "/siparis", new { musteri = Pazar.Musteri("Soap Müşteri", "05321110077"), satirlar = new[] { new { barkod = "22071", adet = 1 } } })["no"].ToString();
+            // Kasanın yazdığı Yemek Sepeti fişi ve arayan satırı (ettn_no: platformun sipariş numarası).
+            int fisno = 220071;
+            veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, ettn_no, smarketno, dr_tip, kayit, entegre, miktar, bfiyat) VALUES (1, @t, @f, @d, @e, 20, 0, 0, 0, 1, 180)",
+                new object[] { "@t", (short)FisTip.ServisSatisi, "@f", fisno, "@d", DateTime.Today, "@e", no });
+            veri.sirket.UpdateCmd("INSERT INTO te_arayan (telefon, posno, tarih, islem, yeni, tipi, fisno) VALUES (N'5321110077', 1, @d, @i, 1, @t, @f)",
+                new object[] { "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.ServisSatisi, "@f", fisno });
+            var market = Pazar.Bilgi(veri, SMarketTip.YemekSepeti);
+            Pazar.PaketDurum(veri, fisno, PaketTip.SiparisDurum);
+            ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
+            Pazar.PaketDurum(veri, fisno, PaketTip.SiparisReddedildi);
+            ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
+            var y = Pazar.PazarSiparis("yemeksepeti", "yemeksepeti-" + no);
+            Assert.Equal(new[] { "Approved", "Accepted", "Rejected", "Rejected" }, y["gecmis"].Select(x => (string)x["durum"]).ToArray());
+            Assert.True((bool)y["mesaj_alindi"]);
+            Assert.Equal(0, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND onay= 0", "@f", fisno).IntX());
+        }
+
+        [Fact]
+        public void TrendyolYemekPaketAdimlariVeEksikUrunlerGider()
+        {
+            Pazar.Panel("trendyolyemek", "/urun", new { barkod = "22081", ad = "İskender", fiyat = 260, stok = 5 });
+            Pazar.Panel("trendyolyemek", "/urun", new { barkod = "22082", ad = "Cacık", fiyat = 40, stok = 5 });
+            string id = (string)Pazar.Panel("trendyolyemek", "/siparis", new { musteri = Pazar.Musteri("Paket Müşteri", "05321110088"), satirlar = new[] { new { barkod = "22081", adet = 1 }, new { barkod = "22082", adet = 1 } } })["id"];
+            // Kasanın yazdığı Trendyol Yemek fişi (ettn_no: paket, seri_kodu: paketteki ürün) ve arayan satırı.
+            int fisno = 220081;
+            foreach (string kalem in new[] { "K1", "K2" })
+                veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, ettn_no, seri_kodu, smarketno, dr_tip, kayit, entegre, miktar, bfiyat) VALUES (1, @t, @f, @d, @e, @k, 31, 0, 0, 0, 1, 100)",
+                    new object[] { "@t", (short)FisTip.ServisSatisi, "@f", fisno, "@d", DateTime.Today, "@e", id, "@k", kalem });
+            veri.sirket.UpdateCmd("INSERT INTO te_arayan (telefon, posno, tarih, islem, yeni, tipi, fisno) VALUES (N'5321110088', 1, @d, @i, 1, @t, @f)",
+                new object[] { "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.ServisSatisi, "@f", fisno });
+            var market = Pazar.Bilgi(veri, SMarketTip.TrendyolYemek);
+            foreach (PaketTip d in new[] { PaketTip.Yeni, PaketTip.SiparisYolda, PaketTip.SiparisReddedildi })
+            {
+                Pazar.PaketDurum(veri, fisno, d);
+                ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
+            }
+            var y = Pazar.PazarSiparis("trendyolyemek", id);
+            Assert.Equal(new[] { "picked", "invoiced", "manual-shipped", "unsupplied" }, y["gecmis"].Select(x => (string)x["durum"]).ToArray());
+            Assert.Equal(new[] { "K1", "K2" }, y["eksik"].Select(x => (string)x).ToArray());
+            Assert.Equal(0, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND onay= 0", "@f", fisno).IntX());
+        }
+
+        [Fact]
+        public void GeriKalanVeBilinmeyenDurumlarGonderilmedenBekler()
+        {
+            Pazar.Stok(veri, "PZY-PIL", "22012", "Pilav");
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22012", ad = "Pilav", fiyat = 60, stok = 10 });
+            var s = Pazar.SiparisAl(veri, "getiryemek", "Eski Durum", "05321110044", new { barkod = "22012", adet = 1 });
+            // Arayan satırı yoldayken gelen daha eski "onaylandı" gönderilmez, kuyrukta kalır.
+            Pazar.PaketDurum(veri, s.fisno, PaketTip.Yolda);
+            fn.IslemYaz(IslemTip.PaketDurum, FisTip.ServisSatisi, s.fisno, PaketTip.Onaylandi);
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            Assert.Equal(new[] { "prepare" }, Pazar.PazarSiparis("getiryemek", s.id)["gecmis"].Select(x => (string)x["durum"]).ToArray());
+            Assert.Equal(1, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND islem= @i AND onay= 0", "@f", s.fisno, "@i", (byte)IslemTip.PaketDurum).IntX());
+            // Pazaryerinin tanımadığı sipariş (fiş başka kanaldan) reddedilir, onaylanmaz.
+            veri.sirket.UpdateCmd("UPDATE te_fis_detay SET ettn_no= N'getiryemek-yok' WHERE fisno= @f AND smarketno= 26", new object[] { "@f", s.fisno });
+            Pazar.PaketDurum(veri, s.fisno, PaketTip.Teslim);
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            Assert.Equal(2, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND islem= @i AND onay= 0", "@f", s.fisno, "@i", (byte)IslemTip.PaketDurum).IntX());
+        }
+
+        [Fact]
+        public void MagazaKapaninSiparisAlmazAcilincaAlir()
+        {
+            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirCarsi, false).Result);
+            Assert.False(Pazar.Panel("getircarsi", "").Value<bool>("acik"));
+            Pazar.Panel("getircarsi", "/urun", new { barkod = "22013", ad = "Süt", fiyat = 30, stok = 5 });
+            using (var h = new HttpClient())
+            {
+                var r = h.PostAsync(Pazar.Adres(veri) + "/getircarsi/panel/siparis", new StringContent("{\"musteri\":{},\"satirlar\":[{\"barkod\":\"22013\"}]}", Encoding.UTF8, "application/json")).Result;
+                Assert.Equal(409, (int)r.StatusCode);
+            }
+            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirCarsi, true).Result);
+            Assert.True(Pazar.Panel("getircarsi", "").Value<bool>("acik"));
+            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirYemek, false).Result);
+            Assert.False(Pazar.Panel("getiryemek", "").Value<bool>("acik"));
+            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirYemek, true).Result);
+            // Yemek Sepeti (SOAP): kapatılır, durumu okunur, açılır.
+            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.YemekSepeti, false).Result);
+            Assert.False(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
+            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.YemekSepeti, true).Result);
+            Assert.True(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
+            foreach (var (tip, pazar) in new[] { (SMarketTip.TrendyolYemek, "trendyolyemek"), (SMarketTip.MigrosYemek, "migrosyemek") })
+            {
+                Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(tip, false).Result);
+                Assert.False(Pazar.Panel(pazar, "").Value<bool>("acik"));
+                Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(tip, true).Result);
+                Assert.True(Pazar.Panel(pazar, "").Value<bool>("acik"));
+            }
+        }
+    }
+
+    /// <summary>Y4 Çiçek Sepeti: kategoriler ve stok/fiyat gönderimi; Getir Yemek menüsü.</summary>
+    [Collection("veri")]
+    public class PazaryeriCicekTests
+    {
+        private readonly Veri veri;
+        public PazaryeriCicekTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        [Fact]
+        public void CicekSepetiKategorileriOkunurStokVeFiyatGider()
+        {
+            Pazar.Panel("ciceksepeti", "/kategori", new { id = 2201, ad = "Çiçek", ust = "" });
+            Pazar.Panel("ciceksepeti", "/kategori", new { id = 2202, ad = "Gül", ust = "2201" });
+            Pazar.Panel("ciceksepeti", "/urun", new { barkod = "22051", ad = "Kırmızı Gül Buketi", fiyat = 500, stok = 4, kategori = "Gül" });
+            var k = ALLFUNCTION.GetKategoriListe(SMarketTip.CicekSepeti).Result;
+            Assert.Equal("Gül", k.Categories.Single(c => c.id == 2201).subCategories.Single().name);
+
+            Assert.Contains("success", ALLFUNCTION.StokGuncelle("22051", 9, 450, 520).Result);
+            var u = Pazar.Panel("ciceksepeti", "").Value<JArray>("urunler").Single(x => (string)x["barkod"] == "22051");
+            Assert.Equal(9.0, (double)u["stok"]);
+            Assert.Equal(450.0, (double)u["fiyat"]);
+            Assert.Equal(520.0, (double)u["liste_fiyat"]);
+            // Miktarı verilmeyen (-1) gönderim stoku bırakır; pazaryerinde olmayan kod reddedilir.
+            ALLFUNCTION.StokGuncelle("22051", satis_fiyat: 430).Wait();
+            Assert.Equal(9.0, (double)Pazar.Panel("ciceksepeti", "").Value<JArray>("urunler").Single(x => (string)x["barkod"] == "22051")["stok"]);
+            Assert.Contains("not found", ALLFUNCTION.StokGuncelle("22059", 1, 10).Result);
+            var liste = ALLFUNCTION.GetStokListe(Pazar.Bilgi(veri, SMarketTip.CicekSepeti)).Result;
+            Assert.Equal(430.0, liste.products.Single(p => p.stockCode == "22051").salesPrice);
+        }
+    }
+
+    /// <summary>Y5 pazaryeri siparişinin mutfak fişi ve adisyonu (FastReport yerine geçeni).</summary>
+    [Collection("veri")]
+    public class PazaryeriYazdirTests
+    {
+        private readonly Veri veri;
+        public PazaryeriYazdirTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        private object Oku(string sql, params object[] p) => Pazar.Oku(veri, sql, p);
+
+        [Fact]
+        public void MutfakFisiYaziciGrubunaGoreAdisyonPaketYazicisinaCikar()
+        {
+            veri.sirket.UpdateCmd("DELETE FROM tb_yazici WHERE yazicino in (@p, 221)", new object[] { "@p", P.PaketY });
+            veri.sirket.UpdateCmd("INSERT INTO tb_yazici (yazicino, yazici_adi, paylasim_adi, adisyon) VALUES (@p, N'Paket22', N'', 1)", new object[] { "@p", P.PaketY });
+            veri.sirket.UpdateCmd("INSERT INTO tb_yazici (yazicino, yazici_adi, paylasim_adi, adisyon) VALUES (221, N'Mutfak22', N'', 0)", null);
+            veri.sirket.UpdateCmd("DELETE FROM tb_yazici_grup WHERE yazicino= 221", null);
+            veri.sirket.UpdateCmd("INSERT INTO tb_yazici_grup (yazicino, grup_koduS) VALUES (221, N'PZ')", null);
+            Pazar.Stok(veri, "PZY-DON", "22021", "Döner");
+            int icecek = Pazar.Stok(veri, "PZY-SAL", "22022", "Şalgam");
+            veri.sirket.UpdateCmd("UPDATE tb_stok SET grup_koduS= N'PZI' WHERE stokno= @s", new object[] { "@s", icecek });
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22021", ad = "Döner", fiyat = 120, stok = 10 });
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22022", ad = "Şalgam", fiyat = 20, stok = 10 });
+            var s = Pazar.SiparisAl(veri, "getiryemek", "Yazdır Müşteri", "05321110055", new { barkod = "22021", adet = 2, not = "Soğansız" }, new { barkod = "22022", adet = 1 });
+
+            // Aktarıcı yeni siparişin mutfak fişini hemen çıkarır: mutfağın grubundaki satır yazıldı
+            // olur, grubu olmayan içecek bekler; arayan "hazırlanıyor"a geçer.
+            Assert.Equal(1, Oku("SELECT sip_yaz FROM te_fis_detay WHERE fisno= @f AND barkodu= N'2622021'", "@f", s.fisno).IntX());
+            Assert.Equal(0, Oku("SELECT sip_yaz FROM te_fis_detay WHERE fisno= @f AND barkodu= N'2622022'", "@f", s.fisno).IntX());
+            Assert.Equal((int)PaketTip.Hazirlaniyor, Oku("SELECT islem FROM te_arayan WHERE fisno= @f", "@f", s.fisno).IntX());
+
+            // İçecek grubu mutfağa eklenince yalnız o satır basılır (kayıt olarak: hazırlanmış sayfa).
+            veri.sirket.UpdateCmd("INSERT INTO tb_yazici_grup (yazicino, grup_koduS) VALUES (221, N'PZI')", null);
+            string sablon = veri.sirket.AnaDizin + "Tasarim/frxMakbuz/VallavexPos/";
+            File.Delete(sablon + "ServisSatisi_SiparisS.fpx");
+            ALLFUNCTION.SiparisYazdir(Yazici.Kayit, "ServisSatisi_SiparisS", s.fisno).Wait();
+            string mutfak = File.ReadAllText(sablon + "ServisSatisi_SiparisS.fpx");
+            Assert.Contains("Şalgam", mutfak);
+            Assert.DoesNotContain("Döner", mutfak);
+
+            Assert.True(ALLFUNCTION.AdisyonYazdir(Yazici.Kayit, "ServisSatisi_AdisyonPaketS", s.fisno).Result);
+            string adisyon = File.ReadAllText(sablon + "ServisSatisi_AdisyonPaketS.fpx");
+            Assert.Contains("Yazdır Müşteri", adisyon);
+            Assert.Contains("Döner", adisyon);
+            Assert.Contains("Şalgam", adisyon);
+            Assert.Equal("Soğansız", Oku("SELECT satir_not FROM te_fis_detay WHERE fisno= @f AND barkodu= N'2622021'", "@f", s.fisno).StrX());
+        }
+    }
+
+    /// <summary>Y4 ürün ve kategori listeleri, stok ve fiyat gönderimleri.</summary>
+    [Collection("veri")]
+    public class PazaryeriUrunTests
+    {
+        private readonly Veri veri;
+        public PazaryeriUrunTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        [Fact]
+        public void TicimaxUrunleriOkunurFiyatVeStokGonderilir()
+        {
+            Pazar.Panel("ticimax", "/urun", new { barkod = "22101", ad = "Çay Bardağı", fiyat = 40, alis_fiyat = 20, stok = 12 });
+            Pazar.Panel("ticimax", "/urun", new { barkod = "22102", ad = "Demlik", fiyat = 300, alis_fiyat = 150, stok = 3 });
+            var m = new ManagerTicimax { MarketBilgi = Pazar.Bilgi(veri, SMarketTip.Ticimax) };
+            var liste = ALLFUNCTION.GetStokListe(m.MarketBilgi).Result.products;
+            var kartlar = Pazar.Panel("ticimax", "").Value<JArray>("urunler");
+            Assert.Equal(kartlar.Select(u => (string)u["id"]).OrderBy(x => x), liste.Select(u => u.id).OrderBy(x => x));
+            Assert.True(m.StokFiyatGuncelle("22102", 275).Result);
+            Assert.True(m.StokMiktarGuncelle("22101", 30).Result);
+            var urunler = Pazar.Panel("ticimax", "").Value<JArray>("urunler");
+            Assert.Equal(275.0, urunler.Single(u => (string)u["barkod"] == "22102").Value<double>("fiyat"));
+            Assert.Equal(30.0, urunler.Single(u => (string)u["barkod"] == "22101").Value<double>("stok"));
+        }
+
+        [Fact]
+        public void AktariciKasaninFiyatDegisikliginiTicimaxaGonderir()
+        {
+            int stok = Pazar.Stok(veri, "PZY-FIN", "22111", "Fincan");
+            Pazar.Panel("ticimax", "/urun", new { barkod = "22111", ad = "Fincan", fiyat = 90, alis_fiyat = 40, stok = 6 });
+            foreach (var (islem, deger) in new[] { (IslemTip.StokFiyat, 85.5), (IslemTip.StokAlisFiyat, 42.0) })
+                veri.sirket.UpdateCmd("INSERT INTO te_islem (posno, tarih, islem, isrefno, isdeger, onay) VALUES (@p, @t, @i, @r, @d, 0)",
+                    new object[] { "@p", P.AktifPos, "@t", DateTime.Today, "@i", (byte)islem, "@r", stok, "@d", deger });
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            var u = Pazar.Panel("ticimax", "").Value<JArray>("urunler").Single(x => (string)x["barkod"] == "22111");
+            Assert.Equal(85.5, (double)u["fiyat"]);
+            Assert.Equal(42.0, (double)u["alis_fiyat"]);
+            Assert.Equal(0, Pazar.Oku(veri, "SELECT count(*) FROM te_islem WHERE isrefno= @r AND onay= 0 AND islem in (@a, @b)", "@r", stok, "@a", (byte)IslemTip.StokFiyat, "@b", (byte)IslemTip.StokAlisFiyat).IntX());
+        }
+    }
+
+    /// <summary>Y6 masaüstü menüsünden pazaryeri ürünlerini stok kartlarıyla eşleme.</summary>
+    [Collection("veri")]
+    public class PazaryeriEkranTests
+    {
+        private readonly Veri veri;
+        public PazaryeriEkranTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        private static void Bekle(Func<bool> sart)
+        {
+            for (int i = 0; i < 300 && !sart(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        [Fact]
+        public void UrunEslemeEkraniKartiOlmayanUruneKartAcar()
+        {
+            // StokTb.GetirPos okur; stok bölümünün (023) görünümü yoksa yerine kartın barkodlu satırları.
+            try { veri.sirket.UpdateCmd("CREATE VIEW vw_stok_rpos AS SELECT s.*, b.barkodu FROM tb_stok s LEFT JOIN tb_barkod b ON b.refno = s.stokno", null); } catch { }
+            Pazar.Stok(veri, "PZY-MER", "22031", "Mercimek");
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22031", ad = "Mercimek Çorbası", fiyat = 70, stok = 10 });
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22032", ad = "Künefe", fiyat = 110, stok = 10, aciklama = "Antep fıstıklı" });
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<fraStokAktar>(m.EkranAc(12202)))
+            {
+                GenelAEkran.Goster(f);
+                var grid = GenelAEkran.Alan<GridEX>(f, "grdGrid");
+                GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboBoxEx>(f, "cmbSMarket").SelectedValue = (byte)SMarketTip.GetirYemek;
+                DataTable dt = null;
+                Bekle(() => (dt = ((BindingSource)grid.DataSource)?.DataSource as DataTable)?.Select("barkodu = '2622032'").Length > 0);
+                Assert.NotNull(dt);
+                DataRow eslesen = dt.Select("barkodu = '2622031'").Single();
+                Assert.Equal("PZY-MER", eslesen["stok_kodu"]);
+                DataRow yeni = dt.Select("barkodu = '2622032'").Single();
+                Assert.Equal(0, yeni["stokno"].IntX());
+                Assert.Equal("Künefe", yeni["stok_adi"]);
+                yeni["sec"] = 1;
+                eslesen["sec"] = 1;
+                List<string> uyari = GenelAEkran.Uyarilar(() => { GenelAEkran.Cagir(f, "BtnKaydet_Click", null, EventArgs.Empty); Bekle(() => !f.Visible); });
+                Assert.False(f.Visible, string.Join(" | ", uyari));
+            }
+            Assert.Equal("KÜNEFE", Pazar.Oku(veri, "SELECT s.stok_adi FROM tb_barkod b INNER JOIN tb_stok s ON s.stokno= b.refno WHERE b.barkodu= N'22032'").StrX().Trim());
+            Assert.Equal("Antep fıstıklı", Pazar.Oku(veri, "SELECT s.stok_tanim FROM tb_barkod b INNER JOIN tb_stok s ON s.stokno= b.refno WHERE b.barkodu= N'22032'").StrX());
+            Assert.Equal(1, Pazar.Oku(veri, "SELECT count(*) FROM tb_barkod WHERE barkodu= N'22031'").IntX());
+        }
+
+        [Fact]
+        public void SiparisAktarEkraniSiparisFisleriniListelerVeAktarir()
+        {
+            int stok = Pazar.Stok(veri, "PZY-SAK", "22061", "Saksı");
+            int fisno = 22061;
+            foreach (var (miktar, fiyat) in new[] { (2.0, 50.0), (1.0, 80.0) })
+                veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, aktarim, entegre, carino, stokno, barkodu, dr_tip, miktar, birimno, katsayi, katsayi2, bfiyat, btutar, tutar, kdv_orn, net_tutar, kayit, belge_tip, ekleme_tarih) " +
+                    "VALUES (@pos, @tipi, @fisno, @tarih, 0, 0, 0, @stok, N'22061', @dr, @m, 1, 1, 1, @f, @t, @t, 20, @t, 1, 0, @tarih)",
+                    new object[] { "@pos", P.AktifPos, "@tipi", (short)FisTip.PosASiparis, "@fisno", fisno, "@tarih", DateTime.Today, "@stok", stok, "@dr", (byte)Dr.Stk_Cikis, "@m", miktar, "@f", fiyat, "@t", miktar * fiyat });
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<fraSiparisAktar>(m.EkranAc(12201)))
+            {
+                List<string> uyari = GenelAEkran.Uyarilar(() => { GenelAEkran.Goster(f); Bekle(() => GenelAEkran.Alan<GridEX>(f, "grdGrid").DataSource != null); });
+                var grid = GenelAEkran.Alan<GridEX>(f, "grdGrid");
+                Assert.True(grid.DataSource != null, string.Join(" | ", uyari));
+                var dt = Assert.IsAssignableFrom<DataTable>(grid.DataSource);
+                Assert.True(dt.Select("fisno = " + fisno).Length == 1, string.Join(" | ", uyari));
+                Assert.Equal(180.0, dt.Select("fisno = " + fisno).Single()["net_toplam"].DblX());
+                GenelAEkran.SatiraGit(grid, v => v["fisno"].IntX() == fisno);
+                uyari = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnAktar_Click", null, EventArgs.Empty));
+                Assert.Contains("X19", uyari);
+                Assert.False(f.Visible);
+            }
+            Assert.Equal(2, Pazar.Oku(veri, "SELECT count(*) FROM te_fis_detay WHERE fisno= @f AND tipi= @t AND entegre= 1", "@f", fisno, "@t", (short)FisTip.PosASiparis).IntX());
+        }
+    }
+}
