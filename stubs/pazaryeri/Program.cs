@@ -420,13 +420,7 @@ app.MapPost("/ticimax/{alan}/Servis/SiparisServis.svc", async (string alan, Http
     }
 });
 
-// Started with its output read through a pipe (a test run), the stand-in ends with the process that
-// started it; started in the background with its output in a file (start.sh), it stays.
-string stat = File.Exists("/proc/self/stat") ? File.ReadAllText("/proc/self/stat") : "";
-bool boru = new FileInfo("/proc/self/fd/1").LinkTarget?.StartsWith("pipe:") == true;
-int ebeveyn = boru && stat.Length > 0 ? int.Parse(stat.Substring(stat.LastIndexOf(')') + 1).Trim().Split(' ')[1]) : 0;
-if (ebeveyn > 1) _ = Task.Run(async () => { while (Directory.Exists("/proc/" + ebeveyn)) await Task.Delay(2000); app.Lifetime.StopApplication(); });
-app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("LISTENING " + port));
+app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("LISTENING " + new Uri(app.Urls.First()).Port));
 app.Run("http://127.0.0.1:" + port);
 
 // The web shop's data contracts, with the members the program's client reads and sends.

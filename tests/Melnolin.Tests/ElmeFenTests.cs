@@ -49,7 +49,7 @@ namespace Melnolin.Tests
             host.WaitForExit();
             Assert.Contains("LISTENING", cikti);
             Adres = "http://127.0.0.1:" + webPort;
-            AppDomain.CurrentDomain.ProcessExit += (o, a) =>
+            Veri.Kapanis += () =>
             {
                 Process.Start("nginx", $"-c \"{kok}/web/nginx.conf\" -s stop")?.WaitForExit();
                 Process.Start("pkill", $"-f \"{kok}/web\"")?.WaitForExit();
@@ -70,7 +70,7 @@ namespace Melnolin.Tests
         {
             Process p = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Veri.Kok, $"stubs/{ad}/bin/Debug/net10.0/{ad}.dll")}\" --port 0 --data \"{data}\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
-            AppDomain.CurrentDomain.ProcessExit += (o, a) => { try { p.Kill(); } catch { } };
+            Veri.Kapanis += () => { try { p.Kill(); } catch { } };
             string satir;
             while ((satir = p.StandardOutput.ReadLine()) != null && !satir.StartsWith("LISTENING")) { }
             return satir.Split(' ')[1];

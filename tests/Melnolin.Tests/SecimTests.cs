@@ -32,7 +32,8 @@ namespace Melnolin.Tests
             Timer t = new Timer { Interval = 50 };
             t.Tick += (o, a) =>
             {
-                TF f = Application.OpenForms.OfType<TF>().FirstOrDefault(x => x.Visible);
+                // A picker is ready once its OnShown has bound the grid (Mono may tick in between).
+                TF f = Application.OpenForms.OfType<TF>().FirstOrDefault(x => x.Visible && (!(x is frm_BSecY) || Alan<GridEX>(x, "grdGrid").DataSource != null));
                 if (f == null) return;
                 t.Stop(); t.Dispose();
                 try { yap(f); }

@@ -70,8 +70,12 @@ namespace Melnolin.Tests
             return d;
         }
 
+        /// <summary>Testlerin başlattığı diğer sunucuları (yerine geçenler, ElmeFen) kapatan işler.</summary>
+        public static event Action Kapanis;
+
         public void Dispose()
         {
+            Kapanis?.Invoke();
             try { sunucu.Kill(); } catch { }
         }
     }
