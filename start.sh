@@ -2,13 +2,16 @@
 # Starts the desktop program with what it needs from stubs/: builds it, starts the SQL Server
 # stand-in on 127.0.0.1 (port SQLSTUB_PORT, default 1433) when it isn't running, and writes
 # vallavex.ini and connect.udl beside the program on first run. The program itself creates the
-# sistem and first company databases from Script/ on its first run.
+# sistem and first company databases from Script/ on its first run. `./start.sh pos` starts the POS /
+# restaurant front (VallavexPos) the same way.
 set -euo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)
 port=${SQLSTUB_PORT:-1433}
 dotnet build Melnolin.slnx -nologo -v q
-out=Vallavex/bin/Debug/net48
+prog=Vallavex
+[ "${1:-}" = pos ] && prog=VallavexPos
+out=$prog/bin/Debug/net48
 if ! (exec 3<>/dev/tcp/127.0.0.1/"$port") 2>/dev/null; then
   nohup dotnet stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll --port "$port" > /tmp/sqlserver-stub.log 2>&1 &
   for _ in $(seq 50); do grep -q LISTENING /tmp/sqlserver-stub.log 2>/dev/null && break; sleep 0.2; done
@@ -36,4 +39,4 @@ tipi=server
 INI
 fi
 [ -f "$out/connect.udl" ] || printf '[oledb]\nProvider=\n' > "$out/connect.udl"
-cd "$out" && MONO_IOMAP=all exec mono Vallavex.exe
+cd "$out" && MONO_IOMAP=all exec mono "$prog.exe"

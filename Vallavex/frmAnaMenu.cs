@@ -177,6 +177,17 @@ namespace Vallavex
             { 10814, s => new Melnolin.freSiparisAlan(s) },
             { 10815, s => new Melnolin.frmDurum(s, new KartKey { tablo = Tablo.CariKart }) },
             { 10816, s => new Melnolin.frmExcelIslem(s, Tablo.StokKart) },
+            { 11701, s => new EvdeRo.frmPos(s) },
+            { 11702, s => new EvdeRo.frmPosParametre(s) },
+            { 11703, s => new EvdeRo.frmMusteri(s, new KartKey { tablo = Tablo.MusteriKart, kodu = "", yeni = true }) },
+            { 11704, s => new Melnolin.freBolumMasa(s) },
+            { 11705, s => new Melnolin.freYaziciGrup(s) },
+            { 200, s => new Melnolin.frmTeslimFis(s, new FisKey { tipi = FisTip.ParaTeslim, yeni = true }) },
+            { 11706, s => new EvdeRo.frmVallavexFisKontrol(s) },
+            { 11707, s => new EvdeRo.fraVallavexPosKontrol(s) },
+            { 11708, s => new EvdeRo.frmVallavexPosYeniK(s) },
+            { 11709, s => new EvdeRo.frmVallavexResYeniKT(s) },
+            { 11710, s => new Melnolin.frmSMarket(s) },
         };
 
         private readonly Sirket sirket;

@@ -13,5 +13,6 @@ namespace Melnolin
         ArtisTarih = 63,
         ArtisOrani = 64,
         TeklifGecerlilik = 65,
+        ETicaretSiparis = 66,
     }
 }

@@ -169,7 +169,7 @@ namespace VelroVia
         {
             // Lists only the two card-terminal types; sira numbers rows by bankano from 1 and is
             // not a column defined in BankaK.
-            sirket.cmd.CommandText = "SELECT (ROW_NUMBER() over(order by bankano))sira,* FROM vw_banka WHERE banka_tip in (" + ((byte)BankTip.PosBanka).ToString() + "," + ((byte)BankTip.PosNaklen).ToString() + ")";
+            sirket.cmd.CommandText = "SELECT (ROW_NUMBER() over(order by bankano))sira,* FROM vw_banka WHERE banka_tip in (" + ((byte)BankTip.Pos).ToString() + "," + ((byte)BankTip.BPos).ToString() + ")";
             Kontrol(sirket.cmd);
             return (BankaTb)this;
         }

@@ -243,6 +243,7 @@ namespace VelroVia
         UrunEklendi = 47,
         Yemekte = 48,
         YerindeYemek = 49,
+        Kapida_Odeme = 50,
     }
 
     public enum Teklif : byte
@@ -347,8 +348,10 @@ namespace VelroVia
         Iptal = 46,
         KaydiYok = 47,
         KayitBasGecis = 48,
-        Kod = 49,
-        Menu = 50,
+        /// <summary>The sale screens add a line for a code the stock check found (Kod) and report a
+        /// code it did not find (Menu).</summary>
+        Kod = Bulundu,
+        Menu = Bulunamadi,
         SatirEkle = 51,
         TamamD = 52,
         Uyar = 53,
@@ -460,12 +463,13 @@ namespace VelroVia
     }
 
     /// <summary>
-    /// The till receipt lists' names for te_fis_detay.dr_tip: a finished line is Normal, a held
-    /// receipt keeps its lines as BekletN (still counted) and BekletI (cancelled while held).
+    /// The till receipt lists' names for te_fis_detay.dr_tip: a paid receipt is read from its total
+    /// row (Toplam), a finished line is Normal, a held receipt keeps its lines as BekletN (still
+    /// counted) and BekletI (cancelled while held).
     /// </summary>
     public enum TkDurum : byte
     {
-        Kesin = SatirTip.Normal, Alinamadi = SatirTip.Normal, Devam = SatirTip.BekletN, Onaylandi = SatirTip.BekletN, Siparis = SatirTip.BekletI
+        Kesin = SatirTip.Toplam, Alinamadi = SatirTip.Normal, Devam = SatirTip.BekletN, Onaylandi = SatirTip.BekletN, Siparis = SatirTip.BekletI
     }
 
     /// <summary>The plate's satildi flag: a plate not sold is EH.Hayir.</summary>

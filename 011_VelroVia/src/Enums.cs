@@ -193,7 +193,8 @@ public enum FisTip : short
     IrsSFaturasi = 857,
     IrsSPerakende = 858,
     Deger = 859,
-    PaketServis = 860,
+    /// <summary>The delivery order's receipt: the restaurant order type (SPK).</summary>
+    PaketServis = SPK,
     VadeEki = 861,
     CekCikis = 862,
     CekCikisKarsiligi = 863,
@@ -205,7 +206,8 @@ public enum FisTip : short
     KARSILIK = 869,
     KREDIKARTI = 870,
     MALZEME_KABUL = 871,
-    Masa = 872,
+    /// <summary>The restaurant order (table or delivery): its lines and the table/caller rows it is kept on share the type.</summary>
+    Masa = SPK,
     MusteriIadeFat = 873,
     NKasaG = 874,
     ODEME = 875,
@@ -274,6 +276,7 @@ public enum FisTip : short
     ToptanAlis = 938,
     Uretim = 939,
     VallavexRestoranStokYedek = 940,
+    KazancTopla = 941,
     AlinanTeklif = TeklifTopla,
     AlisFaturasi = FaturaAlis,
     AlisIadeFatura = FaturaAlisIade,
@@ -351,7 +354,8 @@ public enum Konum
 {
     IlkGir, Barkod, Islem, Odeme, Fiyat, IndOrn, IndTut, Talep, PVerme, PAlma, FiyatGor, Musteri, Satici,
     KOD = 13,
-    Stok = 14,
+    /// <summary>Item entry after a table or caller is picked: the sale screens read it as KOD.</summary>
+    Stok = KOD,
     CARI = 15,
     Listede = 16,
     Acik = 17,

@@ -17,7 +17,7 @@ namespace VelroVia
     /// numeric order is implicit from zero.
     /// </summary>
     public enum KayittaYaz : byte { [SValue("Hayır")] Hayir, [SValue("Evet Yazdır")] Yazdir, [SValue("Sor Yazdır")] SorYaz, [SValue("Kayıt")] Kayit, GoruntuleDesenYok = 4, Sor = 5 }
-    public enum KdvTip : byte { [SValue("Dahil")] Dahil, [SValue("Hariç")] Haric, [SValue("Yok")] Yok, Normal = 3, DEKONT = 4 }
+    public enum KdvTip : byte { [SValue("Dahil")] Dahil, [SValue("Hariç")] Haric, [SValue("Yok")] Yok, DEKONT = 4 }
     public enum KisiTip : byte { [SValue("Alt Kişi")] AltK, [SValue("Asıl Kişi")] AsilK }
     public enum KosulTip : byte { [SValue("1.ye İskonto")] Iskonto, [SValue("2.ye İskonto")] Iskonto2, [SValue("Bedelsiz")] Bedelsiz, [SValue("Fiş Toplam")] FToplam, [SValue("Kupon Oran")] KOran, [SValue("Kupon Tutar")] KTutar, MiktarıNKatıKampanyalı = 6, StokMiktarıKampanyalı = 7, StokMiktarıUcretli = 8, StokMiktarıUcretsiz = 9 }
     /// <summary>

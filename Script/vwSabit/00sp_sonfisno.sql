@@ -1,4 +1,4 @@
--- Pos (kasa) ve fiş tipi için sıradaki fiş numarası (RETURN). @guncelle 1 ise numara ayrılır, 0 ise yalnız okunur.
+-- Pos (kasa) ve fiş tipi için sıradaki fiş numarası (RETURN). @guncelle 0 değilse numara ayrılır (restoran fişleri sıfırdan farklı bir değer verir), 0 ise yalnız okunur.
 -- vwSabit: FirmaTb.FirmaGuncelle her güncellemede bu nesneyi düşürür ve yeniden oluşturur.
 CREATE PROCEDURE [dbo].[sp_sonfisno] @posno int, @tipi smallint, @guncelle tinyint
 AS
@@ -6,7 +6,7 @@ BEGIN
 	DECLARE @son int
 	SELECT @son = sonno FROM tb_sonno WHERE tur = N'P' AND subeno = -1 AND posno = coalesce(@posno, 0) AND tipi = @tipi
 	SET @son = coalesce(@son, 0) + 1
-	IF @guncelle = 1
+	IF @guncelle <> 0
 	BEGIN
 		UPDATE tb_sonno SET sonno = @son WHERE tur = N'P' AND subeno = -1 AND posno = coalesce(@posno, 0) AND tipi = @tipi
 		IF @@ROWCOUNT = 0

@@ -406,7 +406,7 @@ sealed class Tx
         string alias = qd.Alias?.Value ?? "__a" + (++noname);
         var src = new Source { Alias = alias, Apply = new(StringComparer.OrdinalIgnoreCase), Cols = new(StringComparer.OrdinalIgnoreCase), Order = new() };
         // Each column becomes a correlated scalar subquery over the APPLY's FROM/WHERE (first row).
-        foreach (var el in qs.SelectElements)
+        foreach (var el in ApplyElements(qs))
         {
             if (el is not SelectScalarExpression sse) throw new SqlError(50000, "APPLY with * is not supported.");
             string name = sse.ColumnName?.Value ?? (sse.Expression as ColumnReferenceExpression)?.MultiPartIdentifier.Identifiers[^1].Value ?? "__c" + (++noname);
@@ -425,6 +425,32 @@ sealed class Tx
             scope.ExtraWhere.Add("EXISTS(" + Spec(ex, out _) + ")");
         }
         scope.Sources.Add(src);
+    }
+
+    /// <summary>The APPLY's select list; a * over its one table stands for that table's columns.</summary>
+    IEnumerable<SelectElement> ApplyElements(QuerySpecification qs)
+    {
+        foreach (var el in qs.SelectElements)
+        {
+            if (el is SelectStarExpression && qs.FromClause?.TableReferences.Count == 1 && qs.FromClause.TableReferences[0] is NamedTableReference nt)
+            {
+                var n = nt.SchemaObject;
+                var td = s.TableDef(s.Alias(n.DatabaseIdentifier?.Value ?? Db), n.BaseIdentifier.Value);
+                if (td != null)
+                {
+                    string a = nt.Alias?.Value ?? n.BaseIdentifier.Value;
+                    foreach (var c in td.Cols)
+                    {
+                        var mi = new MultiPartIdentifier();
+                        mi.Identifiers.Add(new Identifier { Value = a });
+                        mi.Identifiers.Add(new Identifier { Value = c.Name });
+                        yield return new SelectScalarExpression { Expression = new ColumnReferenceExpression { MultiPartIdentifier = mi } };
+                    }
+                    continue;
+                }
+            }
+            yield return el;
+        }
     }
 
     string FunctionTable(SchemaObjectFunctionTableReference ft)

@@ -680,7 +680,7 @@ namespace EvdeRo
 				if (CrhRw == null)
 					sirket.S.SetMesaj(F.Hata, B.Uyari, M.CarikKodBulunamadi, "@1", cari, "@2",
 						"Müşteri Kod");
-				else if (CrhRw.Ihbarno != (byte) IhbarTip.Aktif)
+				else if (CrhRw.Ihbarno != (byte) IhbarTip.Normal)
 					sirket.S.SetMesaj(F.Hata, B.Uyari, M.IhbarP, "@1",
 						sen.GetSValue((IhbarTip) CrhRw.Ihbarno));
 				else if (CrhRw.Durum != (byte) Durum.Aktif)

@@ -193,8 +193,8 @@ namespace EvdeRo
             // sign flip applied on cancel, so a row cancelled at -2 and passed 1 becomes 3 before
             // the flag is re-evaluated.
             rw[SA.miktar.ToString()] = fn.IntX(rw[SA.dr_tip.ToString()]) == 1 ? miktar : Math.Abs(fn.DblX(rw[SA.miktar.ToString()])) + miktar;
-            rw[SA.dr_tip.ToString()] = iptal ? (int)SatirTip.Iptal : (int)SatirTip.Satis;
-            rw[SA.kdv_tip.ToString()] = (int)KdvTip.Normal;
+            rw[SA.dr_tip.ToString()] = iptal ? (int)SatirTip.Iptal : (int)SatirTip.Normal;
+            rw[SA.kdv_tip.ToString()] = (int)KdvTip.Dahil;
             rw[SA.isk_tip.ToString()] = Cari.IskTip;
             if (Cari.CariNo != P.PesinCarino)
                 rw[SA.islem_puan.ToString()] = GFiyat.FPuan * fn.DblX(rw[SA.miktar.ToString()]);
@@ -292,7 +292,7 @@ namespace EvdeRo
 
             // Pending grid edits are committed first so the receipt-wide discount is computed on
             // current values.
-            hsp.YTutarHesapla(KdvTip.Normal, Cari.IskOrn, fds.DetayD, fn.FTipAlisFiyat(FKey.tipi));
+            hsp.YTutarHesapla(KdvTip.Dahil, Cari.IskOrn, fds.DetayD, fn.FTipAlisFiyat(FKey.tipi));
             fds.DetayD.Guncelle();
         }
 
@@ -318,7 +318,7 @@ namespace EvdeRo
             return fn.IntX(sirket.GetirCmd(true,
                 "SELECT COUNT(fisno)adet FROM te_fis_detay with(nolock) WHERE "
                 + " posno=@posno AND tipi<>@tipi AND entegre=@entegre AND kayit=@kayit AND dr_tip in (@d1,@d2,@d3)",
-                "@posno", P.AktifPos, "@tipi", FisTip.SatisIade, "@entegre", EH.Hayir, "@kayit", EH.Evet, "@d1", SatirTip.Satis
+                "@posno", P.AktifPos, "@tipi", FisTip.SatisIade, "@entegre", EH.Hayir, "@kayit", EH.Evet, "@d1", SatirTip.Normal
                 , "@d2", SatirTip.Paketleme, "@d3", SatirTip.Aciklama));
         }
 
@@ -455,7 +455,7 @@ namespace EvdeRo
                 tipi = (int)fKey.tipi,
                 fisno = fKey.fisno,
                 tarih = DateTime.Today,
-                d1 = (int)SatirTip.Satis,
+                d1 = (int)SatirTip.Normal,
                 d2 = (int)SatirTip.Paketleme,
                 d3 = (int)SatirTip.Aciklama
             }).ToList();

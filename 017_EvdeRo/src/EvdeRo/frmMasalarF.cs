@@ -111,11 +111,11 @@ namespace EvdeRo
                     // Gel_Al cannot be a source, so clicking one here is ignored.
                     if (doluMasa < 1)
                     {
-                        if (m.Durum == PaketTip.Gel_Al) return;
+                        if (m.Durum == PaketTip.Yeni) return;
                         doluMasa = m.MNo;
                         btnAktar.Text = "<b>MASA AKTAR</b><br></br>Dolu M:" + m.MKodu.ToString() + "<br></br>Boş Masa Seç";
                     }
-                    else if(m.Durum == PaketTip.Gel_Al)
+                    else if(m.Durum == PaketTip.Yeni)
                     {
                         // The second click must land on a Gel_Al table; after the move, clicking
                         // the current section again reloads its tiles so both tables show their
@@ -131,10 +131,10 @@ namespace EvdeRo
                 }
                 else
                 {
-                    // A Gel_Al table starts a new ticket with number 0 and status Adisyonlaştı;
+                    // A free table (status Yeni) starts a new ticket with number 0, status Olustur;
                     // any other table resumes its own ticket number and status.
-                    if (m.Durum == PaketTip.Gel_Al)
-                        YeniMasaAc(m, PaketTip.Adisyonlaştı, 0);
+                    if (m.Durum == PaketTip.Yeni)
+                        YeniMasaAc(m, PaketTip.Olustur, 0);
                     else
                         YeniMasaAc(m, m.Durum, m.FisNo);
                 }
@@ -214,7 +214,7 @@ namespace EvdeRo
             string a2 = "O: <b>" + fn.r4 + fn.SaatX(ms.MTarih2, true) + fn.rs + " , " + fn.r9 + ((int)(DateTime.Now.Subtract(ms.MTarih2).TotalSeconds / 60)).ToString() + fn.rs + "</b>, " + DateTime.Now.Second.ToString();
             // Gel_Al tables show only their code; others also get the amount, with P.KurusHane
             // decimals, and both time lines.
-            g.Text = fn.r1 + "<b>" + ms.MKodu + "</b>" + fn.rs + fn.Br + (ms.Durum == PaketTip.Gel_Al ? "" : "Tutar: <b>" + fn.r5 + ms.MTutar.ToString("N" + P.KurusHane) + fn.rs + "</b>" + fn.Br + fn.Br + aa + fn.Br + a2);
+            g.Text = fn.r1 + "<b>" + ms.MKodu + "</b>" + fn.rs + fn.Br + (ms.Durum == PaketTip.Yeni ? "" : "Tutar: <b>" + fn.r5 + ms.MTutar.ToString("N" + P.KurusHane) + fn.rs + "</b>" + fn.Br + fn.Br + aa + fn.Br + a2);
         }
     }
 }

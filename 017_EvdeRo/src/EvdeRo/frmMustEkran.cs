@@ -138,7 +138,7 @@ namespace EvdeRo
             if (e.Row.RowType != Janus.Windows.GridEX.RowType.Record) return;
 
             // KazancTopla receipts are never highlighted.
-            if (fis.FKey.tipi == Melnolin.BcF.KazancTopla)
+            if (fis.FKey.tipi == VelroVia.FisTip.KazancTopla)
             {
             }
             else

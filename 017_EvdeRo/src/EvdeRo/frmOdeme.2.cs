@@ -180,7 +180,7 @@ namespace EvdeRo
         {
             foreach (TOdeme x in fis.OdemeGetir())
             {
-                itmHizli.Items.Add(new ButtonItem { Name = fn.StrX(x.Sira), Text = x.Adi, Tag = x, ForeColor = x.BTip == BankTip.KrediKarti ? Color.Lime : Color.Black });
+                itmHizli.Items.Add(new ButtonItem { Name = fn.StrX(x.Sira), Text = x.Adi, Tag = x, ForeColor = x.BTip == BankTip.Kredi ? Color.Lime : Color.Black });
                 itmHizliT.Items.Add(new ButtonItem { Name = fn.StrX(x.Sira), Text = 0.ToString("N2"), Tag = x, FontBold = true, ForeColor = Color.Yellow, HotForeColor = Color.Navy });
             }
         }

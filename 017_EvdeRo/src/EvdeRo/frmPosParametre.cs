@@ -74,6 +74,11 @@ namespace EvdeRo
 
             txtDosyaYolG.ButtonCustomClick += txtDosyaYol_ButtonCustomClick;
 
+            // Each panel's first item selects all; the payment panel lists the payment kinds whose
+            // flags the sale screens read (OdemeIslem 0-3).
+            foreach (ItemPanel ip in new[] { itmAktar, itmIslem, itmIslemRes, itmOdeme, itmCariSec, itmCariSecR }) ip.AddItem("TÜMÜ");
+            foreach (OdemeIslem o in new[] { OdemeIslem.Nakit, OdemeIslem.KKart, OdemeIslem.Pesin, OdemeIslem.Vadeli }) itmOdeme.AddItem(VelroVia.MelnolinRapor.sen.GetSValue(o));
+
             itmAktar.Items[0].Click += itmAktarTumu_Click;
             itmAktar.Leave += itmAktar_Leave;
             itmIslem.Items[0].Click += itmIslemTumu_Click;

@@ -364,7 +364,8 @@ namespace EvdeRo
                     CariGoster(fis.CariKontrol(txtBarkod.Text));
                     txtBarkod.Focus();
                 }
-                else if (knm == Konum.KOD && (fis.Masa.MNo > 0 || fis.FKey.arefno > 0))
+                // Every other entry is an item: the retail receipt needs no table or delivery order.
+                else
                 {
                     bool men = true;
                     string gir = txtBarkod.Text;

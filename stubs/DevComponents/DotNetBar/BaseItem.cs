@@ -32,8 +32,13 @@ namespace DevComponents.DotNetBar
 
         public event EventHandler Click;
 
-        /// <summary>Raises Click, as a user's click on the item does.</summary>
-        public void RaiseClick() { if (enabled) OnClick(EventArgs.Empty); }
+        /// <summary>Raises Click, and the holding panel's ItemClick, as a user's click on the item does.</summary>
+        public void RaiseClick()
+        {
+            if (!enabled) return;
+            OnClick(EventArgs.Empty);
+            (Parent as ItemPanel)?.OnItemClick(this);
+        }
         protected virtual void OnClick(EventArgs e) { Click?.Invoke(this, e); }
         public virtual void Refresh() { OnChanged(); }
         public void Focus() { }

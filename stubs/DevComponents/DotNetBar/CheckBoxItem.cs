@@ -28,7 +28,7 @@ namespace DevComponents.DotNetBar
             }
         }
         public eCheckBoxStyle CheckBoxStyle { get; set; }
-        public int CheckSignSize { get; set; }
+        public Size CheckSignSize { get; set; }
         public eCheckBoxPosition CheckBoxPosition { get; set; }
 
 

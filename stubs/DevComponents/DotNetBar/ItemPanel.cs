@@ -92,11 +92,9 @@ namespace DevComponents.DotNetBar
                     if (c is CheckBox cb && cb.Text == TextMarkup.Plain(ci.Text)) cb.Checked = ci.Checked;
         }
 
-        private void Click(BaseItem item)
-        {
-            item.RaiseClick();
-            ItemClick?.Invoke(item, EventArgs.Empty);
-        }
+        private void Click(BaseItem item) { item.RaiseClick(); }
+
+        internal void OnItemClick(BaseItem item) { ItemClick?.Invoke(item, EventArgs.Empty); }
 
         protected override void OnCreateControl() { base.OnCreateControl(); RecalcLayout(); }
     }

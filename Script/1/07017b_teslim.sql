@@ -1,0 +1,32 @@
+-- Kasiyer para teslim fişi (frmTeslimFis, ParaTeslim): kolonlar TeslimFisTb'den (rapor ve fark toplamı orada hesaplanır).
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_teslim_fis') AND type in (N'U'))
+CREATE TABLE [dbo].[te_teslim_fis] (
+	[arefno] bigint IDENTITY(1,1) NOT NULL,
+	[tipi] int NULL,
+	[fisno] int NULL,
+	[tarih] datetime NULL,
+	[kullanicino] int NULL,
+	[carino] int NULL,
+	[kasano] int NULL,
+	[iptal] tinyint NULL,
+	[kilit] tinyint NULL,
+	[aktarim] tinyint NULL,
+	[entegre] tinyint NULL,
+	[aciklama] nvarchar(250) NULL,
+	[kasa_tahsil] float NULL,
+	[kasa_odeme] float NULL,
+	[nakit_toplam] float NULL,
+	[teslim_toplam] float NULL,
+	[kkart_toplam] float NULL,
+	[diger_toplam] float NULL,
+	[tahsil_toplam] float NULL,
+	[pesin_toplam] float NULL,
+	[vadeli_toplam] float NULL,
+	[bag_tipi] smallint NULL,
+	[bag_fisno] int NULL,
+	[ekleyen] smallint NULL,
+	[ekleme_tarih] datetime NULL,
+	[duzelten] smallint NULL,
+	[duzeltme_tarih] datetime NULL,
+	CONSTRAINT [PK_te_teslim_fis] PRIMARY KEY ([arefno])
+)

@@ -1,0 +1,657 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using EvdeRo;
+using Vallavex;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    internal static class PosEkran
+    {
+        private static List<string> baslangic;
+
+        /// <summary>
+        /// POS programının kendi başlangıcı (kurulum, giriş ekranı; giriş ekranı kapatılır), bir kez.
+        /// Satış ekranları sürümü giriş derlemesinden okur: sonra o derleme VallavexPos'tur.
+        /// </summary>
+        public static List<string> Baslat() => baslangic ?? (baslangic = GenelAEkran.Uyarilar(() =>
+            AppDomain.CurrentDomain.ExecuteAssembly(typeof(VallavexPos.Program).Assembly.Location)));
+
+        /// <summary>Kullanıcının listeden seçip çıkması: seçilen değer bağlı alana işlenir.</summary>
+        public static void Sec(ComboBox c, object deger)
+        {
+            c.SelectedValue = deger;
+            foreach (Binding b in c.DataBindings) if (b.PropertyName == "SelectedValue") b.WriteValue();
+        }
+
+        public static Form MenudenAc(Veri veri, short mkey)
+        {
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            {
+                Form f = m.EkranAc(mkey);
+                GenelAEkran.Goster(f);
+                return f;
+            }
+        }
+
+        /// <summary>Satılacak bir stok kartı: barkodu ve 1 numaralı satış fiyatıyla.</summary>
+        public static int StokEkle(Veri veri, string kodu, string barkodu, double fiyat, double giris = 0)
+        {
+            int stokno = new StokTb(veri.sirket).SonRefNo();
+            if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_birim WHERE birimno = 17").IntX() == 0)
+                veri.sirket.UpdateCmd("INSERT INTO tb_birim (birimno, birim_kodu, birim_adi) VALUES (17, N'AD17', N'Adet')");
+            veri.sirket.UpdateCmd("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_birim, aktif_satis, satis_kdv) VALUES (@s, 0, @k, @a, 0, 0, 0, 0, 0, 17, 1, 20)",
+                "@s", stokno, "@k", kodu, "@a", kodu + " ürünü");
+            veri.sirket.UpdateCmd("INSERT INTO tb_stok_birim (stokno, birimno, katsayi, katsayi2) VALUES (@s, 17, 1, 1)", "@s", stokno);
+            veri.sirket.UpdateCmd("INSERT INTO tb_stok_fiyat (stokno, fiyatno, fiyat, fiyat_tip, birimno) VALUES (@s, 1, @f, 1, 17)", "@s", stokno, "@f", fiyat);
+            veri.sirket.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip) VALUES (@b, @s, 0)", "@b", barkodu, "@s", stokno);
+            if (giris > 0)
+            {
+                // Kasanın deposuna bir stok giriş fişi.
+                // Fiş numarası bu bölümün testlerine ayrılmış aralıktan (diğer testlerin giriş fişleriyle çakışmaz).
+                veri.sirket.UpdateCmd("INSERT INTO tb_stok_fis (subeno, tipi, fisno, depono, iptal) VALUES (0, 466, @f, @d, 0)", "@f", 1700000 + stokno, "@d", P.AktifDepo);
+                veri.sirket.UpdateCmd("INSERT INTO tb_stok_fisdetay (subeno, tipi, fisno, sirano, depono, stokno, dr_tip, gc_tip, miktar, katsayi) VALUES (0, 466, @f, 1, @d, @s, 0, 0, @m, 1)",
+                    "@f", 1700000 + stokno, "@s", stokno, "@d", P.AktifDepo, "@m", giris);
+            }
+            return stokno;
+        }
+
+        /// <summary>Kasiyerin barkod kutusuna yazıp Enter'a basması.</summary>
+        public static List<string> Okut(Form f, string yazi)
+        {
+            var t = GenelAEkran.Alan<TextBoxX>(f, "txtBarkod");
+            t.Text = yazi;
+            return GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtBarkod_KeyDown", t, new KeyEventArgs(Keys.Enter)));
+        }
+
+        /// <summary>Izgaranın sütun düğmesine basılması (düğme sütunu ızgara düzeninden gelir).</summary>
+        public static void SutunDugmesi(Janus.Windows.GridEX.GridEX g, string sutun)
+        {
+            var d = (Janus.Windows.GridEX.ColumnActionEventHandler)typeof(Janus.Windows.GridEX.GridEX)
+                .GetField("ColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(g);
+            d?.Invoke(g, new Janus.Windows.GridEX.ColumnActionEventArgs(new Janus.Windows.GridEX.GridEXColumn(sutun)));
+        }
+
+        /// <summary>
+        /// Bölüm ve masalar ekranında (menü 11704) bir bölüm kaydedilir; masaları, ekranın masa sekmesindeki
+        /// "ekle" düğmesinin yazdığı gibi ilk..son numaralarla eklenir (o sekmenin ızgarası düzeninden gelir).
+        /// </summary>
+        public static int BolumMasaEkle(Veri veri, string bolum, int ilk, int son)
+        {
+            using (Form f = MenudenAc(veri, 11704))
+            {
+                var gb = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdBolum");
+                GenelAEkran.YeniSatir(gb, "bolum_adi", bolum);
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnTumu_Click", GenelAEkran.Alan<Control>(f, "btnKaydet"), EventArgs.Empty)));
+            }
+            int bolumno = veri.sirket.GetirCmd("SELECT bolumno FROM tb_bolum WHERE bolum_adi = @b", "@b", bolum).IntX();
+            for (int i = ilk; i <= son; i++)
+                veri.sirket.UpdateCmd("INSERT INTO tb_masa (bolumno, m_durum, m_kodu, ads_yaz, carino, tipi, fisno, iptal) VALUES (@b, 0, @m, 0, 0, 0, 0, 0)", "@b", bolumno, "@m", i);
+            return bolumno;
+        }
+
+        /// <summary>Masalar ekranında (satış ekranının Masalar düğmesi) bölüm ve masa seçilir.</summary>
+        public static List<string> MasaSec(Form satis, string bolum, int masa)
+        {
+            return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(satis, "btnMasalar_Click"), m =>
+            {
+                if (!(m is frmMasalarF)) return;
+                var b = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == bolum);
+                GenelAEkran.Cagir(m, "btnBolum_Click", b, EventArgs.Empty);
+                var t = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmM").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => ((VelroVia.MelnolinRapor.TMasa)i.Tag).MKodu == masa);
+                GenelAEkran.Cagir(m, "btnMasa_Click", t, EventArgs.Empty);
+            });
+        }
+
+        /// <summary>Kullanıcının parametresinde restoran açılışıyla programın açtığı restoran ekranı; sonra parametre geri alınır.</summary>
+        public static void Restoran(Veri veri, Action<frmVallavexResYeniKT> is_)
+        {
+            veri.sirket.UpdateCmd("UPDATE tb_param SET vallavex_resac = 1 WHERE kullanicino = @k", "@k", P.AktifKullanici);
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            try
+            {
+                using (Form f = KasaAc(veri)) is_(Assert.IsType<frmVallavexResYeniKT>(f));
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_param SET vallavex_resac = 0 WHERE kullanicino = @k", "@k", P.AktifKullanici);
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
+        }
+
+        /// <summary>Girişten sonra programın açtığı kasa ekranı.</summary>
+        public static Form KasaAc(Veri veri)
+        {
+            Baslat();
+            Form f = VallavexPos.Program.KasaEkrani(veri.sirket);
+            GenelAEkran.Goster(f);
+            return f;
+        }
+    }
+
+    /// <summary>POS / restoran önyüzü (017): başlangıç ve işleri.</summary>
+    [Collection("veri")]
+    public class PosTests
+    {
+        private readonly Veri veri;
+        public PosTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void PosProgramiGiristenSonraKurulumdakiKasaEkraniniAcar()
+        {
+            Assert.Contains(PosEkran.Baslat(), u => u.StartsWith("Vallavex Giriş"));
+            Form f = null;
+            List<string> u = GenelAEkran.Uyarilar(() => f = PosEkran.KasaAc(veri));
+            using (f)
+            {
+                Assert.Empty(u);
+                Assert.IsType<frmVallavexPosYeniK>(f);
+                Assert.Equal(1, P.AktifPos);
+                Assert.Equal("POS01", P.APosKodu);
+            }
+        }
+
+        [Fact]
+        public void O10_PosKartiKaydedilirVeGeriOkunur()
+        {
+            using (frmPos f = (frmPos)PosEkran.MenudenAc(veri, 11701))
+            {
+                GenelAEkran.Alan<TextBoxX>(f, "txtPosKodu").Text = "P17K";
+                GenelAEkran.Cagir(f, "txtPosKodu_Validating", f, new CancelEventArgs());
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtPosAdi"), "Bahçe Kasası");
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtTeraziPort"), "COM7");
+                PosEkran.Sec(GenelAEkran.Alan<ComboBoxEx>(f, "cmbTeraziT"), (byte)TeraziTip.Cas);
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnKaydet_Click")));
+            }
+            using (frmPos f = (frmPos)PosEkran.MenudenAc(veri, 11701))
+            {
+                GenelAEkran.Alan<TextBoxX>(f, "txtPosKodu").Text = "P17K";
+                GenelAEkran.Cagir(f, "txtPosKodu_Validating", f, new CancelEventArgs());
+                Assert.Equal("Bahçe Kasası", GenelAEkran.Alan<TextBoxX>(f, "txtPosAdi").Text);
+                Assert.Equal("COM7", GenelAEkran.Alan<TextBoxX>(f, "txtTeraziPort").Text);
+                Assert.Equal((byte)TeraziTip.Cas, fn.ByteX(GenelAEkran.Alan<ComboBoxEx>(f, "cmbTeraziT").SelectedValue));
+                Assert.True(fn.IntX(GenelAEkran.Alan<DevComponents.DotNetBar.LabelX>(f, "lblNo").Text) > 1);
+                // Açık olmayan bir sunucuya bağlantı: kartın kendi bağlantı uyarısı.
+                GenelAEkran.Alan<TextBoxX>(f, "txtBaglanti").Text = "Data Source=127.0.0.1,1;Initial Catalog=vallavex;User ID=sa;Password=x;Connect Timeout=1";
+                Assert.Equal(new[] { "IslemHata" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtBaglanti_Leave")));
+            }
+        }
+
+        [Fact]
+        public void O10_PosParametreleriKaydedilirVeGeriOkunur()
+        {
+            using (Form f = PosEkran.MenudenAc(veri, 11702))
+            {
+                Assert.IsType<frmPosParametre>(f);
+                GenelAEkran.Alan<TextBoxX>(f, "txtBekleme").Text = "45000";
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnKaydet_Click")));
+            }
+            Assert.Equal(45000, P.Bekleme);
+            using (Form f = PosEkran.MenudenAc(veri, 11702))
+                Assert.Equal("45000", GenelAEkran.Alan<TextBoxX>(f, "txtBekleme").Text);
+        }
+    
+        /// <summary>Müşteri kartı (menü 11703): kod yazılıp çıkılır, ad ve soyad yazılır, kaydedilir.</summary>
+        private List<string> MusteriGir(string kodu, string adi, string soyadi)
+        {
+            using (Form f = PosEkran.MenudenAc(veri, 11703))
+            {
+                var kod = GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu");
+                kod.Text = kodu;
+                GenelAEkran.Cagir(f, "txtCariKodu_Validating", kod, new CancelEventArgs());
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtAdi"), adi);
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtSoyadi"), soyadi);
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtIsyeri"), adi + " " + soyadi);
+                return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
+            }
+        }
+
+        [Fact]
+        public void O11_MusteriKartiKaydedilirVeGeriOkunur()
+        {
+            MusteriGir("M17A", "Ayşe", "Kaya");
+            MusteriGir("M17B", "Veli", "Demir");
+            foreach (var m in new[] { ("M17A", "Ayşe", "Ayşe Kaya"), ("M17B", "Veli", "Veli Demir") })
+            {
+                CariRw c = new CariTb(veri.sirket).Getir(m.Item1, true);
+                Assert.Equal(m.Item3, c.CariUnvani);
+                using (Form f = PosEkran.MenudenAc(veri, 11703))
+                {
+                    var kod = GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu");
+                    kod.Text = m.Item1;
+                    GenelAEkran.Cagir(f, "txtCariKodu_Validating", kod, new CancelEventArgs());
+                    Assert.Equal(m.Item2, GenelAEkran.Alan<TextBoxX>(f, "txtAdi").Text);
+                    Assert.Equal((byte)CaKartTip.Musteri, fn.ByteX(new CariTb(veri.sirket).Getir(m.Item1, true)["kart_tip"]));
+                }
+            }
+        }
+
+        [Fact]
+        public void O1_PerakendeSatisOkutulurNakitOdenirVeFisKaydedilir()
+        {
+            int a = PosEkran.StokEkle(veri, "O1-A", "8690170000011", 12.5, 10);
+            PosEkran.StokEkle(veri, "O1-B", "8690170000028", 4, 10);
+            PosEkran.StokEkle(veri, "O1-C", "8690170000035", 7);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                Assert.Empty(PosEkran.Okut(f, "8690170000011"));
+                Assert.Empty(PosEkran.Okut(f, "3*8690170000028"));
+                // Kartı olmayan barkod ve deposunda olmayan ürün: satış ekranının kendi uyarıları.
+                Assert.Equal(new[] { "kayit_bulunamadi" }, PosEkran.Okut(f, "8690179999999"));
+                Assert.Equal(new[] { "EksiStok" }, PosEkran.Okut(f, "8690170000035"));
+                var grd = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdPosFis");
+                Assert.Equal(2, grd.RecordCount);
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                int fisno = fis.FKey.fisno;
+                short tipi = (short)fis.FKey.tipi;
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                var satir = veri.sirket.GetirCmd("SELECT count(*) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi);
+                Assert.Equal(2, satir.IntX());
+                // Satılanlar deponun miktarından düşer.
+                Assert.Equal(9, veri.sirket.GetirCmd("SELECT sum(kmiktar) FROM vw_stok_dt_sip WHERE stokno = @s", "@s", a).DblX());
+                Assert.Equal(24.5, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).DblX(), 2);
+            }
+        }
+
+        [Fact]
+        public void O6_PesinOdemeNakitVeKartaBolunurFiseYazilir()
+        {
+            int bankano = veri.sirket.GetirCmd("SELECT coalesce(max(bankano), 0) + 1 FROM tb_banka").IntX();
+            veri.sirket.UpdateCmd("INSERT INTO tb_banka (subeno, bankano, banka_kodu, banka_adi, iptal, durum, banka_tip) VALUES (0, @b, @k, N'O6 Pos Bankası', 0, 0, @t)",
+                "@b", bankano, "@k", "O6-POS" + bankano, "@t", (byte)BankTip.Pos);
+            PosEkran.StokEkle(veri, "O6-A", "8690170000066", 20, 5);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                Assert.Empty(PosEkran.Okut(f, "8690170000066"));
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                List<string> odemede = null;
+                // Satış ekranının Peşin düğmesi gibi: fiş denetlenir, ödeme ekranı açılır, tamamsa fiş ödemesiyle kaydedilir.
+                Assert.True((bool)GenelAEkran.Cagir(f, "FisKontrol", OdemeIslem.FisPesin));
+                var o = new frmOdeme(fis, OdemeIslem.FisPesin, null);
+                var odeme = GenelAEkran.Alan<TextBoxX>(o, "txtOdeme");
+                // Ekran açılırken imleç ödeme kutusundadır (pencere yöneticisi olmayan ekranda kendiliğinden gelmez).
+                o.ActiveControl = odeme;
+                DialogResult sonuc = DialogResult.None;
+                GenelBEkran.Pencereler(() => sonuc = o.ShowDialog(f), p =>
+                {
+                    if (p != o) return;
+                    var hizli = GenelAEkran.Alan<DevComponents.DotNetBar.ItemPanel>(o, "itmHizli");
+                    // Eksik ödeme: ödeme ekranının kendi uyarısı, ekran açık kalır.
+                    odeme.Text = "5"; GenelAEkran.Cagir(o, "btnEkle_Click");
+                    odemede = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(o, "btnGirisR_Click"));
+                    odeme.Text = "8"; GenelAEkran.Cagir(o, "btnEkle_Click");
+                    hizli.Items.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == "O6 Pos Bankası").RaiseClick();
+                    GenelAEkran.Cagir(o, "btnEkle_Click");
+                    GenelAEkran.Cagir(o, "btnGirisR_Click");
+                });
+                Assert.Equal(DialogResult.OK, sonuc);
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "FisOdemeKayit", OdemeIslem.FisPesin)));
+                Assert.Equal(new[] { "para_gonder" }, odemede);
+                Assert.Equal(8, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 10 AND kasano IS NOT NULL", "@t", tipi, "@f", fisno).DblX());
+                Assert.Equal(12, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 10 AND bankano = @b", "@t", tipi, "@f", fisno, "@b", bankano).DblX());
+            }
+        }
+
+        [Fact]
+        public void O9_YazarKasaBaglanirFisYazarXZRaporuVeTusKilidi()
+        {
+            // Kasa kartında kart tipi Inpos (yazar kasa); parametreler yeniden okunur.
+            veri.sirket.UpdateCmd("UPDATE tb_pos SET kart_tip = @k WHERE posno = 1", "@k", (byte)AkilliIslem.Inpos);
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            try
+            {
+                Assert.Equal(AkilliIslem.Inpos, P.AkilliIslem);
+                int stokno = PosEkran.StokEkle(veri, "O9-A", "8690170000097", 30, 5);
+                // Yazar kasada her satır bir kısma (KDV bölümü) yazılır: stokun kısmı 1.
+                if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_kisim WHERE kisimno = 17").IntX() == 0)
+                    veri.sirket.UpdateCmd("INSERT INTO tb_kisim (kisimno, kisim_kodu, kisim_adi, satis_kdv) VALUES (17, N'1', N'KDV 20', 20)");
+                veri.sirket.UpdateCmd("UPDATE tb_stok SET aktif_kisim = 17 WHERE stokno = @s", "@s", stokno);
+                using (Form f = PosEkran.KasaAc(veri))
+                {
+                    EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                    var hata = Inpos.InposExtError.SUCCESS;
+                    Assert.True(fis.InposBaglan(ref hata));
+                    Assert.Empty(PosEkran.Okut(f, "2*8690170000097"));
+                    // Satış yazar kasaya gönderilir: kasa fişi açılır, satır ve ödeme eklenir, fiş kapanır.
+                    fis.Cari.Toplam = 60; fis.Cari.Nakit = 60; fis.Cari.Alinan = 60;
+                    Assert.Empty(GenelAEkran.Uyarilar(() => Assert.True(fis.InposYazdir(OdemeIslem.Nakit))));
+                    var fisBilgi = new Inpos.InposSaleReceipt(); var top = new Inpos.InposEcrSaleTotals();
+                    Assert.Equal(Inpos.InposExtError.SUCCESS, Inpos.InposExt.ReceiptData(1000, ref fisBilgi, ref top));
+
+                    // Gün sonu ekranı (satış ekranının Raporlar düğmesi gibi): X ve Z raporu.
+                    using (var r = new frpKasaKapanis(veri.sirket, fis))
+                    {
+                        GenelAEkran.Goster(r);
+                        Assert.Equal(new[] { "GunSonu" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(GenelAEkran.Alan<Button>(r, "btnXRapor"), "OnClick", EventArgs.Empty)));
+                        int z0 = 0;
+                        var z = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(GenelAEkran.Alan<Button>(r, "btnZRapor"), "OnClick", EventArgs.Empty), o => { if (o is frmMBox && z0++ == 0) o.DialogResult = DialogResult.Yes; });
+                        Assert.Equal(2, z.Count);
+                    }
+                    Assert.Equal("Kilitli", fis.InposTusKilit(true));
+                    Assert.Equal("Kilit Yok", fis.InposTusKilit(false));
+                    // Aynı fiş ikinci kez gönderilemez: yazar kasa hatası iletisi.
+                    Assert.Equal(new[] { "YazarKasa_hatasi" }, GenelAEkran.Uyarilar(() => Assert.False(fis.InposYazdir(OdemeIslem.Nakit))));
+                }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_pos SET kart_tip = 0 WHERE posno = 1");
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
+        }
+
+        [Fact]
+        public void O7_FiyatGorKdvOzetVeSonFisler()
+        {
+            PosEkran.StokEkle(veri, "O7-A", "8690170000073", 10, 20);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(PosEkran.Okut(f, "3*8690170000073"));
+                // Fiyat gör: okutulan ürünün adı, fiyatı ve depodaki miktarı; tanımsız barkod.
+                using (var fg = new frmFiyatGor(fis))
+                {
+                    GenelAEkran.Goster(fg);
+                    var yeni = GenelAEkran.Alan<TextBoxX>(fg, "txtYeni");
+                    yeni.Text = "8690170000073";
+                    GenelAEkran.Cagir(fg, "OnKeyUp", new KeyEventArgs(Keys.Return));
+                    Assert.Contains("O7-A ürünü", GenelAEkran.Alan<Control>(fg, "lblStok").Text);
+                    Assert.Contains(10.ToString("N2"), GenelAEkran.Alan<Control>(fg, "lblStok").Text);
+                    Assert.Equal(17.ToString("N1"), GenelAEkran.Alan<Control>(fg, "lblDepoMik").Text);
+                    yeni.Text = "8690170009999";
+                    GenelAEkran.Cagir(fg, "OnKeyUp", new KeyEventArgs(Keys.Return));
+                    Assert.Contains("Tanımsız Barkod", GenelAEkran.Alan<Control>(fg, "lblStok").Text);
+                }
+                // KDV özeti: fişin %20 KDV'li satırları tek oranda, KDV dahil 30.
+                using (var k = new frmKdvOzet(fis))
+                {
+                    GenelAEkran.Goster(k);
+                    var oran = Assert.Single(fis.KdvBilgi);
+                    Assert.Equal(30, oran.Value.Matrah.DblX() + oran.Value.Tutar.DblX(), 2);
+                }
+                int fisno = fis.FKey.fisno;
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                // Son fişler: ödenen fiş listede.
+                using (var sf = new frmSonFislerF(fis))
+                {
+                    GenelAEkran.Goster(sf);
+                    var liste = (System.Collections.IEnumerable)GenelAEkran.Alan<DataGridView>(sf, "grdFis").DataSource;
+                    Assert.Contains(liste.Cast<object>(), t => (int)t.GetType().GetProperty("Fisno").GetValue(t) == fisno);
+                }
+            }
+        }
+
+        [Fact]
+        public void O8_MusteriSecimiYeniMusteriMusteriEkraniVeGarsonlar()
+        {
+            veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno) " +
+                "SELECT coalesce(max(carino), 0) + 1, 0, N'O8-M1', N'Sekizinci Müşteri', 0, 0, 1, 0, 1 FROM tb_cari");
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                // Müşteri seçimi: barkod kutusunda % ile müşteri kodu; müşteri fişe gelir.
+                Assert.Empty(PosEkran.Okut(f, "%O8-M1"));
+                Assert.Equal("Sekizinci Müşteri", fis.Cari.CariAdi);
+
+                // Hızlı yeni müşteri: geçersiz kimlik numarası ekranın kendi iletisiyle döner; geçerli kart merkeze
+                // (ElmeFen) kaydedilir, merkez cevap vermeyince ekranın kendi hata iletisi gelir ve kart eklenmez.
+                using (var y = new frmMusteriYeni(veri.sirket))
+                {
+                    GenelAEkran.Goster(y);
+                    GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "12345";
+                    Assert.Equal(new[] { "Ox_Sarter" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(y, "btnKaydet_Click")));
+                    GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "10000000146";
+                    GenelAEkran.Alan<TextBoxX>(y, "txtCariUnvani").Text = "O8 Yeni Müşteri";
+                    GenelAEkran.Alan<Control>(y, "lblIl").Text = "ANKARA";
+                    GenelAEkran.Alan<Control>(y, "lblIlce").Text = "ÇANKAYA";
+                    var hata = GenelAEkran.Uyarilar(() =>
+                    {
+                        GenelAEkran.Cagir(y, "btnKaydet_Click");
+                        for (int i = 0; i < 100 && y.DialogResult == DialogResult.None && Application.OpenForms.OfType<frmMBox>().Count() == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                        Application.DoEvents();
+                    });
+                    Assert.Equal(new[] { "Ox_Hata" }, hata);
+                    Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'").IntX());
+                }
+                // Müşteri ekranı (satış ekranının açtığı gibi, ona bağlı): toplam ve para üstü gösterilir.
+                using (var m = new frmMustEkran(fis) { Toplam = 42.ToString("N2") })
+                {
+                    m.Show(f); Application.DoEvents();
+                    m.Doldur();
+                    Assert.Equal((-42).ToString("N2"), GenelAEkran.Alan<Control>(m, "lblPUstu").Text);
+                }
+                // Garsonlar: satıcı kartları düğmelere gelir.
+                veri.sirket.UpdateCmd("INSERT INTO tb_satici (saticino, satici_kodu, satici_adi, satici_soyadi, iptal, durum) SELECT coalesce(max(saticino), 0) + 1, N'O8-G', N'Garson', N'Sekiz', 0, 0 FROM tb_satici");
+                using (var g = new frmGarsonlar(fis))
+                {
+                    GenelAEkran.Goster(g);
+                    Assert.Contains(GenelAEkran.Alan<Control>(g, "pnlA").Controls.Cast<Control>(), c => c.Text.Contains("Garson Sekiz"));
+                }
+            }
+        }
+
+        [Fact]
+        public void O12_BolumVeMasalarKaydedilirYaziciGruplari()
+        {
+            int bahce = PosEkran.BolumMasaEkle(veri, "O12 Bahçe", 1, 4);
+            int salon = PosEkran.BolumMasaEkle(veri, "O12 Salon", 10, 12);
+            Assert.NotEqual(bahce, salon);
+            Assert.Equal(4, veri.sirket.GetirCmd("SELECT count(*) FROM tb_masa WHERE bolumno = @b AND iptal = 0", "@b", bahce).IntX());
+            // Kaydedilen bölüm ekran yeniden açılınca listede.
+            using (Form f = PosEkran.MenudenAc(veri, 11704))
+                GenelAEkran.SatiraGit(GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdBolum"), v => fn.StrX(v["bolum_adi"]) == "O12 Salon");
+            // Bölüm ve masaları satış ekranının masa listesi okur.
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Contains(fis.BolumGetir(), b => b.Adi == "O12 Salon");
+                Assert.Equal(3, fis.MasaGetir(salon).Count);
+            }
+            // Yazıcı grupları (menü 11705) açılır.
+            using (Form y = PosEkran.MenudenAc(veri, 11705))
+                Assert.IsType<freYaziciGrup>(y);
+        }
+
+        [Fact]
+        public void O2_RestoranEkraniMasaSiparisiAlirOder()
+        {
+            int bolum = PosEkran.BolumMasaEkle(veri, "O2 Teras", 1, 3);
+            PosEkran.StokEkle(veri, "O2-CORBA", "8690170000202", 35, 50);
+            // Kullanıcının parametresinde restoran açılışı: program restoran ekranını açar.
+            PosEkran.Restoran(veri, r =>
+            {
+                Form f = r;
+                // Masa 2 açılır, iki çorba yazılır, adisyon mutfağa, hesap nakit ödenir; masa boşalır.
+                PosEkran.MasaSec(f, "O2 Teras", 2);
+                Assert.Equal(2, r.fis.Masa.MKodu);
+                Assert.Empty(PosEkran.Okut(f, "2*8690170000202"));
+                int fisno = r.fis.FKey.fisno; short tipi = (short)r.fis.FKey.tipi;
+                int masano = r.fis.Masa.MNo;
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", masano).IntX());
+                GenelAEkran.Alan<Control>(f, "btnAdisyon").Tag = true;
+                GenelBEkran.Pencereler(() => r.btnAdisyon_Click(null, EventArgs.Empty), GenelFEkran.Evet);
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                Assert.Equal(70, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 0 AND kayit = 1", "@t", tipi, "@f", fisno).DblX());
+                Assert.Equal(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", masano).IntX());
+            });
+        }
+
+        [Fact]
+        public void O3_MasaHaritasiDoluMasaBosaAktarilirMasaAc()
+        {
+            int bolum = PosEkran.BolumMasaEkle(veri, "O3 Bahçe", 1, 3);
+            PosEkran.StokEkle(veri, "O3-CAY", "8690170000303", 8, 50);
+            PosEkran.Restoran(veri, r =>
+            {
+                PosEkran.MasaSec(r, "O3 Bahçe", 1);
+                Assert.Empty(PosEkran.Okut(r, "3*8690170000303"));
+                int m1 = r.fis.Masa.MNo;
+                int m3 = veri.sirket.GetirCmd("SELECT masano FROM tb_masa WHERE bolumno = @b AND m_kodu = 3", "@b", bolum).IntX();
+                // Masa haritası: dolu masa 1'den boş masa 3'e aktarılır; dolu bir masaya aktarma ekranın kendi iletisiyle reddedilir.
+                using (var m = new frmMasalarF(r.fis))
+                {
+                    m.Show(r); Application.DoEvents();
+                    var b = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == "O3 Bahçe");
+                    GenelAEkran.Cagir(m, "btnBolum_Click", b, EventArgs.Empty);
+                    Func<int, DevComponents.DotNetBar.BaseItem> masa = k => GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmM").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => ((VelroVia.MelnolinRapor.TMasa)i.Tag).MKodu == k);
+                    var aktar = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnAktar");
+                    GenelAEkran.Cagir(aktar, "OnClick", EventArgs.Empty);
+                    Assert.True(aktar.Checked);
+                    GenelAEkran.Cagir(m, "btnMasa_Click", masa(1), EventArgs.Empty);
+                    GenelAEkran.Cagir(m, "btnMasa_Click", masa(3), EventArgs.Empty);
+                }
+                Assert.Equal(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", m1).IntX());
+                Assert.NotEqual(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", m3).IntX());
+                Assert.Equal(24, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE masano = @m AND dr_tip = 0", "@m", m3).DblX());
+                // Kartla masa açma: kart numarası boşsa ekranın kendi iletisi; masa kullanımdaysa yine iletisi.
+                var ms3 = r.fis.MasaGetir(bolum).First(x => x.MKodu == 3);
+                using (var a = new frmMasaAc(r.fis, ms3))
+                {
+                    GenelAEkran.Goster(a);
+                    var kaydet = GenelAEkran.Alan<Button>(a, "btnKaydet");
+                    Assert.Equal(new[] { "Kart_Hatali" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(kaydet, "OnClick", EventArgs.Empty)));
+                    GenelAEkran.Alan<TextBoxX>(a, "txtKartNo").Text = "5";
+                    Assert.Equal(new[] { "masa_kullanimda" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(kaydet, "OnClick", EventArgs.Empty)));
+                }
+            });
+        }
+    
+        [Fact]
+        public void O13_KasiyerParaTeslimFisiKaydedilirVeGeriOkunur()
+        {
+            // Kasiyerin teslim edeceği kasa: firma parametresinin kasası.
+            int kasano = veri.sirket.GetirCmd("SELECT coalesce(max(kasano), 0) + 1 FROM tb_kasa").IntX();
+            veri.sirket.UpdateCmd("INSERT INTO tb_kasa (subeno, kasano, kasa_kodu, kasa_adi, iptal, durum, dovizno) VALUES (0, @k, @kod, N'O13 Kasası', 0, 0, 0)", "@k", kasano, "@kod", "O13-K" + kasano);
+            object eski = veri.sirket.GetirCmd("SELECT aktif_kasa FROM tb_parametre");
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET aktif_kasa = @k", "@k", kasano);
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            try
+            {
+                PosEkran.StokEkle(veri, "O13-A", "8690170000134", 15, 10);
+                using (Form f = PosEkran.KasaAc(veri))
+                {
+                    Assert.Empty(PosEkran.Okut(f, "2*8690170000134"));
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                }
+                int fisno;
+                using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
+                {
+                    GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
+                    fisno = fn.IntX(GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text);
+                    // Kasiyer kodu: günün POS tahsilatı (30 nakit) ve kasa gelir; kasiyer 25 teslim eder.
+                    GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text = "yonetici";
+                    Assert.True(GenelAEkran.Alan<ParaTeslim>(t, "fis").KullaniciKontrol("yonetici"), "kontrol");
+                    GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar"), "25");
+                    GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtAciklama"), "O13 teslim");
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(t, "btnKaydet_Click")));
+                }
+                Assert.True(fisno > 0);
+                Assert.True(veri.sirket.GetirCmd("SELECT nakit_toplam FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).DblX() >= 30);
+                Assert.Equal(kasano, veri.sirket.GetirCmd("SELECT kasano FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).IntX());
+                using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
+                {
+                    GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text = fisno.ToString();
+                    GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
+                    Assert.Equal("O13 teslim", GenelAEkran.Alan<TextBoxX>(t, "txtAciklama").Text);
+                    Assert.Equal(25, fn.DblX(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar").Text));
+                    Assert.Equal("yonetici", GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text);
+                }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET aktif_kasa = @k", "@k", eski);
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
+        }
+    
+        [Fact]
+        public void O14_FisKontrolVeAktarimKontrolAcilir()
+        {
+            PosEkran.StokEkle(veri, "O14-A", "8690170000141", 9, 10);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                Assert.Empty(PosEkran.Okut(f, "8690170000141"));
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+            }
+            // Kasa ile merkezin fişleri karşılaştırılır: kasanın bağlantısı (kasa kartındaki) yoksa ekranın kendi iletisi;
+            // kasa bu makinedeki veriyi gösterince fişler eşleşir.
+            using (Form k = PosEkran.MenudenAc(veri, 11706))
+            {
+                Assert.IsType<frmVallavexFisKontrol>(k);
+                GenelAEkran.Alan<TextBoxX>(k, "txtPosI").Text = "POS01";
+                GenelAEkran.Alan<TextBoxX>(k, "txtPosS").Text = "POS01";
+                var yenile = GenelAEkran.Alan<Control>(k, "btnYenile");
+                Assert.Equal(new[] { "SirketBaglanilmadi" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(yenile, "OnClick", EventArgs.Empty)));
+                veri.sirket.UpdateCmd("UPDATE tb_pos SET baglanti = @b WHERE posno = 1", "@b", veri.sirket.Baglanti);
+                try
+                {
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(yenile, "OnClick", EventArgs.Empty)));
+                    var d = (System.Data.DataTable)GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(k, "grdDetay").DataSource;
+                    Assert.NotEmpty(d.Rows);
+                    Assert.All(d.Rows.Cast<System.Data.DataRow>(), r => Assert.Equal(0, fn.IntX(r["islem"])));
+                }
+                finally { veri.sirket.UpdateCmd("UPDATE tb_pos SET baglanti = NULL WHERE posno = 1"); }
+            }
+            using (Form a = PosEkran.MenudenAc(veri, 11707))
+                Assert.IsType<fraVallavexPosKontrol>(a);
+        }
+
+        [Fact]
+        public void O5_SanalMarketlerAcilirKapanirCevapsizPazaryeriIletisi()
+        {
+            // Pazaryerinin adresi ayarı bu makineye (cevap veren sunucu yok): ekran kendi iletisini satıra yazar.
+            veri.sirket.UpdateCmd("DELETE FROM tb_smarket WHERE smarketno = @n", "@n", (int)SMarketTip.GetirYemek);
+            veri.sirket.UpdateCmd("INSERT INTO tb_smarket (smarketno, durum, api_url, api_key, api_secret, uyari) VALUES (@n, 0, N'http://127.0.0.1:1/', N'o5', N'o5', 0)", "@n", (int)SMarketTip.GetirYemek);
+            using (Form m = PosEkran.MenudenAc(veri, 11710))
+            {
+                Assert.IsType<frmSMarket>(m);
+                var bs = GenelAEkran.Alan<BindingSource>(m, "bs");
+                var satir = bs.Cast<System.Data.DataRowView>().Single(r => fn.IntX(r["smarketno"]) == (int)SMarketTip.GetirYemek);
+                var tumu = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam");
+                GenelAEkran.Cagir(tumu, "OnClick", EventArgs.Empty);
+                for (int i = 0; i < 200 && fn.StrX(satir["aciklama"]).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                Assert.Equal("Kapat", satir["durumS"]);
+                Assert.Equal(1, fn.IntX(satir["durum"]));
+                Assert.Equal("Token Üretilemedi !", satir["aciklama"]);
+            }
+        }
+    
+        [Fact]
+        public void O4_GelenAramaPaketSiparisineDonusur()
+        {
+            PosEkran.StokEkle(veri, "O4-PIDE", "8690170000042", 60, 20);
+            PosEkran.Restoran(veri, r =>
+            {
+                // Arayan numara (arayan numara cihazının olayı gibi) kaydedilir; aramalar ekranında seçilip paket açılır.
+                veri.sirket.ArayanKayit("5550004004");
+                var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(r, "btnArayan_Click"), p =>
+                {
+                    if (p is frmAramalarF)
+                    {
+                        var t = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(p, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>()
+                            .First(i => ((VelroVia.MelnolinRapor.TArayan)i.Tag).Telefon == "5550004004");
+                        // Arayan seçilir, onaylanır: aramalar ekranı arayanın paketini açar.
+                        GenelAEkran.Cagir(p, "YeniPaketAc", t.Tag);
+                    }
+                    else if (p is frmMBox) p.DialogResult = DialogResult.OK;
+                    else if (p is frmAramaAc) GenelAEkran.Cagir(p, "btnTamam_Click");
+                });
+                Assert.True(r.fis.FKey.arefno > 0, string.Join(";", acilan));
+                Assert.Empty(PosEkran.Okut(r, "8690170000042"));
+                long arefno = r.fis.FKey.arefno;
+                Assert.Equal("5550004004", veri.sirket.GetirCmd("SELECT telefon FROM te_arayan WHERE arefno = @a", "@a", arefno));
+                Assert.Equal(r.fis.FKey.fisno, veri.sirket.GetirCmd("SELECT fisno FROM te_arayan WHERE arefno = @a", "@a", arefno).IntX());
+                // Paketin satırı paketin fişine (restoran sipariş tipi) yazılır.
+                Assert.Equal(60, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 0",
+                    "@t", (short)FisTip.PaketServis, "@f", r.fis.FKey.fisno).DblX());
+            });
+        }
+    }
+}
