@@ -189,6 +189,17 @@ namespace Vallavex
             { 11310, s => new Melnolin.fraObraniaIslem(s) },
             { 11311, s => new Melnolin.frm_yeni_cari { tg_tiger = new Melnolin.ver(s), cihaz = "", tarih = DateTime.Today } },
             { 11312, s => IslemIncele() },
+            { 11701, s => new EvdeRo.frmPos(s) },
+            { 11702, s => new EvdeRo.frmPosParametre(s) },
+            { 11703, s => new EvdeRo.frmMusteri(s, new KartKey { tablo = Tablo.MusteriKart, kodu = "", yeni = true }) },
+            { 11704, s => new Melnolin.freBolumMasa(s) },
+            { 11705, s => new Melnolin.freYaziciGrup(s) },
+            { 200, s => new Melnolin.frmTeslimFis(s, new FisKey { tipi = FisTip.ParaTeslim, yeni = true }) },
+            { 11706, s => new EvdeRo.frmVallavexFisKontrol(s) },
+            { 11707, s => new EvdeRo.fraVallavexPosKontrol(s) },
+            { 11708, s => new EvdeRo.frmVallavexPosYeniK(s) },
+            { 11709, s => new EvdeRo.frmVallavexResYeniKT(s) },
+            { 11710, s => new Melnolin.frmSMarket(s) },
         };
 
         /// <summary>Dış muhasebeye aktarım: cihazın aktarılmamış fişleri; aktarılanlar işaretlenir.</summary>
