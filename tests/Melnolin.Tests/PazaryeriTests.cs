@@ -91,6 +91,11 @@ namespace Melnolin.Tests
         /// <summary>Müşteri pazaryerinde sipariş verir, aktarıcı bir tur çalışır; siparişin kimliği ve fiş numarası.</summary>
         public static (string id, int fisno) SiparisAl(Veri veri, string pazar, string musteri, string tel, params object[] satirlar)
         {
+            // Caller rows are found by receipt number alone, and the till's other receipt types count
+            // their own numbers: the order's number is taken past every caller row already there.
+            veri.sirket.UpdateCmd("IF NOT EXISTS (SELECT * FROM tb_sonno WHERE tur = N'P' AND subeno = -1 AND posno = 1 AND tipi = @t) INSERT INTO tb_sonno (tur, subeno, posno, tipi, sonno) VALUES (N'P', -1, 1, @t, 0) " +
+                "UPDATE tb_sonno SET sonno = (SELECT coalesce(max(fisno), 0) FROM te_arayan) WHERE tur = N'P' AND subeno = -1 AND posno = 1 AND tipi = @t AND sonno < (SELECT coalesce(max(fisno), 0) FROM te_arayan)",
+                new object[] { "@t", (short)FisTip.ServisSatisi });
             string id = (string)Panel(pazar, "/siparis", new { musteri = Musteri(musteri, tel), odeme = "1", satirlar })["id"];
             new Aktar(veri.sirket).Aktar_SMarket().Wait();
             return (id, Oku(veri, "SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).IntX());
