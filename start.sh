@@ -2,7 +2,8 @@
 # Starts the desktop program with what it needs from stubs/: builds it, starts the SQL Server
 # stand-in on 127.0.0.1 (port SQLSTUB_PORT, default 1433) when it isn't running, and writes
 # vallavex.ini and connect.udl beside the program on first run. The program itself creates the
-# sistem and first company databases from Script/ on its first run.
+# sistem and first company databases from Script/ on its first run. The e-document integrator
+# stand-in (stubs/entegrator) is started on 127.0.0.1:8085 (data in ~/.entegrator-stub) the same way.
 set -euo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)
@@ -12,6 +13,11 @@ out=Vallavex/bin/Debug/net48
 if ! (exec 3<>/dev/tcp/127.0.0.1/"$port") 2>/dev/null; then
   nohup dotnet stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll --port "$port" > /tmp/sqlserver-stub.log 2>&1 &
   for _ in $(seq 50); do grep -q LISTENING /tmp/sqlserver-stub.log 2>/dev/null && break; sleep 0.2; done
+fi
+# The e-document integrator stand-in (stubs/entegrator) on the port Vallavex/App.config names (8085).
+if ! (exec 3<>/dev/tcp/127.0.0.1/8085) 2>/dev/null; then
+  nohup dotnet stubs/entegrator/bin/Debug/net10.0/entegrator.dll --port 8085 --data "$HOME/.entegrator-stub" > /tmp/entegrator-stub.log 2>&1 &
+  for _ in $(seq 50); do grep -q LISTENING /tmp/entegrator-stub.log 2>/dev/null && break; sleep 0.2; done
 fi
 if [ ! -f "$out/vallavex.ini" ]; then
   cat > "$out/vallavex.ini" <<INI

@@ -30,6 +30,10 @@ namespace Vallavex
                     Klasor(cnn, diz + d);
                 Klasor(cnn, diz + "vwSabit");
             }
+            // Firma kartından açılan firmada olduğu gibi kullanıcıların belge (Xml) klasörleri kurulur.
+            Sirket s = new Sirket();
+            s.Baglan();
+            s.DizinKontrol();
         }
 
         private static void VeriOlustur(SqlConnection cnn, string veri)

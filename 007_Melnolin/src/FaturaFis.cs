@@ -1051,7 +1051,7 @@ namespace Melnolin
         {
             // The absolute value is taken first, so a cancelled line at -3 plus 1 becomes 4.
             rw["miktar"] = Math.Abs(rw["miktar"].DblX()) + miktar;
-            rw["dr_tip"] = (byte)(iptal ? SatirTip.Iptal : SatirTip.Hareket);
+            rw["dr_tip"] = (byte)(iptal ? SatirTip.Iptal : SatirTip.Normal);
             hsp.miktar = rw["miktar"].DblX(); hsp.ind_tutar = rw["ind_tutar"].DblX(); hsp.bfiyat = rw["bfiyat"].DblX(); hsp.otv_orn = rw["otv_orn"].DblX(); hsp.kdv_orn = rw["kdv_orn"].DblX();
             hsp.kdv_tip = ft["kdv_tip"].ByteX(); hsp.isk_tip = ft["isk_tip"].ByteX(); hsp.stp_orn = rw["stp_orn"].DblX();
             hsp.sgk_orn = rw["sgk_orn"].DblX(); hsp.bor_orn = rw["bor_orn"].DblX(); hsp.tev_orn = rw["tev_orn"].DblX();

@@ -129,18 +129,18 @@ namespace Melnolin
         string bul = deger;
         double kat = 1;                                       // Çarpan veya Bölen arama değişkeni
         RwKayit t = fis.StokKontrol(deger, arama, ref bul, ref kat);
-        if (t == RwKayit.Yeni || t == RwKayit.Mevcut)
+        if (t == RwKayit.OK || t == RwKayit.Kopya)
         {
           t = fis.SatirEkle(deger, arama, bul, kat, chcSTopla.Checked);
-          if (t == RwKayit.Yeni) grdStok.Refetch();           // Dataset ile GridEx senkronize edilir
+          if (t == RwKayit.OK) grdStok.Refetch();           // Dataset ile GridEx senkronize edilir
           // An existing line absorbed the entry, so the typed value is cleared and the edit is
           // cancelled below.
-          if (t == RwKayit.Mevcut) e.Value = "";
+          if (t == RwKayit.Kopya) e.Value = "";
           else if (arama && deger.Tartili())
             e.Value = bul;                                    // Tartılı barkod bulundu
           if (arama) grdStok.Col = e.Column.Index;
         }
-        if (t == RwKayit.Yok)                                 // Stok bulunamadı, tanıtılması sorulur
+        if (t == RwKayit.Hata)                                 // Stok bulunamadı, tanıtılması sorulur
         {
           if (arama && new frmMBox(F.Soru, B.BarkodYok, M.StokKart, "@1", e.Value.StrX(), "@2", "Barkod").ShowDialog() == DialogResult.Yes)
             GStokTanit(bul);
@@ -149,7 +149,7 @@ namespace Melnolin
         }
         // The edit is cancelled when nothing was found or the entry was merged into an existing
         // line. A newly added line keeps the edit.
-        e.Cancel = t == RwKayit.Yok || t == RwKayit.Mevcut;
+        e.Cancel = t == RwKayit.Hata || t == RwKayit.Kopya;
         grdStok.CancelCurrentEdit();
         // Price history and the footer totals are refreshed by hand, because a cancelled edit may
         // not raise these events.

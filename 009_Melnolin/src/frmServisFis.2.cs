@@ -133,16 +133,16 @@ namespace Melnolin
                 // StokKontrol may rewrite stokKodu and the starting quantity, which SatirEkle then
                 // uses.
                 RwKayit Kayit = fis.StokKontrol(sValue, barkod, ref stokKodu, ref ilkMiktar);
-                if (Kayit == RwKayit.Yok || Kayit == RwKayit.Masraf)
+                if (Kayit == RwKayit.OK || Kayit == RwKayit.Kopya)
                 {
                     Kayit = fis.SatirEkle(sValue, barkod, stokKodu, ilkMiktar, chcSTopla.Checked);
-                    if (Kayit == RwKayit.Yok) grdStok.Refetch();
-                    if (Kayit == RwKayit.Masraf) e.Value = "";
+                    if (Kayit == RwKayit.OK) grdStok.Refetch();
+                    if (Kayit == RwKayit.Kopya) e.Value = "";
                     else if (barkod && fn.Tartili(sValue)) e.Value = stokKodu;
                     if (barkod) grdStok.Col = e.Column.Index;
                 }
 
-                if (Kayit == RwKayit.Degil)
+                if (Kayit == RwKayit.Hata)
                 {
                     if (barkod && new frmMBox(F.Onay, B.Secenek12, M.Secenek8, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes)
                         GStokTanit();
@@ -151,7 +151,7 @@ namespace Melnolin
                 }
                 // The edit is rejected when the stock was not found or was an expense line; the
                 // row was already filled by SatirEkle otherwise.
-                e.Cancel = (Kayit == RwKayit.Degil || Kayit == RwKayit.Masraf);
+                e.Cancel = (Kayit == RwKayit.Hata || Kayit == RwKayit.Kopya);
 
                 // The pending grid edit is dropped because SatirEkle has already written the row
                 // data, then the footer and backup are refreshed.

@@ -189,12 +189,14 @@ namespace VelroVia
         /// take 0 to 5.
         /// </summary>
         [SValue("Yeni Fatura")] Yeni, [SValue("Oluşturuldu")] Olustu, [SValue("Onay Bekliyor")] Bekliyor, [SValue("Kabul Edildi")] Kabul, [SValue("Red Edildi")] Red, [SValue("İptal Edildi")] IRed, [SValue("Tamamlandı") ] Tamam = 7,
-        HAZIR = 8,
-        Beklemede = 10,
-        Gecersiz = 11,
-        GONDERILDI = 12,
-        Gonderilecek = 13,
-        SIRKET_BEKLİYOR = 14,
+        // Belge gönderime hazırlanınca (YeniGibGonder) 1, gönderilince 2 yazılır; gönderenler HAZIR'ı, durum
+        // sorgulayanlar gönderilmişleri bu adlarla okur.
+        HAZIR = Olustu,
+        Beklemede = Bekliyor,
+        Gecersiz = Red,
+        GONDERILDI = Bekliyor,
+        Gonderilecek = Bekliyor,
+        SIRKET_BEKLİYOR = Kabul,
         GonderiHata = 15,
         Iletildi = 16,
         AL = 17,

@@ -5,3 +5,9 @@ AS
 SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklama, borc, alacak, dovizno, dkur, dborc, dalacak
 FROM tb_cari_fisdetay
 WHERE coalesce(iptal, 0) = 0
+UNION ALL
+-- Faturalar (tb_stok_fis, 541-563): cariye işlenen (cari_kayit = 1) iptal edilmemiş fatura; borç/alacak FaturaFisDs.FisKayit yazar.
+SELECT subeno, tipi, fisno, 0, carino, tarih, vade_tarih, belge_no, aciklama, borc, alacak, dovizno, dkur,
+	CASE WHEN coalesce(borc, 0) <> 0 THEN dnet_toplam ELSE 0 END, CASE WHEN coalesce(alacak, 0) <> 0 THEN dnet_toplam ELSE 0 END
+FROM tb_stok_fis
+WHERE tipi BETWEEN 541 AND 563 AND coalesce(iptal, 0) = 0 AND cari_kayit = 1

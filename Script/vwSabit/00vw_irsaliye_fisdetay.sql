@@ -1,6 +1,7 @@
 -- İrsaliye satırları: stok fişi satırlarındaki irsaliye türleri (501-510). Bağlantı (bag_tipi, bag_fisno)
 -- irsaliyenin başlığından gelir: faturaya ya da stok fişine bağlanan irsaliyenin satırları da bağlı sayılır.
--- IrsaliyeTb.GetListeDs ve irsaliyeden satır aktarımı (friIrsaliyeSec*) okur.
+-- Satırın stok kartı, birimi ve fiyat kodu; ilk_fiyat kayıtlı birim fiyattır. IrsaliyeDetayTb.Getir (irsaliye ve servis
+-- fişi ekranları), IrsaliyeTb.GetListeDs ve irsaliyeden satır aktarımı (friIrsaliyeSec*) okur.
 CREATE VIEW [dbo].[vw_irsaliye_fisdetay]
 AS
 SELECT f.bag_tipi, f.bag_fisno,
@@ -18,9 +19,14 @@ SELECT f.bag_tipi, f.bag_fisno,
 	d.vade_gun, d.fisno_sip, d.kalan_sip, d.eistisna_kod, d.etevkifat_kod, d.ekab_cins, d.ekab_no, d.ekab_adet,
 	d.eteslim_kod, d.eteslim_ulke, d.eteslim_il, d.eteslim_ilce, d.egonderim, d.egtip_no, d.skt_tarih,
 	d.fyt_kayit, d.sfiyatno, d.sfiyat,
-	c.cari_kodu, c.cari_unvani, dp.depo_kodu, dp.depo_adi, dv.doviz_kodu, dv.doviz_adi
+	c.cari_kodu, c.cari_unvani, dp.depo_kodu, dp.depo_adi, dv.doviz_kodu, dv.doviz_adi,
+	s.stok_kodu, s.stok_adi, s.stok_tanim, s.grup_koduS, s.ozel_koduS, s.min_stok, s.max_stok,
+	b.birim_kodu, b.birim_adi, fy.fiyat_kodu, fy.fiyat_adi, (d.bfiyat) AS ilk_fiyat
 FROM tb_stok_fisdetay d
 INNER JOIN tb_stok_fis f ON f.subeno = d.subeno AND f.tipi = d.tipi AND f.fisno = d.fisno
+LEFT JOIN tb_stok s ON s.stokno = d.stokno
+LEFT JOIN tb_birim b ON b.birimno = d.birimno
+LEFT JOIN tb_fiyat fy ON fy.fiyatno = d.fiyatno
 LEFT JOIN tb_cari c ON c.carino = d.carino
 LEFT JOIN tb_depo dp ON dp.depono = d.depono
 LEFT JOIN sistem..tb_doviz dv ON dv.dovizno = d.dovizno

@@ -1485,7 +1485,7 @@ namespace Melnolin
                 foreach (DataRow rw in ef.Rows)
                 {
                     SyteTra.ws_irsaliye.AcceptOrRejectDespatchResponseResult se;
-                    if (edurum == GibEDurum.Tamam) se = wf.AcceptDespatch(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "", "");
+                    if (edurum == GibEDurum.Kabul) se = wf.AcceptDespatch(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "", "");
                     else se = wf.RejectDespatch(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "", "");
 
                     if (se.ServiceResult == SyteTra.ws_irsaliye.Result.Error) { Fonksiyon.fn.LogYaz("(E.Durum):" + DateTime.Now.ToString() + "; belge: " + rw["fatura_no"] + "; err: " + se.ErrorCode.ToString() + "; desc: " + se.ServiceResultDescription, "_kayit"); continue; }
@@ -1523,8 +1523,9 @@ namespace Melnolin
                     r.GibKod = (short)sf.StatusCode;
                     r.GibBilgi = sf.StatusDescription;
 
-                    if ((edurum == GibEDurum.Tamam && sf.StatusCode == 9987) || (edurum == GibEDurum.Red && sf.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
+                    if ((edurum == GibEDurum.Kabul && sf.StatusCode == 9987) || (edurum == GibEDurum.Red && sf.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
                     else if (sf.Profileid == "TEMELFATURA") { r.EDurum = 7; } // temelfatura tamamlandı
+                    ef.Guncelle();
 
                     Fonksiyon.fn.LogYaz("(E.Incele):" + DateTime.Now.ToString() + "; belge: " + r["fatura_no"] + "; islem: " + sf.StatusCode.ToString() + "; desc: " + sf.StatusDescription, "_kayit");
                 }
@@ -1550,7 +1551,7 @@ namespace Melnolin
                     SendApplicationResponse sar = new SendApplicationResponse();
                     sar.AppType = 1; sar.AppTypeSpecified = true;
                     // Any state other than TAMAMLANDI is sent as RED.
-                    sar.ResponseCode = edurum == GibEDurum.Tamam ? "KABUL" : "RED";
+                    sar.ResponseCode = edurum == GibEDurum.Kabul ? "KABUL" : "RED";
 
                     foreach (DataRow rw in ef.Rows)
                     {
@@ -1575,7 +1576,7 @@ namespace Melnolin
                     foreach (DataRow rw in ef.Rows)
                     {
                         SyteTra.ws_fatura.ResponseResult se;
-                        if (edurum == GibEDurum.Tamam) se = wf.AcceptInvoice(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]));
+                        if (edurum == GibEDurum.Kabul) se = wf.AcceptInvoice(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]));
                         else se = wf.RejectInvoice(ticket, Fonksiyon.fn.StrX(rw["uuid_no"]), "Fatura İptali");
 
                         // Only an explicit Successful result counts. Anything else is logged and
@@ -1612,7 +1613,7 @@ namespace Melnolin
                     r.GibKod = (short)se.StatusCode;
                     r.GibBilgi = se.StatusDescription;
 
-                    if ((edurum == GibEDurum.Tamam && se.StatusCode == 9987) || (edurum == GibEDurum.Red && se.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
+                    if ((edurum == GibEDurum.Kabul && se.StatusCode == 9987) || (edurum == GibEDurum.Red && se.StatusCode == 9988)) { r.EDurum = 7; } // Faturası ile birlikte gidenlere geçiyor
                     else if (se.Profileid == "TEMELFATURA") { r.EDurum = 7; } // temelfatura tamamlandı
                     ef.Guncelle();
 

@@ -291,6 +291,8 @@ namespace Melnolin
             this.f.ShowDialog();
         }
 
+        protected override Yazici GetirTip => Yazici.Rapor;
+
         public override void Bw_DoWork(object sender, DoWorkEventArgs e)
         {
             base.Bw_DoWork(sender, e);

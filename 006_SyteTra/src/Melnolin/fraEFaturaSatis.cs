@@ -181,6 +181,8 @@ namespace Melnolin {
 			f.ShowDialog();
 		}
 
+		protected override Yazici GetirTip => Yazici.Ekran;
+
 		public override void Bw_DoWork(object sender, DoWorkEventArgs e) {
 			base.Bw_DoWork(sender, e);
 			// Filter conditions are built only for screen output. Each button handler sets

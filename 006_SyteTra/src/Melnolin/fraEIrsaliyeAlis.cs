@@ -252,6 +252,8 @@ namespace Melnolin
             f.ShowDialog();
         }
 
+        protected override Yazici GetirTip => Yazici.ONIZLEME;
+
         public override void Bw_DoWork(object sender, DoWorkEventArgs e)
         {
             base.Bw_DoWork(sender, e);

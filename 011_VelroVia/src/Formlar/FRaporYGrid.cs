@@ -150,10 +150,13 @@ namespace Melnolin
             }
         }
 
+        /// <summary>Ekranın listeyi doldurduğu iş (Bw_DoWork'ün ızgara için beklediği Yazici değeri).</summary>
+        protected virtual Yazici GetirTip => Yazici.Yok;
+
         /// <summary>Ölçütlere uyan kayıtları Liste sekmesindeki ızgaraya getirir.</summary>
         public virtual void btnGetir_Click(object sender, EventArgs e)
         {
-            Calistir(Yazici.Yok);
+            Calistir(GetirTip);
         }
 
         private void Calistir(Yazici tip)
@@ -179,13 +182,15 @@ namespace Melnolin
                 new frmMBox(F.Tamam, B.Yanlis, M.GecersizYazdir, "@1", Text, "@2", e.Error.Message).ShowDialog();
                 return;
             }
-            if (rpr.RYazdirTip != Yazici.Yok)
+            if (rpr.RYazdirTip != GetirTip)
             {
                 rpr.DataGoster(true);
                 return;
             }
             DataTable dt = rpr.DsRapor == null ? null : rpr.DsRapor.Tables["fis"];
             if (dt == null) return;
+            // Ekranlar kök tabloyu bağlı tablonun adıyla ("fis") tanır; alt satırları "detaylar" ilişkisindedir.
+            grdGrid.RootTable.Key = dt.TableName;
             grdGrid.DataSource = dt;
             lblIslem.Text = dt.Rows.Count + " kayıt listelendi.";
             tabRapor.SelectedTab = tbiListe;

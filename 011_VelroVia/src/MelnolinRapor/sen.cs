@@ -313,8 +313,9 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             fList.Add((byte)9, "TÜMÜ");
+            // Aynı değerin (HAZIR = Olustu gibi) ikinci adı listeye ikinci kez girmez.
             foreach (GibEDurum file in Enum.GetValues(typeof(GibEDurum)))
-                fList.Add((byte)file, GetSValue(file));
+                fList[(byte)file] = GetSValue(file);
             return fList;
         }
 

@@ -1,0 +1,331 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Vallavex;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>
+    /// 006 için ortak işler: entegratör stand-in'ini (stubs/entegrator) boş bir portta, taze veri klasörüyle bir kez başlatır ve
+    /// istemcilerin adreslerini (SyteTra.Properties.Settings) ona çevirir; şirketin entegratör parametrelerini yazar.
+    /// </summary>
+    internal static class EBelge
+    {
+        public const string FirmaVkn = "3333333333";
+        private static string adres;
+        public static string Veri;
+
+        public static string Baslat()
+        {
+            if (adres != null) return adres;
+            Veri = Path.Combine(Path.GetTempPath(), "entegrator-test-" + Guid.NewGuid().ToString("N"));
+            var p = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Melnolin.Tests.Veri.Kok, "stubs/entegrator/bin/Debug/net10.0/entegrator.dll")}\" --port 0 --data \"{Veri}\"")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            AppDomain.CurrentDomain.ProcessExit += (o, a) => { try { p.Kill(); } catch { } };
+            adres = "http://127.0.0.1:" + p.StandardOutput.ReadLine().Split(' ')[1];
+            var s = SyteTra.Properties.Settings.Default;
+            s["E_Fatura_ws_fatura_IntegrationService"] = adres + "/EFatura/IntegrationService.asmx";
+            s["E_Fatura_test_fatura_IntegrationService"] = adres + "/EFaturaTest/IntegrationService.asmx";
+            s["E_Fatura_ws_irsaliye_IntegrationService"] = adres + "/EIrsaliye/IntegrationService.asmx";
+            s["E_Fatura_ws_mustahsil_IntegrationService"] = adres + "/EMustahsil/IntegrationService.asmx";
+            return adres;
+        }
+
+        /// <summary>Şirket entegratör kullanıcısıdır (parametre ekranının yazdığı alanlar); P yeniden okunur.</summary>
+        public static void Firma(Sirket s)
+        {
+            Baslat();
+            s.UpdateCmd("UPDATE tb_parametre SET ws_firma_kodu = @v, ws_kullanici = N'entegre', ws_sifre = N'1234', efrm_vergi_no = @v, efrm_unvani = N'Vallavex Yazılım', " +
+                "efrm_vergi_daire = N'Meram', efrm_il = N'Konya', efrm_ilce = N'Meram', efrm_adres = N'Yeni Mah. 1'", "@v", FirmaVkn);
+            new P(s).Getir(P.VallavexKullanici);
+        }
+
+        /// <summary>Rapor ekranının Getir'i (arka planda) biter, liste ızgaraya gelir.</summary>
+        public static void Getir(FRaporYGrid f)
+        {
+            var lbl = GenelAEkran.Alan<Control>(f, "lblIslem");
+            List<string> acilan = Bas(f, () => f.btnGetir_Click(null, EventArgs.Empty));
+            Assert.True(lbl.Text.EndsWith("kayıt listelendi."), lbl.Text + " " + string.Join(" / ", acilan));
+        }
+
+        /// <summary>Ekranın bir düğmesi: sorulara Evet denir, açılan pencereler toplanır; arka plandaki liste yenilemesi beklenir.</summary>
+        public static List<string> Bas(FRaporYGrid f, Action is_)
+        {
+            return GenelBEkran.Pencereler(() =>
+            {
+                is_();
+                for (int i = 0; i < 400 && !GenelAEkran.Alan<Control>(f, "panelEx1").Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                Application.DoEvents();
+            }, GenelFEkran.Evet);
+        }
+
+        /// <summary>Başka bir mükellef (kendi kurum koduyla oturum açar) şirkete UBL e-fatura gönderir; UUID döner.</summary>
+        public static string Gelen(string gonderen, string unvan, string no, string senaryo, decimal tutar)
+        {
+            Baslat();
+            string uuid = Guid.NewGuid().ToString().ToUpperInvariant();
+            string ubl = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Invoice xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\" " +
+                "xmlns:cac=\"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2\" xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\">" +
+                $"<cbc:ProfileID>{senaryo}</cbc:ProfileID><cbc:ID>{no}</cbc:ID><cbc:UUID>{uuid}</cbc:UUID><cbc:IssueDate>{DateTime.Today:yyyy-MM-dd}</cbc:IssueDate>" +
+                "<cbc:InvoiceTypeCode>SATIS</cbc:InvoiceTypeCode><cbc:DocumentCurrencyCode>TRY</cbc:DocumentCurrencyCode>" +
+                $"<cac:AccountingSupplierParty><cac:Party><cac:PartyIdentification><cbc:ID schemeID=\"VKN\">{gonderen}</cbc:ID></cac:PartyIdentification><cac:PartyName><cbc:Name>{unvan}</cbc:Name></cac:PartyName></cac:Party></cac:AccountingSupplierParty>" +
+                $"<cac:AccountingCustomerParty><cac:Party><cac:PartyIdentification><cbc:ID schemeID=\"VKN\">{FirmaVkn}</cbc:ID></cac:PartyIdentification><cac:PartyName><cbc:Name>Vallavex Yazılım</cbc:Name></cac:PartyName></cac:Party></cac:AccountingCustomerParty>" +
+                $"<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=\"TRY\">{tutar.ToString(System.Globalization.CultureInfo.InvariantCulture)}</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>";
+            using (var ws = new SyteTra.ws_fatura.IntegrationService())
+            {
+                string bilet = ws.GetFormsAuthenticationTicket(gonderen, "satici", "1");
+                var se = ws.SendXmlInvoice(bilet, Encoding.UTF8.GetBytes(ubl), gonderen, "", "urn:mail:defaultpk@vallavex.com");
+                Assert.Equal(SyteTra.ws_fatura.Result.Successful, se.ServiceResult);
+            }
+            return uuid;
+        }
+
+        /// <summary>Başka bir mükellef şirkete UBL e-irsaliye gönderir; UUID döner.</summary>
+        public static string GelenIrsaliye(string gonderen, string unvan, string no)
+        {
+            Baslat();
+            string uuid = Guid.NewGuid().ToString().ToUpperInvariant();
+            string ubl = "<?xml version=\"1.0\" encoding=\"utf-8\"?><DespatchAdvice xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2\" " +
+                "xmlns:cac=\"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2\" xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\">" +
+                $"<cbc:ProfileID>TEMELIRSALIYE</cbc:ProfileID><cbc:ID>{no}</cbc:ID><cbc:UUID>{uuid}</cbc:UUID><cbc:IssueDate>{DateTime.Today:yyyy-MM-dd}</cbc:IssueDate>" +
+                "<cbc:DespatchAdviceTypeCode>SEVK</cbc:DespatchAdviceTypeCode>" +
+                $"<cac:DespatchSupplierParty><cac:Party><cac:PartyIdentification><cbc:ID schemeID=\"VKN\">{gonderen}</cbc:ID></cac:PartyIdentification><cac:PartyName><cbc:Name>{unvan}</cbc:Name></cac:PartyName></cac:Party></cac:DespatchSupplierParty>" +
+                $"<cac:DeliveryCustomerParty><cac:Party><cac:PartyIdentification><cbc:ID schemeID=\"VKN\">{FirmaVkn}</cbc:ID></cac:PartyIdentification></cac:Party></cac:DeliveryCustomerParty></DespatchAdvice>";
+            using (var ws = new SyteTra.ws_irsaliye.IntegrationService())
+            {
+                var se = ws.SendDespatchData(ws.GetFormsAuthenticationTicket(gonderen, "satici", "1"), SyteTra.ws_irsaliye.FileType.Xml, Encoding.UTF8.GetBytes(ubl), gonderen, "", "urn:mail:irsaliyepk@vallavex.com");
+                Assert.Equal(SyteTra.ws_irsaliye.Result.Successful, se.ServiceResult);
+            }
+            return uuid;
+        }
+
+        /// <summary>Gönderen mükellefin gördüğü durum kodu.</summary>
+        public static int GonderenDurum(string gonderen, string uuid)
+        {
+            using (var ws = new SyteTra.ws_fatura.IntegrationService())
+                return ws.CheckInvoiceState(ws.GetFormsAuthenticationTicket(gonderen, "satici", "1"), uuid).StatusCode;
+        }
+
+        /// <summary>Stand-in'in mükellef listesine bir satır (vkn;posta kutusu;unvan;tür).</summary>
+        public static void Mukellef(string vkn, string posta, string unvan, string tur = "FATURA")
+        {
+            Baslat();
+            File.AppendAllText(Path.Combine(Veri, "mukellefler.txt"), $"{vkn};{posta};{unvan};{tur}\n");
+        }
+    }
+
+    /// <summary>E1: e-fatura carisine kesilen satış faturası giden e-faturalarda listelenir, gönderilir, durumu yenilenir, PDF'i alınır.</summary>
+    [Collection("veri")]
+    public class EBelgeGidenTests
+    {
+        private readonly Veri veri;
+        public EBelgeGidenTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void SatisFaturasiEFaturaOlarakGonderilirDurumuYenilenir()
+        {
+            EBelge.Firma(veri.sirket);
+            FaturaEkran.Kartlar(veri.sirket, "CR-E1", "4444444444", ("STK-E1A", "Kalem", 20, 20), ("STK-E1B", "Defter", 30, 10));
+            veri.sirket.UpdateCmd("UPDATE tb_cari SET e_fatura = 1, senaryo_fat = 1 WHERE cari_kodu = @k", "@k", "CR-E1");
+            FaturaEkran.Seri(veri.sirket, 542, "EFA", 1);
+            int fisno = FaturaEkran.SatisGir(veri, "CR-E1", "EFA", ("STK-E1A", 2), ("STK-E1B", 1));
+            DataRow ef = FaturaEkran.Oku(veri.sirket, "SELECT e.* FROM tb_efatura_fis e, tb_stok_fis f WHERE f.efatura_arefno = e.arefno AND f.tipi = 542 AND f.fisno = @f", fisno).Rows[0];
+            Assert.Equal(1, ef["gel_gid"].IntX());
+            string uuid = ef["uuid_no"].StrX();
+
+            using (var f = (fraEFaturaSatis)GenelBEkran.MenudenAc(veri, 10601))
+            {
+                EBelge.Getir(f);
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdGrid");
+                GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == uuid);
+                EBelge.Bas(f, () => f.btnGib_Click(GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnGib"), EventArgs.Empty));
+                // Gönderildi; durum yenilemesi alıcıya ulaştığını (54) okudu, temel fatura tamamlandı.
+                DataRow r = FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE arefno = @f", ef["arefno"].IntX()).Rows[0];
+                Assert.Equal((byte)GibEDurum.Tamam, r["e_durum"].ByteX());
+                Assert.Equal(54, r["gib_kod"].IntX());
+                Assert.Equal("FATURA ALICIDA", r["gib_bilgi"]);
+                string gonderilen = File.ReadAllText(Path.Combine(EBelge.Veri, "belgeler", uuid + ".xml"));
+                Assert.Contains("<InvoiceID>" + ef["fatura_no"] + "</InvoiceID>", gonderilen);
+                Assert.Contains("STK-E1B", gonderilen);
+
+                // PDF: entegratörün görüntüsü dosyaya yazılır, belge "yazdırıldı" olur.
+                GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == uuid);
+                EBelge.Bas(f, () => f.btnPdf_Click(null, EventArgs.Empty));
+                byte[] pdf = File.ReadAllBytes(fn.ExePath() + "Xml/" + P.VallavexKullanici + "/" + uuid + ".pdf");
+                Assert.StartsWith("%PDF", Encoding.ASCII.GetString(pdf, 0, 8));
+                Assert.Contains(ef["fatura_no"].StrX(), Encoding.ASCII.GetString(pdf));
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT efat_yaz FROM tb_efatura_fis WHERE uuid_no = @u", "@u", uuid).IntX());
+            }
+        }
+    }
+
+    /// <summary>E3: başka mükelleften gelen ticari e-faturalar alınır, biri kabul biri ret edilir; gönderen yanıtı görür.</summary>
+    [Collection("veri")]
+    public class EBelgeGelenTests
+    {
+        private readonly Veri veri;
+        public EBelgeGelenTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void GelenEFaturalarAlinirKabulVeRetEdilir()
+        {
+            EBelge.Firma(veri.sirket);
+            string kabul = EBelge.Gelen("5555555555", "Tedarik A.Ş.", "TDR2026000000011", "TICARIFATURA", 1180m);
+            string ret = EBelge.Gelen("5555555555", "Tedarik A.Ş.", "TDR2026000000012", "TICARIFATURA", 236.5m);
+            using (var f = (fraEFaturaAlis)GenelBEkran.MenudenAc(veri, 10604))
+            {
+                EBelge.Bas(f, () => f.btnGib_Click(null, EventArgs.Empty));
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdGrid");
+                DataRow Satir(string u) => FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE gel_gid = 0 AND fisno = @f AND uuid_no = '" + u + "'", 0).Rows.Cast<DataRow>().SingleOrDefault()
+                    ?? FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE uuid_no = '" + u + "' AND gel_gid = @f", 0).Rows[0];
+                Assert.Equal("TDR2026000000011", Satir(kabul)["fatura_no"]);
+                Assert.Equal(236.5, Satir(ret)["e_toplam"].DblX(), 2);
+                Assert.Equal("Tedarik A.Ş.", Satir(ret)["fatura_unvan"]);
+                Assert.Equal(25, Satir(kabul)["gib_kod"].IntX());
+
+                GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == kabul);
+                EBelge.Bas(f, () => f.btnKabul_Click(null, EventArgs.Empty));
+                GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == ret);
+                EBelge.Bas(f, () => f.btnRed_Click(null, EventArgs.Empty));
+                Assert.Equal(9987, Satir(kabul)["gib_kod"].IntX());
+                Assert.Equal(9988, Satir(ret)["gib_kod"].IntX());
+                Assert.Equal((byte)GibEDurum.Tamam, Satir(kabul)["e_durum"].ByteX());
+            }
+            Assert.Equal(9987, EBelge.GonderenDurum("5555555555", kabul));
+            Assert.Equal(9988, EBelge.GonderenDurum("5555555555", ret));
+        }
+    }
+
+    /// <summary>E2: e-arşiv faturaları gönderilir, biri iptal edilir, diğeri ertesi günkü raporla "raporlandı" olur.</summary>
+    [Collection("veri")]
+    public class EBelgeArsivTests
+    {
+        private readonly Veri veri;
+        public EBelgeArsivTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void EArsivFaturalariGonderilirIptalVeRaporEdilir()
+        {
+            EBelge.Firma(veri.sirket);
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            try
+            {
+                FaturaEkran.Kartlar(veri.sirket, "CR-E2", "6666666666", ("STK-E2", "Silgi", 12, 20));
+                FaturaEkran.Seri(veri.sirket, 542, "EAR", 0);
+                int fa = FaturaEkran.SatisGir(veri, "CR-E2", "EAR", ("STK-E2", 3));
+                int fb = FaturaEkran.SatisGir(veri, "CR-E2", "EAR", ("STK-E2", 1));
+                string Uuid(int fisno) => veri.sirket.GetirCmd("SELECT e.uuid_no FROM tb_efatura_fis e, tb_stok_fis f WHERE f.efatura_arefno = e.arefno AND f.tipi = 542 AND f.fisno = @f", "@f", fisno).StrX();
+                DataRow Durum(string u) => FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE gel_gid = 2 AND arefno > @f AND uuid_no = '" + u + "'", 0).Rows[0];
+                string ua = Uuid(fa), ub = Uuid(fb);
+                using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
+                {
+                    EBelge.Getir(f);
+                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdGrid");
+                    var gib = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnGib");
+                    foreach (string u in new[] { ua, ub })
+                    {
+                        GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == u);
+                        EBelge.Bas(f, () => f.btnGib_Click(gib, EventArgs.Empty));
+                        // Aynı gün: entegratöre ulaştı, GİB raporu bekleniyor.
+                        Assert.Equal((byte)GibEDurum.Bekliyor, Durum(u)["e_durum"].ByteX());
+                        Assert.Equal(60, Durum(u)["gib_kod"].IntX());
+                    }
+                    Assert.Contains("<InvoiceID>", File.ReadAllText(Path.Combine(EBelge.Veri, "belgeler", ua + ".xml")));
+
+                    GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == ub);
+                    EBelge.Bas(f, () => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnIptal").PerformClick());
+                    Assert.Equal((byte)GibEDurum.Iptal, Durum(ub)["e_durum"].ByteX());
+                    Assert.Contains("\"Iptal\":true", File.ReadAllText(Path.Combine(EBelge.Veri, "belgeler", ub + ".json")));
+
+                    // Ertesi gün: entegratörün günlük raporu ilk faturayı GİB'e bildirmiştir.
+                    string js = Path.Combine(EBelge.Veri, "belgeler", ua + ".json");
+                    File.WriteAllText(js, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(js), "\"Gonderim\":\"[^\"]*\"", "\"Gonderim\":\"" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-ddTHH:mm:ss") + "\""));
+                    EBelge.Bas(f, () => f.btnYenile_Click(null, EventArgs.Empty));
+                    Assert.Equal((byte)GibEDurum.Tamam, Durum(ua)["e_durum"].ByteX());
+                    Assert.Equal("RAPORLANDI", Durum(ua)["gib_bilgi"]);
+                }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
+        }
+    }
+
+    /// <summary>E5: mükellef sorgusu (CheckCustomerTaxId) faturanın kargo VKN düğmesinden; liste entegratörün veri klasöründedir.</summary>
+    [Collection("veri")]
+    public class EBelgeMukellefTests
+    {
+        private readonly Veri veri;
+        public EBelgeMukellefTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void KayitliVknUnvaniGelirKayitsizGelmez()
+        {
+            EBelge.Firma(veri.sirket);
+            EBelge.Mukellef("7777777777", "urn:mail:defaultpk@kargo.com", "Hızlı Kargo A.Ş.");
+            EBelge.Mukellef("7777777778", "urn:mail:defaultpk@nakliye.com", "Nakliye Ltd.");
+            using (var f = FaturaEkran.Ac(veri, 542))
+            {
+                var vkn = FaturaEkran.T(f, "txtKargoVkn");
+                var adi = GenelAEkran.Alan<DevComponents.DotNetBar.LabelX>(f, "lblKargoAdi");
+                foreach (var (no, unvan) in new[] { ("7777777777", "Hızlı Kargo A.Ş."), ("7777777778", "Nakliye Ltd."), ("7777777779", "") })
+                {
+                    vkn.Text = no;
+                    vkn.PerformButtonCustomClick();
+                    Assert.Equal(unvan, adi.Text);
+                }
+            }
+            // Aynı liste şirketin kendi (Melnolin) hesabıyla da sorulur: e-irsaliye kullanıcısı değil.
+            string posta = "";
+            Assert.False(new EFaturaIslem(veri.sirket).GibEIrsInceleMelnolin(0, "7777777777", "", ref posta));
+            EBelge.Mukellef("7777777777", "urn:mail:irsaliyepk@kargo.com", "Hızlı Kargo A.Ş.", "IRSALIYE");
+            Assert.True(new EFaturaIslem(veri.sirket).GibEIrsInceleMelnolin(0, "7777777777", "", ref posta));
+        }
+    }
+
+    /// <summary>E4: başka mükelleften gelen e-irsaliyeler alınır, biri kabul edilir, PDF'i gösterilir.</summary>
+    [Collection("veri")]
+    public class EBelgeIrsaliyeTests
+    {
+        private readonly Veri veri;
+        public EBelgeIrsaliyeTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void GelenEIrsaliyelerAlinirKabulEdilir()
+        {
+            EBelge.Firma(veri.sirket);
+            string kabul = EBelge.GelenIrsaliye("8888888888", "Depo Lojistik", "DLJ2026000000101");
+            string bekle = EBelge.GelenIrsaliye("8888888888", "Depo Lojistik", "DLJ2026000000102");
+            DataRow Satir(string u) => FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE gel_gid = 3 AND arefno > @f AND uuid_no = '" + u + "'", 0).Rows[0];
+            using (var f = (fraEIrsaliyeAlis)GenelBEkran.MenudenAc(veri, 10605))
+            {
+                EBelge.Bas(f, () => f.btnGib_Click(null, EventArgs.Empty));
+                Assert.Equal("DLJ2026000000101", Satir(kabul)["fatura_no"]);
+                Assert.Equal("Depo Lojistik", Satir(bekle)["fatura_unvan"]);
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdGrid");
+                GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == kabul);
+                EBelge.Bas(f, () => f.btnKabul_Click(null, EventArgs.Empty));
+                Assert.Equal(9987, Satir(kabul)["gib_kod"].IntX());
+                Assert.Equal((byte)GibEDurum.Tamam, Satir(kabul)["e_durum"].ByteX());
+                Assert.Equal((byte)GibEDurum.Yeni, Satir(bekle)["e_durum"].ByteX());
+
+                GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == bekle);
+                EBelge.Bas(f, () => f.btnPdf_Click(null, EventArgs.Empty));
+                byte[] pdf = File.ReadAllBytes(fn.ExePath() + "Xml/" + P.VallavexKullanici + "/" + bekle + ".pdf");
+                Assert.Contains("E-IRSALIYE DLJ2026000000102", Encoding.ASCII.GetString(pdf));
+            }
+        }
+    }
+}
