@@ -40,6 +40,10 @@ namespace Vallavex
                 }
                 File.WriteAllBytes(fn.ExePath() + "_vallavex.ldf", new byte[0]);
             }
+            // Firma kartından açılan firmada olduğu gibi kullanıcıların belge (Xml) klasörleri kurulur.
+            Sirket s = new Sirket();
+            s.Baglan();
+            s.DizinKontrol();
         }
 
         private static void VeriOlustur(SqlConnection cnn, string veri)
