@@ -194,7 +194,7 @@ namespace Melnolin.Tests
         }
 
         [Fact]
-        public void KimlikAranirKodDegisirEtiketVeListeOnizlenirGibSorgusuYerelAdreseGider()
+        public void KimlikAranirKodDegisirEtiketVeListeOnizlenirGibSorgusuMukellefiIsaretler()
         {
             using (var k = new frmKimlikKayit(veri.sirket, "10000000350"))
             {
@@ -242,13 +242,17 @@ namespace Melnolin.Tests
                 Assert.Contains("CR-C1K2 Kimlikli Cemil Ay: " + DateTime.Today.Month + " Borç: 250", liste);
                 Assert.Contains("Cari Ekstresi", liste);
 
-                // GİB mükellef sorgusu entegratör istemcisiyle bu makinedeki adrese gider; servis yokken bağlantı hatası
-                // düğmeden çıkar (kodun bunun için kendi iletisi yok), kart e-fatura olarak işaretlenmez.
-                Assert.Contains(new Uri(new SyteTra.ws_fatura.IntegrationService().Url).Host, new[] { "localhost", "127.0.0.1" });
+                // GİB mükellef sorgusu entegratör istemcisiyle bu makinedeki entegratör yerine geçenine gider:
+                // listede olmayan vergi no kartı e-fatura yapmaz, listedeki kaydeder ve işaretler.
+                EBelge.Firma(veri.sirket);
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtVergiNo"), "1234567891");
+                GenelAEkran.Cagir(f, "btnGib_Click");
+                Assert.Equal(0, veri.sirket.GetirCmd("SELECT coalesce(e_fatura, 0) FROM tb_cari WHERE cari_kodu = 'CR-C1K2'").IntX());
+                EBelge.Mukellef("1234567890", "urn:mail:cemil@ornek", "Kimlikli Cemil");
                 GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtVergiNo"), "1234567890");
-                Assert.ThrowsAny<System.Net.WebException>(() => GenelAEkran.Cagir(f, "btnGib_Click"));
+                GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnGib_Click"));
             }
-            Assert.Equal(0, veri.sirket.GetirCmd("SELECT coalesce(e_fatura, 0) FROM tb_cari WHERE cari_kodu = 'CR-C1K2'").IntX());
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT coalesce(e_fatura, 0) FROM tb_cari WHERE cari_kodu = 'CR-C1K2'").IntX());
         }
     }
 

@@ -30,7 +30,7 @@ namespace Melnolin.Tests
             Veri = Path.Combine(Path.GetTempPath(), "entegrator-test-" + Guid.NewGuid().ToString("N"));
             var p = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Melnolin.Tests.Veri.Kok, "stubs/entegrator/bin/Debug/net10.0/entegrator.dll")}\" --port 0 --data \"{Veri}\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
-            AppDomain.CurrentDomain.ProcessExit += (o, a) => { try { p.Kill(); } catch { } };
+            Melnolin.Tests.Veri.Kapanis += () => { try { p.Kill(); } catch { } };
             adres = "http://127.0.0.1:" + p.StandardOutput.ReadLine().Split(' ')[1];
             var s = SyteTra.Properties.Settings.Default;
             s["E_Fatura_ws_fatura_IntegrationService"] = adres + "/EFatura/IntegrationService.asmx";
