@@ -219,6 +219,12 @@ namespace VelroVia
         [C("raporla")]
         public byte Raporla { get; set; }
 
+        [C("rapor_ek1")]
+        public string RaporEk1 { get; set; }
+
+        [C("rapor_ek2")]
+        public string RaporEk2 { get; set; }
+
         [C("eksi_stokD")]
         public byte EksiStokD { get; set; }
 

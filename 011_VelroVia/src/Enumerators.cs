@@ -92,7 +92,7 @@ namespace VelroVia
         Export = 33,
         FormBoyutlu = 34,
         GoruntuleTamSayfa = 35,
-        Grid = 36,
+        Grid = Yok,
         local_YORUM = 37,
         Pano = 38,
         PDFYazdir = 39,

@@ -1720,9 +1720,10 @@ namespace Melnolin
                 dr["seri_detay"] = fn.StrX(StkRw["stok_tanim"]).PadRight(20).Substring(0, 20).Trim();
                 dr["grup_koduS"] = StkRw["grup_koduS"];
                 dr["grup_adiS"] = StkRw["grup_adiS"];
-                // Transfer lines start as entries. gc_tip is left unset for other types.
+                // Transfer lines are the issuing half (the save adds the receiving half in the
+                // target depot). gc_tip is left unset for other types.
                 if (fds.fKey.tipi == Tipi.Transfer)
-                    dr["gc_tip"] = fn.ByteX(GC.Giris);
+                    dr["gc_tip"] = fn.ByteX(GC.Cikis);
                 dr["mik_en"] = 1;
                 dr["mik_by"] = 1;
                 dr["mik_ad"] = 1;

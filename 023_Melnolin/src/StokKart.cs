@@ -159,7 +159,7 @@ namespace Melnolin
                 try
                 {
                     HttpClient client = await kartDs.sirket.ClientBaglan();
-                    string result = await client.GetStringAsync("https://stokservis.example/wapi/Aktarim/GetStokOku?barkodu=" + barkodu);
+                    string result = await client.GetStringAsync(P.AktarimIp + "/elmefen/Aktarim/GetStokOku?barkodu=" + barkodu);
                     VallavexResult jresult = JsonConvert.DeserializeObject<VallavexResult>(result);
                     // A false result means the server had no usable data; the card is left as it
                     // was and no message is shown.
@@ -223,7 +223,7 @@ namespace Melnolin
                     xds.Tables.Add(kartDs.StokDat.Copy());
                     xds.Tables.Add(kartDs.StokFiyatDat.Copy());
                     string json = JsonConvert.SerializeObject(xds);
-                    HttpResponseMessage resp = await client.PostAsync("https://stokservis.example/wapi/Aktarim/SetStokYaz", new StringContent(json, Encoding.UTF8, "application/json"));
+                    HttpResponseMessage resp = await client.PostAsync(P.AktarimIp + "/elmefen/Aktarim/SetStokYaz", new StringContent(json, Encoding.UTF8, "application/json"));
                     // Any status other than OK is shown by its name and the body is not read.
                     if (resp.StatusCode == HttpStatusCode.OK)
                     {

@@ -171,14 +171,14 @@ namespace Melnolin
 				bool ibarkod = e.Column.Key == "barkodu";
 				string alinan = kodalan;
 				RwKayit rwKayit = this.fis.StokKontrol(kodalan, ibarkod, ref alinan, ref miktar);
-				if (rwKayit == RwKayit.Okundu || rwKayit == RwKayit.EklendiAdet)
+				if (rwKayit == RwKayit.Yeni || rwKayit == RwKayit.Degisti)
 				{
 					rwKayit = this.fis.SatirEkle(kodalan, ibarkod, alinan, miktar, this.chcSTopla.Checked);
-					if (rwKayit == RwKayit.Okundu)
+					if (rwKayit == RwKayit.Yeni)
 					{
 						this.grdStok.Refetch();
 					}
-					if (rwKayit == RwKayit.EklendiAdet)
+					if (rwKayit == RwKayit.Degisti)
 					{
 						// When the line was merged as added quantity, the typed value is cleared
 						// and the edit cancelled below, so no duplicate line remains.
@@ -195,7 +195,7 @@ namespace Melnolin
 						this.grdStok.Col = e.Column.Index;
 					}
 				}
-				if (rwKayit == RwKayit.KaydiYok)
+				if (rwKayit == RwKayit.Yok)
 				{
 					if (ibarkod && ((Form)new frmMBox(F.AnaEkran, B.Onay, M.OtomatikStokBarkod, new object[]
 					{
@@ -220,7 +220,7 @@ namespace Melnolin
 				}
 				// Cancels the cell edit when no record was found or the quantity went onto an
 				// existing line.
-				e.Cancel = (rwKayit == RwKayit.KaydiYok || rwKayit == RwKayit.EklendiAdet);
+				e.Cancel = (rwKayit == RwKayit.Yok || rwKayit == RwKayit.Degisti);
 				this.grdStok.CancelCurrentEdit();
 				this.grdStok_SelectionChanged(sender, e);
 				this.grdStok_RecordUpdated(sender, e);

@@ -113,14 +113,14 @@ namespace Melnolin
                 // StokKontrol can rewrite the code (stokKodu2) and return a quantity multiplier
                 // (carpan) for barcodes; both are passed on to SatirEkle.
                 RwKayit durum = fis.StokKontrol(stokKodu, barkod, ref stokKodu2, ref carpan);
-                if (durum == 0 || durum == RwKayit.BulunamadiUyar)
+                if (durum == 0 || durum == RwKayit.Degisti)
                 {
                     // Adding may merge into an existing line when the sum option is checked; the
                     // grid is refetched only on success (0).
                     durum = fis.SatirEkle(stokKodu, barkod, stokKodu2, carpan, chcSTopla.Checked);
                     if (durum == 0)
                         grdStok.Refetch();
-                    if (durum == RwKayit.BulunamadiUyar)
+                    if (durum == RwKayit.Degisti)
                         e.Value = "";
                     else if (barkod && fn.Tartili(stokKodu))
                         e.Value = stokKodu2;
@@ -130,7 +130,7 @@ namespace Melnolin
 
                 // BosYakala means the code is unknown; the user may open item definition. Barcode
                 // uses a Yes/None prompt, item code a Yes/No prompt.
-                if (durum == RwKayit.BosYakala)
+                if (durum == RwKayit.Yok)
                 {
                     if (barkod && new frmMBox(F.Kapatmadan, B.EvetYok, M.Soru, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes)
                         GStokTanit();
@@ -140,7 +140,7 @@ namespace Melnolin
 
                 // The typed value is rejected when the item was not found; the row itself was
                 // already written by SatirEkle.
-                e.Cancel = durum == RwKayit.BosYakala || durum == RwKayit.BulunamadiUyar;
+                e.Cancel = durum == RwKayit.Yok || durum == RwKayit.Degisti;
 
                 // The grid edit is always dropped because SatirEkle has filled the row; the footer
                 // is then refreshed directly.

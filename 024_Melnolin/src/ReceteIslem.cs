@@ -383,7 +383,6 @@ namespace Melnolin
             bsRw["mik_en"] = 1d;
             bsRw["mik_by"] = 1d;
             bsRw["mik_ad"] = 1d;
-            bsRw["miktar"] = miktar;
             bsRw["agirlik"] = StkRw["agirlik"];
             bsRw["oncelik"] = 1;
             DataRowView bsDvz = (DataRowView)Bs.Current;
@@ -415,8 +414,8 @@ namespace Melnolin
             // TutarHesapla compute from ilk_fiyat, not from bfiyat.
             bsRw["ilk_fiyat"] = bsRw["bfiyat"];
             // This must run after the prices are set and before EndEdit. ArtirAzalt adds miktar to
-            // the value already in the row, so a new line ends up with 2 × miktar (for example 2
-            // for a single scan). An edited line gets its existing quantity plus miktar.
+            // the value already in the row: a new line starts from nothing and gets miktar, an
+            // edited line gets its existing quantity plus miktar.
             ArtirAzalt(bsRw.Row, miktar);
             bsRw.EndEdit();
             return er;

@@ -114,24 +114,24 @@ namespace Melnolin
                 double miktar = 1;
 
                 RwKayit rk = fis.StokKontrol(arama, barkodu, ref kod, ref miktar);
-                if (rk == RwKayit.Okundu || rk == RwKayit.Mevcut)
+                if (rk == RwKayit.Kayıt_Var || rk == RwKayit.Tamamlandı)
                 {
                     rk = fis.SatirEkle(arama, barkodu, kod, miktar, chcSTopla.Checked ? true : false, chcDMiktar.Checked ? true : false);
                     // An existing line was updated rather than added, so the grid is refetched to
                     // show it.
-                    if (rk == RwKayit.Mevcut)
+                    if (rk == RwKayit.Tamamlandı)
                         grdStok.Refetch();
 
                     // A fully handled scan clears the cell. A Tartili barcode leaves the resolved
                     // code in the cell instead.
-                    if (rk == RwKayit.Okundu) e.Value = "";
+                    if (rk == RwKayit.Kayıt_Var) e.Value = "";
                     else if (barkodu && arama.Tartili()) e.Value = kod;
 
                     // Keeps the cursor in the barcode column for the next scan.
                     if (barkodu) grdStok.Col = e.Column.Index;
                 }
 
-                if (rk == RwKayit.Yok)
+                if (rk == RwKayit.Bulunamadi)
                 {
                     // For an unknown code, Yes opens the stock definition prefilled with that
                     // code.
@@ -141,7 +141,7 @@ namespace Melnolin
 
                 // The typed text is dropped when the stock is unknown or the scan was fully
                 // handled. CancelCurrentEdit still runs in every case.
-                e.Cancel = rk == RwKayit.Yok || rk == RwKayit.Okundu;
+                e.Cancel = rk == RwKayit.Bulunamadi || rk == RwKayit.Kayıt_Var;
                 grdStok.CancelCurrentEdit();
                 // Refreshes the price history and footer for the row just added or changed.
                 grdStok_SelectionChanged(sender, e);

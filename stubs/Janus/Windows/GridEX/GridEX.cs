@@ -697,7 +697,10 @@ namespace Janus.Windows.GridEX
         public void CancelCurrentEdit()
         {
             if (IsCurrentCellInEditMode) CancelEdit();
-            try { Manager?.CancelCurrentEdit(); } catch { }
+            // A row the code already committed to its table (no longer new) only loses its pending
+            // edit; Mono's binding source would otherwise remove the row it last added.
+            if (Manager?.Current is DataRowView v && !v.IsNew) v.CancelEdit();
+            else try { Manager?.CancelCurrentEdit(); } catch { }
             addingRow = false;
             Invalidate();
         }

@@ -1,0 +1,562 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using Vallavex;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>
+    /// Stok işlerinin ön koşulu: birim ve alış/satış fiyat tanımları (tanım ekranlarının tablolarına) ve parametrelerin
+    /// etkin birim, fiyat, depo değerleri. Parametre satırı iş bitince eski değerlerine döner.
+    /// </summary>
+    internal sealed class StokOrtam : IDisposable
+    {
+        private static readonly System.Reflection.FieldInfo Rf = typeof(P).GetField("R", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        private readonly Dictionary<string, object> eski = new Dictionary<string, object>();
+        // Kart ekranının kullanıcı ayarlarına yazdıkları (stok seçiminin deposu, otomatik kod) da iş bitince geri konur.
+        private readonly string stokSec = XmlSql.VallavexAyar("StokSec", "Stok", "-3"), oKod = XmlSql.VallavexAyar("StokKart", "chcOKod", "true");
+        public int Birimno, Koli, Afiyat, Sfiyat, Depo1, Depo2;
+
+        public StokOrtam(Sirket s)
+        {
+            List<string> u = GenelAEkran.Uyarilar(() => Hazirla(s, out Birimno, out Koli, out Afiyat, out Sfiyat, out Depo1, out Depo2));
+            Assert.Empty(u);
+            Ayarla("aktif_birim", Birimno); Ayarla("aktif_afiyat", Afiyat); Ayarla("aktif_sfiyat", Sfiyat); Ayarla("aktif_depo", Depo1);
+        }
+
+        private static void Hazirla(Sirket s, out int Birimno, out int Koli, out int Afiyat, out int Sfiyat, out int Depo1, out int Depo2)
+        {
+            Birimno = Tanim(s, "SELECT birimno FROM tb_birim WHERE birim_kodu = @k", "X-AD", () => { var t = new BirimTb(s); t.Liste(); var r = t.NewRow(); r["birim_kodu"] = "X-AD"; r["birim_adi"] = "Adet"; t.Rows.Add(r); t.Guncelle(); });
+            Koli = Tanim(s, "SELECT birimno FROM tb_birim WHERE birim_kodu = @k", "X-KL", () => { var t = new BirimTb(s); t.Liste(); var r = t.NewRow(); r["birim_kodu"] = "X-KL"; r["birim_adi"] = "Koli"; t.Rows.Add(r); t.Guncelle(); });
+            Afiyat = Tanim(s, "SELECT fiyatno FROM tb_fiyat WHERE fiyat_kodu = @k", "X-ALIS", () => Fiyat(s, "X-ALIS", 0));
+            Sfiyat = Tanim(s, "SELECT fiyatno FROM tb_fiyat WHERE fiyat_kodu = @k", "X-SATIS", () => Fiyat(s, "X-SATIS", 1));
+            Depo1 = Tanim(s, "SELECT depono FROM tb_depo WHERE depo_kodu = @k", "X-D1", () => Depo(s, "X-D1", "Merkez Depo"));
+            Depo2 = Tanim(s, "SELECT depono FROM tb_depo WHERE depo_kodu = @k", "X-D2", () => Depo(s, "X-D2", "Şube Depo"));
+        }
+
+        private static int Tanim(Sirket s, string sql, string kodu, Action ekle)
+        {
+            if (s.GetirCmd(sql, "@k", kodu).IntX() == 0) ekle();
+            return s.GetirCmd(sql, "@k", kodu).IntX();
+        }
+
+        private static void Fiyat(Sirket s, string kodu, byte tip)
+        {
+            var t = new FiyatTb(s); t.Liste(); var r = t.NewRow(); r["fiyat_kodu"] = kodu; r["fiyat_adi"] = kodu; r["fiyat_tip"] = tip; t.Rows.Add(r); t.Guncelle();
+        }
+
+        private static void Depo(Sirket s, string kodu, string adi)
+        {
+            var d = new DepoKartDs(s, new KartKey { tablo = Tablo.DepoKart, kodu = kodu });
+            DataRow r = d.DepoDat.NewRow(); r["depo_kodu"] = kodu; r["depo_adi"] = adi; d.DepoDat.Rows.Add(r);
+            d.DepoKayit(Iptal.Hayir);
+        }
+
+        public void Ayarla(string ad, object deger)
+        {
+            DataRow r = (DataRow)Rf.GetValue(null);
+            if (!eski.ContainsKey(ad)) eski[ad] = r[ad];
+            r[ad] = deger;
+        }
+
+        public void Dispose()
+        {
+            DataRow r = (DataRow)Rf.GetValue(null);
+            foreach (var e in eski) r[e.Key] = e.Value;
+            XmlSql.VallavexAyarEkle("StokSec", "Stok", stokSec);
+            XmlSql.VallavexAyarEkle("StokKart", "chcOKod", oKod);
+        }
+    }
+
+    /// <summary>X1 stok kartı: menüden açılır, kart girilir, kaydedilir, yeniden açılıp okunur.</summary>
+    [Collection("veri")]
+    public class StokKartTests
+    {
+        private readonly Veri veri;
+        public StokKartTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>Kartın kod kutusuna kod yazılıp çıkılır: kart yüklenir ya da yeni kart başlar.</summary>
+        internal static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        internal static void KodGir(Form f, string kodu)
+        {
+            A<CheckBox>(f, "chcOKod").Checked = false;
+            TextBox t = A<TextBox>(f, "txtStokKodu");
+            t.ReadOnly = false;
+            t.Text = kodu;
+            GenelAEkran.Cagir(f, "txtStokKodu_Validating", t, new CancelEventArgs());
+        }
+
+        /// <summary>Kayıt düğmesi; kodun açtığı iletiler döner.</summary>
+        internal static List<string> Kaydet(Form f, string dugme = "btnKaydet_Click") => GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, dugme));
+
+        internal static StokKart Kart(Form f) => A<StokKart>(f, "kart");
+
+        [Fact]
+        public void StokKartiGirilirKaydedilirYenidenOkunur()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStok>(m.EkranAc(12301)))
+                {
+                    GenelAEkran.Goster(f);
+                    foreach (var (kod, ad, barkod, fiyat) in new[] { ("X1-001", "Çay 500 gr", "8690000000011", 42.5), ("X1-002", "Şeker 1 kg", "8690000000028", 31.0) })
+                    {
+                        KodGir(f, kod);
+                        GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), ad);
+                        GenelAEkran.YeniSatir(A<GridEX>(f, "grsBirim"), "birimno", o.Koli, "birim_kodu", "X-KL", "katsayi", 12.0, "katsayi2", 1.0);
+                        GenelAEkran.YeniSatir(A<GridEX>(f, "grsBarkod"), "barkodu", barkod, "birimno", o.Birimno);
+                        DataRow sf = Kart(f).kartDs.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0];
+                        sf["fiyat"] = fiyat;
+                        Assert.Empty(Kaydet(f));
+                    }
+                }
+                // Yeniden açılır, kodla okunur.
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStok>(m.EkranAc(12301)))
+                {
+                    GenelAEkran.Goster(f);
+                    KodGir(f, "X1-001");
+                    Assert.Equal("Çay 500 gr", A<TextBox>(f, "txtStokAdi").Text);
+                    StokKartDs k = Kart(f).kartDs;
+                    Assert.Equal("8690000000011", k.BarkodDat.Rows[0]["barkodu"]);
+                    Assert.Equal(42.5, k.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"].DblX());
+                    Assert.Equal(12.0, k.StokBirimDat.Select("birimno = " + o.Koli)[0]["katsayi"].DblX());
+                    // Düzeltilir.
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Çay 1000 gr");
+                    Assert.Empty(Kaydet(f));
+                    // İkinci kart barkoduyla bulunur ve silinir.
+                    KodGir(f, "8690000000028");
+                    Assert.Equal("Şeker 1 kg", A<TextBox>(f, "txtStokAdi").Text);
+                    Assert.Empty(Kaydet(f, "btnIptal_Click"));
+                }
+            }
+            Assert.Equal("Çay 1000 gr", veri.sirket.GetirCmd("SELECT stok_adi FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-001").StrX());
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-002").IntX());
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = @k", "@k", "8690000000028").IntX());
+        }
+
+        /// <summary>Hızlı stok kartı: barkod, alış ve satış fiyatı kutularından kart kaydedilir, yeniden okunur.</summary>
+        [Fact]
+        public void HizliStokKartiKaydedilirYenidenOkunur()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokHizli>(m.EkranAc(12302)))
+                {
+                    GenelAEkran.Goster(f);
+                    foreach (var (kod, ad, barkod, alis, satis) in new[] { ("X1-101", "Süt 1 lt", "8690000000202", "18", 24.5.ToString()), ("X1-102", "Ayran 1 lt", "8690000000219", "12", "16") })
+                    {
+                        KodGir(f, kod);
+                        GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), ad);
+                        foreach (var (kutu, yazi) in new[] { ("txtBarkodu", barkod), ("txtAlisFiyat", alis), ("txtSatisFiyat", satis) })
+                        {
+                            TextBox t = A<TextBox>(f, kutu);
+                            t.Text = yazi;
+                            GenelAEkran.Cagir(t, "OnLeave", EventArgs.Empty);
+                        }
+                        Assert.Empty(Kaydet(f));
+                    }
+                }
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokHizli>(m.EkranAc(12302)))
+                {
+                    GenelAEkran.Goster(f);
+                    KodGir(f, "8690000000202");
+                    Assert.Equal("Süt 1 lt", A<TextBox>(f, "txtStokAdi").Text);
+                    Assert.Equal(24.5, Kart(f).kartDs.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"].DblX());
+                    Assert.Equal(18.0, Kart(f).kartDs.StokFiyatDat.Select("fiyatno = " + o.Afiyat)[0]["fiyat"].DblX());
+                }
+            }
+            Assert.Equal("X1-102", veri.sirket.GetirCmd("SELECT stok_kodu FROM vw_stok_rpos WHERE barkodu = @b", "@b", "8690000000219").StrX());
+        }
+
+        /// <summary>Adsız kart ve başka kartın barkodu kaydedilmez; kodun kendi iletisi gelir.</summary>
+        [Fact]
+        public void AdsizKartVeBaskaKartinBarkoduReddedilir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmStok>(m.EkranAc(12301)))
+            {
+                GenelAEkran.Goster(f);
+                KodGir(f, "X1-010");
+                GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Un 5 kg");
+                GenelAEkran.YeniSatir(A<GridEX>(f, "grsBarkod"), "barkodu", "8690000000103", "birimno", o.Birimno);
+                Assert.Empty(Kaydet(f));
+
+                KodGir(f, "X1-011");
+                Assert.Contains(Kaydet(f), u => u.Contains("Stok Adı"));
+                GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Un 10 kg");
+                GenelAEkran.YeniSatir(A<GridEX>(f, "grsBarkod"), "barkodu", "8690000000103", "birimno", o.Birimno);
+                Assert.Contains(Kaydet(f), u => u.Contains("8690000000103") && u.Contains("X1-010"));
+            }
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-011").IntX());
+        }
+
+        /// <summary>
+        /// Merkez stok servisi (P.AktarimIp) bu makinede, cevap vermeyen bir kapıda: bilinmeyen kod web'den sorulur,
+        /// yeni kart kaydedilince web'e yazılır; ikisinde de kodun kendi hata iletisi gelir, kart yerelde kaydedilir.
+        /// </summary>
+        [Fact]
+        public void MerkezStokServisiCevapVermezseIletiGelirKartYereldeKalir()
+        {
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0); l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+            using (var o = new StokOrtam(veri.sirket))
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmStok>(m.EkranAc(12301)))
+            {
+                o.Ayarla("aktarim_ip", "http://127.0.0.1:" + port);
+                GenelAEkran.Goster(f);
+                CheckBox web = A<CheckBox>(f, "chcWeb");
+                web.Checked = true;
+                try
+                {
+                    bool bagli = StokKart.InternetVar();
+                    List<string> u = GenelAEkran.Uyarilar(() => { KodGir(f, "X1-020"); Bekle(); });
+                    if (bagli) Assert.Equal(new[] { "BsvStr_Message2" }, u); else Assert.Empty(u);
+                    A<CheckBox>(f, "chcOKod").Checked = false;
+                    A<TextBox>(f, "txtStokKodu").Text = "X1-020";
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Pirinç 1 kg");
+                    u = GenelAEkran.Uyarilar(() => { GenelAEkran.Cagir(f, "KartKayit"); Bekle(); });
+                    if (bagli) Assert.Equal(new[] { "BsvStr_Message" }, u); else Assert.Empty(u);
+                }
+                finally { web.Checked = false; }
+            }
+            Assert.Equal("Pirinç 1 kg", veri.sirket.GetirCmd("SELECT stok_adi FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-020").StrX());
+        }
+
+        /// <summary>Beklemeyen (async void) web çağrısı bekleme penceresini her yolda kapatır: o kapanana dek pencere döngüsü döner.</summary>
+        private static void Bekle()
+        {
+            DateTime son = DateTime.Now.AddSeconds(30);
+            while (DateTime.Now < son && Application.OpenForms.Cast<Form>().Any(x => x is FBekle))
+            { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+    }
+}
+
+namespace Melnolin.Tests
+{
+    /// <summary>X2 stok fişleri: giriş, çıkış, transfer, devir ve fiyat değişim fişleri; depo miktarları izler.</summary>
+    [Collection("veri")]
+    public class StokFisTests
+    {
+        private readonly Veri veri;
+        public StokFisTests(Veri veri) { this.veri = veri; }
+
+        private static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        /// <summary>Fiş numarası kutusuna numara yazılıp çıkılır: fiş yüklenir ya da yeni fiş başlar.</summary>
+        internal static void FisNoGir(Form f, int fisno)
+        {
+            TextBox t = A<TextBox>(f, "txtFisNo");
+            t.ReadOnly = false;
+            t.Text = fisno.ToString();
+            GenelAEkran.Cagir(f, "txtFisNo_Validating", t, new CancelEventArgs());
+        }
+
+        /// <summary>Kod kutusuna yazılıp çıkılır (kutunun kendi Validating'i).</summary>
+        internal static void KutuGir(Form f, string kutu, string yazi)
+        {
+            TextBox t = A<TextBox>(f, kutu);
+            t.ReadOnly = false;
+            t.Text = yazi;
+            GenelAEkran.Cagir(f, kutu + "_Validating", t, new CancelEventArgs());
+        }
+
+        /// <summary>Izgaranın stok kodu hücresine "miktar*kod" yazılır (fişin kendi okuma yolu).</summary>
+        internal static List<string> SatirGir(Form f, string izgara, string yazi) => GenelAEkran.Uyarilar(() => SatirYaz(f, izgara, yazi));
+
+        private static void SatirYaz(Form f, string izgara, string yazi)
+        {
+            GridEX g = A<GridEX>(f, izgara);
+            // Yeni satır çizgisi kapatılır (GenelAEkran.YeniSatir gibi); satırı fişin kendisi ekler.
+            if (g.AllowUserToAddRows) { g.CurrentCell = null; g.AllowUserToAddRows = false; }
+            g.CurrentCell = null;
+            var e = new UpdatingCellEventArgs(g.RootTable.Columns["stok_kodu"], null, yazi);
+            GenelAEkran.Cagir(f, izgara + "_UpdatingCell", g, e);
+            Application.DoEvents();
+        }
+
+        internal static double DepoMiktar(Sirket s, string stok, int depono) =>
+            s.GetirCmd("SELECT sum(kmiktar) FROM vw_stok_dt d INNER JOIN tb_stok s ON s.stokno = d.stokno WHERE s.stok_kodu = @k AND d.depono = @d", "@k", stok, "@d", depono).DblX();
+
+        /// <summary>Fiş için iki stok kartı (kart ekranıyla).</summary>
+        internal static void Kartlar(Veri veri, StokOrtam o, params string[] kodlar)
+        {
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmStok>(m.EkranAc(12301)))
+            {
+                GenelAEkran.Goster(f);
+                foreach (string kod in kodlar)
+                {
+                    StokKartTests.KodGir(f, kod);
+                    if (!A<StokKart>(f, "kart").kartDs.KayitVar)
+                    {
+                        GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), kod + " ürün");
+                        A<StokKart>(f, "kart").kartDs.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"] = 10.0;
+                        Assert.Empty(StokKartTests.Kaydet(f));
+                    }
+                    else GenelAEkran.Cagir(f, "btnYeni_Click");
+                }
+            }
+        }
+
+        [Fact]
+        public void GirisVeCikisFisiKaydedilirYenidenOkunurDepoMiktariIzler()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                Kartlar(veri, o, "X2-001", "X2-002");
+                int fisno, cikis;
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokGiris)))
+                {
+                    GenelAEkran.Goster(f);
+                    fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
+                    FisNoGir(f, fisno);
+                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    Assert.Empty(SatirGir(f, "grdStok", "10*X2-001"));
+                    Assert.Empty(SatirGir(f, "grdStok", "4*X2-002"));
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+                Assert.Equal(10.0, DepoMiktar(veri.sirket, "X2-001", o.Depo1));
+                Assert.Equal(4.0, DepoMiktar(veri.sirket, "X2-002", o.Depo1));
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokGiris)))
+                {
+                    GenelAEkran.Goster(f);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, fisno)));
+                    DataTable d = A<StokFis>(f, "fis").fds.FisDetayDat;
+                    Assert.Equal(new[] { "X2-001", "X2-002" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"].StrX()).OrderBy(x => x));
+                    Assert.Equal("X-D1", A<TextBox>(f, "txtDepoKodu").Text);
+                }
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokCikis)))
+                {
+                    GenelAEkran.Goster(f);
+                    FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX());
+                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    A<CheckBox>(f, "chcDMiktar").Checked = true;
+                    // Depodakinden çok çıkış: kodun kendi iletisi.
+                    Assert.Equal(new[] { "StokMiktarYetersiz" }, SatirGir(f, "grdStok", "50*X2-002"));
+                    GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnYeni_Click"));
+                    Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX())));
+                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    Assert.Empty(SatirGir(f, "grdStok", "3*X2-001"));
+                    cikis = A<TextBox>(f, "txtFisNo").Text.IntX();
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+                Assert.Equal(7.0, DepoMiktar(veri.sirket, "X2-001", o.Depo1));
+                // Çıkış fişi yeniden açılıp iptal edilir: miktar depoya döner.
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokCikis)))
+                {
+                    GenelAEkran.Goster(f);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, cikis)));
+                    Assert.Equal(3.0, A<StokFis>(f, "fis").fds.FisDetayDat.Rows[0]["miktar"].DblX());
+                    Assert.Empty(StokKartTests.Kaydet(f, "btnIptal_Click"));
+                }
+                Assert.Equal(10.0, DepoMiktar(veri.sirket, "X2-001", o.Depo1));
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT iptal FROM tb_stok_fis WHERE tipi = @t AND fisno = @f", "@t", (short)FisTip.StokCikis, "@f", cikis).IntX());
+            }
+        }
+
+        /// <summary>Depo transferi: çıkış deposundan giriş deposuna; aynı depo iki yanda olamaz.</summary>
+        [Fact]
+        public void TransferFisiMiktariDepodanDepoyaTasir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                Kartlar(veri, o, "X2-T01", "X2-T02");
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokGiris)))
+                {
+                    GenelAEkran.Goster(f);
+                    FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX());
+                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    Assert.Empty(SatirGir(f, "grdStok", "5*X2-T01"));
+                    Assert.Empty(SatirGir(f, "grdStok", "6*X2-T02"));
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+                int fisno;
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFisTrans>(m.EkranAc((short)FisTip.StokTransfer)))
+                {
+                    GenelAEkran.Goster(f);
+                    fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
+                    Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, fisno)));
+                    KutuGir(f, "txtCDepoKodu", "X-D1");
+                    // Giriş deposu çıkışla aynı olamaz: kutu bırakılmaz.
+                    TextBox g = A<TextBox>(f, "txtGDepoKodu");
+                    g.Text = "X-D1";
+                    var e = new CancelEventArgs();
+                    GenelAEkran.Cagir(f, "txtGDepoKodu_Validating", g, e);
+                    Assert.True(e.Cancel);
+                    KutuGir(f, "txtGDepoKodu", "X-D2");
+                    Assert.Empty(SatirGir(f, "grdStok", "2*X2-T01"));
+                    Assert.Empty(SatirGir(f, "grdStok", "1*X2-T02"));
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+                Assert.Equal(3.0, DepoMiktar(veri.sirket, "X2-T01", o.Depo1));
+                Assert.Equal(2.0, DepoMiktar(veri.sirket, "X2-T01", o.Depo2));
+                Assert.Equal(5.0, DepoMiktar(veri.sirket, "X2-T02", o.Depo1));
+                Assert.Equal(1.0, DepoMiktar(veri.sirket, "X2-T02", o.Depo2));
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFisTrans>(m.EkranAc((short)FisTip.StokTransfer)))
+                {
+                    GenelAEkran.Goster(f);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, fisno)));
+                    Assert.Equal("X-D2", A<TextBox>(f, "txtGDepoKodu").Text);
+                }
+            }
+        }
+    }
+}
+
+namespace Melnolin.Tests
+{
+    /// <summary>X3 depo kartı: menüden açılır, girilir, kaydedilir, yeniden okunur, silinir.</summary>
+    [Collection("veri")]
+    public class StokDepoTests
+    {
+        private readonly Veri veri;
+        public StokDepoTests(Veri veri) { this.veri = veri; }
+
+        private static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        [Fact]
+        public void DepoKartiGirilirYenidenOkunurSilinir()
+        {
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmDepo>(m.EkranAc(12303)))
+            {
+                GenelAEkran.Goster(f);
+                foreach (var (kod, ad) in new[] { ("X3-A", "Ana Depo"), ("X3-B", "Yedek Depo") })
+                {
+                    StokFisTests.KutuGir(f, "txtDepoKodu", kod);
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtDepoAdi"), ad);
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtYetkili"), "Ali Veli");
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+            }
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmDepo>(m.EkranAc(12303)))
+            {
+                GenelAEkran.Goster(f);
+                StokFisTests.KutuGir(f, "txtDepoKodu", "X3-A");
+                Assert.Equal("Ana Depo", A<TextBox>(f, "txtDepoAdi").Text);
+                GenelAEkran.Yaz(A<TextBox>(f, "txtDepoAdi"), "Merkez Ana Depo");
+                Assert.Empty(StokKartTests.Kaydet(f));
+                StokFisTests.KutuGir(f, "txtDepoKodu", "X3-B");
+                Assert.Equal("Yedek Depo", A<TextBox>(f, "txtDepoAdi").Text);
+                Assert.Empty(StokKartTests.Kaydet(f, "btnIptal_Click"));
+                // Kodsuz kayıt: kodun kendi iletisi.
+                A<TextBox>(f, "txtDepoKodu").Text = "";
+                Assert.Equal(new[] { "KART_YOK" }, StokKartTests.Kaydet(f));
+            }
+            Assert.Equal("Merkez Ana Depo", veri.sirket.GetirCmd("SELECT depo_adi FROM tb_depo WHERE depo_kodu = @k", "@k", "X3-A").StrX());
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_depo WHERE depo_kodu = @k", "@k", "X3-B").IntX());
+        }
+    }
+}
+
+
+namespace Melnolin.Tests
+{
+    /// <summary>U1 reçete fişi: ürünün reçetesi malzemeleriyle girilir, kaydedilir, yeniden okunur.</summary>
+    [Collection("veri")]
+    public class ReceteTests
+    {
+        private readonly Veri veri;
+        public ReceteTests(Veri veri) { this.veri = veri; }
+
+        private static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        [Fact]
+        public void ReceteFisiMalzemeleriyleKaydedilirYenidenOkunur()
+        {
+            int fisno;
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "U1-URUN", "U1-UN", "U1-SEKER");
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmReceteFis>(m.EkranAc(60)))
+                {
+                    GenelAEkran.Goster(f);
+                    fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
+                    Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.FisNoGir(f, fisno)));
+                    StokFisTests.KutuGir(f, "txtReceteKodu", "U1-URUN");
+                    Assert.Empty(StokFisTests.SatirGir(f, "grdStok", "2*U1-UN"));
+                    Assert.Empty(StokFisTests.SatirGir(f, "grdStok", "1*U1-SEKER"));
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+            }
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmReceteFis>(m.EkranAc(60)))
+            {
+                GenelAEkran.Goster(f);
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.FisNoGir(f, fisno)));
+                Assert.Equal("U1-URUN", A<TextBox>(f, "txtReceteKodu").Text);
+                DataTable d = A<ReceteIslem>(f, "fis").FisDetayD;
+                Assert.Equal(new[] { "U1-SEKER", "U1-UN" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"].StrX()).OrderBy(x => x));
+                Assert.Equal(2.0, d.Select("stok_kodu = 'U1-UN'")[0]["miktar"].DblX());
+            }
+        }
+    }
+}
+
+namespace Melnolin.Tests
+{
+    /// <summary>H1 personel kartı: menüden açılır, iki personel girilir, kaydedilir, yeniden okunur.</summary>
+    [Collection("veri")]
+    public class PersonelKartTests
+    {
+        private readonly Veri veri;
+        public PersonelKartTests(Veri veri) { this.veri = veri; }
+
+        private static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        [Fact]
+        public void PersonelKartiGirilirYenidenOkunur()
+        {
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
+            {
+                GenelAEkran.Goster(f);
+                foreach (var (kod, adi, soyadi) in new[] { ("H1-001", "Ayşe", "Demir"), ("H1-002", "Mehmet", "Kara") })
+                {
+                    Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", kod)));
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtAdi"), adi);
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtSoyadi"), soyadi);
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtIsyeri"), adi + " " + soyadi);
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+            }
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
+            {
+                GenelAEkran.Goster(f);
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H1-002")));
+                Assert.Equal("Mehmet", A<TextBox>(f, "txtAdi").Text);
+                Assert.Equal("Kara", A<TextBox>(f, "txtSoyadi").Text);
+                // Kodsuz kayıt: kodun kendi iletisi.
+                GenelAEkran.Cagir(f, "btnYeni_Click");
+                A<TextBox>(f, "txtCariKodu").Text = "";
+                Assert.Contains(StokKartTests.Kaydet(f), u => u.Contains("Cari Kart"));
+            }
+            Assert.Equal((int)CaKartTip.Personel, veri.sirket.GetirCmd("SELECT kart_tip FROM tb_cari WHERE cari_kodu = @k", "@k", "H1-001").IntX());
+        }
+    }
+}
