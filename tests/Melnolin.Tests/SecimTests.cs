@@ -32,8 +32,8 @@ namespace Melnolin.Tests
             Timer t = new Timer { Interval = 50 };
             t.Tick += (o, a) =>
             {
-                // A picker is ready once its OnShown has bound the grid (Mono may tick in between).
-                TF f = Application.OpenForms.OfType<TF>().FirstOrDefault(x => x.Visible && (!(x is frm_BSecY) || Alan<GridEX>(x, "grdGrid").DataSource != null));
+                // A picker is ready once its OnShown has bound the grid and the grid shows its columns (Mono may tick in between).
+                TF f = Application.OpenForms.OfType<TF>().FirstOrDefault(x => x.Visible && (!(x is frm_BSecY) || Alan<GridEX>(x, "grdGrid").DataSource != null && Alan<GridEX>(x, "grdGrid").Columns.GetFirstColumn(DataGridViewElementStates.Visible) != null));
                 if (f == null) return;
                 t.Stop(); t.Dispose();
                 try { yap(f); }
