@@ -61,7 +61,7 @@ namespace Melnolin.Tests
             return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, kutu + "_Validating", t, new CancelEventArgs()));
         }
 
-        private void KartlarB(string banka, string adi, string cari)
+        internal void KartlarB(string banka, string adi, string cari)
         {
             GenelFEkran.Kartlar(veri.sirket, "KS-" + banka, cari);
             using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
@@ -217,7 +217,7 @@ namespace Melnolin.Tests
         {
             KartlarB("BN-B4", "Akbank Merkez", "CR-B4");
             int fisno = TopluGir(veri, 10102, "grdBanka", "banka_kodu", "BN-B4", "CR-B4", ("Açılış B4", 800.0, 0.0), ("Masraf B4", 0.0, 12.5));
-            Assert.Equal(new[] { "Açılış B4", "Masraf B4" }, TopluOku(veri, 10102, "grdBanka", fisno));
+            Assert.Equal(new[] { "Açılış B4|BN-B4|CR-B4|800", "Masraf B4|BN-B4|CR-B4|-12.5" }, TopluOku(veri, 10102, "grdBanka", "banka_kodu", fisno));
             Assert.Equal(787.5, Oku("SELECT kalan FROM vw_banka WHERE banka_kodu = @k", "@k", "BN-B4").DblX());
         }
 
@@ -289,14 +289,22 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Toplu fiş ekranında fiş numarası girilip fiş getirilir; satırların açıklamaları döner.</summary>
-        internal static IEnumerable<string> TopluOku(Veri veri, short mkey, string grid, int fisno)
+        /// <summary>
+        /// Toplu fiş ekranında fiş numarası girilip fiş getirilir; ızgaranın hücrelerinde görünen satırlar
+        /// (açıklama|kart|cari|borç-alacak) döner; formun tablosundaki satırlarla aynı olmalıdır.
+        /// </summary>
+        internal static IEnumerable<string> TopluOku(Veri veri, short mkey, string grid, string kartAlan, int fisno)
         {
             using (var f = GenelBEkran.MenudenAc(veri, mkey))
             {
                 A<TextBoxX>(f, "txtFisNo").Text = fisno.ToString();
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
-                return A<GridEX>(f, grid).GetRows().Select(r => ((DataRowView)r.DataRow)["aciklama"].StrX()).ToList();
+                GridEXRow[] satirlar = A<GridEX>(f, grid).GetRows();
+                Func<Func<string, object>, string> satir = d => string.Join("|", d("aciklama").StrX(), d(kartAlan).StrX(), d("cari_kodu").StrX(),
+                    (d("borc").DblX() - d("alacak").DblX()).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                var hucre = satirlar.Select(r => satir(a => r.Cells[a].Value)).ToList();
+                Assert.Equal(satirlar.Select(r => satir(a => ((DataRowView)r.DataRow)[a])), hucre);
+                return hucre;
             }
         }
 

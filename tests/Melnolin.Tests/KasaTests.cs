@@ -115,7 +115,7 @@ namespace Melnolin.Tests
         {
             GenelFEkran.Kartlar(veri.sirket, "KN-T1", "CR-KNT");
             int fisno = BankaTests.TopluGir(veri, 11002, "grdKasa", "kasa_kodu", "KN-T1", "CR-KNT", ("Açılış N2T", 500.0, 0.0), ("Kırtasiye N2T", 0.0, 45.5));
-            Assert.Equal(new[] { "Açılış N2T", "Kırtasiye N2T" }, BankaTests.TopluOku(veri, 11002, "grdKasa", fisno));
+            Assert.Equal(new[] { "Açılış N2T|KN-T1|CR-KNT|500", "Kırtasiye N2T|KN-T1|CR-KNT|-45.5" }, BankaTests.TopluOku(veri, 11002, "grdKasa", "kasa_kodu", fisno));
             Assert.Equal(454.5, Oku("SELECT bakiye FROM vw_kasa WHERE kasa_kodu = @k", "@k", "KN-T1").DblX());
         }
 

@@ -12,7 +12,8 @@ namespace Melnolin
     /// jgrid, xms), düğme balonlarının kısayol yazılarını (cKK başlık, tF5..tESC açıklama; % yerine
     /// tuş adı konur), kod alanlarının tanıtım işleyicilerini tutar. Gösterilirken menüden gelmeyen
     /// açılışlarda yetkiyi (Tag) formun menü kaydından alır ve DilForm verilmişse onu, fiş türünün
-    /// (DilTip, yoksa DilModul) adıyla seçili dile çevirir.
+    /// (DilTip, yoksa DilModul) adıyla seçili dile çevirir; fiş temizlenince bağlı denetimler
+    /// boşalır (FormYardim.BagIzle).
     /// </summary>
     public class FisOfficeFormX : Office2007Form
     {
@@ -52,6 +53,7 @@ namespace Melnolin
         protected override void OnShown(EventArgs e)
         {
             if (Tag == null && sirket != null) Tag = sirket.MYetki(Name);
+            FormYardim.BagIzle(this);
             base.OnShown(e);
             if (DilForm != null)
                 pd.FormDil(DilForm, Convert.ToInt32(DilTip) != 0 ? fn.StrX(DilTip) : fn.StrX(DilModul), true);

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -23,6 +26,45 @@ namespace Melnolin
         public static string KisayolYazi(string islem)
         {
             return islem + " İçin (%) Kısayol Tuşunu Kullanabilirsiniz.";
+        }
+
+        /// <summary>
+        /// Kart ya da fiş temizlenince (bağlı listenin son satırı silinince) .NET bağlı denetimleri
+        /// boşaltır; Mono'nun bağlaması onları son satırın değerlerinde bırakır. Formun denetimlerinin
+        /// bağlamaları (var olanlar ve alt sınıfların OnShown'da kurdukları) izlenir; listesi boşalan
+        /// bağlamanın denetimi .NET'teki gibi boşaltılır.
+        /// </summary>
+        public static void BagIzle(Control kok)
+        {
+            var izlenen = new HashSet<CurrencyManager>();
+            Action<Binding> izle = b =>
+            {
+                if (!(b.BindingManagerBase is CurrencyManager cm) || !izlenen.Add(cm)) return;
+                EventHandler bos = (x, y) => { if (cm.Count == 0) foreach (Binding d in cm.Bindings) Bosalt(d); };
+                cm.ListChanged += (x, y) => bos(x, y);
+                // Mono'nun DataView'i tablosundan silinen satırları ve temizlenen tabloyu (kaydedilen fişin
+                // satırları) her zaman bildirmez: tablonun kendi olayları da izlenir.
+                DataView dv = (cm.List is BindingSource bs ? bs.List : cm.List) as DataView;
+                if (dv?.Table == null) return;
+                dv.Table.RowDeleted += (x, y) => bos(x, y);
+                dv.Table.TableCleared += (x, y) => bos(x, y);
+            };
+            Action<Control> bagla = null;
+            bagla = c =>
+            {
+                foreach (Binding b in c.DataBindings) izle(b);
+                c.DataBindings.CollectionChanged += (o, a) => { if (a.Action == CollectionChangeAction.Add) izle((Binding)a.Element); };
+                foreach (Control x in c.Controls) bagla(x);
+            };
+            bagla(kok);
+        }
+
+        private static void Bosalt(Binding b)
+        {
+            PropertyDescriptor p = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);
+            // Denetimin almadığı boş değer (tarih kutusu boş tarih almaz) onu olduğu gibi bırakır; .NET'in bağlaması da öyle yapar.
+            try { p?.SetValue(b.Control, p.PropertyType == typeof(object) ? b.DataSourceNullValue : null); }
+            catch (ArgumentException) { }
         }
 
         /// <summary>Kod alanına, listesinin (F3), kod tekrarının (F9) ve tanıtımının (çift tıklama) yardımını koyar.</summary>

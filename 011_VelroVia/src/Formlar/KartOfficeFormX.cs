@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using VelroVia;
@@ -58,7 +56,7 @@ namespace Melnolin
         protected override void OnShown(EventArgs e)
         {
             if (Tag == null && sirket != null) Tag = sirket.MYetki(Name);
-            BagIzle(this);
+            FormYardim.BagIzle(this);
             base.OnShown(e);
             if (DilForm != null)
                 pd.FormDil(DilForm, Convert.ToInt32(DilTip) != 0 ? fn.StrX(DilTip) : fn.StrX(DilModul), false);
@@ -69,29 +67,6 @@ namespace Melnolin
         {
             base.OnClosed(e);
             if (gridAyar) xms.GridDilKayit(this, "");
-        }
-
-        /// <summary>
-        /// Kart temizlenince (bağlı listenin son satırı silinince) .NET bağlı denetimleri boşaltır;
-        /// Mono'nun bağlaması onları son satırın değerlerinde bırakır. Alt sınıfların OnShown'da
-        /// kurduğu bağlamalar izlenir; listesi boşalan bağlamanın denetimi .NET'teki gibi boşaltılır.
-        /// </summary>
-        private void BagIzle(Control c)
-        {
-            c.DataBindings.CollectionChanged += (o, a) =>
-            {
-                if (a.Action == CollectionChangeAction.Add && ((Binding)a.Element).BindingManagerBase is CurrencyManager cm && izlenen.Add(cm))
-                    cm.ListChanged += (x, y) => { if (cm.Count == 0) foreach (Binding b in cm.Bindings) Bosalt(b); };
-            };
-            foreach (Control x in c.Controls) BagIzle(x);
-        }
-
-        private readonly HashSet<CurrencyManager> izlenen = new HashSet<CurrencyManager>();
-
-        private static void Bosalt(Binding b)
-        {
-            PropertyDescriptor p = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);
-            p?.SetValue(b.Control, p.PropertyType == typeof(object) ? b.DataSourceNullValue : null);
         }
 
         public int ItemDeger(ItemPanel ip) { return FormYardim.ItemDeger(ip); }
