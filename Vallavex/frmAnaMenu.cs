@@ -50,6 +50,7 @@ namespace Vallavex
             { 10304, s => new Melnolin.frmCariFisOzel(s, new FisKey { tipi = FisTip.VallavexNakitTah, yeni = true }) },
             { 10311, s => new Melnolin.frpCariTanimlar(s) },
             { 10312, s => new Melnolin.frpCariHareketsizler(s) },
+            { 10305, s => new Melnolin.fraCariKodBirlestir(s) },
             { 301, s => new Melnolin.frmCekFis(s, new FisKey { tipi = FisTip.CekMusteri, yeni = true }) },
             { 302, s => new Melnolin.frmCekFis(s, new FisKey { tipi = FisTip.CekFirma, yeni = true }) },
             { 303, s => new Melnolin.frmCekIslemToplu(s, new FisKey { tipi = FisTip.CekIslemMusteri, yeni = true }) },

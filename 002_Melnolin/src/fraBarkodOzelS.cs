@@ -100,6 +100,8 @@ namespace Melnolin
                 kosul.Add(txtSQL.Name, new Kosul(txtSQL.Text, DegerIsle.Metinsel));
                 rpr.FrxBarkodOzelS(kosul);
             }
+            else if (e.Argument != null && (Yazici)e.Argument == Yazici.Yok)
+                rpr.FrxSecmeSBarkod();
         }
 
         public override void Bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

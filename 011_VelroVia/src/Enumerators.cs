@@ -87,7 +87,7 @@ namespace VelroVia
         Belirtilen = Yok,
         Disk = 29,
         Ethernet = 30,
-        Evet = Yok,
+        Evet = 31,
         Excel = 32,
         Export = 33,
         FormBoyutlu = 34,

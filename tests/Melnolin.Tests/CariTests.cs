@@ -584,4 +584,100 @@ namespace Melnolin.Tests
             Assert.Contains(acilan, a => a.StartsWith("frmYazdir"));
         }
     }
+
+    /// <summary>C7: cari kod birleştirme menüden; listelenen carilerin hareketleri asıl carinin altına geçer, kartları silinir.</summary>
+    [Collection("veri")]
+    public class CariBirlestirTests
+    {
+        private readonly Veri veri;
+        public CariBirlestirTests(Veri veri) { this.veri = veri; }
+
+        private int Carino(string kod) => veri.sirket.GetirCmd("SELECT carino FROM tb_cari WHERE cari_kodu = @k", "@k", kod).IntX();
+
+        /// <summary>Kartlar ve birer hareket; ekranda aralık ve asıl cari girilip Birleştir'e basılır, iletiler döner.</summary>
+        private List<string> Birlestir(string ilk, string son, string asil, int listelenen, params string[] kodlar)
+        {
+            foreach (string k in kodlar)
+            {
+                GenelFEkran.Kartlar(veri.sirket, "KS-C7", k);
+                CariEkran.Hareket(veri.sirket, k, 102, 90700 + k.Last(), "C7 " + k, 10, 0);
+            }
+            using (var f = (fraCariKodBirlestir)GenelBEkran.MenudenAc(veri, 10305))
+            {
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtCariI"), ilk);
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtCariS"), son);
+                Assert.Empty(GenelBEkran.Pencereler(() => { CariEkran.Al<ButtonX>(f, "btnGetir").PerformClick(); BarkodTests.Bekle(f); }));
+                Assert.Equal(listelenen, ((DataTable)CariEkran.Al<GridEX>(f, "grdGrid").DataSource).Rows.Count);
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtAsilCari"), asil);
+                return GenelBEkran.Pencereler(() => { BarkodTests.Bas(CariEkran.Al<ButtonX>(f, "btnBirlestir")); BarkodTests.Bekle(f); }, GenelFEkran.Evet);
+            }
+        }
+
+        [Fact]
+        public void IkinciCarininHareketleriBirincininAltinaGecer()
+        {
+            Assert.Equal("fraCariKodBirlestir", veri.sirket.GetirCmd("SELECT adi_eng FROM sistem..tb_menu WHERE mkey = 10305 AND kullanicino = @k", "@k", P.AktifKullanici).StrX());
+            GenelFEkran.Kartlar(veri.sirket, "KS-C7", "CR-C7A");
+            GenelFEkran.Kartlar(veri.sirket, "KS-C7", "CR-C7B");
+            veri.sirket.UpdateCmd("INSERT INTO te_cari_plaka (carino, plaka, satildi) VALUES (@c, '42C7001', 0)", "@c", Carino("CR-C7B"));
+            // Kayıtsız asıl cari: ekranın iletisi gelir, hiçbir kart silinmez.
+            List<string> ileti = Birlestir("CR-C7B", "CR-C7C", "CR-C7Y", 2, "CR-C7B", "CR-C7C");
+            Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("CR-C7Y"));
+            Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_kodu IN ('CR-C7B', 'CR-C7C')").IntX());
+            int asil = Carino("CR-C7A");
+            ileti = Birlestir("CR-C7B", "CR-C7C", "CR-C7A", 2);
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_kodu IN ('CR-C7B', 'CR-C7C')").IntX());
+            Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari_fisdetay WHERE carino = @c AND aciklama IN ('C7 CR-C7B', 'C7 CR-C7C')", "@c", asil).IntX());
+            Assert.Equal(asil, veri.sirket.GetirCmd("SELECT carino FROM te_cari_plaka WHERE plaka = '42C7001'").IntX());
+        }
+
+        [Fact]
+        public void ListedekiAsilCariSilinmezDigerleriOnaKatilir()
+        {
+            List<string> ileti = Birlestir("CR-C7D", "CR-C7F", "CR-C7E", 3, "CR-C7D", "CR-C7E", "CR-C7F");
+            int asil = Carino("CR-C7E");
+            Assert.True(asil > 0, string.Join("\n", ileti));
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_kodu IN ('CR-C7D', 'CR-C7F')").IntX());
+            Assert.Equal(3, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari_fisdetay WHERE carino = @c AND aciklama LIKE 'C7 CR-C7_'", "@c", asil).IntX());
+        }
+    }
+
+    /// <summary>Cari kartı ve gelir/gider kartı grup kodlarını aynı tanım türünde arar: kartta bulunan kod öbüründe de bulunur.</summary>
+    [Collection("veri")]
+    public class CariGrupKoduTests
+    {
+        private readonly Veri veri;
+        public CariGrupKoduTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>Grup kutularına kod yazılıp çıkılır; kutuların yanındaki tanım adları döner.</summary>
+        private static string[] Gruplar(Form f)
+        {
+            string[] kod = { "G-C1", "O-C1", null, null, null, "A-C6" };
+            for (int i = 1; i <= 6; i++)
+            {
+                if (kod[i - 1] == null) continue;
+                CariEkran.Al<TextBoxX>(f, "txtGrupKod" + i).Text = kod[i - 1];
+                GenelAEkran.Cagir(f, "txtGrupKod" + i + "_Validating", f, new CancelEventArgs());
+            }
+            return new[] { 1, 2, 6 }.Select(i => CariEkran.Al<LabelX>(f, "lblGrupAdi" + i).Text).ToArray();
+        }
+
+        [Fact]
+        public void GrupKodlariCariVeGelirGiderKartindaAyniTanimdanBulunur()
+        {
+            if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_tanim WHERE refkodu = 'G-C1'").IntX() == 0)
+                veri.sirket.UpdateCmd("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama) VALUES (0, 0, @g1, 9101, 'G-C1', 'Toptancılar') " +
+                    "INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama) VALUES (@g1, 9101, @g2, 9102, 'O-C1', 'Bölge Bayileri') " +
+                    "INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama) VALUES (0, 0, @g6, 9106, 'A-C6', 'Yurt Dışı')",
+                    "@g1", (short)CariTanim.GrupKodu, "@g2", (short)CariTanim.OzelKodu, "@g6", (short)CariTanim.AltGrup);
+            string[] beklenen = { "Toptancılar", "Bölge Bayileri", "Yurt Dışı" };
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                Assert.Empty(CariEkran.KodGir(f, "CR-GRP"));
+                Assert.Equal(beklenen, Gruplar(f));
+            }
+            using (var f = (frmGelirGider)GenelBEkran.MenudenAc(veri, 10302))
+                Assert.Equal(beklenen, Gruplar(f));
+        }
+    }
 }

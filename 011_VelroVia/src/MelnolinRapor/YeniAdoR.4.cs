@@ -157,22 +157,22 @@ namespace VelroVia.MelnolinRapor
         {
             DataYenile(new GetKosul());
             sirket.cmd.CommandText = "SELECT *, (0)sirano FROM vw_stok_barkod WHERE 0=1";
-            sirket.dap.Fill(DsRapor, "stok");
-            DsRapor.Tables["stok"].PrimaryKey = new DataColumn[] { DsRapor.Tables["stok"].Columns["barkodu"], DsRapor.Tables["stok"].Columns["sirano"] };
+            sirket.dap.Fill(DsRapor, "fis");
+            DsRapor.Tables["fis"].PrimaryKey = new DataColumn[] { DsRapor.Tables["fis"].Columns["barkodu"], DsRapor.Tables["fis"].Columns["sirano"] };
 
-            DsRapor.Tables["stok"].Columns.Add("birimler", typeof(string));
+            DsRapor.Tables["fis"].Columns.Add("birimler", typeof(string));
             for (int i = 0; i < 10; i++)
             {
-                DsRapor.Tables["stok"].Columns.Add("birim_" + i.ToString(), typeof(string));
-                DsRapor.Tables["stok"].Columns.Add("birimA_" + i.ToString(), typeof(string));
-                DsRapor.Tables["stok"].Columns.Add("katsayi_" + i.ToString(), typeof(string));
-                DsRapor.Tables["stok"].Columns.Add("katsayi2_" + i.ToString(), typeof(string));
-                DsRapor.Tables["stok"].Columns.Add("sfiyat_" + i.ToString(), typeof(double));
-                DsRapor.Tables["stok"].Columns.Add("tarih_" + i.ToString(), typeof(DateTime));
+                DsRapor.Tables["fis"].Columns.Add("birim_" + i.ToString(), typeof(string));
+                DsRapor.Tables["fis"].Columns.Add("birimA_" + i.ToString(), typeof(string));
+                DsRapor.Tables["fis"].Columns.Add("katsayi_" + i.ToString(), typeof(string));
+                DsRapor.Tables["fis"].Columns.Add("katsayi2_" + i.ToString(), typeof(string));
+                DsRapor.Tables["fis"].Columns.Add("sfiyat_" + i.ToString(), typeof(double));
+                DsRapor.Tables["fis"].Columns.Add("tarih_" + i.ToString(), typeof(DateTime));
             }
 
             MailAyarla(); SiraAyarla(dizin + fx_adi); DataGoster();
-            return DsRapor.Tables["stok"];
+            return DsRapor.Tables["fis"];
         }
 
         public void FrxBarkodOzelS(GetKosul kos)
