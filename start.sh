@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
 # Starts the desktop program with what it needs from stubs/: builds it, starts the SQL Server
 # stand-in on 127.0.0.1 (port SQLSTUB_PORT, default 1433) and the ElmeFen web service
-# (ElmeFen/host.sh, port ELMEFEN_PORT, default 8080), the SMS (8092) and exchange-rate (8093)
-# stand-ins when they aren't running, and writes
+# (ElmeFen/host.sh, port ELMEFEN_PORT, default 8080), the SMS (8092), exchange-rate (8093) and SMTP
+# (8025) stand-ins when they aren't running, and writes
 # vallavex.ini and connect.udl beside the program on first run. The program itself creates the
 # sistem and first company databases from Script/ on its first run.
 set -euo pipefail
@@ -15,8 +15,8 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/"$port") 2>/dev/null; then
   nohup dotnet stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll --port "$port" > /tmp/sqlserver-stub.log 2>&1 &
   for _ in $(seq 50); do grep -q LISTENING /tmp/sqlserver-stub.log 2>/dev/null && break; sleep 0.2; done
 fi
-# The SMS provider and central bank rate stand-ins (data in ~/.sms-stub, ~/.kurlar-stub).
-for s in sms:8092 kurlar:8093; do
+# The SMS provider, central bank rate and SMTP stand-ins (data in ~/.sms-stub, ~/.kurlar-stub, ~/.smtp-stub).
+for s in sms:8092 kurlar:8093 smtp:8025; do
   if ! (exec 3<>/dev/tcp/127.0.0.1/"${s#*:}") 2>/dev/null; then
     nohup dotnet "stubs/${s%%:*}/bin/Debug/net10.0/${s%%:*}.dll" --port "${s#*:}" > "/tmp/${s%%:*}-stub.log" 2>&1 &
   fi

@@ -972,7 +972,8 @@ namespace VelroVia
         Duran = 13,
         StandartHata = 14,
         Beklenmedik = 15,
-        Sorgu = 16,
+        // A question the callers answer with Yes/No: the question box of IslemOnay.
+        Sorgu = IslemOnay,
         DB = 17,
         Form = 18,
         Iptal = 19,

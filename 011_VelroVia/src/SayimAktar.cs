@@ -64,7 +64,7 @@ namespace VelroVia
 			dtM.cmdSQL = "SELECT s.stokno," +
 				"(aktif_birim)birimno,(aktif_alis)fiyatno,coalesce(katsayi,1)katsayi,coalesce(katsayi2,1)katsayi2,coalesce(bfiyat,fiyat,0)bfiyat,(alis_kdv)kdv_orn,sayim,coalesce(depo_mik,0)depo_mik \n" +
 				"FROM tb_stok s with (nolock) \n" +
-				"INNER JOIN tb_stok_birim b with (nolock)ON s.stokno = b.stokno AND aktif_birim=birimno \n" +
+				"INNER JOIN tb_stok_birim b with (nolock)ON s.stokno = b.stokno AND aktif_birim=b.birimno \n" +
 				"INNER JOIN tb_stok_fiyat f with (nolock)ON s.stokno = f.stokno AND aktif_alis=fiyatno \n" +
 				"LEFT JOIN (SELECT stokno,sum(kmik)depo_mik FROM vr_stok_ekstre_hizli WHERE depono= @depono AND tarih<= @tarih GROUP BY stokno) k ON s.stokno = k.stokno \n" +
 				(r.AktarimTip == AktarimTip.FisStok ? "INNER" : "LEFT") + " JOIN (SELECT stokno,avg(bfiyat)bfiyat,sum(miktar)sayim FROM tb_sayim_fisdetay  with (nolock)WHERE tipi= @tipi AND fisno= @fisno GROUP BY stokno) d ON s.stokno = d.stokno \n" +
@@ -101,7 +101,8 @@ namespace VelroVia
 			// undone only through the rollback.
 			dt.DataRw["onay"] = 1;
 			dt.DataRw["stok_fisno"] = stokFisTb.FK.fisno;
-			dt.Update();
+			// Saved through the sheet table's own Guncelle, which points the save at its base table.
+			if (dt is SayimFisTb sf) sf.Guncelle(); else ((SayimBirTb)dt).Guncelle();
 
 			int sirano = 0;
 			foreach (DataRow dr in dtM.Rows)
@@ -137,6 +138,7 @@ namespace VelroVia
 				stokFisDetayRow["tarih"] = r.AktarimTarih;
 				stokFisDetayRow["vade_tarih"] = r.AktarimTarih;
 				stokFisDetayRow["sirano"] = ++sirano;
+				stokFisDetayRow["stokno"] = dr["stokno"];
 				stokFisDetayRow["gc_tip"] = gcsub;
 				stokFisDetayRow["birimno"] = dr["birimno"];
 				stokFisDetayRow["fiyatno"] = dr["fiyatno"];

@@ -144,7 +144,7 @@ namespace VelroVia
         /// <summary>
         /// Merges every stock number in dt.Rows into astokno: references in the voucher, price
         /// list, count, order, production and recipe tables are repointed to astokno, barcodes are
-        /// copied over, then the merged stock and its units, prices, barcodes and recipes are
+        /// moved over, then the merged stock and its units, prices, barcodes and recipes are
         /// deleted. Everything runs in one transaction, so a failure on any row rolls back the
         /// whole merge and the method returns false.
         /// </summary>
@@ -182,14 +182,12 @@ namespace VelroVia
                     _cmd.ExecuteNonQuery();
                     _cmd.CommandText = "UPDATE tb_recete_fisdetay SET stokno= " + astokno + " WHERE stokno=" + dr["stokno"];
                     _cmd.ExecuteNonQuery();
-                    // Barcodes are copied rather than updated so the DELETE below can remove the
-                    // old rows by refno. The copy gets astokno as refno and a trailing 0 in the
-                    // last column.
-                    _cmd.CommandText = "INSERT INTO tb_barkod SELECT barkodu," + astokno + ",bartip,birimno,fiyatno,0 FROM tb_barkod WHERE refno= " + dr["stokno"];
+                    // Barcodes move to astokno with priority 0 (barkodu is the table's key, so a
+                    // copy beside the old row cannot be written).
+                    _cmd.CommandText = "UPDATE tb_barkod SET refno= " + astokno + ", oncelik= 0 WHERE refno= " + dr["stokno"];
                     _cmd.ExecuteNonQuery();
                     // The six deletes run as one batch, one statement per line. They must follow
-                    // the UPDATE and INSERT above, otherwise the rows repointed or copied there
-                    // would be lost.
+                    // the UPDATEs above, otherwise the rows repointed there would be lost.
                     _cmd.CommandText = "DELETE FROM tb_stok_birim WHERE stokno= " + dr["stokno"] + "\n" +
                                         "DELETE FROM tb_stok_fiyat WHERE stokno= " + dr["stokno"] + "\n" +
                                         "DELETE FROM tb_barkod WHERE refno= " + dr["stokno"] + "\n" +

@@ -43,7 +43,8 @@ namespace Melnolin
                     continue;
                 }
                 DataTableM satir = new DataTableM(sirket);
-                satir.cmdSQL = "SELECT tarih, posno, tipi, belge_tip FROM te_fis_detay WHERE tarih = @tarih AND posno = @posno AND tipi = @tipi AND fisno = @fisno AND entegre = 0";
+                // TeFisDetayDs.YeniEntegre okuduğu gibi: tipi ve belge_tip int.
+                satir.cmdSQL = "SELECT tarih, posno, CAST(tipi AS int) tipi, CAST(belge_tip AS int) belge_tip FROM te_fis_detay WHERE tarih = @tarih AND posno = @posno AND tipi = @tipi AND fisno = @fisno AND entegre = 0";
                 satir.Getir("@tarih", r["tarih"], "@posno", r["posno"], "@tipi", r["tipi"], "@fisno", r["fisno"]);
                 data.Merge(satir);
             }

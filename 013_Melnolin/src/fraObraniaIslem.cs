@@ -167,8 +167,8 @@ namespace Melnolin
     public override void Bw_DoWork(object sender, DoWorkEventArgs e)
     {
       base.Bw_DoWork(sender, e);
-      // Filters are built only for an on-screen run. Other print targets skip loading.
-      if (e.Argument != null && (Yazici)e.Argument == Yazici.Ekran)
+      // Filters are built for the list (Getir) and an on-screen run. Other print targets skip loading.
+      if (e.Argument != null && ((Yazici)e.Argument == Yazici.Ekran || (Yazici)e.Argument == Yazici.Yok))
       {
         GetKosul kosul = new GetKosul();
         kosul.Add(txtDepo.Name, new Kosul(txtDepo.Text, DegerTip.Char));

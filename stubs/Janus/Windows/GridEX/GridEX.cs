@@ -100,6 +100,7 @@ namespace Janus.Windows.GridEX
                     foreach (DataRelation rel in ds.Tables[this.dataMember].ChildRelations)
                         rootTable.ChildTables.Add(new GridEXTable { Key = rel.ChildTable.TableName, DataMember = rel.RelationName, GridEX = this });
             }
+            else if (dataSource is DataTable dt && rootTable.Key.Length == 0) rootTable.Key = dt.TableName;
             BuildColumns();
             base.DataSource = null;
             base.DataMember = "";
@@ -724,7 +725,8 @@ namespace Janus.Windows.GridEX
                 DeletingRecord?.Invoke(this, e);
                 if (e.Cancel) continue;
                 if (IsCurrentCellInEditMode) CancelEdit();
-                Rows.RemoveAt(r.RowIndex);
+                // A bound record is deleted through its own item: Mono's RemoveAt on a bound grid takes the current row.
+                if (r.DataRow is System.Data.DataRowView v) v.Delete(); else Rows.RemoveAt(r.RowIndex);
                 any = true;
             }
             if (any) RecordsDeleted?.Invoke(this, EventArgs.Empty);
