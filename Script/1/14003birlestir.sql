@@ -1,30 +1,14 @@
 -- Cari kod birleştirme (CariKodBirles.KodBislestir) ikinci carinin hareketlerini carino ile birincinin altına
 -- taşırken okuduğu, Script/ içinde henüz olmayan tablolar. Sütunlar onları okuyan tiplerden (MasaTb/IRMasaTb,
 -- PosFisHizliTb, PS_Pos_FisOdm, MesaiTakip, TeslimFis, KisiIzinDetay) ve SQL'den; yalnız birleştirmenin adını
--- verdiği tablolar (tb_finans_fisdetay, te_mesai_fis) carino ile. Personel (016) ve POS (017) aynı tabloları
--- ekleyebilir: IF NOT EXISTS ile ilk gelen kalır.
+-- verdiği tablolar (tb_finans_fisdetay, te_mesai_fis) carino ile. Masa ve kasa teslim fişi tabloları (tb_masa,
+-- te_teslim_fis) POS önünün 07017 dosyalarındadır.
 
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_finans_fisdetay') AND type in (N'U'))
 CREATE TABLE [dbo].[tb_finans_fisdetay] (
 	[arefno] bigint IDENTITY(1,1) NOT NULL,
 	[carino] int NULL,
 	CONSTRAINT [PK_tb_finans_fisdetay] PRIMARY KEY ([arefno])
-)
-{GO}
-IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_masa') AND type in (N'U'))
-CREATE TABLE [dbo].[tb_masa] (
-	[masano] int IDENTITY(1,1) NOT NULL,
-	[bolumno] int NULL,
-	[m_durum] tinyint NULL,
-	[m_kodu] smallint NULL,
-	[ads_yaz] tinyint NULL,
-	[carino] int NULL,
-	[kartno] smallint NULL,
-	[tipi] smallint NULL,
-	[fisno] int NULL,
-	[m_tarih] datetime NULL,
-	[iptal] tinyint NULL,
-	CONSTRAINT [PK_tb_masa] PRIMARY KEY ([masano])
 )
 {GO}
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_pos_fishizli') AND type in (N'U'))
@@ -179,38 +163,4 @@ CREATE TABLE [dbo].[te_mesai_takip] (
 	[ek_saat] float NULL,
 	[is_saat] float NULL,
 	CONSTRAINT [PK_te_mesai_takip] PRIMARY KEY ([arefno])
-)
-{GO}
-IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'te_teslim_fis') AND type in (N'U'))
-CREATE TABLE [dbo].[te_teslim_fis] (
-	[arefno] bigint IDENTITY(1,1) NOT NULL,
-	[tipi] int NULL,
-	[fisno] int NULL,
-	[tarih] datetime NULL,
-	[kullanicino] int NULL,
-	[carino] int NULL,
-	[kasano] int NULL,
-	[iptal] tinyint NULL,
-	[kilit] tinyint NULL,
-	[aktarim] tinyint NULL,
-	[entegre] tinyint NULL,
-	[aciklama] nvarchar(max) NULL,
-	[kasa_tahsil] float NULL,
-	[kasa_odeme] float NULL,
-	[nakit_toplam] float NULL,
-	[rapor_toplam] float NULL,
-	[teslim_toplam] float NULL,
-	[fark_toplam] float NULL,
-	[kkart_toplam] float NULL,
-	[diger_toplam] float NULL,
-	[tahsil_toplam] float NULL,
-	[pesin_toplam] float NULL,
-	[vadeli_toplam] float NULL,
-	[bag_tipi] smallint NULL,
-	[bag_fisno] int NULL,
-	[ekleyen] smallint NULL,
-	[ekleme_tarih] datetime NULL,
-	[duzelten] smallint NULL,
-	[duzeltme_tarih] datetime NULL,
-	CONSTRAINT [PK_te_teslim_fis] PRIMARY KEY ([arefno])
 )
