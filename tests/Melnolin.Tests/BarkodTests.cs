@@ -19,11 +19,12 @@ namespace Melnolin.Tests
         public BarkodTests(Veri veri) { this.veri = veri; }
 
         /// <summary>Stok kartı ve barkodu (kartların kendi ekranı bu işin konusu değil).</summary>
+        /// <summary>Barkodlu stok kartı; numarası kartı silinmiş bir barkodun numarasına denk gelmez.</summary>
         private void Stok(string kod, string ad, string barkod)
         {
             if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", kod).IntX() > 0) return;
             veri.sirket.UpdateCmd("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_satis, ekleme_tarih, duzeltme_tarih) " +
-                "SELECT coalesce(max(stokno), 0) + 1, 0, @k, @a, 0, 0, 0, 0, 0, 1, @t, @t FROM tb_stok", "@k", kod, "@a", ad, "@t", DateTime.Today);
+                "SELECT coalesce(max(n), 0) + 1, 0, @k, @a, 0, 0, 0, 0, 0, 1, @t, @t FROM (SELECT max(stokno) n FROM tb_stok UNION ALL SELECT max(refno) FROM tb_barkod) x", "@k", kod, "@a", ad, "@t", DateTime.Today);
             veri.sirket.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, oncelik) SELECT @b, stokno, 0, 1 FROM tb_stok WHERE stok_kodu = @k", "@b", barkod, "@k", kod);
         }
 

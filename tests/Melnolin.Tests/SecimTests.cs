@@ -32,8 +32,8 @@ namespace Melnolin.Tests
             Timer t = new Timer { Interval = 50 };
             t.Tick += (o, a) =>
             {
-                // A picker is ready once its OnShown has bound the grid and the grid shows its columns (Mono may tick in between).
-                TF f = Application.OpenForms.OfType<TF>().FirstOrDefault(x => x.Visible && (!(x is frm_BSecY) || Alan<GridEX>(x, "grdGrid").DataSource != null && Alan<GridEX>(x, "grdGrid").Columns.GetFirstColumn(DataGridViewElementStates.Visible) != null));
+                // A picker is ready once its OnShown has bound the grid (Mono may tick in between).
+                TF f = Application.OpenForms.OfType<TF>().FirstOrDefault(x => x.Visible && (!(x is frm_BSecY) || Alan<GridEX>(x, "grdGrid").DataSource != null));
                 if (f == null) return;
                 t.Stop(); t.Dispose();
                 try { yap(f); }
@@ -92,7 +92,8 @@ namespace Melnolin.Tests
             GridEX grd = Alan<GridEX>(f, "grdGrid");
             grd.FilterRow.Cells[kolon].Value = deger;
             Assert.Equal(1, grd.RecordCount);
-            grd.MoveFirst();
+            // The grid takes the first row as current once it has laid out its columns.
+            for (int i = 0; i < 100 && grd.CurrentRow?.RowType != RowType.Record; i++) { grd.MoveFirst(); Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             Alan<ButtonX>(f, "btnSec").PerformClick();
         }
 
