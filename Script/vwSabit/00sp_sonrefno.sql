@@ -13,6 +13,7 @@ BEGIN
 	IF @tipi = 223 SELECT @enbuyuk = coalesce(max(subeno), 0) FROM tb_sube
 	IF @tipi = 261 SELECT @enbuyuk = coalesce(max(bankano), 0) FROM tb_banka
 	IF @tipi = 463 SELECT @enbuyuk = coalesce(max(depono), 0) FROM tb_depo
+	IF @tipi = 461 SELECT @enbuyuk = coalesce(max(stokno), 0) FROM tb_stok
 	IF @tipi = 761 SELECT @enbuyuk = coalesce(max(posno), 0) FROM tb_pos
 	SELECT @son = sonno FROM tb_sonno WHERE tur = N'R' AND subeno = -1 AND posno = -1 AND tipi = @tipi
 	SET @son = coalesce(@son, 0)

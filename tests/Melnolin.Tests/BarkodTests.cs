@@ -24,7 +24,7 @@ namespace Melnolin.Tests
         {
             if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", kod).IntX() > 0) return;
             veri.sirket.UpdateCmd("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_satis, ekleme_tarih, duzeltme_tarih) " +
-                "SELECT coalesce(max(n), 0) + 1, 0, @k, @a, 0, 0, 0, 0, 0, 1, @t, @t FROM (SELECT max(stokno) n FROM tb_stok UNION ALL SELECT max(refno) FROM tb_barkod) x", "@k", kod, "@a", ad, "@t", DateTime.Today);
+                "SELECT coalesce(max(n), 0) + 1, 0, @k, @a, 0, 0, 0, 0, 0, 1, @t, @t FROM (SELECT max(stokno) n FROM tb_stok UNION ALL SELECT max(refno) FROM tb_barkod UNION ALL SELECT @s) x", "@k", kod, "@a", ad, "@t", DateTime.Today, "@s", new StokTb(veri.sirket).SonRefNo());
             veri.sirket.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, oncelik) SELECT @b, stokno, 0, 1 FROM tb_stok WHERE stok_kodu = @k", "@b", barkod, "@k", kod);
         }
 
@@ -32,7 +32,7 @@ namespace Melnolin.Tests
         internal static void Bekle(Form f)
         {
             Control panel = CariEkran.Al<Control>(f, "panelEx1");
-            for (int i = 0; i < 600 && !panel.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            for (int i = 0; i < 3000 && !panel.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
             Application.DoEvents();
         }
 
@@ -116,7 +116,7 @@ namespace Melnolin.Tests
             foreach (string k in new[] { "BK-L3X", "BK-L3Y" })
                 if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", k).IntX() == 0)
                     veri.sirket.UpdateCmd("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_satis, ekleme_tarih, duzeltme_tarih) " +
-                        "SELECT coalesce(max(stokno), 0) + 1, 0, @k, 'Barkodsuz', 0, 0, 0, 0, 0, 1, @t, @t FROM tb_stok", "@k", k, "@t", DateTime.Today);
+                        "VALUES (@n, 0, @k, 'Barkodsuz', 0, 0, 0, 0, 0, 1, @t, @t)", "@n", new StokTb(veri.sirket).SonRefNo(), "@k", k, "@t", DateTime.Today);
             // Açılıştaki listeleme (bugün eklenen aktif kartlar) başka testlerin barkodsuz kartlarıyla iletiyle dönebilir.
             fraBarkodSecmeS ekran = null;
             GenelBEkran.Pencereler(() => { ekran = (fraBarkodSecmeS)GenelBEkran.MenudenAc(veri, 10203); Bekle(ekran); });

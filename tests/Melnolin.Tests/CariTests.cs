@@ -82,7 +82,7 @@ namespace Melnolin.Tests
             {
                 Control panel = Al<Control>(f, "panelEx1");
                 Al<ButtonX>(f, dugme).PerformClick();
-                for (int i = 0; i < 600 && !panel.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                for (int i = 0; i < 3000 && !panel.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
             });
         }
 

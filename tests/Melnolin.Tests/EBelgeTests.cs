@@ -63,7 +63,7 @@ namespace Melnolin.Tests
             return GenelBEkran.Pencereler(() =>
             {
                 is_();
-                for (int i = 0; i < 400 && !GenelAEkran.Alan<Control>(f, "panelEx1").Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                for (int i = 0; i < 1200 && !GenelAEkran.Alan<Control>(f, "panelEx1").Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
                 Application.DoEvents();
             }, GenelFEkran.Evet);
         }

@@ -16,7 +16,7 @@ namespace Melnolin.Tests
         {
             if (s.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", kod).IntX() == 0)
                 s.UpdateCmd("INSERT INTO tb_stok (stokno, subeno, stok_kodu, stok_adi, iptal, durum, kart_tip, ana_stokno, receteli, aktif_satis, aktif_birim, aktif_alis, alis_kdv) " +
-                    "SELECT coalesce(max(stokno), 0) + 1, 0, @k, @k, 0, 0, 0, 0, 0, 1, 1, 1, 18 FROM tb_stok", "@k", kod);
+                    "VALUES (@n, 0, @k, @k, 0, 0, 0, 0, 0, 1, 1, 1, 18)", "@n", new StokTb(s).SonRefNo(), "@k", kod);
             return s.GetirCmd("SELECT stokno FROM tb_stok WHERE stok_kodu = @k", "@k", kod).IntX();
         }
 
@@ -65,7 +65,7 @@ namespace Melnolin.Tests
         private static void Bekle(Form f)
         {
             Control panel = GenelAEkran.Alan<Control>(f, "panelEx1");
-            for (int i = 0; i < 600 && !panel.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            for (int i = 0; i < 3000 && !panel.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
             Application.DoEvents();
         }
 

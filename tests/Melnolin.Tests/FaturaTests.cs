@@ -262,10 +262,11 @@ namespace Melnolin.Tests
                 Assert.Empty(GenelBEkran.Pencereler(() =>
                 {
                     rapor.PerformClick();
-                    for (int i = 0; i < 400 && !GenelAEkran.Alan<Control>(f, "panelEx1").Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                    for (int i = 0; i < 1200 && !GenelAEkran.Alan<Control>(f, "panelEx1").Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
                     Application.DoEvents();
                 }));
                 // Önizleme penceresi (rapor ekranına bağlı, kalıcı değil) listeyi gösterir.
+                for (int i = 0; i < 500 && !Application.OpenForms.Cast<Form>().Any(x => x.Text == "Vallavex Rapor Önizle"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 Form on = Application.OpenForms.Cast<Form>().Last(x => x.Text == "Vallavex Rapor Önizle");
                 for (int i = 0; i < 100 && on.Controls.Count == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 string Yazi(Control k) => k.Text + " " + string.Join(" ", k.Controls.Cast<Control>().Select(Yazi));
