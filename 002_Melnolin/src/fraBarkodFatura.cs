@@ -164,6 +164,8 @@ namespace Melnolin
                 grdGrid.ShowFieldChooser(this, "Alan Seçim İşlemi");
         }
 
+        protected override Yazici GetirTip => Yazici.Ekran;
+
         public override void Bw_DoWork(object sender, DoWorkEventArgs e)
         {
             base.Bw_DoWork(sender, e);

@@ -68,6 +68,22 @@ namespace Melnolin.Tests
             }
         }
 
+        [Fact]
+        public void FaturaSatirlarininEtiketleriListelenir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-L1", "1111111113", ("BK-L1A", "Vida L1", 10, 20), ("BK-L1B", "Somun L1", 4, 20));
+            FaturaEkran.Seri(veri.sirket, 542, "LBF", 0);
+            FaturaEkran.SatisGir(veri, "CR-L1", "LBF", ("BK-L1A", 3), ("BK-L1B", 2));
+            using (var f = (fraBarkodFatura)GenelBEkran.MenudenAc(veri, 10201))
+            {
+                Assert.Empty(GenelBEkran.Pencereler(() => { f.btnGetir_Click(null, EventArgs.Empty); Bekle(f); }));
+                GridEX g = CariEkran.Al<GridEX>(f, "grdGrid");
+                var satirlar = g.GetRows().Select(r => r.Cells["stok_kodu"].Value.StrX()).ToList();
+                Assert.Contains("BK-L1A", satirlar);
+                Assert.Contains("BK-L1B", satirlar);
+            }
+        }
+
         /// <summary>Ekranda kod/barkod ile girilen stok, adet kadar etiket satırı olur.</summary>
         private static void KodGir(Form f, string kod, int adet)
         {
