@@ -28,10 +28,7 @@ namespace Melnolin.Tests
         {
             if (adres != null) return adres;
             Veri = Path.Combine(Path.GetTempPath(), "entegrator-test-" + Guid.NewGuid().ToString("N"));
-            var p = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Melnolin.Tests.Veri.Kok, "stubs/entegrator/bin/Debug/net10.0/entegrator.dll")}\" --port 0 --data \"{Veri}\"")
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            Melnolin.Tests.Veri.Kapanis += () => { try { p.Kill(); } catch { } };
-            adres = "http://127.0.0.1:" + p.StandardOutput.ReadLine().Split(' ')[1];
+            adres = "http://127.0.0.1:" + Merkez.Sunucu("entegrator", Veri);
             var s = SyteTra.Properties.Settings.Default;
             s["E_Fatura_ws_fatura_IntegrationService"] = adres + "/EFatura/IntegrationService.asmx";
             s["E_Fatura_test_fatura_IntegrationService"] = adres + "/EFaturaTest/IntegrationService.asmx";

@@ -62,13 +62,6 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public EntegreEkranTests(Veri veri) { this.veri = veri; }
 
-        private static void Bekle(Form f)
-        {
-            Control panel = GenelAEkran.Alan<Control>(f, "panelEx1");
-            for (int i = 0; i < 3000 && !panel.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-            Application.DoEvents();
-        }
-
         /// <summary>
         /// Aktar'a basar: ileti pencerelerini (frmMBox) kapatıp iletilerini döndürür. Ekranın işlem boyunca ayrı iş
         /// parçacığında açtığı bekleme penceresine dokunmaz; onun kapanmasını bekler.
@@ -107,7 +100,7 @@ namespace Melnolin.Tests
             Form f = GenelBEkran.MenudenAc(veri, 11310);
             try
             {
-                Assert.Empty(GenelAEkran.Uyarilar(() => { GenelAEkran.Cagir(f, "btnGetir_Click"); Bekle(f); }));
+                Assert.Empty(GenelAEkran.Uyarilar(() => { GenelAEkran.Cagir(f, "btnGetir_Click"); BarkodTests.Bekle(f); }));
                 GridEX g = GenelAEkran.Alan<GridEX>(f, "grdGrid");
                 var satir = g.GetRows().Where(r => new[] { 81101, 81102 }.Contains(r.Cells["fisno"].Value.IntX())).ToList();
                 Assert.Equal(2, satir.Count);
@@ -138,7 +131,7 @@ namespace Melnolin.Tests
             try
             {
                 GenelAEkran.Alan<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihI").Value = t;
-                GenelAEkran.Cagir(f, "btnGetir_Click"); Bekle(f);
+                GenelAEkran.Cagir(f, "btnGetir_Click"); BarkodTests.Bekle(f);
                 GridEX g = GenelAEkran.Alan<GridEX>(f, "grdGrid");
                 g.ClearSelection();
                 foreach (int n in new[] { 81601, 81602 }) g.Rows[Satir(g, n).RowIndex].Selected = true;
@@ -172,7 +165,7 @@ namespace Melnolin.Tests
             Form f = GenelBEkran.MenudenAc(veri, 11310);
             try
             {
-                GenelAEkran.Cagir(f, "btnGetir_Click"); Bekle(f);
+                GenelAEkran.Cagir(f, "btnGetir_Click"); BarkodTests.Bekle(f);
                 GridEX g = GenelAEkran.Alan<GridEX>(f, "grdGrid");
                 Assert.Equal(1, Satir(g, 81502).Cells["entegre"].Value.IntX());
                 // İşlenmiş fiş silinmek istenir: soru sorulmadan geri çevrilir.
