@@ -264,8 +264,9 @@ namespace Melnolin
             btnRapor.Enabled = false;
             rpr.RYazdirTip = Yazici.RToplu;
             // The wait dialog runs on its own thread because the query below blocks the UI thread.
+            f = new FBekle(3);
             Thread tloadAcc = new Thread(BekleGoster);
-            tloadAcc.Start();
+            tloadAcc.Start(f);
             // The grid is passed by reference, so GridBagla may replace the grid instance held by
             // the form.
             mob.GridBagla(DataGetir(), ref grdGrid);
@@ -292,8 +293,9 @@ namespace Melnolin
 
             btnAktar.Enabled = false;
             rpr.RYazdirTip = Yazici.RToplu;
+            f = new FBekle(3);
             Thread tloadAcc = new Thread(BekleGoster);
-            tloadAcc.Start();
+            tloadAcc.Start(f);
             int tl = 0;
             // CekEkle returns a count and sets tl by reference; if fewer than tl items were
             // transferred, the form stays open and shows a message, otherwise it closes.
@@ -351,12 +353,12 @@ namespace Melnolin
             return sirket.S;
         }
 
-        void BekleGoster()
+        void BekleGoster(object bekle)
         {
-            // The dialog is stored in f, so other code can reach and close it; ShowDialog blocks
-            // this worker thread until then.
-            f = new FBekle(3);
-            f.ShowDialog();
+            // The dialog is made and stored in f before this thread starts, so DataGoster always
+            // finds it and closes it, even before it is shown; ShowDialog blocks this worker
+            // thread until then.
+            ((FBekle)bekle).ShowDialog();
         }
 
         DataSet DataGetir()

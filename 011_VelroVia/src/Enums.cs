@@ -259,7 +259,7 @@ public enum FisTip : short
     SatisSipFisi = 923,
     SatisYurt = 924,
     SayF = 925,
-    SayimSayimFisForm = 926,
+    SayimSayimFisForm = SayimFis,
     SenetPortfoy = 927,
     SenetTahsil = 928,
     SevkIrsaliyesi = 929,

@@ -282,6 +282,7 @@ namespace VelroVia
         Ox_Sarter = 116,
         Sorun1 = 117,
         Bulunamadi = 118,
+        [MelnolinRapor.SValue("Girmiş olduğunuz £'@1'#; £'@2'# bilgisi bulunamadı.\n\nKontrol ederek tekrar deneyiniz...")]
         BulunamadıK = 119,
         DB_KAYDET_HATA = 120,
         GunSonu = 121,
@@ -363,6 +364,7 @@ namespace VelroVia
         TelefonHatali = 194,
         Text = 195,
         UCrAKodu = 196,
+        [MelnolinRapor.SValue("£'@1'# @2 bilgisi bulunamadı.\n\n£'@1'# içeren kayıt listesini görmek ister misiniz ?")]
         X_stok_iceren_kayit_listesini_gormek_istermisiniz = 197,
         YeniKayitEklendi = 198,
         Yetkiniz_Yok = 199,
@@ -514,6 +516,7 @@ namespace VelroVia
         Mesaji = 340,
         MiktarGirilmedi = 341,
         Msg0 = 342,
+        [MelnolinRapor.SValue("Kayıt işlemi için £'@1'# bilgisi bulunamadı.\n\nKontrol ederek tekrar deneyiniz...")]
         Msg16 = 343,
         Msg17 = 344,
         Msg2 = 345,

@@ -1,5 +1,5 @@
 -- Çek/senet işlem satırları; işlenen çekin bilgileri (tb_ceksnt_fisdetay: 303/304 -> 301/302, 343/344 -> 341/342), carisi, karşı hesabı,
--- bankası, kasası, satıcısı, kaydın gittiği hesap (modul: 951 cari, 952 banka, 953 kasa, 954 satıcı), durum adı (çekin türünde),
+-- bankası, kasası, satıcısı, kaydın gittiği hesap (modul: 100 cari, 260 banka, 220 kasa, 380 satıcı), durum adı (çekin türünde),
 -- tanım adları ve kullanıcıları. CekIslemTb.Getir/GetListeDs (friCekIslemSec) okur.
 CREATE VIEW [dbo].[vw_cek_islemdetay]
 AS
@@ -10,8 +10,8 @@ SELECT i.*,
 	g.cari_kodu AS gg_kodu, g.cari_unvani AS gg_adi,
 	b.banka_kodu, b.banka_adi, b.hesap_no, b.hesap_adi,
 	k.kasa_kodu, k.kasa_adi, s.satici_kodu, s.satici_adi, s.satici_soyadi,
-	CASE i.modul WHEN 951 THEN c.cari_kodu WHEN 952 THEN b.banka_kodu WHEN 953 THEN k.kasa_kodu WHEN 954 THEN s.satici_kodu ELSE N'' END AS kayit_kodu,
-	CASE i.modul WHEN 951 THEN c.cari_unvani WHEN 952 THEN b.banka_adi WHEN 953 THEN k.kasa_adi WHEN 954 THEN s.satici_adi ELSE N'' END AS kayit_adi,
+	CASE i.modul WHEN 100 THEN c.cari_kodu WHEN 260 THEN b.banka_kodu WHEN 220 THEN k.kasa_kodu WHEN 380 THEN s.satici_kodu ELSE N'' END AS kayit_kodu,
+	CASE i.modul WHEN 100 THEN c.cari_unvani WHEN 260 THEN b.banka_adi WHEN 220 THEN k.kasa_adi WHEN 380 THEN s.satici_adi ELSE N'' END AS kayit_adi,
 	d.drm_adi,
 	bt.refkodu AS belge_kodu, bt.aciklama AS belge_adi, it.aciklama AS islem_adi, rt.aciklama AS rapor_adi,
 	yt.aciklama AS yetki_adi, pt.aciklama AS proje_adi,

@@ -252,7 +252,7 @@ namespace VelroVia.MelnolinRapor
                 {
                     case Yazici.Onizle:
                         f = new Form() { Text = "Vallavex Rapor Önizle", FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, WindowState = FormWindowState.Maximized, KeyPreview = true };
-                        f.Show(ana_form);
+                        // Shown is joined before Show: Mono raises it inside Show.
                         f.Shown += (object o, EventArgs a) =>
                         {
                             frp.Preview = new FastReport.Preview.PreviewControl() { Dock = DockStyle.Fill };
@@ -263,6 +263,7 @@ namespace VelroVia.MelnolinRapor
                             if (REtiketTip == EtiketTip.Normal) frp.Preview.Zoom = 1f;
                             else frp.Preview.ZoomPageWidth();
                         };
+                        f.Show(ana_form);
                         // KeyPreview lets Escape close the preview even while the preview control
                         // has focus.
                         f.KeyDown += (object o, KeyEventArgs a) => { if (a.KeyCode == Keys.Escape) f.Close(); };

@@ -524,7 +524,8 @@ namespace Janus.Windows.GridEX
                 var p = item == null || string.IsNullOrEmpty(member) ? null : TypeDescriptor.GetProperties(item).Find(member, true);
                 if (p != null && !p.IsReadOnly)
                 {
-                    p.SetValue(item, ConvertTo(value, p.PropertyType));
+                    // A data row's column takes DBNull for an empty value, never null.
+                    p.SetValue(item, ConvertTo(value, p.PropertyType) ?? (item is DataRowView ? DBNull.Value : null));
                     InvalidateRow(i);
                     return;
                 }
@@ -697,7 +698,10 @@ namespace Janus.Windows.GridEX
         public void CancelCurrentEdit()
         {
             if (IsCurrentCellInEditMode) CancelEdit();
-            try { Manager?.CancelCurrentEdit(); } catch { }
+            // A data row the code has already ended has no pending change to undo; it stays.
+            DataRowView kayit = null;
+            try { kayit = Manager != null && Manager.Count > 0 && Manager.Position >= 0 ? Manager.Current as DataRowView : null; } catch { }
+            if (kayit == null || kayit.IsNew || kayit.IsEdit) try { Manager?.CancelCurrentEdit(); } catch { }
             addingRow = false;
             Invalidate();
         }
