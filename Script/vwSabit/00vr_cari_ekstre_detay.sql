@@ -23,4 +23,14 @@ SELECT subeno, tipi, fisno, 0, carino, tarih, vade_tarih, belge_no, aciklama, bo
 	CASE WHEN coalesce(borc, 0) <> 0 THEN dnet_toplam ELSE 0 END, CASE WHEN coalesce(alacak, 0) <> 0 THEN dnet_toplam ELSE 0 END
 FROM tb_stok_fis
 WHERE tipi BETWEEN 541 AND 563 AND coalesce(iptal, 0) = 0 AND cari_kayit = 1
+-- Çek/senet giriş satırları (borç/alacak durumundan yazılır) ve carinin hesabına giden çek/senet işlemleri (modul 100).
+UNION ALL
+SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, serino, aciklama, borc, alacak, 0, 1, borc, alacak
+FROM tb_ceksnt_fisdetay
+UNION ALL
+SELECT subeno, tipi, fisno, ceksntno, kayitno, tarih, NULL, belge_no, aciklama,
+	CASE ba_tip WHEN 0 THEN tutar ELSE 0 END, CASE ba_tip WHEN 1 THEN tutar ELSE 0 END, 0, 1,
+	CASE ba_tip WHEN 0 THEN tutar ELSE 0 END, CASE ba_tip WHEN 1 THEN tutar ELSE 0 END
+FROM tb_ceksnt_islemdetay
+WHERE modul = 100
 ) h LEFT JOIN tb_cari c ON c.carino = h.carino
