@@ -1,5 +1,5 @@
--- Seçim pencerelerinin (012) okuduğu kart ve fiş tabloları: adresler, tanımlar, cari fişleri.
--- Sütunlar 011'deki tipli tablolardan (AdresTb/IAdresRw, TanimTb, CariFisTb).
+-- Seçim pencerelerinin (012) okuduğu kart ve fiş tabloları: adresler ve cari fişleri (tanımlar: 02agenel).
+-- Sütunlar 011'deki tipli tablolardan (AdresTb/IAdresRw, CariFisTb).
 
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_adres') AND type in (N'U'))
 CREATE TABLE [dbo].[tb_adres] (
@@ -36,21 +36,6 @@ CREATE TABLE [dbo].[tb_adres] (
 	[vergi_no] nvarchar(50) NULL,
 	[vergi_daire] nvarchar(100) NULL,
 	CONSTRAINT [PK_tb_adres] PRIMARY KEY ([tablo], [refno], [sirano])
-)
-{GO}
-IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_tanim') AND type in (N'U'))
-CREATE TABLE [dbo].[tb_tanim] (
-	[reftip_ana] smallint NULL,
-	[refno_ana] int NULL,
-	[reftip] smallint NOT NULL,
-	[refno] int NOT NULL,
-	[refkodu] nvarchar(100) NULL,
-	[aciklama] nvarchar(250) NULL,
-	[grup] tinyint NULL,
-	[gg_tip] tinyint NULL,
-	[eklenti] nvarchar(max) NULL,
-	[refdevir] nvarchar(100) NULL,
-	CONSTRAINT [PK_tb_tanim] PRIMARY KEY ([reftip], [refno])
 )
 {GO}
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_cari_fisdetay') AND type in (N'U'))

@@ -367,10 +367,11 @@ namespace Melnolin.Tests
         public CekRaporTests(Veri veri) { this.veri = veri; }
 
         /// <summary>Menüden açılan rapor, genel ayarlardaki tasarımıyla önizlenir; açılan pencerelerin yazıları döner.</summary>
-        public static List<string> Onizle(Veri veri, short mkey, string tasarim)
+        public static List<string> Onizle(Veri veri, short mkey, string tasarim, Action<Form> suzgec = null)
         {
             using (var f = GenelBEkran.MenudenAc(veri, mkey))
             {
+                suzgec?.Invoke(f);
                 Assert.Equal(tasarim, GenelAEkran.Alan<DevComponents.DotNetBar.LabelX>(f, "lblTasarim").Text);
                 var bw = GenelAEkran.Alan<BackgroundWorker>(f, "bw");
                 var acilan = GenelBEkran.Pencereler(() =>
@@ -423,7 +424,8 @@ namespace Melnolin.Tests
                 GenelAEkran.YeniSatir(GenelAEkran.Alan<GridEX>(f, "grdParcali"), "tarih", DateTime.Today, "tutar", 121.5);
                 GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
             }
-            var parcali = Onizle(veri, 10412, "CekParcali.frx");
+            // Vade aralığı girilen çeklerin vadelerini (15 ve 25 gün sonra) kapsar.
+            var parcali = Onizle(veri, 10412, "CekParcali.frx", f => GenelAEkran.Alan<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmVTarihS").Value = DateTime.Today.AddDays(30));
             Assert.Contains(parcali, o => o.Contains("PARÇALI TAHSİLATLAR") && o.Contains("K5-0001") && o.Contains("200"));
         }
     }

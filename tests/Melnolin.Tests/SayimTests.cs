@@ -51,11 +51,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Stok kartının satır ve fiyat bilgisi 023'ün görünümlerinden okunur (vw_stok, vw_stok_rpos, vw_stok_t, vw_stok_dt,
-        /// vr_stok_fiyat_ekstre); onlar birleşince Skip kalkar.</summary>
-        public const string StokGorunumu = "023 (stok) görünümleri bu ağaçta yok: vw_stok, vw_stok_rpos, vw_stok_t, vw_stok_dt, vr_stok_fiyat_ekstre";
-
-        [Fact(Skip = StokGorunumu)]
+        [Fact]
         public void SayimSatirlariGirilirKaydedilirYenidenAcilir()
         {
             Stok(veri.sirket, "A3-ST1"); Stok(veri.sirket, "A3-ST2");
@@ -69,7 +65,7 @@ namespace Melnolin.Tests
             }
         }
 
-        [Fact(Skip = StokGorunumu)]
+        [Fact]
         public void SatirsizSayimFisiKaydedilmezBilinmeyenKodEklenmez()
         {
             using (var f = (frmSayimFis)GenelBEkran.MenudenAc(veri, 641))

@@ -476,7 +476,8 @@ namespace Melnolin.Tests
                         // fişlerini, altlarında yalnız bağlı sayım fişlerinin satırlarıyla listeler.
                         int Sayim(int stokno, double miktar)
                         {
-                            int no = s.GetirCmd("SELECT coalesce(max(fisno),0)+1 FROM tb_sayim_fis WHERE tipi= 641").IntX();
+                            // Numara programın numaralamasından alınır (eksi numara sıradakini ayırır), sayım ekranı aynı numarayı vermesin.
+                            int no = new SayimFisTb(s, new FisKey { tipi = FisTip.SayimFis, fisno = -1 }).FK.fisno;
                             Ekle("INSERT INTO tb_sayim_fis (subeno, tipi, fisno, carino, depono, tarih, iptal, aciklama) VALUES (0, 641, @f, @c, 1, @d, 0, @a)",
                                 "@f", no, "@c", carino, "@d", DateTime.Today, "@a", "SY-" + no);
                             Ekle("INSERT INTO tb_sayim_fisdetay (subeno, tipi, fisno, sirano, depono, stokno, tarih, miktar, katsayi, katsayi2) VALUES (0, 641, @f, 1, 1, @s, @d, @m, 1, 1)",
