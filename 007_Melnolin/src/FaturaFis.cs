@@ -742,7 +742,11 @@ namespace Melnolin
                         // Lines with stock number 0 are looked up with the fixed code "00000000";
                         // the others use their barcode.
                         StokKontrol(rw.stokno == 0 ? "00000000" : rw.barkodu, true, ref br, ref miktar);
+                        // Each XML line is a new grid line, not an edit of the one added before.
+                        GridStok.MoveToNewRecord();
                         SatirEkle(rw.stokno == 0 ? "00000000" : rw.barkodu, true, br, rw.miktar, false);
+                        // The line just added is the last one (the grid may have taken the position back to its current row).
+                        BsDetay.MoveLast();
                         DataRowView bsp = (DataRowView)BsDetay.Current;
                         bsp.BeginEdit();
                         // Discount columns are filled only for as many discounts as the XML line

@@ -159,6 +159,9 @@ namespace Melnolin
                 // Otherwise a new card is created. A line leaves the list only after its
                 // transaction commits, so a failed save keeps it for another try.
                 _IRStokTb current = (_IRStokTb)bs.Current;
+                // The status and unit are the ones the screen shows; the combos are not bound to the line.
+                current.durum = fn.ByteX(cmbDurum.SelectedValue);
+                current.aktif_birim = fn.IntX(cmbAktifBirim.SelectedValue);
                 if (fn.IntX(txtStokKodu.Tag) > 0)
                 {
                     current.stokno = fn.IntX(txtStokKodu.Tag);
@@ -197,8 +200,6 @@ namespace Melnolin
                     brg.Refno = stok.stokno;
                     // Bartip stores the barcode length. For example, a 13-digit barcode gives 13.
                     brg.Bartip = (byte)stok.barkodu.Length;
-                    // aktif_birim.Value throws when it is null. That exception is caught, the
-                    // transaction rolls back, and the line stays in the list.
                     brg.Birimno = stok.aktif_birim.Value;
                     brg.Oncelik = 0;
                     brk.Rows.Add(brg);

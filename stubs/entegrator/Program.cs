@@ -2,7 +2,7 @@
 // from the calls of part 006's generated clients (SyteTra.ws_fatura, ws_irsaliye, ws_mustahsil and their test_* copies)
 // and their callers in EFaturaIslem. One document/literal SOAP endpoint on 127.0.0.1 answers every path; the operation
 // is the body's first element. Documents sent are kept in the data folder (belgeler/<uuid>.xml as sent, <uuid>.json its
-// state); the registrant list is mukellefler.txt there ("vkn;posta kutusu;unvan;FATURA|IRSALIYE" a line).
+// state); the registrant list is mukellefler.txt there ("vkn;posta kutusu;unvan;FATURA|IRSALIYE[;registration date]" a line).
 // The sign-in is a plain stand-in: any corporate code gets a ticket, and that code is the caller's tax number, so
 // incoming documents are the stored ones whose receiver tax number equals it. Statuses come from the stored state:
 // an e-invoice/e-waybill is delivered (54) until its receiver accepts (9987) or rejects (9988); a commercial invoice
@@ -125,9 +125,12 @@ public class Depo
         lock (kilit) return Directory.GetFiles(klasor, "*.json").Select(f => JsonSerializer.Deserialize<Belge>(File.ReadAllText(f))).ToList();
     }
 
-    /// <summary>Registrant list lines for a tax number: (alias, title, kind).</summary>
+    /// <summary>Registrant list lines (vkn, alias, title, kind, registration date), for one tax number or (null) all.</summary>
     public IEnumerable<string[]> Mukellefler(string vkn) =>
-        File.ReadAllLines(Mukellef).Select(l => l.Split(';')).Where(p => p.Length >= 3 && p[0].Trim() == (vkn ?? "").Trim());
+        File.ReadAllLines(Mukellef).Select(l => l.Split(';')).Where(p => p.Length >= 3 && (vkn == null || p[0].Trim() == vkn.Trim()));
+
+    /// <summary>A registrant's registration date: the line's fifth field, else the day the list was last written.</summary>
+    public DateTime Kayit(string[] p) => p.Length > 4 && DateTime.TryParse(p[4], out var t) ? t : File.GetLastWriteTime(Mukellef);
 }
 
 /// <summary>Reads a SOAP request and writes the response envelope the generated client expects.</summary>
@@ -183,6 +186,13 @@ public class Soap
                 if (b == null) return Olmadi(404, "Belge bulunamadı: " + P("UUID"));
                 var (kod, ac) = Durum(b, kurum);
                 return new object[] { Tamam(), E("UUID", b.Uuid), E("InvoiceId", b.No), E("StatusCode", kod), E("StatusDescription", ac) };
+            }
+            case "CheckDespatchState":
+            {
+                Belge b = Bul(P("UUID"));
+                if (b == null || b.Tur != "irsaliye") return Olmadi(404, "İrsaliye bulunamadı: " + P("UUID"));
+                var (kod, ac) = Durum(b, kurum);
+                return new object[] { Tamam(), E("UUID", b.Uuid), E("DespatchId", b.No), E("StatusDescription", ac), E("StatusCode", kod) };
             }
             case "CheckEArchiveInvoiceState":
             case "CheckReceiptState":
@@ -249,11 +259,17 @@ public class Soap
                 return new object[] { Tamam(b.Yanit), E(fatura ? "AcceptOrRejectInvoice" : "AcceptOrRejectDespatch", "true") };
             }
             case "CheckCustomerTaxId":
+            case "GetEInvoiceCustomerListByDate":
+            case "GetEDespatchCustomerListByDate":
             {
-                // The waybill service answers from the e-waybill registrants, the invoice service from the e-invoice ones.
-                var liste = depo.Mukellefler(P("TaxIdOrPersonalId")).Where(p => (p.Length > 3 ? p[3].Trim() : "FATURA").ToUpperInvariant() == (irsaliye ? "IRSALIYE" : "FATURA")).Select(p => E(irsaliye ? "EDespatchCustomerResult" : "EInvoiceCustomerResult",
+                // The waybill service answers from the e-waybill registrants, the invoice service from the e-invoice ones;
+                // the date lists give those registered on or after the day asked.
+                bool tarihli = op != "CheckCustomerTaxId";
+                DateTime ilk = tarihli && DateTime.TryParse(P("StartDate"), out var t) ? t.Date : DateTime.MinValue;
+                var liste = depo.Mukellefler(tarihli ? null : P("TaxIdOrPersonalId")).Where(p => (p.Length > 3 ? p[3].Trim() : "FATURA").ToUpperInvariant() == (irsaliye ? "IRSALIYE" : "FATURA"))
+                    .Where(p => depo.Kayit(p) >= ilk).Select(p => E(irsaliye ? "EDespatchCustomerResult" : "EInvoiceCustomerResult",
                     E("TaxIdOrPersonalId", p[0].Trim()), E("Alias", p[1].Trim()), E("Name", p[2].Trim()), E("Type", p.Length > 3 ? p[3].Trim() : "FATURA"),
-                    E("IsExist", "true"), E("RegisterTime", Tarih(File.GetLastWriteTime(depo.Mukellef))))).ToList();
+                    E("RegisterTime", Tarih(depo.Kayit(p))), E("IsExist", "true"), E("AliasCreateDate", Tarih(depo.Kayit(p))), E("FirstCreationTime", Tarih(depo.Kayit(p))))).ToList();
                 return new object[] { Tamam(), E("CustomerInfoList", liste) };
             }
         }

@@ -325,4 +325,97 @@ namespace Melnolin.Tests
             }
         }
     }
+    /// <summary>Z3 GibVknIncele: aktarım programı entegratörün e-fatura ve e-irsaliye mükellef listelerini sistem..te_gib_vergi'ye bir kez yazar.</summary>
+    [Collection("veri")]
+    public class EBelgeGibListeTests
+    {
+        private readonly Veri veri;
+        public EBelgeGibListeTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void MukellefListesiBirKezYazilirIrsaliyeKullanicisiIsaretlenir()
+        {
+            EBelge.Mukellef("6660000011", "urn:mail:defaultpk@gida.com", "Gıda Toptan A.Ş.");
+            EBelge.Mukellef("666000012", "urn:mail:defaultpk@kirtasiye.com", "Kırtasiye Ltd.");
+            EBelge.Mukellef("6660000011", "urn:mail:irsaliyepk@gida.com", "Gıda Toptan A.Ş.", "IRSALIYE");
+            EBelge.Mukellef("6660000013", "urn:mail:irsaliyepk@nakliyat.com", "Nakliyat A.Ş.", "IRSALIYE");
+            DataTable Oku() => FaturaEkran.Oku(veri.sirket, "SELECT tckn_vkn, irsaliye, fatura_unvan, posta_kutu, posta_kutu_irs FROM sistem..te_gib_vergi WHERE tckn_vkn LIKE '%6660000%' ORDER BY tckn_vkn, arefno", 0);
+            for (int gecis = 0; gecis < 2; gecis++)
+            {
+                new IxneVia.Aktar(veri.sirket).GibVknIncele().Wait();
+                DataTable t = Oku();
+                Assert.Equal(new[] { "0666000012", "6660000011", "6660000013" }, t.Rows.Cast<DataRow>().Select(r => r["tckn_vkn"].StrX()));
+                Assert.Equal("urn:mail:defaultpk@gida.com", t.Rows[1]["posta_kutu"]);
+                Assert.Equal("urn:mail:irsaliyepk@gida.com", t.Rows[1]["posta_kutu_irs"]);
+                Assert.Equal(1, t.Rows[1]["irsaliye"].IntX());
+                Assert.Equal(DBNull.Value, t.Rows[0]["irsaliye"]);
+                Assert.Equal("Nakliyat A.Ş.", t.Rows[2]["fatura_unvan"]);
+            }
+        }
+    }
+    /// <summary>E5: e-irsaliye carisine kesilen satış irsaliyesi EFaturaIslem ile entegratöre gönderilir, durumu sorgulanır.</summary>
+    [Collection("veri")]
+    public class EBelgeIrsaliyeGidenTests
+    {
+        private readonly Veri veri;
+        public EBelgeIrsaliyeGidenTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void SatisIrsaliyesiGonderilirDurumuSorgulanir()
+        {
+            Sirket s = veri.sirket;
+            EBelge.Firma(s);
+            FaturaEkran.Kartlar(s, "CR-E5", "4440000051", ("STK-E5A", "Kablo Makarası", 30, 20), ("STK-E5B", "Klemens", 2, 20));
+            s.UpdateCmd("UPDATE tb_cari SET e_irsaliye = 1, senaryo_irs = 1, posta_kutu_irs = N'urn:mail:irsaliyepk@e5.com' WHERE cari_kodu = N'CR-E5'");
+            // Carinin adresi ülke ve iliyle (e-irsaliyenin teslim adresi).
+            foreach (var (tip, kod, ad) in new[] { (AdresT.Ulke, "E5U", "Türkiye"), (AdresT.Il, "E5I", "Konya") })
+                if (s.GetirCmd("SELECT count(*) FROM te_adres_g WHERE kodu = @k", "@k", kod).IntX() == 0)
+                    s.UpdateCmd("INSERT INTO te_adres_g (tipi, arefno_b, kodu, aciklama) VALUES (@t, 0, @k, @a)", "@t", (short)tip, "@k", kod, "@a", ad);
+            s.UpdateCmd("UPDATE tb_adres SET ulkeno = (SELECT arefno FROM te_adres_g WHERE kodu = N'E5U'), ilno = (SELECT arefno FROM te_adres_g WHERE kodu = N'E5I') " +
+                "WHERE tablo = 101 AND refno = (SELECT carino FROM tb_cari WHERE cari_kodu = N'CR-E5')");
+            using (var f = IrsaliyeEkran.Ac(veri, 501))
+            {
+                IrsaliyeEkran.Baslik(f, "CR-E5");
+                IrsaliyeEkran.Satir(f, "STK-E5A", 10);
+                IrsaliyeEkran.Satir(f, "STK-E5B", 50);
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+            }
+            int fisno;
+            using (var f = IrsaliyeEkran.Ac(veri, 502))
+            {
+                fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                IrsaliyeEkran.Baslik(f, "CR-E5");
+                IrsaliyeEkran.Satir(f, "STK-E5A", 2);
+                IrsaliyeEkran.Satir(f, "STK-E5B", 12);
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EIR" + DateTime.Today.Year + fisno.ToString("D9"));
+                // e-irsaliyede şoför adı ve telefonu zorunludur: kodun iletisi gelir, fiş yazılmaz.
+                Assert.Contains(FaturaEkran.Mesajlar(f), m => m.StartsWith("e_irsaliye_açık"));
+                // Şoför bilgileri ödeme sayfasının GİB kutusunda girilir.
+                GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(f, "pgcFis").SelectedPanel = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControlPanel>(f, "pgvOdeme");
+                Application.DoEvents();
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtSoforAdi"), "Ali Sürücü");
+                GenelAEkran.Yaz(GenelAEkran.Alan<Control>(f, "mxtTelefon"), "05321234567");
+                List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
+                Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
+            }
+            DataRow E() => FaturaEkran.Oku(s, "SELECT e.* FROM tb_efatura_fis e JOIN tb_stok_fis f ON f.efatura_arefno = e.arefno WHERE f.tipi = 502 AND f.fisno = @f", fisno).Rows[0];
+            Assert.Equal((byte)GelGid.E_IRSALIYE, E()["gel_gid"].ByteX());
+            // Gönderime hazır (giden listesinin YeniGibGonder'i gibi), gönderilir, durumu sorgulanır.
+            s.UpdateCmd("UPDATE tb_efatura_fis SET e_durum = @d WHERE arefno = @a", "@d", (byte)GibEDurum.HAZIR, "@a", E()["arefno"]);
+            var efat = new EFaturaIslem(s);
+            var ileti = GenelBEkran.Pencereler(() => efat.YeniEIrsaliyeGonder());
+            Assert.True(ileti.Count == 0, string.Join(" / ", ileti));
+            Assert.Equal((byte)GibEDurum.GONDERILDI, E()["e_durum"].ByteX());
+            efat.YeniEIrsaliyeIncele(GibEDurum.GONDERILDI);
+            Assert.Equal(54, E()["gib_kod"].IntX());
+            Assert.Equal("IRSALIYE ALICIDA", E()["gib_bilgi"]);
+            Assert.Equal((byte)GibEDurum.Tamam, E()["e_durum"].ByteX());
+            string uuid = E()["uuid_no"].StrX();
+            using (var ws = new SyteTra.ws_irsaliye.IntegrationService())
+            {
+                var d = ws.GetDespatch(ws.GetFormsAuthenticationTicket("4440000051", "alici", "1"), uuid, "UUID", SyteTra.ws_irsaliye.Direction.Incoming, "UBL");
+                Assert.Contains("Klemens", System.Text.Encoding.UTF8.GetString(d.Despatches[0].ReturnValue));
+            }
+        }
+    }
 }

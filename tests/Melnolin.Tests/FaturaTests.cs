@@ -279,4 +279,90 @@ namespace Melnolin.Tests
             }
         }
     }
+    /// <summary>F2: gelen e-faturanın bilinmeyen stok satırları (fraStokIslem) bir karta eşlenir ya da yeni kart açılır; fatura alış faturası olur.</summary>
+    [Collection("veri")]
+    public class FaturaStokIslemTests
+    {
+        private readonly Veri veri;
+        public FaturaStokIslemTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>Satıcının entegratöre gönderdiği, entegratör biçimindeki (NetInvoice) satırlı e-fatura; UUID döner.</summary>
+        private static string Gelen(string vkn, string no, params (string kod, string ad, double miktar, double fiyat)[] satirlar)
+        {
+            string uuid = Guid.NewGuid().ToString().ToUpperInvariant();
+            string Taraf(string ad, string v) => $"<{ad}><Identifications><Identification><Attribute>VKN</Attribute><Value>{v}</Value></Identification></Identifications><PartyName>{ad}</PartyName></{ad}>";
+            var xml = new System.Text.StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?><Invoices xmlns=\"http://xmlns.digitlplanet.com.tr/NetInvoice\"><Invoice>");
+            xml.Append($"<Scenario>TEMELFATURA</Scenario><InvoiceInfo><InvoiceID>{no}</InvoiceID><UUID>{uuid}</UUID><IssueDate>{DateTime.Today:yyyy-MM-dd}</IssueDate></InvoiceInfo>");
+            xml.Append(Taraf("SenderInfo", vkn)).Append(Taraf("ReceipentInfo", EBelge.FirmaVkn)).Append("<InvoiceLines>");
+            int n = 0;
+            foreach (var (kod, ad, miktar, fiyat) in satirlar)
+                xml.Append($"<Line><ID>{++n}</ID><Item><Name>{ad}</Name><Description>{ad}</Description><SellersItemIdentification>{kod}</SellersItemIdentification></Item>" +
+                    $"<InvoicedQuantity><Quantity>{miktar}</Quantity></InvoicedQuantity><Price><Amount>{fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture)}</Amount></Price>" +
+                    "<TaxTotal><TaxSubTotals><Percent>18</Percent></TaxSubTotals></TaxTotal></Line>");
+            xml.Append("</InvoiceLines><LegalMonetaryTotal><PayableAmount><Amount>100</Amount></PayableAmount></LegalMonetaryTotal></Invoice></Invoices>");
+            using (var ws = new SyteTra.ws_fatura.IntegrationService())
+                Assert.Equal(SyteTra.ws_fatura.Result.Successful, ws.SendXmlInvoice(ws.GetFormsAuthenticationTicket(vkn, "satici", "1"), System.Text.Encoding.UTF8.GetBytes(xml.ToString()), vkn, "", "urn:mail:defaultpk@vallavex.com").ServiceResult);
+            return uuid;
+        }
+
+        [Fact]
+        public void BilinmeyenSatirlarKartaEslenirYaDaYeniKartOlur()
+        {
+            Sirket s = veri.sirket;
+            EBelge.Firma(s);
+            FaturaEkran.Kartlar(s, "CR-F2", "5550000021", ("STK-F2A", "Bilinen Vida", 10, 18), ("STK-F2C", "Eşlenecek Somun", 8, 18));
+            s.UpdateCmd("UPDATE tb_stok SET kart_tip = @t WHERE stok_kodu = N'STK-F2C'", "@t", (byte)StokTip.Urun);
+            if (s.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = N'8690000000020'").IntX() == 0)
+                s.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, birimno, oncelik) SELECT N'8690000000020', stokno, 13, aktif_birim, 1 FROM tb_stok WHERE stok_kodu = N'STK-F2A'");
+            string uuid = Gelen("5550000021", "SAT2026000000021", ("STK-F2A", "Vida", 2, 5), ("8690000000021", "Yeni Pul", 4, 1.5), ("8690000000022", "Somun 8mm", 3, 4));
+            using (var f = (fraEFaturaAlis)GenelBEkran.MenudenAc(veri, 10604))
+                EBelge.Bas(f, () => f.btnGib_Click(null, EventArgs.Empty));
+            s.UpdateCmd("UPDATE tb_parametre SET efatura_aktar = 1");
+            new P(s).Getir(P.VallavexKullanici);
+            try
+            {
+                int fisno;
+                using (var f = FaturaEkran.Ac(veri, 541))
+                {
+                    fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                    FaturaEkran.Baslik(f, "CR-F2");
+                    var acilan = GenelBEkran.Pencereler(() => FaturaEkran.T(f, "txtEFatura").PerformButtonCustomClick(), p =>
+                    {
+                        if (p is friEFaturaSec es) SecimTests.SuzVeSec(es, "fatura_no", "SAT2026000000021");
+                        else if (p is fraStokIslem si)
+                        {
+                            var bs = GenelAEkran.Alan<BindingSource>(si, "bs");
+                            Assert.Equal(new[] { "8690000000021", "8690000000022" }, bs.Cast<LorveRio._IRStokTb>().Select(x => x.barkodu));
+                            // İlk satır yeni kart olur, ikincisi Seç ile var olan karta eşlenir (açılan seçim ekranı içeride yanıtlanır).
+                            void Bas(string d) => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(si, d).PerformClick();
+                            var ic = GenelBEkran.Pencereler(() => { Bas("btnKaydet"); Bas("btnSec"); Bas("btnKaydet"); },
+                                q =>
+                                {
+                                    if (!(q is friStokSec ss)) return;
+                                    // Seçim listesi, ekranın OnShown'u ızgarayı bağlayınca hazırdır.
+                                    for (int i = 0; i < 200 && GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(ss, "grdGrid").RecordCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                                    SecimTests.SuzVeSec(ss, "stok_kodu", "STK-F2C");
+                                });
+                            Assert.DoesNotContain(ic, a => a.StartsWith("frmMBox"));
+                            Assert.Equal(DialogResult.OK, si.DialogResult);
+                        }
+                    });
+                    Assert.DoesNotContain(acilan, a => a.StartsWith("frmMBox"));
+                    List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
+                    Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
+                }
+                string yeni = s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000021'").StrX();
+                Assert.Equal("STK-F2C", s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000022'"));
+                Assert.Equal("Yeni Pul", s.GetirCmd("SELECT rtrim(stok_adi) FROM tb_stok WHERE stok_kodu = @k", "@k", yeni));
+                DataTable d = FaturaEkran.Oku(s, "SELECT s.stok_kodu, d.miktar FROM tb_stok_fisdetay d JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 541 AND d.fisno = @f ORDER BY d.sirano", fisno);
+                Assert.Equal(new[] { "STK-F2A:2", yeni + ":4", "STK-F2C:3" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["miktar"].DblX()));
+                Assert.Equal(uuid, s.GetirCmd("SELECT e.uuid_no FROM tb_stok_fis f JOIN tb_efatura_fis e ON e.arefno = f.efatura_arefno WHERE f.tipi = 541 AND f.fisno = @f", "@f", fisno));
+            }
+            finally
+            {
+                s.UpdateCmd("UPDATE tb_parametre SET efatura_aktar = 0");
+                new P(s).Getir(P.VallavexKullanici);
+            }
+        }
+    }
 }

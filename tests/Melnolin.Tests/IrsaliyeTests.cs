@@ -98,6 +98,99 @@ namespace Melnolin.Tests
         }
     }
 
+    /// <summary>W1: satış irsaliyesi açık siparişin satırlarıyla girilir, yazdırılır, satış faturasına kopyalanır.</summary>
+    [Collection("veri")]
+    public class IrsaliyeSiparisTests
+    {
+        private readonly Veri veri;
+        public IrsaliyeSiparisTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void SiparistenIrsaliyeYazdirilirFaturayaKopyalanir()
+        {
+            Sirket s = veri.sirket;
+            FaturaEkran.Kartlar(s, "CR-W1C", "2222222225", ("STK-W1C", "Boru", 12, 20), ("STK-W1D", "Dirsek", 3, 20));
+            int carino = s.GetirCmd("SELECT carino FROM tb_cari WHERE cari_kodu = N'CR-W1C'").IntX();
+            int depono = s.GetirCmd("SELECT depono FROM tb_depo WHERE depo_kodu = N'DP-CR-W1C'").IntX();
+            int Stok(string kod) => s.GetirCmd("SELECT stokno FROM tb_stok WHERE stok_kodu = @k", "@k", kod).IntX();
+            using (var f = IrsaliyeEkran.Ac(veri, 501))
+            {
+                IrsaliyeEkran.Baslik(f, "CR-W1C");
+                IrsaliyeEkran.Satir(f, "STK-W1C", 20);
+                IrsaliyeEkran.Satir(f, "STK-W1D", 20);
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+            }
+            // Carinin açık siparişi (sipariş ekranının yazdığı gibi SiparisFisDs ile), iki satır.
+            var sds = new SiparisFisDs(s, new FisKey { subeno = 0, tipi = FisTip.SiparisAlinan });
+            Assert.False(sds.FisVar());
+            SiparisRw sb = sds.FisDat.GetNewRow();
+            sb["tipi"] = (short)FisTip.SiparisAlinan; sb["carino"] = carino; sb["depono"] = depono; sb["belge_no"] = "SP-W1C"; sb["tarih"] = DateTime.Today;
+            sds.FisDat.Rows.Add(sb);
+            foreach (var (kod, miktar, fiyat) in new[] { ("STK-W1C", 4.0, 12.0), ("STK-W1D", 6.0, 3.0) })
+            {
+                DataRow r = sds.FisDetayDat.GetNewRow();
+                r["stokno"] = Stok(kod); r["carino"] = carino; r["depono"] = depono; r["miktar"] = miktar; r["katsayi"] = 1.0; r["katsayi2"] = 1.0; r["dr_tip"] = (byte)0; r["bfiyat"] = fiyat;
+                r["btutar"] = r["tutar"] = r["ara_tutar"] = r["net_tutar"] = miktar * fiyat;
+                sds.FisDetayDat.Rows.Add(r);
+            }
+            Assert.True(sds.FisKayit(Iptal.Hayir));
+            int siparis = sds.fKey.fisno;
+
+            int fisno;
+            using (var f = IrsaliyeEkran.Ac(veri, 502))
+            {
+                fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                // Kullanıcı fiş numarasından cari alanına geçer (odak fiş numarasında kalmaz).
+                FaturaEkran.T(f, "txtCariKodu").Focus();
+                IrsaliyeEkran.Baslik(f, "CR-W1C");
+                var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSiparis_Click", null, EventArgs.Empty), p =>
+                {
+                    if (!(p is friSiparisSecIrs sec)) return;
+                    var grd = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(sec, "grdGrid");
+                    for (int i = 0; i < 200 && grd.DataSource == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                    grd.FilterRow.Cells["belge_no"].Value = "SP-W1C";
+                    Assert.Equal(1, grd.RecordCount);
+                    grd.MoveFirst();
+                    // Siparişin iki satırından biri seçilir; diğeri açık kalır.
+                    grd.MoveTo(grd.CurrentRow.GetChildRecords().Single(r => ((DataRowView)r.DataRow)["stokno"].IntX() == Stok("STK-W1C")));
+                    GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(sec, "btnSec").PerformClick();
+                });
+                Assert.Contains(acilan, a => a.StartsWith("friSiparisSecIrs"));
+                List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
+                Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
+            }
+            var d = FaturaEkran.Oku(s, "SELECT d.miktar, s.stok_kodu FROM tb_stok_fisdetay d, tb_stok s WHERE s.stokno = d.stokno AND d.tipi = 502 AND d.fisno = @f ORDER BY s.stok_kodu", fisno);
+            Assert.Equal(new[] { "STK-W1C:4" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["miktar"].DblX()).ToArray());
+            Assert.Equal(new[] { 4.0, 0.0 }, FaturaEkran.Oku(s, "SELECT coalesce(teslim_miktar, 0) t FROM tb_siparis_fisdetay WHERE tipi = 421 AND fisno = @f ORDER BY miktar", siparis)
+                .Rows.Cast<DataRow>().Select(r => r["t"].DblX()));
+
+            using (var f = IrsaliyeEkran.Ac(veri, 502, fisno))
+            {
+                Assert.Contains(FaturaEkran.Bas(f, "btnYazdir_Click"), a => a.StartsWith("frmYazdir"));
+                // Kopya: irsaliye satış faturasına kopyalanır (kaynak fiş seçim penceresinden seçilir).
+                var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKopya_Click", null, EventArgs.Empty), p =>
+                {
+                    if (!(p is frmKopyaFis k)) return;
+                    GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboTree>(k, "cmtHedef").SelectedValue = FisTip.FaturaSatis;
+                    GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.Controls.TextBoxX>(k, "txtFisNo").PerformButtonCustomClick(), q =>
+                    {
+                        if (!(q is frm_BSecY sec)) return;
+                        var grd = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(sec, "grdGrid");
+                        grd.FilterRow.Cells["fisno"].Value = fisno;
+                        grd.MoveFirst();
+                        GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(sec, "btnSec").PerformClick();
+                    });
+                    Assert.Equal(fisno.ToString(), GenelAEkran.Alan<DevComponents.DotNetBar.Controls.TextBoxX>(k, "txtFisNo").Text);
+                    GenelBEkran.Pencereler(() => GenelAEkran.Cagir(k, "btnKopya_Click"));
+                });
+                Assert.Contains(acilan, a => a.StartsWith("frmKopyaFis"));
+                int fatura = s.GetirCmd("SELECT coalesce(max(fisno), 0) FROM tb_stok_fis WHERE tipi = 542 AND carino = @c", "@c", carino).IntX();
+                var fd = FaturaEkran.Oku(s, "SELECT d.miktar, s.stok_kodu FROM tb_stok_fisdetay d, tb_stok s WHERE s.stokno = d.stokno AND d.tipi = 542 AND d.fisno = @f ORDER BY s.stok_kodu", fatura);
+                Assert.Equal(new[] { "STK-W1C:4" }, fd.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["miktar"].DblX()).ToArray());
+            }
+        }
+    }
+
     /// <summary>W2: servis fişi menüden iki satırla girilir, kaydedilir, yeniden açılıp okunur, yazdırma penceresi açılır.</summary>
     [Collection("veri")]
     public class ServisFisTests

@@ -87,7 +87,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Süzgeç satırına yazar, ilk satıra gelir ve Seç'e basar.</summary>
-        private static void SuzVeSec(frm_BSecY f, string kolon, object deger)
+        internal static void SuzVeSec(frm_BSecY f, string kolon, object deger)
         {
             GridEX grd = Alan<GridEX>(f, "grdGrid");
             grd.FilterRow.Cells[kolon].Value = deger;

@@ -23,7 +23,7 @@ namespace Janus.Windows.GridEX
         private readonly Dictionary<int, GridEXFormatStyle> rowStyles = new Dictionary<int, GridEXFormatStyle>();
         private readonly Dictionary<string, object> filterValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private readonly HashSet<object> checkedItems = new HashSet<object>();
-        private bool inFilterRow, programmatic, building, addingRow;
+        private bool inFilterRow, programmatic, building, addingRow, onNewRecord;
         private GridEXFilterCondition appliedCondition;
         private int initDepth;
         private InheritableBoolean allowEdit = InheritableBoolean.True, allowAddNew = InheritableBoolean.False, allowDelete = InheritableBoolean.False, rowHeaders;
@@ -361,6 +361,7 @@ namespace Janus.Windows.GridEX
             get
             {
                 if (inFilterRow) return FilterRow;
+                if (onNewRecord) return null;
                 var c = CurrentCell;
                 if (c == null) return null;
                 return ChildAt(c.RowIndex) ?? RowAt(c.RowIndex);
@@ -457,6 +458,8 @@ namespace Janus.Windows.GridEX
         public void MoveTo(GridEXRow row) { if (row == null) return; MoveToRow((row.Parent ?? row).RowIndex, 1); currentChild = row.Parent != null ? row : null; }
         public void MoveNext() { MoveToRow((CurrentCell?.RowIndex ?? -1) + 1, 1); }
         public void MovePrevious() { MoveToRow((CurrentCell?.RowIndex ?? 1) - 1, -1); }
+        /// <summary>Leaves the records for the empty new-record row: no record is current, values read are empty.</summary>
+        public void MoveToNewRecord() { inFilterRow = false; currentChild = null; onNewRecord = true; }
 
         private void MoveToRow(int i, int step)
         {
@@ -1027,7 +1030,7 @@ namespace Janus.Windows.GridEX
 
         /// <summary>The current-cell change is told only while there is a current cell (not while the grid rebinds).</summary>
         public new event EventHandler CurrentCellChanged;
-        protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); if (CurrentCell != null || inFilterRow) CurrentCellChanged?.Invoke(this, e); }
+        protected override void OnCurrentCellChanged(EventArgs e) { onNewRecord = false; base.OnCurrentCellChanged(e); if (CurrentCell != null || inFilterRow) CurrentCellChanged?.Invoke(this, e); }
 
         /// <summary>On bound data, entering the new-record row adds no record (see OnCellBeginEdit). (The base grid adds
         /// one here, and first swaps out its new-record row, which moves the current cell off it, cancels the add and
