@@ -111,24 +111,24 @@ namespace Melnolin
                 double ix = 1;
                 // Aynı satırda aynı malzeme var mı sorgulanıyor, yeni malzeme ise ekleme işlemi vs...
                 RwKayit xx = fis.StokKontrol(k, b, ref r, ref ix);
-                if (xx == RwKayit.Ok || xx == RwKayit.UyariSatirOlustur)
+                if (xx == RwKayit.Var || xx == RwKayit.Ekli)
                 {
                     xx = fis.SatirEkle(k, b, r, ix, false, false);
-                    if (xx == RwKayit.Ok) grdStok.Refetch(); // Yeni kayıt var ise fetch çekmek için
-                    if (xx == RwKayit.UyariSatirOlustur) e.Value = ""; // Açılan panel kontrolu sağladı ise hücreyi boş olarak bırak
+                    if (xx == RwKayit.Var) grdStok.Refetch(); // Yeni kayıt var ise fetch çekmek için
+                    if (xx == RwKayit.Ekli) e.Value = ""; // Açılan panel kontrolu sağladı ise hücreyi boş olarak bırak
                     else if (b && fn.Tartili(k)) e.Value = r; // Tartılı barkodlar için malzeme kodu satıra giriliyor.
                     // After a barcode entry, the current column is set back to the edited column.
                     if(b) grdStok.Col = e.Column.Index;
                 }
                 // Malzeme bulunamadı ise yeni kayıt için soru soruluyor, model verisi hazırlanıp tanıtıma gidiliyor.
-                if (xx == RwKayit.BelirsizKayitNo)
+                if (xx == RwKayit.Yok)
                 {
                     if (b && new frmMBox(F.FisHatasi, B.Yok, M.Soru, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes) GStokTanit(r);
                     else if (!b && new frmMBox(F.FisHatasi, B.StokYok, M.Soru, "@1", fn.StrX(r), "@2", "Stok").ShowDialog() == DialogResult.Yes) GStokTanit(r);
                 }
                 // The edit is cancelled when the item is unknown or a warning panel took over. The
                 // grid's own edit is discarded in every case.
-                e.Cancel = xx == RwKayit.BelirsizKayitNo || xx == RwKayit.UyariSatirOlustur;
+                e.Cancel = xx == RwKayit.Yok || xx == RwKayit.Ekli;
                 grdStok.CancelCurrentEdit();
                 // Price history and the footer are refreshed by calling their handlers directly.
                 grdStok_SelectionChanged(sender, e);

@@ -46,7 +46,7 @@ namespace Melnolin
             // produced quantity as the sum of every serial recorded for this item on this order,
             // so it is never incremented one scan at a time. 0x1a5 is 421, the same type number
             // the order queries filter on.
-            grdBarkod.Rows.Add(new object[] { this.txtBarkodu.Text, rw["sirano"], stokno, num, FisTip.SatisSipFisi, rw["fisno"], P.AktifKullanici, fn.TarihSaatX() });
+            grdBarkod.Rows.Add(new object[] { this.txtBarkodu.Text, rw["sirano"], stokno, num, (short)FisTip.SiparisAlinan, rw["fisno"], P.AktifKullanici, fn.TarihSaatX() });
             this.grdBarkod.Row = this.grdBarkod.RecordCount;
             rw["uretim_miktar"] = grdBarkod.Compute("SUM(miktar)", string.Format("stokno={0} AND tipi={1} AND fisno={2}", stokno, 0x1a5, rw["fisno"]));
             rw.EndEdit();

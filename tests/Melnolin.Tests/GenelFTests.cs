@@ -34,7 +34,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Menüden (mkey = fiş tipi) kasa fişi açılır, alanlar yazılıp kaydedilir; fiş numarası döner.</summary>
-        public static int KasaFisiGir(Veri veri, short mkey, string kasa, string cari, string aciklama, double tutar)
+        public static int KasaFisiGir(Veri veri, short mkey, string kasa, string cari, string aciklama, double tutar, string satici = null)
         {
             using (var f = (frmKasaFis)GenelBEkran.MenudenAc(veri, mkey))
             {
@@ -44,6 +44,7 @@ namespace Melnolin.Tests
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new System.ComponentModel.CancelEventArgs());
                 Assert.False(fis.KodEkle("kasa_kodu", kasa, ""));
                 Assert.False(fis.KodEkle("cari_kodu", cari, ""));
+                if (satici != null) Assert.False(fis.KodEkle("satici_kodu", satici, ""));
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtAciklama"), aciklama);
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtTutar"), tutar.ToString());
                 // Kayıt onayı (P.KayitOnay) sorulursa Evet denir; başka ileti çıkmamalı.
