@@ -224,7 +224,7 @@ namespace VelroVia
             PrimaryKey = new System.Data.DataColumn[0];
 
             sirket.cmd.CommandText =
-            $@"SELECT c.carino,cari_kodu,cari_unvani,durum,yetkili,tc_kimlikno,vergi_daire,vergi_no,adres1,adres2,telefon,telefon_is,telefon_cep,telefon_ev,borc,alacak,bakiye,
+            $@"SELECT c.carino,cari_kodu,cari_unvani,durum,yetkili,tc_kimlikno,c.vergi_daire,c.vergi_no,adres1,adres2,telefon,telefon_is,telefon_cep,telefon_ev,borc,alacak,bakiye,
                                             iif(ihbarno=1,'Normal',iif(ihbarno=2,'Geçici Beklet',iif(ihbarno=3,'İşlem Durduruldu',iif(ihbarno=4,'Avukata Verildi',iif(ihbarno=5,'Dosya İcrada','Kara Liste')))))ihbar
                                             FROM tb_cari c with(nolock)
                                             LEFT JOIN tb_adres a with(nolock) ON c.carino=a.refno AND c.adres_sirano=a.sirano
@@ -247,7 +247,7 @@ namespace VelroVia
                 cKart += kartlar[i] == 1 ? fn.StrX(i) + "," : "";
 
             sirket.cmd.CommandText =
-            $@"SELECT c.carino,cari_kodu,cari_unvani,durum,yetkili,tc_kimlikno,vergi_daire,vergi_no,adres1,adres2,('')telefon,telefon_is,telefon_cep,telefon_ev,borc,alacak,bakiye,
+            $@"SELECT c.carino,cari_kodu,cari_unvani,durum,yetkili,tc_kimlikno,c.vergi_daire,c.vergi_no,adres1,adres2,('')telefon,telefon_is,telefon_cep,telefon_ev,borc,alacak,bakiye,
                                             iif(ihbarno=1,'Normal',iif(ihbarno=2,'Geçici Beklet',iif(ihbarno=3,'İşlem Durduruldu',iif(ihbarno=4,'Avukata Verildi',iif(ihbarno=5,'Dosya İcrada','Kara Liste')))))ihbar
                                             FROM tb_cari c with(nolock)
                                             LEFT JOIN tb_adres a with(nolock) ON c.carino=a.refno AND c.adres_sirano=a.sirano

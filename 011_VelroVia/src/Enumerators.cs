@@ -189,7 +189,9 @@ namespace VelroVia
 
     /// <summary>
     /// Declaration order differs from value order: Odeme = 5 is listed after Kurye = 6. Compare
-    /// states by value, not by position in the list.
+    /// states by value, not by position in the list. The delivery board lists Yeni, Siparis, Yemekte,
+    /// Servis and Teslim: the states the order screens store under other names (UrunEklendi,
+    /// SiparisYazdi) and the board's own dispatch (Hazirlaniyor to Odeme) are those values.
     /// </summary>
     public enum PaketTip : byte
     {
@@ -236,12 +238,12 @@ namespace VelroVia
         Onay = 40,
         Paket = 41,
         Rezerv = 42,
-        Servis = 43,
-        SiparisYazdi = 44,
+        Servis = Odeme,
+        SiparisYazdi = Hazirlaniyor,
         Tamam = 45,
         TeslimEdildi = 46,
-        UrunEklendi = 47,
-        Yemekte = 48,
+        UrunEklendi = Siparis,
+        Yemekte = Hazirlaniyor,
         YerindeYemek = 49,
         Kapida_Odeme = 50,
     }
@@ -296,10 +298,10 @@ namespace VelroVia
         [SValue("Yok")] Yok = 0,
         [SValue("Fiyat Değiştir")] FDegistir = 1,
         [SValue("Satış Fiyat Seç")] SFiyatSec = 2,
-        Fiyat = 3,
-        Fiyatlar = 4,
-        Garson = 5,
-        Var = 6,
+        Fiyat = FDegistir,
+        Fiyatlar = SFiyatSec,
+        Garson = FDegistir,
+        Var = SFiyatSec,
     }
 
     /// <summary>

@@ -96,8 +96,11 @@ namespace Melnolin.Tests
             return bolumno;
         }
 
-        /// <summary>Masalar ekranında (satış ekranının Masalar düğmesi) bölüm ve masa seçilir.</summary>
-        public static List<string> MasaSec(Form satis, string bolum, int masa)
+        /// <summary>
+        /// Masalar ekranında (satış ekranının Masalar düğmesi) bölüm ve masa seçilir; fişi olmayan masada
+        /// açılan masa aç / rezerve sorusuna verilen düğme (MASA AÇ ya da REZERVE).
+        /// </summary>
+        public static List<string> MasaSec(Form satis, string bolum, int masa, string dugme = "btnMasaAc")
         {
             return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(satis, "btnMasalar_Click"), m =>
             {
@@ -105,7 +108,10 @@ namespace Melnolin.Tests
                 var b = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == bolum);
                 GenelAEkran.Cagir(m, "btnBolum_Click", b, EventArgs.Empty);
                 var t = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmM").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => ((VelroVia.MelnolinRapor.TMasa)i.Tag).MKodu == masa);
-                GenelAEkran.Cagir(m, "btnMasa_Click", t, EventArgs.Empty);
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(m, "btnMasa_Click", t, EventArgs.Empty), r =>
+                {
+                    if (r is frmMasaRezerve) GenelAEkran.Cagir(r, "btnTamam_Click", GenelAEkran.Alan<object>(r, dugme), EventArgs.Empty);
+                });
             });
         }
 
@@ -399,9 +405,30 @@ namespace Melnolin.Tests
                 // Müşteri seçimi: barkod kutusunda % ile müşteri kodu; müşteri fişe gelir.
                 Assert.Empty(PosEkran.Okut(f, "%O8-M1"));
                 Assert.Equal("Sekizinci Müşteri", fis.Cari.CariAdi);
+                // Müşteri listesi (Müşteri düğmesi; parametrenin listelediği kart tipleri, müşteri tipi 1):
+                // listeden seçilen müşteri fişe gelir.
+                object liste_r = veri.sirket.GetirCmd("SELECT cari_liste_r FROM tb_parametre");
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = 2");
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+                veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) " +
+                    "SELECT coalesce(max(carino), 0) + 1, 0, N'O8-M2', N'Listeden Müşteri', 0, 0, 1, 0, 1, N'1234567890' FROM tb_cari");
+                var liste = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnMusteri_Click"), p =>
+                {
+                    if (!(p is frmMusteriList)) return;
+                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(p, "grdMusteriSec");
+                    // Ekran imleci süzme satırında açar; kullanıcı müşterinin satırına iner.
+                    GenelAEkran.SatiraGit(g, v => fn.StrX(v["cari_kodu"]) == "O8-M2");
+                    g.Row = g.CurrentCell.RowIndex;
+                    Assert.Equal("1234567890", fn.StrX(g.GetValue("vergi_no")));
+                    GenelAEkran.Cagir(p, "btnSec_Click");
+                });
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = @l", "@l", liste_r);
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+                Assert.Equal("Listeden Müşteri", fis.Cari.CariAdi);
 
                 // Hızlı yeni müşteri: geçersiz kimlik numarası ekranın kendi iletisiyle döner; geçerli kart merkeze
-                // (ElmeFen) kaydedilir, merkez cevap vermeyince ekranın kendi hata iletisi gelir ve kart eklenmez.
+                // (ElmeFen, P.AktarimIp) kaydedilir, merkezin verdiği kodla kasanın cari kartlarına da yazılır.
+                Merkez merkez = Merkez.Ac(veri);
                 using (var y = new frmMusteriYeni(veri.sirket))
                 {
                     GenelAEkran.Goster(y);
@@ -414,12 +441,16 @@ namespace Melnolin.Tests
                     var hata = GenelAEkran.Uyarilar(() =>
                     {
                         GenelAEkran.Cagir(y, "btnKaydet_Click");
-                        for (int i = 0; i < 100 && y.DialogResult == DialogResult.None && Application.OpenForms.OfType<frmMBox>().Count() == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                        for (int i = 0; i < 300 && y.DialogResult == DialogResult.None && Application.OpenForms.OfType<frmMBox>().Count() == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                         Application.DoEvents();
                     });
-                    Assert.Equal(new[] { "Ox_Hata" }, hata);
-                    Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'").IntX());
+                    Assert.Empty(hata);
+                    Assert.Equal(DialogResult.OK, y.DialogResult);
                 }
+                string kod = fn.StrX(merkez.Getir("SELECT cari_kodu FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'"));
+                Assert.NotEqual("", kod);
+                Assert.Equal("10000000146", fn.StrX(merkez.Getir("SELECT tc_kimlikno FROM tb_cari WHERE cari_kodu = @k", "@k", kod)));
+                Assert.Equal(kod, fn.StrX(veri.sirket.GetirCmd("SELECT cari_kodu FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'")));
                 // Müşteri ekranı (satış ekranının açtığı gibi, ona bağlı): toplam ve para üstü gösterilir.
                 using (var m = new frmMustEkran(fis) { Toplam = 42.ToString("N2") })
                 {
@@ -510,6 +541,14 @@ namespace Melnolin.Tests
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", m1).IntX());
                 Assert.NotEqual(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", m3).IntX());
                 Assert.Equal(24, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE masano = @m AND dr_tip = 0", "@m", m3).DblX());
+                // Boş masa 2 haritadan rezerve edilir: masa harita durumunda rezerve (2), fişsiz kalır; sonra açılır.
+                int m2 = veri.sirket.GetirCmd("SELECT masano FROM tb_masa WHERE bolumno = @b AND m_kodu = 2", "@b", bolum).IntX();
+                PosEkran.MasaSec(r, "O3 Bahçe", 2, "btnRezerve");
+                Assert.Equal(2, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", m2).IntX());
+                Assert.Equal(2, (int)r.fis.MasaGetir(bolum).First(x => x.MKodu == 2).Durum);
+                PosEkran.MasaSec(r, "O3 Bahçe", 2);
+                Assert.Equal(m2, r.fis.Masa.MNo);
+                Assert.Equal(PaketTip.Olustur, r.fis.Masa.Durum);
                 // Kartla masa açma: kart numarası boşsa ekranın kendi iletisi; masa kullanımdaysa yine iletisi.
                 var ms3 = r.fis.MasaGetir(bolum).First(x => x.MKodu == 3);
                 using (var a = new frmMasaAc(r.fis, ms3))
@@ -651,7 +690,108 @@ namespace Melnolin.Tests
                 // Paketin satırı paketin fişine (restoran sipariş tipi) yazılır.
                 Assert.Equal(60, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 0",
                     "@t", (short)FisTip.PaketServis, "@f", r.fis.FKey.fisno).DblX());
+                // Paket panosu (Paketler düğmesi): ürün eklenen paket listede; mutfağa yazılınca hazırlanıyor,
+                // panoda gönder ile yola çıkar (listede kalır); yolu güncellenmemiş seçimle kapatma panonun iletisiyle döner.
+                Func<PaketTip> durum = () => (PaketTip)veri.sirket.GetirCmd("SELECT islem FROM te_arayan WHERE arefno = @a", "@a", arefno).IntX();
+                Func<frmPaketlerF, DevComponents.DotNetBar.BaseItem> karo = p => GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(p, "itmB").SubItems
+                    .Cast<DevComponents.DotNetBar.BaseItem>().SingleOrDefault(i => ((VelroVia.MelnolinRapor.TPaket)i.Tag).Arefno == arefno);
+                Assert.Equal(PaketTip.UrunEklendi, durum());
+                // Panoda paket seçilir: sipariş ekrana geri gelir.
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(r, "btnPaketler_Click"), p => { if (p is frmPaketlerF pf) GenelAEkran.Cagir(pf, "btnPaket_Click", karo(pf), EventArgs.Empty); });
+                Assert.Equal(arefno, r.fis.FKey.arefno);
+                GenelBEkran.Pencereler(() => r.btnSiparisYaz_Click(null, EventArgs.Empty), GenelFEkran.Evet);
+                Assert.Equal(PaketTip.Hazirlaniyor, durum());
+                List<string> kapat = null;
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(r, "btnPaketler_Click"), p =>
+                {
+                    if (!(p is frmPaketlerF pf)) return;
+                    GenelAEkran.Cagir(GenelAEkran.Alan<Control>(pf, "btnGonder"), "OnClick", EventArgs.Empty);
+                    GenelAEkran.Cagir(pf, "btnPaket_Click", karo(pf), EventArgs.Empty);
+                    Assert.Equal(PaketTip.Odeme, durum());
+                    Assert.NotNull(karo(pf));
+                    kapat = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(pf, "btnPaketKapat"), "OnClick", EventArgs.Empty));
+                });
+                Assert.Equal(new[] { "Bilgi" }, kapat);
+                Assert.Equal(PaketTip.Odeme, durum());
             });
+        }
+            [Fact]
+        public void O7_FiyatDegistirSatisEkranindanVeriGirisKutusuyla()
+        {
+            // Kullanıcı parametresi "Fiyat Değiştir": satış ekranının fiyat düğmesi satırın fiyatını veri giriş kutusuyla değiştirir.
+            object eski = veri.sirket.GetirCmd("SELECT sfiyat_sec FROM tb_parametre");
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sfiyat_sec = @s", "@s", (byte)SFiyatSec.FDegistir);
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            PosEkran.StokEkle(veri, "O7-F", "8690170000714", 5, 10);
+            try
+            {
+                using (Form f = PosEkran.KasaAc(veri))
+                {
+                    EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                    Assert.Empty(PosEkran.Okut(f, "2*8690170000714"));
+                    int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                    var dugme = GenelAEkran.Alan<Control>(f, "btnFiyatSec");
+                    Assert.True(dugme.Enabled);
+                    var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(dugme, "OnClick", EventArgs.Empty), p =>
+                    {
+                        if (!(p is frmBilgiGir)) return;
+                        GenelAEkran.Alan<Control>(p, "txtBilgi").Text = "8";
+                        GenelAEkran.Cagir(p, "btnTamam_Click");
+                    });
+                    Assert.Contains(acilan, a => a.StartsWith("frmBilgiGir"));
+                    Assert.Equal(8, fn.DblX(((System.Data.DataRowView)fis.BsDetay.Current)["bfiyat"]));
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                    Assert.Equal(16, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).DblX(), 2);
+                }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET sfiyat_sec = @s", "@s", eski);
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
+        }
+
+        [Fact]
+        public void O7_YetkiliSifresiSatirIptalineIzinVerir()
+        {
+            // Yetkili kullanıcı: kendi parametresinde ürün iptal yetkisi var.
+            if (veri.sirket.GetirCmd("SELECT count(*) FROM sistem..tb_kullanici WHERE kodu = N'o7sef'").IntX() == 0)
+                veri.sirket.UpdateCmd("INSERT INTO sistem..tb_kullanici (kodu, adi, durum, sifre) VALUES (N'o7sef', N'Şef', 0, N'7777')");
+            int sef = veri.sirket.GetirCmd("SELECT kullanicino FROM sistem..tb_kullanici WHERE kodu = N'o7sef'").IntX();
+            veri.sirket.UpdateCmd("DELETE FROM tb_param WHERE kullanicino = @k", "@k", sef);
+            veri.sirket.UpdateCmd("INSERT INTO tb_param (kullanicino, urun_ipt_y) VALUES (@k, 1)", "@k", sef);
+            object eski = veri.sirket.GetirCmd("SELECT urun_ipt_y FROM tb_param WHERE kullanicino = @k", "@k", P.AktifKullanici);
+            veri.sirket.UpdateCmd("UPDATE tb_param SET urun_ipt_y = @y WHERE kullanicino = @k", "@y", (byte)YetkiOncelik.KullaniciYetkisine, "@k", P.AktifKullanici);
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            PosEkran.StokEkle(veri, "O7-Y", "8690170000707", 5, 10);
+            try
+            {
+                using (Form f = PosEkran.KasaAc(veri))
+                {
+                    EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                    Assert.Empty(PosEkran.Okut(f, "8690170000707"));
+                    List<string> ileti = null;
+                    Action<string, string> sil = (k, s) => GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSatirSil_Click"), p =>
+                    {
+                        if (!(p is frmYetkiGir)) return;
+                        GenelAEkran.Alan<Control>(p, "txtYetkili").Text = k;
+                        GenelAEkran.Alan<Control>(p, "txtSifre").Text = s;
+                        ileti = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(p, "btnTamam_Click"));
+                    });
+                    // Yanlış şifre: yetki ekranının kendi iletisi, satır iptal edilmez.
+                    sil("o7sef", "1");
+                    Assert.Equal(new[] { "GirilenSifrePosUserFarkli" }, ileti);
+                    Assert.Equal(0, fn.IntX(((System.Data.DataRowView)fis.BsDetay.Current)["dr_tip"]));
+                    sil("o7sef", "7777");
+                    Assert.Equal(sef, frmYetkiGir.Kullanicino);
+                    Assert.NotEqual(0, fn.IntX(((System.Data.DataRowView)fis.BsDetay.Current)["dr_tip"]));
+                }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_param SET urun_ipt_y = @y WHERE kullanicino = @k", "@y", eski, "@k", P.AktifKullanici);
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
         }
     }
 }

@@ -131,10 +131,20 @@ namespace EvdeRo
                 }
                 else
                 {
-                    // A free table (status Yeni) starts a new ticket with number 0, status Olustur;
-                    // any other table resumes its own ticket number and status.
-                    if (m.Durum == PaketTip.Yeni)
-                        YeniMasaAc(m, PaketTip.Olustur, 0);
+                    // A table without a ticket (free, or reserved) asks whether to open or reserve it
+                    // (frmMasaRezerve); opening starts a new ticket with number 0, status Olustur,
+                    // reserving marks the table with the status the map draws as reserved (2).
+                    // Any other table resumes its own ticket number and status.
+                    if (m.Durum == PaketTip.Yeni || m.FisNo == 0)
+                    {
+                        if (new frmMasaRezerve(m).ShowDialog(this) != DialogResult.OK) return;
+                        if (m.Gecici == PaketTip.Rezerv)
+                        {
+                            sirket.UpdateCmd("UPDATE tb_masa SET m_durum = 2, m_tarih = @m_tarih WHERE masano = @masano", "@m_tarih", fn.TarihSaatX(), "@masano", m.MNo);
+                            MasaEkle();
+                        }
+                        else YeniMasaAc(m, PaketTip.Olustur, 0);
+                    }
                     else
                         YeniMasaAc(m, m.Durum, m.FisNo);
                 }
