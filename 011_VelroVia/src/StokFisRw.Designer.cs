@@ -1697,7 +1697,7 @@ namespace VelroVia {
 
         public string Ulke {
             get {
-                return ((string)(this["ulke"]));
+                return VelroVia.Fonksiyon.fn.StrX(this["ulke"]);
             }
             set {
                 this["ulke"] = value;

@@ -1,11 +1,12 @@
 -- Stok ekstresi (fraStokEkstre, YeniAdoRap.FrxStokEkstreG): her hareket satırı stok, cari, depo ve fiş bilgileriyle;
--- kalan miktarı (kmiktar) ekran sıraya göre kendisi yürütür.
+-- kalan miktarı (kmiktar) ekran sıraya göre kendisi yürütür; barkodu (öncelikli barkod) faturadan etiket ekranı (fraBarkodFatura) okur.
 CREATE VIEW [dbo].[vr_stok_ekstre_detay]
 AS
 SELECT e.*, (0.0) AS kmiktar,
 	s.stok_kodu, s.stok_adi, s.grup_koduS, s.ozel_koduS, s.rapor_grupS, s.ana_grupS, s.tali_grupS, s.alt_grupS,
 	c.cari_kodu, c.cari_unvani, dp.depo_kodu, dp.depo_adi, b.birim_kodu,
-	tc.cari_kodu AS teminci_kodu, st.satici_kodu
+	tc.cari_kodu AS teminci_kodu, st.satici_kodu,
+	(SELECT TOP 1 bk.barkodu FROM tb_barkod bk WHERE bk.refno = e.stokno ORDER BY bk.oncelik) AS barkodu
 FROM vr_stok_fiyat_ekstre e
 INNER JOIN tb_stok s ON s.stokno = e.stokno
 LEFT JOIN tb_cari c ON c.carino = e.carino

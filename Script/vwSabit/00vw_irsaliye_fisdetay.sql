@@ -1,4 +1,4 @@
--- İrsaliye satırları: stok fişi satırlarındaki irsaliye türleri (501-510). Bağlantı (bag_tipi, bag_fisno)
+-- İrsaliye satırları: stok fişi satırlarındaki irsaliye türleri (501-510) ve müstahsil makbuzları (521). Bağlantı (bag_tipi, bag_fisno)
 -- irsaliyenin başlığından gelir: faturaya ya da stok fişine bağlanan irsaliyenin satırları da bağlı sayılır.
 -- Satırın stok kartı, birimi ve fiyat kodu; ilk_fiyat kayıtlı birim fiyattır. IrsaliyeDetayTb.Getir (irsaliye ve servis
 -- fişi ekranları), IrsaliyeTb.GetListeDs ve irsaliyeden satır aktarımı (friIrsaliyeSec*) okur.
@@ -30,4 +30,4 @@ LEFT JOIN tb_fiyat fy ON fy.fiyatno = d.fiyatno
 LEFT JOIN tb_cari c ON c.carino = d.carino
 LEFT JOIN tb_depo dp ON dp.depono = d.depono
 LEFT JOIN sistem..tb_doviz dv ON dv.dovizno = d.dovizno
-WHERE d.tipi BETWEEN 501 AND 510
+WHERE d.tipi BETWEEN 501 AND 510 OR d.tipi = 521

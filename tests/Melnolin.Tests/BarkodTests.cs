@@ -69,9 +69,11 @@ namespace Melnolin.Tests
         }
 
         [Fact]
-        public void FaturaSatirlarininEtiketleriListelenir()
+        public void FaturaSatirlarininEtiketleriListelenirMiktarKadarOnizlenir()
         {
             FaturaEkran.Kartlar(veri.sirket, "CR-L1", "1111111113", ("BK-L1A", "Vida L1", 10, 20), ("BK-L1B", "Somun L1", 4, 20));
+            veri.sirket.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, oncelik) SELECT N'2001' + right(stok_kodu, 1), stokno, 0, 1 FROM tb_stok s " +
+                "WHERE stok_kodu IN ('BK-L1A', 'BK-L1B') AND NOT EXISTS (SELECT * FROM tb_barkod b WHERE b.refno = s.stokno)");
             FaturaEkran.Seri(veri.sirket, 542, "LBF", 0);
             FaturaEkran.SatisGir(veri, "CR-L1", "LBF", ("BK-L1A", 3), ("BK-L1B", 2));
             using (var f = (fraBarkodFatura)GenelBEkran.MenudenAc(veri, 10201))
@@ -81,6 +83,11 @@ namespace Melnolin.Tests
                 var satirlar = g.GetRows().Select(r => r.Cells["stok_kodu"].Value.StrX()).ToList();
                 Assert.Contains("BK-L1A", satirlar);
                 Assert.Contains("BK-L1B", satirlar);
+                // Rapor: satır miktarı kadar etiket (3 vida, 2 somun), her biri stokun barkoduyla.
+                string etiket = CariEkran.RaporCalistir(f, "btnRapor");
+                Assert.Equal(3, etiket.Split(new[] { "BK-L1A Vida L1" }, StringSplitOptions.None).Length - 1);
+                Assert.Equal(2, etiket.Split(new[] { "BK-L1B Somun L1" }, StringSplitOptions.None).Length - 1);
+                Assert.Contains("*2001B*", etiket);
             }
         }
 

@@ -29,6 +29,7 @@ namespace Melnolin
         protected FBekle f;
         private readonly bool gridAyar;
         private readonly BackgroundWorker bw = new BackgroundWorker();
+        private bool liste;
 
         protected SuperTabControl tabRapor;
         protected SuperTabControlPanel superTabControlPanel1;
@@ -53,6 +54,8 @@ namespace Melnolin
             InitializeComponent();
             bw.DoWork += (o, a) => Bw_DoWork(o, a);
             bw.RunWorkerCompleted += (o, a) => Bw_RunWorkerCompleted(o, a);
+            // Rapor/Yazdır, alt sınıfın tamamlama işi (ör. etiket satırlarını çoğaltması) bittikten sonra gösterilir.
+            bw.RunWorkerCompleted += (o, a) => { if (Rapor && a.Error == null) rpr.DataGoster(true); };
         }
 
         public FRaporYGrid(Sirket sirket, bool enayGrid = false, bool payload = false) : this()
@@ -153,15 +156,22 @@ namespace Melnolin
         /// <summary>Ekranın listeyi doldurduğu iş (Bw_DoWork'ün ızgara için beklediği Yazici değeri).</summary>
         protected virtual Yazici GetirTip => Yazici.Yok;
 
+        /// <summary>
+        /// İş rapor içindir: Rapor/Yazdır düğmesiyle başladı ya da alt sınıf çıktı türünü (RYazdirTip) listeninkinden
+        /// başkasına çevirdi (ızgarayı kendisi doldurur).
+        /// </summary>
+        private bool Rapor => !liste || rpr.RYazdirTip != GetirTip;
+
         /// <summary>Ölçütlere uyan kayıtları Liste sekmesindeki ızgaraya getirir.</summary>
         public virtual void btnGetir_Click(object sender, EventArgs e)
         {
-            Calistir(GetirTip);
+            Calistir(GetirTip, true);
         }
 
-        private void Calistir(Yazici tip)
+        private void Calistir(Yazici tip, bool liste = false)
         {
             if (rpr == null || bw.IsBusy) return;
+            this.liste = liste;
             rpr.RYazdirTip = tip;
             panelEx1.Enabled = false;
             lblIslem.Text = "Veriler hazırlanıyor...";
@@ -182,11 +192,7 @@ namespace Melnolin
                 new frmMBox(F.Tamam, B.Yanlis, M.GecersizYazdir, "@1", Text, "@2", e.Error.Message).ShowDialog();
                 return;
             }
-            if (rpr.RYazdirTip != GetirTip)
-            {
-                rpr.DataGoster(true);
-                return;
-            }
+            if (Rapor) return;
             DataTable dt = rpr.DsRapor == null ? null : rpr.DsRapor.Tables["fis"];
             if (dt == null) return;
             // Ekranlar kök tabloyu bağlı tablonun adıyla ("fis") tanır; alt satırları "detaylar" ilişkisindedir.
