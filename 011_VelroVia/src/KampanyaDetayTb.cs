@@ -38,6 +38,10 @@ namespace VelroVia {
 				Columns.Add(CA.ColName, PInfoB.PropertyType);
 			}
 			Columns["arefno"].AutoIncrement = true;
+			// New rows count their temporary keys down from -1, so the identity read back on save never
+			// collides with the key of a row not yet saved.
+			Columns["arefno"].AutoIncrementStep = -1;
+			Columns["arefno"].AutoIncrementSeed = -1;
 			PrimaryKey = new DataColumn[] { Columns["arefno"] };
 		}
 

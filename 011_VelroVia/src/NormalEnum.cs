@@ -235,7 +235,8 @@ namespace VelroVia
         DEGER = Genel,
         Guid = 16,
         KodText = 17,
-        Ilk = 18,
+        // Stok ekstresinin (fraStokEkstre) aralık uçları düz değerdir: GetWhere Genel gibi yazar.
+        Ilk = Genel,
         Bp = 19,
         Ch = 20,
         KARAKTER = Genel,
@@ -325,7 +326,8 @@ namespace VelroVia
         Hesap = 14,
         Like = 15,
         BuyukEsit = Where,
-        Goster = 17,
+        // Stok ekstresinin (fraStokEkstre) gösterdiği ölçütler süzgeçtir.
+        Goster = Where,
         Iliskili = 18,
         VeVe = 19,
         BosOlmasin = 20,

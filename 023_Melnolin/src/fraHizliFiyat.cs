@@ -337,6 +337,9 @@ namespace Melnolin
            
         }
 
+        /// <summary>The grid lists the prices to change (Yazici.Ekran), as Bw_DoWork expects.</summary>
+        protected override Yazici GetirTip => Yazici.Ekran;
+
         public override void Bw_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             base.Bw_RunWorkerCompleted(sender, e);

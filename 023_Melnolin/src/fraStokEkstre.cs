@@ -219,11 +219,20 @@ namespace Melnolin
                 kosul.Add("itmFisTur", new MelnolinRapor.Kosul(rpr.FTurKosulSec(ftur.TurSec, false), DegerTip.Grup));
 
                 rpr.FrxStokEkstreG(kosul);
-
-                // The balance is calculated after FrxStokEkstreG has loaded the rows, because that
-                // step brings in rows whose kmiktar has not been filled yet.
-                KalanHesapla(grdGrid.GetRows());
             }
+        }
+
+        /// <summary>The grid lists the statement (Yazici.Grid), as Bw_DoWork expects.</summary>
+        protected override Yazici GetirTip => Yazici.Grid;
+
+        /// <summary>
+        /// Once the loaded rows are bound to the grid, the running balance is calculated over them,
+        /// because they arrive with kmiktar not filled yet.
+        /// </summary>
+        public override void Bw_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            base.Bw_RunWorkerCompleted(sender, e);
+            if (e.Error == null && grdGrid.DataSource != null) KalanHesapla(grdGrid.GetRows());
         }
 
         /// <summary>

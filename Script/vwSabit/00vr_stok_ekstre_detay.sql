@@ -1,15 +1,18 @@
 -- Stok ekstresi (fraStokEkstre, YeniAdoRap.FrxStokEkstreG): her hareket satırı stok, cari, depo ve fiş bilgileriyle;
--- kalan miktarı (kmiktar) ekran sıraya göre kendisi yürütür.
+-- kalan miktarı (kmiktar) ekran sıraya göre kendisi yürütür. Envanter raporu (FrxStokEnvanter) şube, kart tipi, grup adı,
+-- min/max stok ve KDV sütunlarını da okur.
 CREATE VIEW [dbo].[vr_stok_ekstre_detay]
 AS
 SELECT e.*, (0.0) AS kmiktar,
 	s.stok_kodu, s.stok_adi, s.grup_koduS, s.ozel_koduS, s.rapor_grupS, s.ana_grupS, s.tali_grupS, s.alt_grupS,
+	s.grup_koduS AS grup_adiS, s.ozel_koduS AS ozel_adiS, s.kart_tip, s.min_stok, s.max_stok, s.alis_kdv, s.satis_kdv, sb.sube_kodu,
 	c.cari_kodu, c.cari_unvani, dp.depo_kodu, dp.depo_adi, b.birim_kodu,
 	tc.cari_kodu AS teminci_kodu, st.satici_kodu
 FROM vr_stok_fiyat_ekstre e
 INNER JOIN tb_stok s ON s.stokno = e.stokno
 LEFT JOIN tb_cari c ON c.carino = e.carino
 LEFT JOIN tb_depo dp ON dp.depono = e.depono
+LEFT JOIN tb_sube sb ON sb.subeno = e.subeno
 LEFT JOIN tb_birim b ON b.birimno = e.birimno
 LEFT JOIN tb_cari tc ON tc.carino = s.carino
 LEFT JOIN tb_satici st ON st.saticino = e.saticino

@@ -239,9 +239,11 @@ sealed partial class Session
                 if (con is NullableConstraintDefinition nc) c.Nullable = nc.Nullable;
                 else if (con is UniqueConstraintDefinition uc)
                 {
-                    if (uc.IsPrimaryKey) { def.Pk = new List<string> { c.Name }; c.Nullable = false; }
-                    else def.Uniques.Add(new List<string> { c.Name });
-                    AddConsName(def, uc.ConstraintIdentifier?.Value, uc.IsPrimaryKey ? "PK" : "UQ", c.Name);
+                    // A key with its own column list written after a column without a comma is a table key, as SQL Server takes it.
+                    var cols = uc.Columns.Count > 0 ? uc.Columns.Select(x => x.Column.MultiPartIdentifier.Identifiers[^1].Value).ToList() : new List<string> { c.Name };
+                    if (uc.IsPrimaryKey) { def.Pk = cols; foreach (var k in cols) if ((k == c.Name ? c : def.Col(k)) is ColDef kc) kc.Nullable = false; }
+                    else def.Uniques.Add(cols);
+                    AddConsName(def, uc.ConstraintIdentifier?.Value, uc.IsPrimaryKey ? "PK" : "UQ", string.Join(",", cols));
                 }
             }
             if (cd.DefaultConstraint != null)

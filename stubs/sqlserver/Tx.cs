@@ -298,6 +298,9 @@ sealed class Tx
                 {
                     string a = TableRef(uj.FirstTableReference);
                     if (uj.UnqualifiedJoinType == UnqualifiedJoinType.CrossJoin) return a + " CROSS JOIN " + TableRef(uj.SecondTableReference);
+                    // An APPLY whose SELECT (without TOP) names nothing outside its own FROM is a plain join with that derived table.
+                    if (uj.SecondTableReference is QueryDerivedTable ud && ud.QueryExpression is QuerySpecification us && us.TopRowFilter == null && !Correlated(us))
+                        return a + (uj.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply ? " CROSS JOIN " + TableRef(ud) : " LEFT JOIN " + TableRef(ud) + " ON 1=1");
                     Apply(uj.SecondTableReference, uj.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply);
                     return a;
                 }
@@ -425,6 +428,30 @@ sealed class Tx
             scope.ExtraWhere.Add("EXISTS(" + Spec(ex, out _) + ")");
         }
         scope.Sources.Add(src);
+    }
+
+    /// <summary>Whether a column of the query is qualified by a name its own FROM does not define (an outer reference).</summary>
+    static bool Correlated(QuerySpecification qs)
+    {
+        var own = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        var refs = new ColRefs();
+        qs.FromClause?.Accept(new TableNames(own));
+        qs.Accept(refs);
+        return refs.Names.Any(n => !own.Contains(n));
+    }
+
+    sealed class TableNames : TSqlFragmentVisitor
+    {
+        readonly HashSet<string> names;
+        public TableNames(HashSet<string> names) { this.names = names; }
+        public override void Visit(NamedTableReference n) { names.Add(n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value); }
+        public override void Visit(TableReferenceWithAlias t) { if (t.Alias != null) names.Add(t.Alias.Value); }
+    }
+
+    sealed class ColRefs : TSqlFragmentVisitor
+    {
+        public readonly List<string> Names = new();
+        public override void Visit(ColumnReferenceExpression c) { if (c.MultiPartIdentifier?.Identifiers.Count > 1) Names.Add(c.MultiPartIdentifier.Identifiers[^2].Value); }
     }
 
     /// <summary>The APPLY's select list; a * over its one table stands for that table's columns.</summary>

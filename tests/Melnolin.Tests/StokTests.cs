@@ -237,7 +237,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Beklemeyen (async void) web çağrısı bekleme penceresini her yolda kapatır: o kapanana dek pencere döngüsü döner.</summary>
-        private static void Bekle()
+        internal static void Bekle()
         {
             DateTime son = DateTime.Now.AddSeconds(30);
             while (DateTime.Now < son && Application.OpenForms.Cast<Form>().Any(x => x is FBekle))

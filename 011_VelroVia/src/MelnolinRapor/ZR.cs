@@ -74,11 +74,11 @@ namespace VelroVia
     }
     public enum aIskTur : short
     {
-        Normal = (short)FisTip.FaturaSatis, Satis = (short)FisTip.PosSatis, Perakende = (short)FisTip.VallavexSatis, iSatis = (short)FisTip.ResFis, iSatis1 = (short)FisTip.ResHizli
+        Normal = (short)FisTip.FaturaAlis, Satis = (short)FisTip.PosAlis, Perakende = (short)FisTip.VallavexAlis, iSatis = (short)FisTip.ResFis, iSatis1 = (short)FisTip.ResHizli
     }
     public enum aIadTur : short
     {
-        Normal = (short)FisTip.FaturaSatisIade, Satis = (short)FisTip.PosSIade, Perakende = (short)FisTip.VallavexSIade, iSatis = (short)FisTip.ResPVerme, iSatis1 = (short)FisTip.ResPAlma,
+        Normal = (short)FisTip.FaturaAlisIade, Satis = (short)FisTip.PosAIade, Perakende = (short)FisTip.VallavexAIade, iSatis = (short)FisTip.ResPVerme, iSatis1 = (short)FisTip.ResPAlma,
         Is_Emri_Satis = (short)FisTip.UretimIsEmri, A_Hizli_Son = (short)FisTip.ResHizli
     }
     public enum aStIslTur : short { SayimFis = (short)FisTip.SayimFis }
@@ -96,6 +96,6 @@ namespace VelroVia
     public enum UretimGC : byte { Giris = (byte)GC.Giris, Cikis = (byte)GC.Cikis }
     public enum eFatDurum : byte { Gönderildi = (byte)GibEDurum.Bekliyor }
     public enum eIptDurum : byte { Normal = (byte)VelroVia.Iptal.Hayir, Iptal = (byte)VelroVia.Iptal.Evet, Gonderilmez = (byte)VelroVia.Iptal.Beklet }
-    public enum ListYeri : byte { Stok = 1 }
+    public enum ListYeri : byte { Stok = 0 }   // sen.ListeYeri key 0 is the stock card, as in HizliFiyat.FiyatKaydet
     public enum FaturaTakvim : byte { Tarih = 1 }
 }

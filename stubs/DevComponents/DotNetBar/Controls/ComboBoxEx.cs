@@ -26,6 +26,13 @@ namespace DevComponents.DotNetBar.Controls
 
         public eDotNetBarStyle Style { get; set; }
 
+        /// <summary>A value set by the code is found the same way as a bound one.</summary>
+        public new object SelectedValue
+        {
+            get => base.SelectedValue;
+            set { var e = new ConvertEventArgs(value, typeof(object)); DegerTipi(this, e); base.SelectedValue = e.Value; }
+        }
+
         private void DegerTipi(object sender, ConvertEventArgs e)
         {
             if (!(e.Value is IConvertible) || e.Value is DBNull || DataManager == null || string.IsNullOrEmpty(ValueMember)) return;

@@ -1,0 +1,5 @@
+-- Stok raporlarının (023: alışlar, satışlar, envanter, fiş listesi, hareketsizler, kâr/zarar, tanımlar; hızlı fiyat ve
+-- stok ekstresi ekranları) genel ayarlardaki
+-- (tb_yetki 0/0, /Grids/VallavexRapor/<rapor penceresi>) varsayılan tasarımları; tasarımlar Tasarim/frxRapor/<pencere adı>/ altında.
+UPDATE tb_yetki SET xml_data = REPLACE(CAST(xml_data AS nvarchar(max)), N'</VallavexRapor>', N'<frpStokAlislari Kullanici="False" Tasarim="StokAlislari.frx" /><frpStokSatislari Kullanici="False" Tasarim="StokSatislari.frx" /><frpStokEnvanter Kullanici="False" Tasarim="StokEnvanter.frx" /><frpStokFisListe Kullanici="False" Tasarim="StokFisListe.frx" /><frpStokHareketsizler Kullanici="False" Tasarim="StokHareketsiz.frx" /><frpStokKarZarar Kullanici="False" Tasarim="StokKarZarar.frx" /><frpStokTanimlar Kullanici="False" Tasarim="StokTanimlar.frx" /><fraHizliFiyat Kullanici="False" Tasarim="HizliFiyat.frx" /><fraStokEkstre Kullanici="False" Tasarim="StokEkstre.frx" /></VallavexRapor>')
+WHERE kullanicino = 0 AND firmano = 0 AND CAST(xml_data AS nvarchar(max)) NOT LIKE N'%<frpStokAlislari %'
