@@ -225,14 +225,9 @@ namespace Melnolin.Tests
         private static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
 
         /// <summary>Getir düğmesi gibi: ekranın listeleme işi çalışır, ızgaraya bağlanır.</summary>
-        internal static void Getir(FRaporYGrid f, Yazici tip)
+        internal static void Getir(FRaporYGrid f)
         {
-            A<VelroVia.MelnolinRapor.YeniAdoR>(f, "rpr").RYazdirTip = tip;
-            List<string> u = GenelBEkran.Pencereler(() =>
-            {
-                f.Bw_DoWork(f, new DoWorkEventArgs(tip));
-                f.Bw_RunWorkerCompleted(f, new RunWorkerCompletedEventArgs(null, null, false));
-            });
+            List<string> u = GenelBEkran.Pencereler(() => { f.btnGetir_Click(f, EventArgs.Empty); BarkodTests.Bekle(f); });
             Assert.True(u.Count == 0, string.Join(" / ", u));
         }
 
@@ -256,7 +251,7 @@ namespace Melnolin.Tests
                     A<TextBoxX>(f, "txtStokS").Text = "X5-002";
                     // Değişecek (eski) fiyat: satış fiyatı; yenisi de satış fiyatına yazılır.
                     A<TextBoxX>(f, "txtEFiyat").Text = "X-SATIS";
-                    Getir(f, Yazici.Ekran);
+                    Getir(f);
                     DataTable t = A<VelroVia.MelnolinRapor.YeniAdoR>(f, "rpr").DsRapor.Tables["fis"];
                     Assert.Equal(new[] { "X5-001:10", "X5-002:20" }, t.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["eski_fiyat"].DblX()).OrderBy(x => x));
                     // %10 artış, 0,1'e yuvarlanır; yeni fiyat etkin satış fiyatına yazılır.
@@ -286,7 +281,7 @@ namespace Melnolin.Tests
                 A<TextBoxX>(f, "txtStokS").Text = "X5-E01";
                 A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihI").Value = DateTime.Today.AddDays(-1);
                 A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihS").Value = DateTime.Today.AddDays(1);
-                Getir(f, Yazici.Grid);
+                Getir(f);
                 var satir = A<GridEX>(f, "grdGrid").GetRows().Select(r => (DataRowView)r.DataRow).ToList();
                 Assert.Equal(new[] { 10.0, 7.0, 3.0 }, satir.Select(r => r["kmiktar"].DblX()));
             }
