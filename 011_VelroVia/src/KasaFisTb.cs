@@ -292,10 +292,10 @@ namespace VelroVia
             Columns[@"kasa_adi"].DefaultValue = P.AKasaAdi;
             // Collection-style types (money coming into the box) default the box side to debit.
             // Every other type defaults to credit.
-            Columns[@"ba_tip"].DefaultValue = FK.tipi == FisTip.KasaCekilen || FK.tipi == FisTip.KasaFaturaTahsilat || FK.tipi == FisTip.KasaGenelGelir || FK.tipi == FisTip.KasaPCekTahsilat || FK.tipi == FisTip.KasaPSenetTahsilat || FK.tipi == FisTip.KasaTahsilat || FK.tipi == FisTip.AboneNakit || FK.tipi == FisTip.VallavexNakitTah || FK.tipi == FisTip.PersonelNakitT ? BA.Borc : BA.Alacak;
+            Columns[@"ba_tip"].DefaultValue = FK.tipi == FisTip.KasaCekilen || FK.tipi == FisTip.KasaFaturaTahsilat || FK.tipi == FisTip.KasaGenelGelir || FK.tipi == FisTip.KasaPCekTahsilat || FK.tipi == FisTip.KasaPSenetTahsilat || FK.tipi == FisTip.KasaTahsilat || FK.tipi == FisTip.AboneNakit || FK.tipi == FisTip.VallavexNakitTah || FK.tipi == FisTip.PersonelNakitT || FK.tipi == FisTip.TellaviaNBagis ? BA.Borc : BA.Alacak;
             // The counter account always takes the side opposite to ba_tip, so the two entries of
             // a line balance. This list of types must stay identical to the one above.
-            Columns[@"gg_ba_tip"].DefaultValue = FK.tipi == FisTip.KasaCekilen || FK.tipi == FisTip.KasaFaturaTahsilat || FK.tipi == FisTip.KasaGenelGelir || FK.tipi == FisTip.KasaPCekTahsilat || FK.tipi == FisTip.KasaPSenetTahsilat || FK.tipi == FisTip.KasaTahsilat || FK.tipi == FisTip.AboneNakit || FK.tipi == FisTip.VallavexNakitTah || FK.tipi == FisTip.PersonelNakitT ? BA.Alacak : BA.Borc;
+            Columns[@"gg_ba_tip"].DefaultValue = FK.tipi == FisTip.KasaCekilen || FK.tipi == FisTip.KasaFaturaTahsilat || FK.tipi == FisTip.KasaGenelGelir || FK.tipi == FisTip.KasaPCekTahsilat || FK.tipi == FisTip.KasaPSenetTahsilat || FK.tipi == FisTip.KasaTahsilat || FK.tipi == FisTip.AboneNakit || FK.tipi == FisTip.VallavexNakitTah || FK.tipi == FisTip.PersonelNakitT || FK.tipi == FisTip.TellaviaNBagis ? BA.Alacak : BA.Borc;
         }
 
         public event KasaFisRwChangedDlgt KasaFisRwChanged;

@@ -234,6 +234,7 @@ namespace VelroVia
 			Columns.Add("satici_kodu", typeof(string));
 			Columns.Add("satici_adi", typeof(string));
 			Columns.Add("satici_soyadi", typeof(string));
+			Columns.Add("ilk_fiyat", typeof(Double));
 			// The stock item number alone is the key, so the table holds at most one count line
 			// per item. Adding a second row with the same stokno throws ConstraintException, and
 			// Rows.Find takes just a stokno.

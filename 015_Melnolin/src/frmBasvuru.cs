@@ -296,7 +296,7 @@ namespace Melnolin
                 new frmMBox(F.Uyari, B.TamA, M.Yok, "@1", "Kişi Onay").ShowDialog();
                 e.Cancel = true;
             }
-            else if (fis.Kisi_r.YardimDurum != "")
+            else if (fis.Kisi_r != null && fis.Kisi_r.YardimDurum != "")
             {
                 new frmMBox(F.Uyari, B.TamA, M.Text, "@1", fis.Kisi_r.Adisoyadi, "@2", fis.Kisi_r.YardimDurum).ShowDialog();
                 e.Cancel = true;

@@ -94,17 +94,17 @@ namespace Melnolin
                 // Quantity starts at 1. StokKontrol may change both it and barkodStr through ref.
                 double barkodStrMk = 1;
                 RwKayit sonuc = fis.StokKontrol(stokAd, barkodMu, ref barkodStr, ref barkodStrMk);
-                // KayitYok still goes on to SatirEkle; only the other results skip adding a line.
-                if (sonuc == RwKayit.Tamam || sonuc == RwKayit.KayitYok)
+                // Degisti still goes on to SatirEkle; only the other results skip adding a line.
+                if (sonuc == RwKayit.Yeni || sonuc == RwKayit.Degisti)
                 {
                     sonuc = fis.SatirEkle(stokAd, barkodMu, barkodStr, barkodStrMk, false);
-                    if (sonuc == RwKayit.Tamam) grdStok.Refetch(); // Yeni Satýr Oldu
-                    if (sonuc == RwKayit.KayitYok) e.Value = "";
+                    if (sonuc == RwKayit.Yeni) grdStok.Refetch(); // Yeni Satýr Oldu
+                    if (sonuc == RwKayit.Degisti) e.Value = "";
                     else if (barkodMu && stokAd.Tartili()) e.Value = barkodStr;
                     if (barkodMu) grdStok.Col = e.Column.Index;
                 }
                 // Tartýlý kontrol ettik, Barkoddan Miktar degistimi kontrol edildi, Datagride yazma iþlemi satýr eklemede yapýldý
-                e.Cancel = ((sonuc == RwKayit.HataziVar) || (sonuc == RwKayit.KayitYok));
+                e.Cancel = ((sonuc == RwKayit.Yok) || (sonuc == RwKayit.Degisti));
                 // The edit is dropped because SatirEkle has already written the row.
                 grdStok.CancelCurrentEdit();
 

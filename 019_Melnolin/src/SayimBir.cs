@@ -53,6 +53,10 @@ namespace Melnolin
 		/// </summary>
 		public bool FisGetir(FisKey fisKey){
 			fds.fKey = fisKey;
+			// Under Mono, reloading the header (DataAdapter.Fill: BeginLoadData/EndLoadData) while the
+			// form's Bs is attached leaves the table's index broken, and the Rows.Add below throws
+			// "DataTable internal index is corrupted". Bs is detached until the header row is in place.
+			Bs.DataSource = null;
 			fds.FisVar();
 			if (fds.FisDat.Rows.Count == 0) {
                 ft = (SayimBirRw)fds.FisDat.GetNewRow();
@@ -60,10 +64,9 @@ namespace Melnolin
 				ft["fisno"] = fisKey.fisno;
 				fds.FisDat.Rows.Add( ft );
 			} else {
-				// For an existing slip the header comes from Bs.Current, so Bs must already be
-				// bound through FisBagla.
-				ft = (SayimBirRw)((DataRowView)Bs.Current).Row;
+				ft = (SayimBirRw)fds.FisDat.Rows[0];
 			}
+			Bs.DataSource = fds.FisDat;
 			BsDetay.MoveLast();
 			Bs.EndEdit();
 			return fds.KayitVar;

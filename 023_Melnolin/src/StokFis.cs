@@ -1957,7 +1957,7 @@ namespace Melnolin
         public bool BasvuruKontrol(string basvuru)
         {
             BasvuruRw rw = new BasvuruTb(sirket).Getir(fn.IntX(basvuru), true);
-            if (rw == null || fn.IntX(rw["durum"]) == (byte)EH.Hayir)
+            if (rw == null || fn.IntX(rw["durum"]) != (byte)Durum.Aktif)
             {
                 new frmMBox(F.Uyari, B.Basvuru, M.BasvurunoYanlis).ShowDialog();
                 return false;

@@ -15,6 +15,7 @@ BEGIN
 	IF @tipi = 463 SELECT @enbuyuk = coalesce(max(depono), 0) FROM tb_depo
 	IF @tipi = 461 SELECT @enbuyuk = coalesce(max(stokno), 0) FROM tb_stok
 	IF @tipi = 761 SELECT @enbuyuk = coalesce(max(posno), 0) FROM tb_pos
+	IF @tipi = 802 SELECT @enbuyuk = coalesce(max(kisino), 0) FROM tb_kisi
 	SELECT @son = sonno FROM tb_sonno WHERE tur = N'R' AND subeno = -1 AND posno = -1 AND tipi = @tipi
 	SET @son = coalesce(@son, 0)
 	IF @enbuyuk > @son SET @son = @enbuyuk

@@ -986,6 +986,14 @@ sealed class Tx
             case BooleanIsNullExpression bi: return $"{Expr(bi.Expression)} IS {(bi.IsNot ? "NOT " : "")}NULL";
             case InPredicate ip:
                 {
+                    // A parameter against a value list (@p IN (col1, col2)) compares like @p = col1 OR @p = col2, each pair
+                    // with its own conversion as SQL Server's type precedence does; SQLite's IN takes the left side's
+                    // affinity only, and a parameter has none.
+                    if (ip.Subquery == null && ip.Expression is VariableReference)
+                    {
+                        string r = "(" + string.Join(" OR ", ip.Values.Select(v => { var (a, c) = Coerce(ip.Expression, v); return $"{a} = {c}"; })) + ")";
+                        return ip.NotDefined ? $"(NOT {r})" : r;
+                    }
                     string x = Expr(ip.Expression);
                     string list;
                     if (ip.Subquery != null) list = Query(ip.Subquery.QueryExpression, out _);

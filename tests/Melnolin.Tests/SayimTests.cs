@@ -87,3 +87,73 @@ namespace Melnolin.Tests
         }
     }
 }
+
+namespace Melnolin.Tests
+{
+    /// <summary>019 A3: menüden sayım birleştirme fişi; iki sayım fişi seçilip birleşir, aktarılınca depo stoğuna göre fark fişi yazılır.</summary>
+    [Collection("veri")]
+    public class SayimBirTests
+    {
+        private readonly Veri veri;
+        public SayimBirTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>Birleştirme fişinde Sayım düğmesi: seçim penceresinde verilen sayım fişleri seçilip Seç'e basılır.</summary>
+        private static List<string> SayimSec(Form f, params int[] fisler) =>
+            GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSayim_Click", f, EventArgs.Empty), p =>
+            {
+                if (!(p is friSayimSecBir s)) return;
+                var g = GenelAEkran.Alan<GridEX>(s, "grdGrid");
+                for (int i = 0; i < 100 && g.DataSource == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Application.DoEvents();
+                for (int i = 0; i < g.Rows.Count; i++) g.Rows[i].Selected = fisler.Contains(g.GetRow(i).Cells["fisno"].Value.IntX());
+                GenelAEkran.Cagir(s, "btnSec_Click", s, EventArgs.Empty);
+            });
+
+        [Fact]
+        public void IkiSayimFisiBirlesirStokFarkiAktarilir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            using (new Yetki("fis_sec_detay", (byte)EH.Evet))
+            {
+                StokFisTests.Kartlar(veri, o, "A3B-ST1", "A3B-ST2");
+                using (var f = (frmStokFis)GenelBEkran.MenudenAc(veri, (short)FisTip.StokGiris))
+                {
+                    StokFisTests.FisNoGir(f, GenelAEkran.Alan<TextBox>(f, "txtFisNo").Text.IntX());
+                    StokFisTests.KutuGir(f, "txtDepoKodu", "X-D1");
+                    Assert.Empty(StokFisTests.SatirGir(f, "grdStok", "10*A3B-ST1"));
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+                double d1 = StokFisTests.DepoMiktar(veri.sirket, "A3B-ST1", o.Depo1), d2 = StokFisTests.DepoMiktar(veri.sirket, "A3B-ST2", o.Depo1);
+                Assert.True(d1 != 13 && d2 != 2);
+                // Başka işlerin sayaçsız yazdığı sayım fişleri numara paylaşabilir: yalnız bu işin stokları okunur.
+                int s1 = SayimFisTests.SayimGir(veri, "6*A3B-ST1", "2*A3B-ST2");
+                int s2 = SayimFisTests.SayimGir(veri, "7*A3B-ST1");
+                int bir;
+                using (var f = (frmSayimBir)GenelBEkran.MenudenAc(veri, 642))
+                {
+                    bir = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text.IntX();
+                    GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                    Assert.Empty(SayimSec(f, s1, s2).Where(i => !i.StartsWith("friSayimSecBir")));
+                    var fis = GenelAEkran.Alan<SayimBir>(f, "fis");
+                    Assert.Equal(new Dictionary<string, double> { { "A3B-ST1", 13 }, { "A3B-ST2", 2 } },
+                        fis.BsDetay.List.Cast<DataRowView>().Where(r => r["stok_kodu"].StrX().StartsWith("A3B-")).ToDictionary(r => r["stok_kodu"].StrX(), r => r["miktar"].DblX()));
+                    CariEkran.Sec(GenelAEkran.Alan<ComboBox>(f, "cmtAktarimTip"), (byte)AktarimTip.FisStok);
+                    var ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnAktar_Click", f, EventArgs.Empty), GenelFEkran.Evet);
+                    Assert.True(ileti.Count == 0, string.Join("\n", ileti));
+                }
+                // Sayılan 13 (depoda d1) ve 2 (depoda d2): sayım fişi farkı depoya işler.
+                Assert.Equal(13, StokFisTests.DepoMiktar(veri.sirket, "A3B-ST1", o.Depo1));
+                Assert.Equal(2, StokFisTests.DepoMiktar(veri.sirket, "A3B-ST2", o.Depo1));
+                // Başka işlerin sayaçsız yazdığı sayım fişi önerilen numarayı tutmuşsa iki sayım aynı fişe girer: bağlanan fiş sayısı farklı numaralarınkidir.
+                Assert.Equal(new[] { s1, s2 }.Distinct().Count(), veri.sirket.GetirCmd("SELECT count(*) FROM tb_sayim_fis WHERE tipi = 641 AND fisno IN (@s1, @s2) AND bir_fisno = @b AND onay = 1", "@s1", s1, "@s2", s2, "@b", bir).IntX());
+                using (var f = (frmSayimBir)GenelBEkran.MenudenAc(veri, 642))
+                {
+                    GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text = bir.ToString();
+                    GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                    Assert.Equal(new Dictionary<string, double> { { "A3B-ST1", 13 }, { "A3B-ST2", 2 } },
+                        GenelAEkran.Alan<SayimBir>(f, "fis").BsDetay.List.Cast<DataRowView>().Where(r => r["stok_kodu"].StrX().StartsWith("A3B-")).ToDictionary(r => r["stok_kodu"].StrX(), r => r["miktar"].DblX()));
+                }
+            }
+        }
+    }
+}
