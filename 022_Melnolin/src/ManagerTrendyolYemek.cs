@@ -44,7 +44,7 @@ namespace Melnolin
             var dongu = await SetSiparisListe(0,DateTime.Now.AddDays(-7),DateTime.Now);
             // Every order is tagged with the platform type so callers can tell which platform it
             // came from.
-            Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.YemekSepetiTrendyol);
+            Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.TrendyolYemek);
             return Liste==null?new SiparisResult(): Liste;
         }
         private async Task<bool> SetSiparisListe(int page, DateTime startDate, DateTime endDate)
@@ -189,7 +189,7 @@ namespace Melnolin
                         // The barcode is prefixed with the platform's numeric type so ids from
                         // different platforms do not collide. For example, type value 3 and
                         // product id 45 give "345".
-                        var pr = new Products() { sm_tip = SMarketTip.YemekSepetiTrendyol, stok_adi = item.name, barkodu = ((int)SMarketTip.YemekSepetiTrendyol).ToString()+item.id, satis_fiyat=item.sellingPrice,stok_tanim=item.description };
+                        var pr = new Products() { sm_tip = SMarketTip.TrendyolYemek, stok_adi = item.name, barkodu = ((int)SMarketTip.TrendyolYemek).ToString()+item.id, satis_fiyat=item.sellingPrice,stok_tanim=item.description };
                         Liste.products.Add(pr);
                     }
                 }

@@ -22,7 +22,7 @@ namespace Melnolin
                 string dn = string.Empty;
                 switch (sm_tip)
                 {
-                    case  SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         dn = productName;
                         break;
                     case SMarketTip.TSOFT:
@@ -35,7 +35,7 @@ namespace Melnolin
                         NameValue nv = Newtonsoft.Json.JsonConvert.DeserializeObject<NameValue>(Newtonsoft.Json.JsonConvert.SerializeObject(name));
                         dn = nv.TR;
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         // For this channel, name can be either a language object or a plain
                         // string. Deserializing a plain string into NameValue throws, so the catch
                         // uses the raw value as text.
@@ -52,10 +52,10 @@ namespace Melnolin
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = title;
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         dn = title;
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         dn = fn.StrX(name);
                         break;
                     case SMarketTip.TrendyolGo:
@@ -71,7 +71,7 @@ namespace Melnolin
             {
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         productName = value;
                         break;
                     case SMarketTip.TSOFT:
@@ -85,13 +85,13 @@ namespace Melnolin
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         title = value;
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         title = value;
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         name = value;
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         name = value;
                         break;
                     case SMarketTip.TrendyolGo:
@@ -123,7 +123,7 @@ namespace Melnolin
                 double dn = 0;
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         dn = 18;
                         break;
                     case SMarketTip.TSOFT:
@@ -135,16 +135,16 @@ namespace Melnolin
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = fn.DblX(vatRate);
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         dn = fn.DblX(vatRate);
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         dn = 8;
                         break;
                     case SMarketTip.TrendyolGo:
                         dn = 8;
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         dn = fn.DblX(vatRate);
                         break;
                     default:
@@ -161,7 +161,7 @@ namespace Melnolin
                 double dn = 0;
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         dn = salesPrice;
                         break;
                     case SMarketTip.TSOFT:
@@ -170,10 +170,10 @@ namespace Melnolin
                     case SMarketTip.MARKETPAZARI:
                         dn = price;
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         dn = price;
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         dn = price;
                         break;
                     case SMarketTip.TrendyolGo:
@@ -189,7 +189,7 @@ namespace Melnolin
                         dn = (salePrice > 0) ? salePrice : (price > 0) ? price : listPrice;
                         dn = Math.Round(dn, 2);
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         dn = price;
                         break;
                     default:
@@ -202,7 +202,7 @@ namespace Melnolin
                 // TrendyolGo has no case here, so setting a price for that channel is ignored.
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         salesPrice = value;
                         break;
                     case SMarketTip.TSOFT:
@@ -211,16 +211,16 @@ namespace Melnolin
                     case SMarketTip.MARKETPAZARI:
                         price = value;
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         price = value;
                         break;
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         salePrice = value;
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         price = value;
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         price = value;
                         break;
                     default:
@@ -232,21 +232,21 @@ namespace Melnolin
         {
             get
             {
-                // For sodexo the quantity is the number of entries in items, with null counted as
+                // For Trendyol Yemek the quantity is the number of entries in items, with null counted as
                 // 0. Unlisted channels give 0.
                 int dn = 0;
                 switch (sm_tip)
                 {
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         dn = null == items ? 0 : items.Count;
                         break;
                     case SMarketTip.TrendyolGo:
                         dn = amount;
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         dn = fn.IntX(count);
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         dn = fn.IntX(count);
                         break;
                     default:
@@ -256,10 +256,10 @@ namespace Melnolin
             }
             set
             {
-                // Only BeyMen stores a quantity. For every other channel the value is ignored.
+                // Only Ticimax stores a quantity. For every other channel the value is ignored.
                 switch (sm_tip)
                 {
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         count = value;
                         break;
                     default:
@@ -268,7 +268,7 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// Id used for cancellation. For sodexo it is the first item's packageItemId, which is null
+        /// Id used for cancellation. For Trendyol Yemek it is the first item's packageItemId, which is null
         /// when items is empty.
         /// </summary>
         public string iptal_id
@@ -278,10 +278,10 @@ namespace Melnolin
                 string dn = "";
                 switch (sm_tip)
                 {
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         dn = null == items ? "" : items.FirstOrDefault()?.packageItemId;
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         dn = fn.StrX(product);
                         break;
                     default:
@@ -314,7 +314,7 @@ namespace Melnolin
                         {
                         }
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         dn = note;
                         break;
                     default:
@@ -327,13 +327,13 @@ namespace Melnolin
                 string dn = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         dn = fn.StrX(description);
                         break;
                     case SMarketTip.TSOFT:
                         dn = fn.StrX(Description);
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         dn = fn.StrX(description);
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -345,10 +345,10 @@ namespace Melnolin
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = fn.StrX(description);
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         dn = fn.StrX(description);
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         dn = fn.StrX(description);
                         break;
                     case SMarketTip.TrendyolGo:
@@ -362,7 +362,7 @@ namespace Melnolin
             set {
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         description = value;
                         break;
                     case SMarketTip.TSOFT:
@@ -371,16 +371,16 @@ namespace Melnolin
                     case SMarketTip.MARKETPAZARI:
                         description = new NameValue() { TR = value };
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         description = value;
                         break;
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         description = value;
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         description = value;
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         description = value;
                         break;
                     case SMarketTip.TrendyolGo:
@@ -399,7 +399,7 @@ namespace Melnolin
                 string dn = string.Empty;
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         dn = string.IsNullOrEmpty(barcode) ? productCode : barcode;
                         break;
                     case SMarketTip.TSOFT:
@@ -408,7 +408,7 @@ namespace Melnolin
                     case SMarketTip.MARKETPAZARI:
                         dn = string.IsNullOrEmpty(fn.StrX(product)) ? id : fn.StrX(product);
                         break;
-                    case SMarketTip.BIZIMTOPTAN:
+                    case SMarketTip.MigrosYemek:
                         // The getter replaces a null barcodes list with an empty one, so reading
                         // this property can change the record.
                         if (barcodes == null) barcodes = new List<string>();
@@ -430,13 +430,13 @@ namespace Melnolin
                     case SMarketTip.TrendyolGo:
                         dn = string.IsNullOrEmpty(productId) ? id : productId;
                         break;
-                    case SMarketTip.BeyMen:
+                    case SMarketTip.Ticimax:
                         dn = id;
                         break;
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = string.IsNullOrEmpty(productCode) ? barcode : productCode;
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         dn = string.IsNullOrEmpty(id) ? productId : id;
                         break;
                     default:
@@ -447,7 +447,7 @@ namespace Melnolin
             set { 
                 switch (sm_tip)
                 {
-                    case SMarketTip.GLOBAL:
+                    case SMarketTip.CicekSepeti:
                         // The setter drops the first two characters of the value. PadRight(2)
                         // keeps Substring from throwing, so a value shorter than 2 characters
                         // stores an empty string.
@@ -466,7 +466,7 @@ namespace Melnolin
                         barcode = value.PadRight(2).Substring(2);
                         productCode = value.PadRight(2).Substring(2);
                         break;
-                    case SMarketTip.sodexo:
+                    case SMarketTip.TrendyolYemek:
                         barcode = value.PadRight(2).Substring(2);
                         productCode = value.PadRight(2).Substring(2);
                         productId = value.PadRight(2).Substring(2);
@@ -477,8 +477,8 @@ namespace Melnolin
                         productCode = value.PadRight(2).Substring(2);
                         productId = value.PadRight(2).Substring(2);
                         break;
-                    case SMarketTip.BeyMen:
-                        // BeyMen stores the value unchanged, without removing any characters.
+                    case SMarketTip.Ticimax:
+                        // Ticimax stores the value unchanged, without removing any characters.
                         barcode = value;
                         productCode = value;
                         productId = value;

@@ -53,59 +53,66 @@ namespace Melnolin
                     var cari = new CariIslemYeni(cnn, null, Market).CariKayit(gelen, fn.StrX(sip.carino));
                     if (cari == null) throw new Exception("Cari kaydı yapılamadı (" + sip_fisno + ")");
                     if (fisno <= 0) fisno = ALLFUNCTION.sirket.SonFisNo(FisTip.ServisSatisi, 1);
-                    tr = cnn.BeginTransaction();
 
-                    var stokIslem = new StokIslemYeni(cnn, tr, Market);
-                    DateTime simdi = DateTime.Now;
+                    // Each line's stock card is found before the transaction too: a Ticimax product
+                    // without a card gets one, written through other connections.
+                    var stokIslem = new StokIslemYeni(cnn, null, Market);
+                    var satirlar = new List<(SupplierOrderListWithBranch s, Products u, string barkod, int stokno)>();
                     foreach (var s in Liste)
                     {
-                        // An order object either carries its lines, or is a single line itself.
+                        // An order object either carries its lines, or is a single line itself (its
+                        // barcode given, like the screens give it, after the marketplace's number).
                         var urunler = s.StokListe();
                         if (urunler == null || urunler.Count == 0)
-                            urunler = new List<Products> { new Products { sm_tip = s.sm_tip, barkodu = s.barkodu, stok_adi = s.stok_adi, count = s.miktar(), satis_fiyat = fn.DblX(s.bfiyat()), vatRate = s.kdv_orn } };
+                            urunler = new List<Products> { new Products { sm_tip = s.sm_tip, barkodu = fn.IntX(s.sm_tip) + s.barkodu, stok_adi = s.stok_adi, count = s.miktar(), satis_fiyat = fn.DblX(s.bfiyat()), vatRate = s.kdv_orn } };
                         foreach (var u in urunler)
                         {
                             string barkod = fn.StrX(u.barkodu);
-                            int stokno = await stokIslem.GetStokNo(u);
-                            var fd = new FisDetay
-                            {
-                                posno = P.AktifPos,
-                                tipi = (short)FisTip.ServisSatisi,
-                                fisno = fisno,
-                                tarih = DateTime.Today,
-                                aktarim = 0,
-                                entegre = 0,
-                                carino = cari.carino,
-                                stokno = stokno > 0 ? stokno : 0,
-                                barkodu = barkod,
-                                ettn_no = sip_fisno,
-                                seri_detay = s.seri_detay,
-                                fis_not = s.fis_not,
-                                satir_not = s.satir_not(barkod, u.id),
-                                // The platform's line id goes to seri_kodu: its cancel and reject
-                                // calls send the ids read back from there.
-                                seri_kodu = fn.StrX(u.id),
-                                // The marketplace and how the order is paid, e.g. "GETİR YEMEK Online ödeme".
-                                aciklama = (ALLFUNCTION.GetSMarketBaslik(Market.sm_tip) + " " + s.OdemeAciklama).Trim(),
-                                dr_tip = (byte)DetayTipi.DETAY_SATIR,
-                                miktar = s.miktar(barkod, u.id) ?? u.count ?? 1,
-                                birimno = P.AktifBirim,
-                                katsayi = 1,
-                                katsayi2 = 1,
-                                fiyatno = P.AktifSfiyat,
-                                bfiyat = s.bfiyat(barkod, u.id) ?? u.satis_fiyat,
-                                kdv_orn = s.kdv_orn > 0 ? s.kdv_orn : u.vatRate,
-                                ind_tutar = s.ind_tutar,
-                                smarketno = Market.smarketno,
-                                kayit = 0,
-                                sip_yaz = 0,
-                                ekleyen = (short)P.AktifKullanici,
-                                ekleme_tarih = simdi
-                            };
-                            // Marketplace prices include VAT; the line totals come from the price.
-                            fd.IskontoHesapla(0, false);
-                            cnn.Insert(fd, tr);
+                            satirlar.Add((s, u, barkod, await stokIslem.GetStokNo(u)));
                         }
+                    }
+                    tr = cnn.BeginTransaction();
+                    DateTime simdi = DateTime.Now;
+                    foreach (var (s, u, barkod, stokno) in satirlar)
+                    {
+                        var fd = new FisDetay
+                        {
+                            posno = P.AktifPos,
+                            tipi = (short)FisTip.ServisSatisi,
+                            fisno = fisno,
+                            tarih = DateTime.Today,
+                            aktarim = 0,
+                            entegre = 0,
+                            carino = cari.carino,
+                            stokno = stokno > 0 ? stokno : 0,
+                            barkodu = barkod,
+                            ettn_no = sip_fisno,
+                            seri_detay = s.seri_detay,
+                            fis_not = s.fis_not,
+                            satir_not = s.satir_not(barkod, u.id),
+                            // The platform's line id (its cancellation id where it has one) goes to
+                            // seri_kodu: its cancel and reject calls send the ids read back from there.
+                            seri_kodu = string.IsNullOrEmpty(u.iptal_id) ? fn.StrX(u.id) : u.iptal_id,
+                            // The marketplace and how the order is paid, e.g. "GETİR YEMEK Online ödeme".
+                            aciklama = (ALLFUNCTION.GetSMarketBaslik(Market.sm_tip) + " " + s.OdemeAciklama).Trim(),
+                            dr_tip = (byte)DetayTipi.DETAY_SATIR,
+                            miktar = s.miktar(barkod, u.id) ?? u.count ?? 1,
+                            birimno = P.AktifBirim,
+                            katsayi = 1,
+                            katsayi2 = 1,
+                            fiyatno = P.AktifSfiyat,
+                            bfiyat = s.bfiyat(barkod, u.id) ?? u.satis_fiyat,
+                            kdv_orn = s.kdv_orn > 0 ? s.kdv_orn : u.vatRate,
+                            ind_tutar = s.ind_tutar,
+                            smarketno = Market.smarketno,
+                            kayit = 0,
+                            sip_yaz = 0,
+                            ekleyen = (short)P.AktifKullanici,
+                            ekleme_tarih = simdi
+                        };
+                        // Marketplace prices include VAT; the line totals come from the price.
+                        fd.IskontoHesapla(0, false);
+                        cnn.Insert(fd, tr);
                     }
                     cnn.Execute("INSERT INTO te_arayan (telefon,posno,tarih,islem,yeni,ads_yaz,ekleyen,ekleme_tarih,islem_tarih,carino,saticino,tipi,fisno,sip_adres) VALUES (@telefon,@posno,@tarih,@islem,1,0,@ekleyen,@ekleme_tarih,@ekleme_tarih,@carino,0,@tipi,@fisno,@sip_adres)",
                         new { telefon = fn.StrX(sip.telefon_cep), posno = P.AktifPos, tarih = DateTime.Today, islem = (byte)PaketTip.Gelen, ekleyen = P.AktifKullanici, ekleme_tarih = simdi, carino = cari.carino, tipi = (short)FisTip.ServisSatisi, fisno, sip_adres = fn.StrX(sip.adres) }, tr);

@@ -23,7 +23,7 @@ namespace Melnolin
 
         /// <summary>
         /// Human-readable payment text for the order. Platforms or codes not listed leave it empty;
-        /// only Payco has a default branch, which yields "Default" without the batched note.
+        /// only Ticimax has a default branch, which yields "Default" without the batched note.
         /// </summary>
         public string OdemeAciklama
         {
@@ -125,7 +125,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Trendyol:
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         odemeAciklama = "Online Ödeme";
                         break;
                     case SMarketTip.TendyTr:
@@ -168,8 +168,8 @@ namespace Melnolin
                                 break;
                         }
                         break;
-                    case SMarketTip.Payco:
-                        // Each Payco text has clientBatchedNote appended directly with no
+                    case SMarketTip.Ticimax:
+                        // Each Ticimax text has clientBatchedNote appended directly with no
                         // separator; a null note adds nothing because string concatenation treats
                         // null as empty.
                         switch (PaymentMethodId)
@@ -302,8 +302,8 @@ namespace Melnolin
                                 break;
                         }
                         break;
-                    case SMarketTip.Payco:
-                        // Every Payco code 0–19 except 2 and 3 counts as online payment; code 20
+                    case SMarketTip.Ticimax:
+                        // Every Ticimax code 0–19 except 2 and 3 counts as online payment; code 20
                         // is described in OdemeAciklama but falls to OdemeYok here.
                         switch (this.PaymentMethodId)
                         {
@@ -454,8 +454,8 @@ namespace Melnolin
                         // field in the order.
                         odemeTipi = OdemeTipleri.KapidaKartOdeme;
                         break;
-                    case SMarketTip.Hepsiburada:
-                        // payment is dereferenced without a null check here, so a Hepsiburada
+                    case SMarketTip.TrendyolYemek:
+                        // payment is dereferenced without a null check here, so a Trendyol Yemek
                         // order must carry a payment object; the later ?. does not guard this
                         // first access.
                         if (this.payment.paymentType == "PAY_WITH_MEAL_CARD")
@@ -552,11 +552,11 @@ namespace Melnolin
                         // flag is passed to BoolX and the result depends on how BoolX treats null.
                         returnValue = isOrderStatusActive == null || fn.BoolX(isOrderStatusActive);
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         break;
                     case SMarketTip.TendyTr:
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         break;
                 }
                 return returnValue;
@@ -589,13 +589,13 @@ namespace Melnolin
                         // scheduledDate.
                         returnValue = isScheduled == null || fn.BoolX(isScheduled);
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         break;
                     case SMarketTip.PiyasaWise:
                         break;
                     case SMarketTip.Trendyol:
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         break;
                     case SMarketTip.N11:
                         break;
@@ -632,13 +632,13 @@ namespace Melnolin
                         // checked before using it.
                         returnValue = fn.DtmX(scheduledDate).AddHours(3);
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         break;
                     case SMarketTip.PiyasaWise:
                         break;
                     case SMarketTip.Trendyol:
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         break;
                     case SMarketTip.N11:
                         break;
@@ -651,7 +651,7 @@ namespace Melnolin
 
         /// <summary>
         /// Customer account number. Each platform stores the id in a different field, some nested;
-        /// Getir, Migros and Hepsiburada need client or customer to be non-null or reading this
+        /// Getir, Migros and Trendyol Yemek need client or customer to be non-null or reading this
         /// throws.
         /// </summary>
         public string carino
@@ -676,13 +676,13 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         cariNo = fn.StrX(this.customerId);
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         cariNo = fn.StrX(this.customer.id);
                         break;
                     case SMarketTip.TendyTr:
                         cariNo = fn.StrX(this.userId);
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         cariNo = fn.StrX(this.userId);
                         break;
                     default:
@@ -692,7 +692,7 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// Customer title. For Hepsiburada the name comes from the delivery address, not from
+        /// Customer title. For Trendyol Yemek the name comes from the delivery address, not from
         /// customer, and a missing part leaves a stray space.
         /// </summary>
         public string cari_unvani
@@ -717,13 +717,13 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = fn.StrX(customerFirstName) + " " + fn.StrX(customerLastName);
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = this.address.firstName + " " + this.address.lastName;
                         break;
                     case SMarketTip.TendyTr:
                         returnValue = customerFullName;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = customerFullName;
                         break;
                     default:
@@ -762,7 +762,7 @@ namespace Melnolin
                         // Trendyol needs shipmentAddress and its Adres set; no null check is made.
                         returnValue = shipmentAddress.Adres.adres1;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = address.address1 + " ," + address.addressDescription + " Mh:" + address.neighborhood +
                                  " AptNo:" + address.apartmentNumber + " Kat:" + address.floor + " Daire:" + address.doorNumber +
                                  " İl/İlçe:" + address.city + "/" + address.district + "  ";
@@ -770,7 +770,7 @@ namespace Melnolin
                     case SMarketTip.TendyTr:
                         returnValue = aaddress + " " + addressDirection;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = aaddress;
                         break;
                     case SMarketTip.MigrosYemek:
@@ -819,13 +819,13 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = shipmentAddress.Adres.adres1;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = this.address.address2;
                         break;
                     case SMarketTip.TendyTr:
                         returnValue = addressDirection;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = addressDirection;
                         break;
                 }
@@ -848,7 +848,7 @@ namespace Melnolin
                     case SMarketTip.YemekSepeti:
                         returnValue = City;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = City;
                         break;
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
@@ -860,7 +860,7 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = shipmentAddress.Adres.il;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = this.address.city;
                         break;
                     case SMarketTip.TendyTr:
@@ -881,7 +881,7 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// District. Payco reads receiverDistrict, which is otherwise a Ciceksepeti field.
+        /// District. Ticimax reads receiverDistrict, which is otherwise a Ciceksepeti field.
         /// </summary>
         public string ilce
         {
@@ -893,7 +893,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         returnValue = receiverDistrict;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = receiverDistrict;
                         break;
                     case SMarketTip.YemekSepeti:
@@ -908,7 +908,7 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = shipmentAddress.Adres.ilce;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = this.address.district;
                         break;
                     case SMarketTip.TendyTr:
@@ -953,7 +953,7 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = shipmentAddress.Adres.ilce;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = this.address.neighborhood;
                         break;
                     case SMarketTip.TendyTr:
@@ -964,8 +964,8 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// Mobile phone reduced to digits by removing +, spaces, brackets and dashes. Hepsiburada,
-        /// TendyTr and Payco values are taken as sent, without this cleanup.
+        /// Mobile phone reduced to digits by removing +, spaces, brackets and dashes. Trendyol Yemek,
+        /// TendyTr and Ticimax values are taken as sent, without this cleanup.
         /// </summary>
         public string telefon_cep
         {
@@ -986,13 +986,13 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = fn.StrX(shipmentAddress.Adres.telefon_cep).Replace("+", "").Replace(" ", "").Replace("(", "").Replace(")", "").Replace("-", "");
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = this.address.phone;
                         break;
                     case SMarketTip.TendyTr:
                         returnValue = phoneNumber;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = phoneNumber;
                         break;
                     case SMarketTip.MigrosYemek:
@@ -1039,13 +1039,13 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = fn.StrX(id);
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = fn.StrX(id);
                         break;
                     case SMarketTip.TendyTr:
                         returnValue = fn.StrX(id);
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = fn.StrX(id);
                         break;
                     default:
@@ -1055,7 +1055,7 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// Secondary order number, only filled for YemekSepeti (message id) and Hepsiburada (same
+        /// Secondary order number, only filled for YemekSepeti (message id) and Trendyol Yemek (same
         /// id as sip_fisno).
         /// </summary>
         public string sip_fisno2
@@ -1074,7 +1074,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Trendyol:
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = fn.StrX(id);
                         break;
                     default:
@@ -1084,7 +1084,7 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// Order date. Platforms without a parsed date, including Getir, Hepsiburada and TendyTr,
+        /// Order date. Platforms without a parsed date, including Getir, Trendyol Yemek and TendyTr,
         /// get the time the property is read, so repeated reads give different values.
         /// </summary>
         public DateTime siparis_tarihi
@@ -1106,7 +1106,7 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = fn.DtmX(orderDate);
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         break;
                     case SMarketTip.TendyTr:
                         returnValue = DateTime.Now;
@@ -1140,7 +1140,7 @@ namespace Melnolin
                         break;
                     case SMarketTip.Trendyol:
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         break;
                     default:
                         break;
@@ -1186,13 +1186,13 @@ namespace Melnolin
                         break;
                     case SMarketTip.Trendyol:
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = customerNote;
                         break;
                     case SMarketTip.TendyTr:
                         returnValue = orderNote;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = orderNote;
                         break;
                     case SMarketTip.MigrosYemek:
@@ -1267,7 +1267,7 @@ namespace Melnolin
                 case SMarketTip.TendyTr:
                     returnStr = StokListe().Where(i => i.barkodu == barkod).FirstOrDefault()?.note;
                     break;
-                case SMarketTip.Payco:
+                case SMarketTip.Ticimax:
                     returnStr = "";
                     break;
                 default:
@@ -1296,13 +1296,13 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = totalDiscount;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         double? indirim = 0;
                         if (!string.IsNullOrEmpty(product?.ToString()))
                         {
                             try
                             {
-                                // For Hepsiburada the discount is the sum of the seller share of
+                                // For Trendyol Yemek the discount is the sum of the seller share of
                                 // every item coupon across all product entries; any parsing error
                                 // is swallowed and the sum built so far is returned.
                                 object[] jsonArray = JsonConvert.DeserializeObject<object[]>(product?.ToString());
@@ -1348,11 +1348,11 @@ namespace Melnolin
                     btutar = StokListe().Where(i => i.barkodu == barkod && i.OrderIndex == ProductOrderId).ToList().Sum(t => t.satis_fiyat * t.Quantity);
                     break;
                 case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
-                    // Getir and Payco take quantity from count, YemekSepeti and Trendyol from
+                    // Getir and Ticimax take quantity from count, YemekSepeti and Trendyol from
                     // Quantity; using the wrong field silently gives zero or null.
                     btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat * t.count);
                     break;
-                case SMarketTip.Payco:
+                case SMarketTip.Ticimax:
                     btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat * t.count);
                     break;
                 case SMarketTip.MigrosYemek:
@@ -1362,7 +1362,7 @@ namespace Melnolin
                 case SMarketTip.Trendyol:
                     btutar = fn.DblX(totalPrice);
                     break;
-                case SMarketTip.Hepsiburada:
+                case SMarketTip.TrendyolYemek:
                     // Quantity comes from miktar(), i.e. the first matching line, and is applied
                     // to every matching line. A null quantity becomes whatever DblX returns for
                     // null.
@@ -1399,13 +1399,13 @@ namespace Melnolin
                 case SMarketTip.MigrosYemek:
                     miktar = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().count;
                     break;
-                case SMarketTip.Payco:
+                case SMarketTip.Ticimax:
                     miktar = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().count;
                     break;
                 case SMarketTip.Trendyol:
                     miktar = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().Quantity;
                     break;
-                case SMarketTip.Hepsiburada:
+                case SMarketTip.TrendyolYemek:
                     int? pm = StokListe().Where(i => i.barkodu == barkod).ToList()?.FirstOrDefault()?.miktar;
                     miktar = pm.HasValue ? (double?)pm : null;
                     break;
@@ -1478,8 +1478,8 @@ namespace Melnolin
                     }
 
                     break;
-                case SMarketTip.Payco:
-                    // Payco sums unit prices without multiplying by count.
+                case SMarketTip.Ticimax:
+                    // Ticimax sums unit prices without multiplying by count.
                     araTutar = StokListe().Sum(i => i.satis_fiyat);
                     break;
                 case SMarketTip.MigrosYemek:
@@ -1488,7 +1488,7 @@ namespace Melnolin
                 case SMarketTip.Trendyol:
                     araTutar = totalPrice;
                     break;
-                case SMarketTip.Hepsiburada:
+                case SMarketTip.TrendyolYemek:
 
                     double? indirim = 0.0;
                     if (!string.IsNullOrEmpty(product?.ToString()))
@@ -1559,14 +1559,14 @@ namespace Melnolin
                     bfiyat = StokListe().Where(i => i.barkodu == barkod).ToList().FirstOrDefault().satis_fiyat;
                     break;
                 case SMarketTip.Trendyol:
-                    // Trendyol and Payco divide the stored price by quantity, treating satis_fiyat
+                    // Trendyol and Ticimax divide the stored price by quantity, treating satis_fiyat
                     // as a line total, while other platforms use it as the unit price.
                     bfiyat = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat / t.Quantity);
                     break;
-                case SMarketTip.Payco:
+                case SMarketTip.Ticimax:
                     bfiyat = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat / t.count);
                     break;
-                case SMarketTip.Hepsiburada:
+                case SMarketTip.TrendyolYemek:
                     var record = StokListe().Where(i => i.barkodu == barkod).ToList();
                     bfiyat = record == null ? null : record.FirstOrDefault()?.satis_fiyat;
                     break;
@@ -1621,7 +1621,7 @@ namespace Melnolin
                     case SMarketTip.MigrosYemek:
                         returnValue = confirmationId;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = fn.StrX(orderNumber);
                         break;
                     case SMarketTip.TendyTr:
@@ -1809,7 +1809,7 @@ namespace Melnolin
         public string phoneNumber { get; set; }
         public string paymentType { get; set; }
         /// <summary>
-        /// Raw product payload: TendyTr and Payco send products, the others product. Unlisted
+        /// Raw product payload: TendyTr and Ticimax send products, the others product. Unlisted
         /// platforms give null.
         /// </summary>
         public object urunliste
@@ -1834,7 +1834,7 @@ namespace Melnolin
                     case SMarketTip.Trendyol:
                         returnValue = this.product;
                         break;
-                    case SMarketTip.Hepsiburada:
+                    case SMarketTip.TrendyolYemek:
                         returnValue = this.product;
                         break;
                     case SMarketTip.TendyTr:
@@ -1843,7 +1843,7 @@ namespace Melnolin
                     case SMarketTip.MigrosYemek:
                         returnValue = this.product;
                         break;
-                    case SMarketTip.Payco:
+                    case SMarketTip.Ticimax:
                         returnValue = this.products;
                         break;
                 }

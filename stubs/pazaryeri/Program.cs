@@ -9,7 +9,8 @@
 // Marketplaces: getiryemek, getircarsi (REST, under /getiryemek/ and /getircarsi/ = the market's
 // api_url), ciceksepeti (REST, /ciceksepeti/api/v1/), yemeksepeti (SOAP, /yemeksepeti/Integration.asmx),
 // ticimax (WCF basic SOAP, /ticimax/{domain}/Servis/SiparisServis.svc and UrunServis.svc), the store
-// state and package steps of trendyolyemek and the store state of migrosyemek (REST, their api_url).
+// state, menu, packages and package steps of trendyolyemek and the store state, orders and their
+// status changes of migrosyemek (REST, their api_url).
 // Usage: pazaryeri --port 8094 --data DIR   (prints "LISTENING <port>" when ready)
 using System.Runtime.Serialization;
 using System.Text;
@@ -26,11 +27,12 @@ object kilit = new object();
 Environment.SetEnvironmentVariable("DOTNET_hostBuilder__reloadConfigOnChange", "false");
 var app = WebApplication.CreateBuilder().Build();
 
+// A new store numbers its products and orders from 2200001 on (one sequence).
 JsonObject Magaza(string p)
 {
     string f = Path.Combine(data, p + ".json");
     return File.Exists(f) ? JsonNode.Parse(File.ReadAllText(f)).AsObject()
-        : new JsonObject { ["acik"] = true, ["sira"] = 0, ["kategoriler"] = new JsonArray(), ["urunler"] = new JsonArray(), ["siparisler"] = new JsonArray() };
+        : new JsonObject { ["acik"] = true, ["sira"] = 2200000, ["kategoriler"] = new JsonArray(), ["urunler"] = new JsonArray(), ["siparisler"] = new JsonArray() };
 }
 void Kaydet(string p, JsonObject m) => File.WriteAllText(Path.Combine(data, p + ".json"), m.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
 // Runs a change on a store under the lock and writes it back.
@@ -263,6 +265,42 @@ app.MapPut("/trendyolyemek/{satici}/restaurants/{sube}/status", async (string sa
     if (durum != "OPEN" && durum != "CLOSED") return Results.BadRequest(new { message = "status OPEN or CLOSED" });
     return Degistir("trendyolyemek", m => { m["acik"] = durum == "OPEN"; return Results.Text(""); });
 });
+// The restaurant's menu and its new packages (orders): each line is a product with one item (its
+// packageItemId) per portion.
+app.MapGet("/trendyolyemek/{satici}/restaurants/{sube}/products", () =>
+{
+    lock (kilit)
+        return Results.Text(new JsonObject { ["products"] = Dizi(Urunler(Magaza("trendyolyemek")).Select(u => (JsonNode)new JsonObject
+            { ["id"] = (int)u["id"], ["name"] = S(u["ad"]), ["description"] = S(u["aciklama"]), ["sellingPrice"] = D(u["fiyat"]), ["status"] = (bool)u["aktif"] ? "ACTIVE" : "PASSIVE" })) }.ToJsonString(), "application/json");
+});
+app.MapGet("/trendyolyemek/{satici}/packages", (string packageStatuses, int? page, int? size) =>
+{
+    lock (kilit)
+    {
+        var liste = Siparisler(Magaza("trendyolyemek")).Where(x => packageStatuses != "Created" || S(x["durum"]) == "Yeni").ToList();
+        int boy = size ?? 50;
+        var sayfa = liste.Skip((page ?? 0) * boy).Take(boy).Select(x =>
+        {
+            var mu = x["musteri"].AsObject();
+            string[] ad = S(mu["ad"]).Split(' ', 2);
+            return (JsonNode)new JsonObject
+            {
+                ["id"] = S(x["id"]), ["orderNumber"] = S(x["no"]), ["packageStatus"] = "Created", ["customerNote"] = S(x["not"]),
+                ["customer"] = new JsonObject { ["id"] = "M" + S(mu["telefon"]), ["firstName"] = ad[0], ["lastName"] = ad.Length > 1 ? ad[1] : "" },
+                ["address"] = new JsonObject { ["firstName"] = ad[0], ["lastName"] = ad.Length > 1 ? ad[1] : "", ["address1"] = S(mu["adres"]), ["address2"] = "", ["addressDescription"] = S(mu["aciklama"]),
+                    ["city"] = S(mu["il"]), ["district"] = S(mu["ilce"]), ["neighborhood"] = "", ["apartmentNumber"] = "", ["floor"] = "", ["doorNumber"] = "", ["phone"] = S(mu["telefon"]) },
+                ["payment"] = S(x["odeme"]) == "3" ? new JsonObject { ["paymentType"] = "PAY_WITH_MEAL_CARD", ["mealCard"] = new JsonObject { ["cardSourceType"] = "MULTINET-ONLINE" } } : new JsonObject { ["paymentType"] = "CARD" },
+                ["totalPrice"] = x["satirlar"].AsArray().Sum(l => D(l["fiyat"]) * D(l["adet"])),
+                ["lines"] = Dizi(x["satirlar"].AsArray().Select((l, i) => (JsonNode)new JsonObject
+                {
+                    ["productId"] = S(l["urunid"]), ["name"] = S(l["ad"]), ["price"] = D(l["fiyat"]),
+                    ["items"] = Dizi(Enumerable.Range(1, (int)D(l["adet"])).Select(k => (JsonNode)new JsonObject { ["packageItemId"] = S(x["no"]) + "-" + (i + 1) + "-" + k }))
+                }))
+            };
+        });
+        return Results.Text(new JsonObject { ["content"] = Dizi(sayfa), ["totalCount"] = liste.Count, ["page"] = page ?? 0, ["size"] = boy }.ToJsonString(), "application/json");
+    }
+});
 // The package (order) steps; packageId is the order's id. Unsupplied lines are kept with the order.
 app.MapPut("/trendyolyemek/{satici}/packages/{islem}", async (string satici, string islem, HttpRequest r) =>
 {
@@ -273,12 +311,60 @@ app.MapPut("/trendyolyemek/{satici}/packages/{islem}", async (string satici, str
 });
 app.MapPut("/trendyolyemek/{satici}/packages/{id}/{islem}", (string satici, string id, string islem) =>
     Durum("trendyolyemek", id, islem) ? Results.Text("") : Results.NotFound(new { message = "package not found" }));
-// Migros Yemek (api_url = http://host:port/migrosyemek/): the body is encrypted with the store's
-// secret, so the store's state follows the path.
+// Migros Yemek (api_url = http://host:port/migrosyemek/): every body is {"value": base64 of the JSON
+// encrypted with AES (ECB, PKCS7) under the store's secret, the key the marketplace gave the seller;
+// the seller panel keeps it (POST /migrosyemek/panel/gizli {"gizli": "..."}). The store's state
+// follows the path.
+app.MapPost("/migrosyemek/panel/gizli", async (HttpRequest r) => { string g = S((await Govde(r))["gizli"]); return Degistir("migrosyemek", m => { m["gizli"] = g; return Results.Ok(); }); });
+async Task<JsonNode> MigrosGovde(HttpRequest r)
+{
+    string sifreli = S((await Govde(r))["value"]), gizli;
+    lock (kilit) gizli = S(Magaza("migrosyemek")["gizli"]);
+    using var aes = System.Security.Cryptography.Aes.Create();
+    aes.Key = Encoding.UTF8.GetBytes(gizli);
+    return JsonNode.Parse(Encoding.UTF8.GetString(aes.DecryptEcb(Convert.FromBase64String(sifreli), System.Security.Cryptography.PaddingMode.PKCS7)));
+}
 app.MapPost("/migrosyemek/Store/{islem}", (string islem) =>
     islem == "ActivateStore" || islem == "DeActivateStore"
         ? Degistir("migrosyemek", m => { m["acik"] = islem == "ActivateStore"; return Results.Json(new { success = true, message = "" }); })
         : Results.Json(new { success = false, message = "unknown store action" }, statusCode: 404));
+// The store's new orders: PendingOrdersWithStores {storeIds, limit, offset}. Status changes:
+// UpdateOrderStatus {orderId, storeId, orderStatus, cancelReason}; CancelOrder {orderId, cancelReason, ...}. A body that does not decrypt under the store's key is refused.
+app.MapPost("/migrosyemek/Order/{islem}", async (string islem, HttpRequest r) =>
+{
+    JsonNode g;
+    try { g = await MigrosGovde(r); }
+    catch (Exception) { return Results.Json(new { success = false, message = "body cannot be decrypted" }, statusCode: 400); }
+    if (islem == "PendingOrdersWithStores")
+    {
+        string magaza = S(g["storeIds"]?[0]);
+        int atla = (int)D(g["offset"]), al = g["limit"] == null ? 30 : (int)D(g["limit"]);
+        lock (kilit)
+        {
+            var bekleyen = Siparisler(Magaza("migrosyemek")).Where(x => S(x["durum"]) == "Yeni").Skip(atla).Take(al).Select(x =>
+            {
+                var mu = x["musteri"].AsObject();
+                return (JsonNode)new JsonObject
+                {
+                    ["orderID"] = S(x["id"]), ["confirmationId"] = S(x["no"]), ["paymentMethod"] = S(x["odeme"]), ["clientNote"] = S(x["not"]), ["clientBatchedNote"] = "", ["checkoutDate"] = x["tarih"].DeepClone(),
+                    ["customer"] = new JsonObject { ["id"] = "M" + S(mu["telefon"]), ["name"] = S(mu["ad"]), ["clientMaskedPhoneNumber"] = S(mu["telefon"]) },
+                    ["invoiceAddress"] = new JsonObject { ["address"] = S(mu["adres"]), ["aptNo"] = "", ["floor"] = "", ["doorNo"] = "", ["city"] = S(mu["il"]), ["district"] = S(mu["ilce"]), ["town"] = S(mu["ilce"]) },
+                    ["product"] = Dizi(x["satirlar"].AsArray().Select(l => (JsonNode)new JsonObject
+                    {
+                        ["productId"] = S(l["urunid"]), ["barcodes"] = new JsonArray(S(l["barkod"])), ["name"] = S(l["ad"]), ["price"] = D(l["fiyat"]), ["count"] = D(l["adet"]), ["vatRate"] = D(l["kdv"]), ["note"] = S(l["not"])
+                    }))
+                };
+            });
+            return Results.Text(new JsonObject { ["data"] = new JsonArray(new JsonObject { ["storeId"] = magaza, ["pendingOrderDetailsDTOS"] = Dizi(bekleyen) }), ["success"] = true }.ToJsonString(), "application/json");
+        }
+    }
+    string durum = islem == "UpdateOrderStatus" ? S(g["orderStatus"]) : islem == "CancelOrder" ? "Cancelled" : null;
+    if (durum == null) return Results.Json(new { success = false, message = "unknown order action" }, statusCode: 404);
+    if (durum == "") return Results.Json(new { success = false, message = "orderStatus required" });
+    bool var_ = Durum("migrosyemek", S(g["orderId"]), durum);
+    if (var_ && S(g["cancelReason"]) != "") Degistir("migrosyemek", m => Siparis(m, S(g["orderId"]))["iptal_nedeni"] = S(g["cancelReason"]));
+    return Results.Json(new { success = var_, message = var_ ? "" : "order not found" });
+});
 
 // ---- SOAP (YemekSepeti asmx, Ticimax WCF): the operation is the first element of the Body ----
 XNamespace tns = "http://tempuri.org/";

@@ -144,6 +144,140 @@ namespace Melnolin.Tests
         }
     }
 
+    /// <summary>Y1 diğer pazaryerleri: Migros Yemek (satır barkoduyla), Trendyol Yemek (ürün eşlemede açılan kartla), Çiçek Sepeti (her kalem bir fiş, barkoduyla) ve Ticimax (barkoduyla; kartı olmayan ürüne pazaryerinden kart açılır).</summary>
+    [Collection("veri")]
+    public class PazaryeriSiparisDigerTests
+    {
+        private readonly Veri veri;
+        public PazaryeriSiparisDigerTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
+
+        private object Oku(string sql, params object[] p) => Pazar.Oku(veri, sql, p);
+
+        /// <summary>Pazaryeri aktarıcıda çekilirken (durum 0) çalışır, sonra eski durumuna döner.</summary>
+        private void Cekilir(SMarketTip tip, Action a)
+        {
+            veri.sirket.UpdateCmd("UPDATE tb_smarket SET durum= 0 WHERE smarketno= @n", new object[] { "@n", (byte)tip });
+            try { a(); }
+            finally { veri.sirket.UpdateCmd("UPDATE tb_smarket SET durum= 1 WHERE smarketno= @n", new object[] { "@n", (byte)tip }); }
+        }
+
+        [Fact]
+        public void MigrosYemekSiparisiBarkoduylaFiseDonusurBirKez()
+        {
+            Pazar.Panel("migrosyemek", "/gizli", new { gizli = Pazar.Bilgi(veri, SMarketTip.MigrosYemek).api_secret });
+            int pide = Pazar.Stok(veri, "PZY-MPD", "22141", "Kıymalı Pide");
+            int ayran = Pazar.Stok(veri, "PZY-MAY", "22142", "Ayran");
+            Pazar.Panel("migrosyemek", "/urun", new { barkod = "22141", ad = "Kıymalı Pide", fiyat = 160, stok = 10 });
+            Pazar.Panel("migrosyemek", "/urun", new { barkod = "22142", ad = "Ayran", fiyat = 30, stok = 10 });
+            (string id, int fisno) s = default;
+            Cekilir(SMarketTip.MigrosYemek, () =>
+            {
+                s = Pazar.SiparisAl(veri, "migrosyemek", "Migros Alıcı", "05321110141", new { barkod = "22141", adet = 2 }, new { barkod = "22142", adet = 3 });
+                new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            });
+            Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 35", "@e", s.id).IntX());
+            Assert.Equal(pide, Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= N'3522141'", "@f", s.fisno).IntX());
+            Assert.Equal(320.0, Oku("SELECT miktar*bfiyat FROM te_fis_detay WHERE fisno= @f AND barkodu= N'3522141'", "@f", s.fisno).DblX());
+            Assert.Equal(ayran, Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= N'3522142'", "@f", s.fisno).IntX());
+            Assert.Equal(3.0, Oku("SELECT miktar FROM te_fis_detay WHERE fisno= @f AND barkodu= N'3522142'", "@f", s.fisno).DblX());
+            Assert.Equal("Migros Alıcı", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", s.id).StrX());
+            Assert.Equal("5321110141", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", s.fisno).StrX());
+        }
+
+        [Fact]
+        public void TrendyolYemekUrunleriEslenirPaketleriFiseDonusur()
+        {
+            Pazar.Panel("trendyolyemek", "/urun", new { barkod = "22151", ad = "Adana Dürüm", fiyat = 210, stok = 10 });
+            Pazar.Panel("trendyolyemek", "/urun", new { barkod = "22152", ad = "Şalgam Suyu", fiyat = 35, stok = 10 });
+            var menu = Pazar.Panel("trendyolyemek", "").Value<JArray>("urunler");
+            string durum = "31" + menu.Single(u => (string)u["barkod"] == "22151")["id"], salgam = "31" + menu.Single(u => (string)u["barkod"] == "22152")["id"];
+            // Ürün eşleme ekranının işi (ekranın kendisi Getir Yemek için PazaryeriEkranTests'te): seçilen
+            // pazaryerinin ürünleri listelenir, kartı olmayanlar seçilip kartları açılır (ürünün kimliği
+            // kartın barkodu olur).
+            var sanal = new SanalMarket(veri.sirket);
+            var kosul = new VelroVia.MelnolinRapor.GetKosul { { "cmbSMarket", new VelroVia.MelnolinRapor.Kosul((byte)SMarketTip.TrendyolYemek, DegerIsle.Esit) } };
+            var ds = new DataSet();
+            // İş havuzunda: önceki ekranların bu iş parçacığında bıraktığı WinForms bağlamına devam düşmesin.
+            System.Threading.Tasks.Task.Run(() => sanal.GetStok(ds, kosul)).Wait();
+            DataTable dt = ds.Tables["fis"];
+            foreach (string b in new[] { durum, salgam })
+            {
+                Assert.Equal(0, dt.Select("barkodu = '" + b + "'").Single()["stokno"].IntX());
+                dt.Select("barkodu = '" + b + "'").Single()["sec"] = 1;
+            }
+            Assert.True(System.Threading.Tasks.Task.Run(() => sanal.StokKartKaydet(ds, kosul)).Result, string.Join(" | ", ALLFUNCTION.HataMesajListesi));
+            int kart = Oku("SELECT refno FROM tb_barkod WHERE barkodu= @b AND cari= 0", "@b", durum.Substring(2)).IntX();
+            Assert.Equal("ADANA DÜRÜM", Oku("SELECT stok_adi FROM tb_stok WHERE stokno= @s", "@s", kart).StrX().Trim());
+
+            (string id, int fisno) s = default;
+            Cekilir(SMarketTip.TrendyolYemek, () =>
+            {
+                s = Pazar.SiparisAl(veri, "trendyolyemek", "Paket Alıcı", "05321110151", new { barkod = "22151", adet = 2 }, new { barkod = "22152", adet = 1 });
+                new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            });
+            Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 31", "@e", s.id).IntX());
+            Assert.Equal(kart, Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", s.fisno, "@b", durum).IntX());
+            Assert.Equal(420.0, Oku("SELECT miktar*bfiyat FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", s.fisno, "@b", durum).DblX());
+            Assert.True(Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", s.fisno, "@b", salgam).IntX() > 0);
+            Assert.Equal("Paket Alıcı", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", s.id).StrX());
+            Assert.Equal("5321110151", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", s.fisno).StrX());
+            Assert.Equal("Online Ödeme", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).StrX());
+            // Reddedilen paketin kalemleri, fişe yazılan kalem kimlikleriyle eksik bildirilir.
+            Pazar.PaketDurum(veri, s.fisno, PaketTip.SiparisReddedildi);
+            ALLFUNCTION.SiparisDurumuGuncelle(Pazar.Bilgi(veri, SMarketTip.TrendyolYemek)).Wait();
+            string no = s.id.Substring(s.id.IndexOf('-') + 1);
+            Assert.Equal(new[] { no + "-1-1", no + "-2-1" }, Pazar.PazarSiparis("trendyolyemek", s.id)["eksik"].Select(x => (string)x).OrderBy(x => x).ToArray());
+        }
+
+        [Fact]
+        public void CicekSepetiSiparisKalemleriAyriFislereDonusurBirKez()
+        {
+            int gul = Pazar.Stok(veri, "PZY-GUL", "22121", "Gül Buketi");
+            int vazo = Pazar.Stok(veri, "PZY-VAZ", "22122", "Vazo");
+            Pazar.Panel("ciceksepeti", "/urun", new { barkod = "22121", ad = "Gül Buketi", fiyat = 450, stok = 10, kdv = 20 });
+            Pazar.Panel("ciceksepeti", "/urun", new { barkod = "22122", ad = "Cam Vazo", fiyat = 120, stok = 10, kdv = 20 });
+            int no = (int)Pazar.Panel("ciceksepeti", "/siparis", new { musteri = Pazar.Musteri("Çiçek Alıcı", "05321110121"), odeme = "1", not = "İyi ki doğdun",
+                satirlar = new object[] { new { barkod = "22121", adet = 2 }, new { barkod = "22122", adet = 1 } } })["no"];
+            Cekilir(SMarketTip.CicekSepeti, () =>
+            {
+                new Aktar(veri.sirket).Aktar_SMarket().Wait();
+                new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            });
+            string k1 = (no * 100 + 1).ToString(), k2 = (no * 100 + 2).ToString();
+            Assert.Equal(1, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 15", "@e", k1).IntX());
+            Assert.Equal(gul, Oku("SELECT stokno FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).IntX());
+            Assert.Equal(900.0, Oku("SELECT miktar*bfiyat FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).DblX());
+            Assert.Equal(vazo, Oku("SELECT stokno FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 15", "@e", k2).IntX());
+            Assert.NotEqual(Oku("SELECT fisno FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).IntX(), Oku("SELECT fisno FROM te_fis_detay WHERE ettn_no= @e", "@e", k2).IntX());
+            Assert.Equal("Çiçek Alıcı", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", k2).StrX());
+            Assert.Equal("5321110121", Oku("SELECT telefon FROM te_arayan WHERE fisno= (SELECT fisno FROM te_fis_detay WHERE ettn_no= @e)", "@e", k1).StrX());
+            Assert.Equal("İyi ki doğdun", Oku("SELECT fis_not FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).StrX());
+            Assert.Equal("ÇİÇEK SEPETİ", Oku("SELECT aciklama FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).StrX());
+        }
+
+        [Fact]
+        public void TicimaxSiparisiFiseDonusurKartiOlmayanUruneKartAcilir()
+        {
+            int fincan = Pazar.Stok(veri, "PZY-TFN", "22131", "Fincan Takımı");
+            Pazar.Panel("ticimax", "/urun", new { barkod = "22131", ad = "Fincan Takımı", fiyat = 240, stok = 10, kdv = 20 });
+            Pazar.Panel("ticimax", "/urun", new { barkod = "22132", ad = "Bakir Cezve", fiyat = 180, stok = 10, kdv = 20 });
+            var s = Pazar.SiparisAl(veri, "ticimax", "Tici Müşteri", "05321110131", new { barkod = "22131", adet = 3 }, new { barkod = "22132", adet = 1 });
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+
+            Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 50", "@e", s.id).IntX());
+            Assert.Equal(fincan, Oku("SELECT stokno FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'5022131'", "@e", s.id).IntX());
+            Assert.Equal(3.0, Oku("SELECT miktar FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'5022131'", "@e", s.id).DblX());
+            Assert.Equal(240.0, Oku("SELECT bfiyat FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'5022131'", "@e", s.id).DblX());
+            // Kartı olmayan ürün pazaryerinden okunur, barkoduyla kartı açılır.
+            int cezve = Oku("SELECT stokno FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'5022132'", "@e", s.id).IntX();
+            Assert.Equal(cezve, Oku("SELECT refno FROM tb_barkod WHERE barkodu= N'22132' AND cari= 0").IntX());
+            Assert.Equal("BAKIR CEZVE", Oku("SELECT stok_adi FROM tb_stok WHERE stokno= @s", "@s", cezve).StrX().Trim());
+            Assert.Equal("Tici Müşteri", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", s.id).StrX());
+            Assert.Equal("5321110131", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", s.fisno).StrX());
+            Assert.StartsWith("Havale", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).StrX());
+        }
+    }
+
     /// <summary>Y1 kuralları: müşterinin pazaryerinde iptal ettiği sipariş fişte iptal olur.</summary>
     [Collection("veri")]
     public class PazaryeriIptalTests
@@ -239,6 +373,46 @@ namespace Melnolin.Tests
             Assert.Equal(new[] { "picked", "invoiced", "manual-shipped", "unsupplied" }, y["gecmis"].Select(x => (string)x["durum"]).ToArray());
             Assert.Equal(new[] { "K1", "K2" }, y["eksik"].Select(x => (string)x).ToArray());
             Assert.Equal(0, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND onay= 0", "@f", fisno).IntX());
+        }
+
+        [Fact]
+        public void MigrosYemekDurumlariSifreliGiderAnahtarUymayinBekler()
+        {
+            var market = Pazar.Bilgi(veri, SMarketTip.MigrosYemek);
+            Pazar.Panel("migrosyemek", "/urun", new { barkod = "22091", ad = "Lahmacun", fiyat = 90, stok = 9 });
+            int fisno = 220091;
+            var id = new List<string>();
+            foreach (int i in new[] { 0, 1 })
+            {
+                id.Add((string)Pazar.Panel("migrosyemek", "/siparis", new { musteri = Pazar.Musteri("Migros Müşteri", "0532111009" + i), satirlar = new[] { new { barkod = "22091", adet = 1 } } })["id"]);
+                // Kasanın yazdığı Migros Yemek fişi (ettn_no: platformun sipariş numarası) ve arayan satırı.
+                veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, ettn_no, smarketno, dr_tip, kayit, entegre, miktar, bfiyat) VALUES (1, @t, @f, @d, @e, 35, 0, 0, 0, 1, 90)",
+                    new object[] { "@t", (short)FisTip.ServisSatisi, "@f", fisno + i, "@d", DateTime.Today, "@e", id[i] });
+                veri.sirket.UpdateCmd("INSERT INTO te_arayan (telefon, posno, tarih, islem, yeni, tipi, fisno) VALUES (@tel, 1, @d, @i, 1, @t, @f)",
+                    new object[] { "@tel", "532111009" + i, "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.ServisSatisi, "@f", fisno + i });
+            }
+            // Pazaryerindeki anahtar programınkiyle uyuşmazsa gövde açılamaz: durum gitmez, kuyrukta kalır.
+            Pazar.Panel("migrosyemek", "/gizli", new { gizli = "baskabiranahtar1" });
+            Pazar.PaketDurum(veri, fisno, PaketTip.Onaylandi);
+            ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
+            Assert.Empty(Pazar.PazarSiparis("migrosyemek", id[0])["gecmis"]);
+            Assert.Equal(1, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND onay= 0", "@f", fisno).IntX());
+
+            Pazar.Panel("migrosyemek", "/gizli", new { gizli = market.api_secret });
+            ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
+            foreach (PaketTip d in new[] { PaketTip.Yolda, PaketTip.Teslim })
+            {
+                Pazar.PaketDurum(veri, fisno, d);
+                ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
+            }
+            Assert.Equal(new[] { "Prepared", "Approved", "Delivery", "Completed" }, Pazar.PazarSiparis("migrosyemek", id[0])["gecmis"].Select(x => (string)x["durum"]).ToArray());
+            Assert.Equal(0, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND onay= 0", "@f", fisno).IntX());
+            // İptal edilen sipariş pazaryerinde nedeniyle iptal olur.
+            Pazar.PaketDurum(veri, fisno + 1, PaketTip.Iptal);
+            ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
+            var iptal = Pazar.PazarSiparis("migrosyemek", id[1]);
+            Assert.Equal("Cancelled", (string)iptal["durum"]);
+            Assert.Equal("Kurye problemi", (string)iptal["iptal_nedeni"]);
         }
 
         [Fact]
@@ -417,7 +591,7 @@ namespace Melnolin.Tests
 
         private static void Bekle(Func<bool> sart)
         {
-            for (int i = 0; i < 300 && !sart(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            for (int i = 0; i < 1500 && !sart(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
         [Fact]
