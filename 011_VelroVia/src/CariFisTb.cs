@@ -443,9 +443,8 @@ public class CariFisTb : DataTableV
                 r["cari_kodu"] = row["cari_kodu"];
                 r["yetkili"] = row["adi"];
                 r["yetkili_tanim"] = row["soyadi"];
-                // The staff number doubles as the line number, so each staff member gets one line
-                // per voucher under the primary key.
-                r["sirano"] = row["carino"];
+                // The line number comes from the column's counter set by SonSiraBul (a staff number
+                // above the Int16 range cannot be stored as sirano).
                 int yil = fn.IntX(kos["txtYil"].Deger);
                 // The day of today is clamped to the month length, so a run on the 31st gives the
                 // 30th of April or the 28th or 29th of February.

@@ -367,17 +367,13 @@ namespace VelroVia
     public enum RwMesai : byte
     {
         [SValue("Normal")] Normal = 0, [SValue("Giriş Hatalı")] GHata = 8, [SValue("Çıkış Hatalı")] CHata = 9,
-        Giris = 10,
-        Kaydedildi = 11,
-        SorunMesai = 12,
-        SorunMesai_1 = 13,
-        Tamam = 14,
+        // The names the attendance code uses for the same three outcomes.
+        Kaydedildi = Normal, Tamam = Normal, Giris = GHata, SorunMesai = GHata, SorunMesai_1 = CHata,
     }
 
     public enum ReceteTip : byte
     {
         [SValue("0.Ürünleri Topla")] Topla = 0, [SValue("1.Ürenlere Dağıt")] Dagit = 1,
-        Normal = 2,
     }
 
     public enum VallavexDil : byte

@@ -296,10 +296,10 @@ namespace VelroVia
         /// <param name="rec_tip"> Reçete açılım tipi </param>
         private void CokluUretimYap(ReceteTip rec_tip)
         {
-            // This produces two linked stock slips. A Normal recipe first makes a production entry
-            // for the finished goods, then an exit for the components. The other recipe types
-            // reverse the two directions.
-            FisKey pFis = new FisKey { subeno = fKey.subeno, tipi = rec_tip == ReceteTip.Normal ? FisTip.UretimGiris : FisTip.UretimCikis, };
+            // This produces two linked stock slips. A Topla recipe (components gathered into the
+            // product) first makes a production entry for the finished goods, then an exit for the
+            // components; a Dagit recipe (product split into components) reverses the two directions.
+            FisKey pFis = new FisKey { subeno = fKey.subeno, tipi = rec_tip == ReceteTip.Topla ? FisTip.UretimGiris : FisTip.UretimCikis, };
 
             StokFisTb sFis = new StokFisTb(sirket, pFis);
             StokFisDetayTb sDetay = new StokFisDetayTb(sirket, pFis);
@@ -412,7 +412,7 @@ namespace VelroVia
 
             // The tables are emptied and reused for the opposite slip. The components are booked
             // to the header's xdepono instead of depono.
-            pFis.tipi = rec_tip == ReceteTip.Normal ? FisTip.UretimCikis : FisTip.UretimGiris;
+            pFis.tipi = rec_tip == ReceteTip.Topla ? FisTip.UretimCikis : FisTip.UretimGiris;
             sFis.Bosalt();
             sDetay.Bosalt();
             aFis.Bosalt();

@@ -154,6 +154,9 @@ namespace VelroVia
             Columns.Add("kmiktar", typeof(double));
             Columns.Add("bakiye", typeof(double));
             Columns.Add("devir", typeof(double));
+            Columns.Add("oncelik", typeof(byte));
+            Columns.Add("silen", typeof(short));
+            Columns.Add("silme_tarih", typeof(System.DateTime));
 
             // Kart Bilgileri
             Columns.Add("yetki_adi", typeof(string));

@@ -77,7 +77,7 @@ namespace Melnolin
                     trw.Carino = carino;
                     // The date is cut to its date part so the stored day matches the lookup key
                     // above; the full time goes into the creation time.
-                    trw.Tarih = tarih.ToShortDateString().DtmX();
+                    trw.Tarih = tarih.Date;
                     trw.Ekleyen = P.AktifKullanici;
                     trw.EklemeTarih = tarih;
                     tak.Add(trw);
@@ -156,7 +156,8 @@ namespace Melnolin
         /// </summary>
         public void CihazVeriAl(DateTime tarih, bool tum_sil)
         {
-            string IP = "192.168.1.80";
+            // The terminal's address is a setting; its default is the address the device was installed at.
+            string IP = XmlSql.VallavexAyar("MesaiTakip", "CihazIp", "192.168.1.80");
             string Port = "1";
             int iPort = (int)FKAttendDLL.GetInt(Port);
             UInt32 idwWriteCode = 0;
@@ -190,7 +191,7 @@ namespace Melnolin
                         ref iVerifyMode, ref iInOutMode, ref idwTime);
                     if (iRet == FKAttendDLL.RUN_SUCCESS)
                     {
-                        if (tarih == idwTime.ToShortDateString().DtmX())
+                        if (tarih.Date == idwTime.Date)
                         {
                             // An in/out mode of 1 counts as a check-in; every other mode counts as
                             // a check-out.

@@ -200,6 +200,9 @@ namespace Melnolin {
         /// Builds the filter set for the pay report. Each entry is keyed by the control's Name, so
         /// renaming a control changes the key the report receives.
         /// </summary>
+        /// <summary>The list command fills the grid with the on-screen load (Hicbiri) that Bw_DoWork waits for.</summary>
+        protected override Yazici GetirTip => Yazici.Hicbiri;
+
         public override void Bw_DoWork(object sender, DoWorkEventArgs e) {
             base.Bw_DoWork(sender, e);
             if (e.Argument != null && (Yazici)e.Argument == Yazici.Hicbiri) {

@@ -222,6 +222,9 @@ namespace Melnolin
             f = new FBekle(3); f.ShowDialog();
         }
         
+        /// <summary>The list command fills the grid with the screen output (Ekran) that Bw_DoWork waits for.</summary>
+        protected override VelroVia.Yazici GetirTip => VelroVia.Yazici.Ekran;
+
         public override void Bw_DoWork(object sender, DoWorkEventArgs e)
         {
             base.Bw_DoWork(sender, e);

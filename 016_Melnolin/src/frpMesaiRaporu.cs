@@ -138,9 +138,9 @@ namespace Melnolin
             base.Bw_DoWork(sender, e);
 
             MelnolinRapor.GetKosul dcKosul = new MelnolinRapor.GetKosul();
-            // Each "I" control is sent with Esit and each "S" control with Sonraki, forming the
+            // Each "I" control is sent with BuyukEsit and each "S" control with Sonraki, forming the
             // start and end of a range; BosOlmasin is set on every range bound.
-            dcKosul.Add(txtCariI.Name, new MelnolinRapor.Kosul(txtCariI.Text, DegerIsle.BosOlmasin, DegerTip.Metin, DegerYon.Esit));
+            dcKosul.Add(txtCariI.Name, new MelnolinRapor.Kosul(txtCariI.Text, DegerIsle.BosOlmasin, DegerTip.Metin, DegerYon.BuyukEsit));
             dcKosul.Add(txtCariS.Name, new MelnolinRapor.Kosul(txtCariS.Text, DegerIsle.BosOlmasin, DegerTip.Metin, DegerYon.Sonraki));
             // Group boxes are sent with only the Grup type, with no direction or empty-value flag.
             dcKosul.Add(txtGrupC1.Name, new MelnolinRapor.Kosul(txtGrupC1.Text, DegerTip.Grup));
@@ -148,11 +148,11 @@ namespace Melnolin
             dcKosul.Add(txtGrupC3.Name, new MelnolinRapor.Kosul(txtGrupC3.Text, DegerTip.Grup));
             dcKosul.Add(txtGrupC4.Name, new MelnolinRapor.Kosul(txtGrupC4.Text, DegerTip.Grup));
             dcKosul.Add(txtGrupC5.Name, new MelnolinRapor.Kosul(txtGrupC5.Text, DegerTip.Grup));
-            dcKosul.Add(dtmTarihI.Name, new MelnolinRapor.Kosul(dtmTarihI.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.Esit));
+            dcKosul.Add(dtmTarihI.Name, new MelnolinRapor.Kosul(dtmTarihI.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.BuyukEsit));
             dcKosul.Add(dtmTarihS.Name, new MelnolinRapor.Kosul(dtmTarihS.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.Sonraki));
-            dcKosul.Add(dtmTarihGirisI.Name, new MelnolinRapor.Kosul(dtmTarihGirisI.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.Esit));
+            dcKosul.Add(dtmTarihGirisI.Name, new MelnolinRapor.Kosul(dtmTarihGirisI.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.BuyukEsit));
             dcKosul.Add(dtmTarihGirisS.Name, new MelnolinRapor.Kosul(dtmTarihGirisS.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.Sonraki));
-            dcKosul.Add(dtmTarihCikisI.Name, new MelnolinRapor.Kosul(dtmTarihCikisI.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.Esit));
+            dcKosul.Add(dtmTarihCikisI.Name, new MelnolinRapor.Kosul(dtmTarihCikisI.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.BuyukEsit));
             dcKosul.Add(dtmTarihCikisS.Name, new MelnolinRapor.Kosul(dtmTarihCikisS.Value, DegerIsle.BosOlmasin, DegerTip.Tarih, DegerYon.Sonraki));
 
             rpr.FrxMesaiRaporu(dcKosul);

@@ -169,13 +169,12 @@ namespace Melnolin
 
                 //Reçeteli Ürünse Hazır Hale Getiriyoruz
                 RwKayit tamam = fis.ReceteliKontrol(stKodu, barkod, ref barkodu, ref miktar);
-                // Both Tamam and Yok go on to SatirEkle. Only SatirEkle as a result means the code
-                // was not found.
-                if (tamam == RwKayit.Tamam || tamam == RwKayit.Yok)
+                // A found card (KayitYok) goes on to SatirEkle; Bos means the code was not found.
+                if (tamam == RwKayit.KayitYok)
                 {
                     //Yeni Satıra Stok Kaydediyoruz
                     tamam = fis.SatirEkle(stKodu, barkod, barkodu, miktar, chcSTopla.Checked, chcDMiktar.Checked);
-                    if (tamam == RwKayit.Tamam)
+                    if (tamam == RwKayit.KayitYok || tamam == RwKayit.KayitVar)
                         grdStok.Refetch();
                     // An unknown code clears the cell.
                     if (tamam == RwKayit.Yok)
@@ -187,14 +186,14 @@ namespace Melnolin
                         grdStok.Col = e.Column.Index;
                 }
                 // When the code is not found, the user is offered to define a new stock item.
-                if (tamam == RwKayit.SatirEkle)
+                if (tamam == RwKayit.Bos)
                 {
                     if (barkod && new frmMBox(F.Fis, B.Evet, M.KullaniciSoru, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes)
                         GStokTanit();
                     else if (!barkod && new frmMBox(F.Fis, B.EvetHayir, M.KullaniciSoru, "@1", fn.StrX(barkodu), "@2", "Stok").ShowDialog() == DialogResult.Yes)
                         GStokTanit();
                 }
-                e.Cancel = (tamam == RwKayit.SatirEkle || tamam == RwKayit.Yok);
+                e.Cancel = (tamam == RwKayit.Bos || tamam == RwKayit.Yok);
                 // The typed value is not written directly. The row comes from SatirEkle and
                 // Refetch, so the pending edit is dropped.
                 grdStok.CancelCurrentEdit();

@@ -119,25 +119,23 @@ namespace Melnolin
                 if (snc == RwKayit.Kayit || snc == RwKayit.KayitYok)
                 {
                     snc = fis.SatirEkle(stokKodu, lBarkodu, barKodu, aKatsayi, chcSTopla.Checked, chcDMiktar.Checked);
-                    if (snc == RwKayit.Kayit) grdStok.Refetch();
-                    // A code with no record clears the cell. For a weighed barcode the cell keeps
-                    // the barcode text returned by the check.
-                    if (snc == RwKayit.KayitYok) e.Value = ""; 
-                    else if (lBarkodu && fn.Tartili(stokKodu))
+                    if (snc == RwKayit.KayitYok || snc == RwKayit.KayitVar) grdStok.Refetch();
+                    // For a weighed barcode the cell keeps the barcode text returned by the check.
+                    if (lBarkodu && fn.Tartili(stokKodu))
                         e.Value = barKodu;
                     // Keeps the cursor in the barcode column so the next scan goes to the same
                     // place.
                     if (lBarkodu) grdStok.Col = e.Column.Index;
                 }
                 // The code matched nothing, so the user is offered the stock definition screen.
-                if (snc == RwKayit.KayitBasGecis) //Barkod hitap etmiyor!!
+                if (snc == RwKayit.Bos) //Barkod hitap etmiyor!!
                 {
                     if (lBarkodu && new frmMBox(F.A21, B.Yok2, M.Stok, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes) GStokTanit();
                     else if (! lBarkodu && new frmMBox(F.A21, B.A16, M.Stok, "@1", fn.StrX(barKodu), "@2", "Stok").ShowDialog() == DialogResult.Yes) GStokTanit();
                 }
                 // The cell edit is always discarded here. On Kayit the grid was already refetched
                 // above, so lines added by SatirEkle stay visible.
-                e.Cancel = snc == RwKayit.KayitBasGecis || snc == RwKayit.KayitYok;
+                e.Cancel = snc == RwKayit.Bos;
                 grdStok.CancelCurrentEdit();
                 grdStok_SelectionChanged(sender, e);
                 grdStok_RecordUpdated(sender, e);

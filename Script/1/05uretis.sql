@@ -171,6 +171,9 @@ CREATE TABLE [dbo].[tb_uretis_detay] (
 	[kmiktar] float NULL,
 	[bakiye] float NULL,
 	[devir] float NULL,
+	[oncelik] tinyint NULL,
+	[silen] smallint NULL,
+	[silme_tarih] datetime NULL,
 	CONSTRAINT [PK_tb_uretis_detay] PRIMARY KEY ([arefno])
 )
 {GO}

@@ -1,8 +1,12 @@
 // Stand-in for the fingerprint attendance terminal library (FKAttendDLL): no terminal is attached
-// here and no network is used. A connection opens a handle to a terminal kept in memory under its
-// address; nobody has punched on it, so its general punch log is empty and reading it ends at once.
+// here and no network is used. A connection opens a handle to a terminal kept under its address; the
+// terminal's general punch log is its data file <address>_<port>_<machine no>.txt in the folder named
+// by the FKATTEND_DATA environment variable (default: FKAttend beside the program), one punch a line:
+// enroll number;verify mode;in/out mode;yyyy-MM-dd HH:mm:ss. A terminal without a file has an empty log.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 
 public static class FKAttendDLL
 {
@@ -18,6 +22,7 @@ public static class FKAttendDLL
     private class Terminal
     {
         public bool Enabled = true;
+        public string File;
         public readonly List<Tuple<uint, int, int, DateTime>> Log = new List<Tuple<uint, int, int, DateTime>>();
         public int ReadPos = -1;
     }
@@ -41,7 +46,7 @@ public static class FKAttendDLL
         {
             string key = ipAddress + ":" + netPort + "#" + machineNo;
             Terminal t;
-            if (!cihazlar.TryGetValue(key, out t)) cihazlar[key] = t = new Terminal();
+            if (!cihazlar.TryGetValue(key, out t)) cihazlar[key] = t = new Terminal { File = ipAddress + "_" + netPort + "_" + machineNo + ".txt" };
             acik[++sonHandle] = t;
             return sonHandle;
         }
@@ -66,6 +71,17 @@ public static class FKAttendDLL
     {
         var t = Get(handle);
         if (t == null) return RUNERR_NO_OPEN_COMM;
+        t.Log.Clear();
+        string dizin = Environment.GetEnvironmentVariable("FKATTEND_DATA");
+        string yol = Path.Combine(string.IsNullOrEmpty(dizin) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FKAttend") : dizin, t.File);
+        if (System.IO.File.Exists(yol))
+            foreach (string satir in System.IO.File.ReadAllLines(yol))
+            {
+                string[] p = satir.Split(';');
+                DateTime zaman;
+                if (p.Length < 4 || !DateTime.TryParseExact(p[3].Trim(), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out zaman)) continue;
+                t.Log.Add(Tuple.Create((uint)GetInt(p[0]), (int)GetInt(p[1]), (int)GetInt(p[2]), zaman));
+            }
         t.ReadPos = 0;
         return RUN_SUCCESS;
     }

@@ -642,6 +642,8 @@ public class GetKosul : Dictionary<string, Kosul>
             case "txtStok":
             case "txtStokI":
             case "txtStokS":
+            case "txtRStokI":
+            case "txtRStokS":
                 alan = "stok_kodu";
                 break;
             case "txtSeriKodu":

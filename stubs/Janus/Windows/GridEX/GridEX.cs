@@ -703,7 +703,7 @@ namespace Janus.Windows.GridEX
             if (IsCurrentCellInEditMode) CancelEdit();
             // A row the code already committed to its table (no longer new) only loses its pending
             // edit; Mono's binding source would otherwise remove the row it last added.
-            if (Manager?.Current is DataRowView v && !v.IsNew) v.CancelEdit();
+            if (Manager?.Count > 0 && Manager.Current is DataRowView v && !v.IsNew) v.CancelEdit();
             else try { Manager?.CancelCurrentEdit(); } catch { }
             addingRow = false;
             Invalidate();

@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using Vallavex;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>H2–H5: mesai takibi (elle ve parmak izi cihazından), maaş hesabı, izin fişi, personel raporları.</summary>
+    [Collection("veri")]
+    public class PersonelTests
+    {
+        private readonly Veri veri;
+        public PersonelTests(Veri veri) { this.veri = veri; }
+
+        private static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        /// <summary>Personel kartları personel ekranından girilir; carino'ları döner.</summary>
+        internal static int[] Personeller(Veri veri, params string[] kodlar)
+        {
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
+            {
+                GenelAEkran.Goster(f);
+                foreach (string kod in kodlar)
+                {
+                    if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_kodu = @k", "@k", kod).IntX() > 0) continue;
+                    Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", kod)));
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtAdi"), "Ad " + kod);
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtSoyadi"), "Soyad");
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtIsyeri"), "Personel " + kod);
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+            }
+            return kodlar.Select(k => veri.sirket.GetirCmd("SELECT carino FROM tb_cari WHERE cari_kodu = @k", "@k", k).IntX()).ToArray();
+        }
+
+        private static List<string> Okut(Form f, string kod, bool giris)
+        {
+            A<CheckBox>(f, giris ? "opbGiris" : "opbCikis").Checked = true;
+            A<CheckBox>(f, giris ? "opbCikis" : "opbGiris").Checked = false;
+            A<TextBox>(f, "txtBarkod").Text = kod;
+            return GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtBarkod_KeyDown", f, new KeyEventArgs(Keys.Return)));
+        }
+
+        [Fact]
+        public void MesaiElleVeCihazdanGirilir()
+        {
+            int[] no = Personeller(veri, "H2-001", "H2-002");
+            string dizin = Path.Combine(Path.GetTempPath(), "fkattend-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dizin);
+            DateTime gun = DateTime.Today.AddDays(-4);
+            // Cihazın kayıt defteri: iki personelin o günkü giriş (1) ve çıkışları (0), başka bir günün kaydı.
+            File.WriteAllLines(Path.Combine(dizin, "127.0.0.1_5005_1.txt"), new[]
+            {
+                $"{no[0]};1;1;{gun:yyyy-MM-dd} 08:05:00", $"{no[1]};1;1;{gun:yyyy-MM-dd} 09:00:00",
+                $"{no[0]};1;0;{gun:yyyy-MM-dd} 17:35:00", $"{no[1]};1;0;{gun:yyyy-MM-dd} 13:00:00",
+                $"{no[0]};1;1;{gun.AddDays(-1):yyyy-MM-dd} 08:00:00",
+            });
+            string eskiIp = XmlSql.VallavexAyar("MesaiTakip", "CihazIp", "192.168.1.80");
+            Environment.SetEnvironmentVariable("FKATTEND_DATA", dizin);
+            XmlSql.VallavexAyarEkle("MesaiTakip", "CihazIp", "127.0.0.1");
+            try
+            {
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<fraMesaiTakip>(m.EkranAc(11602)))
+                {
+                    GenelAEkran.Goster(f);
+                    // Elle: H2-001 girer, tekrar girmeye çalışır (kodun iletisi), çıkar.
+                    Assert.Empty(Okut(f, "H2-001", true));
+                    Assert.Equal(new[] { "ReferansBulunamadi" }, Okut(f, "H2-001", true));
+                    Assert.Empty(Okut(f, "H2-001", false));
+                    // Girişsiz çıkış ve tanımsız kod: kodun iletileri.
+                    Assert.Equal(new[] { "ReferansBulunamadi" }, Okut(f, "H2-002", false));
+                    Assert.Equal(new[] { "TelefonHatali" }, Okut(f, "H2-YOK", true));
+                    // Cihazdan: seçilen günün kayıtları alınır.
+                    A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarih").Value = gun;
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnVeriAl_Click", f, EventArgs.Empty)));
+                    // Seçilen günden bu yana kayıtlar (alınan iki kayıt ve bugünkü elle giriş) ekranın listesine gelir
+                    // (arka plandaki doldurma beklenir).
+                    BarkodTests.Bekle(f);
+                    DataTable liste = Assert.IsAssignableFrom<DataTable>(CariEkran.Al<Janus.Windows.GridEX.GridEX>(f, "grdGrid").DataSource);
+                    Assert.Equal(3, liste.Select("carino IN (" + no[0] + "," + no[1] + ")").Length);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("FKATTEND_DATA", null);
+                XmlSql.VallavexAyarEkle("MesaiTakip", "CihazIp", eskiIp);
+                Directory.Delete(dizin, true);
+            }
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM te_mesai_takip WHERE carino = @c AND duzelten > 0 AND tarih >= @t", "@c", no[0], "@t", DateTime.Today).IntX());
+            DataTable d = new DataTableM(veri.sirket, "", "SELECT carino, ekleme_tarih, duzeltme_tarih FROM te_mesai_takip WHERE tarih = '" + gun.ToString("yyyy-MM-dd") + "' AND carino IN (" + no[0] + "," + no[1] + ") ORDER BY carino").GetirDt();
+            Assert.Equal(new[] { no[0], no[1] }, d.Rows.Cast<DataRow>().Select(r => r["carino"].IntX()));
+            Assert.Equal(gun.AddHours(17.5).AddMinutes(5), d.Rows[0]["duzeltme_tarih"].DtmX());
+            Assert.Equal(gun.AddHours(13), d.Rows[1]["duzeltme_tarih"].DtmX());
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM te_mesai_takip WHERE tarih = @t AND carino = @c", "@t", gun.AddDays(-1), "@c", no[0]).IntX());
+        }
+    
+        [Fact]
+        public void PersonelVeMesaiRaporlariOlcutleListelenir()
+        {
+            int[] no = Personeller(veri, "H5-001", "H5-002", "H5-009");
+            DateTime gun = DateTime.Today.AddDays(-5);
+            var mt = new MesaiTakip(veri.sirket);
+            if (veri.sirket.GetirCmd("SELECT count(*) FROM te_mesai_takip WHERE carino = @c", "@c", no[0]).IntX() == 0)
+            {
+                Assert.True(mt.MesaiEkle(gun.AddHours(8), no[0], true));
+                Assert.True(mt.MesaiEkle(gun.AddHours(16.5), no[0], false));
+            }
+            using (var f = (frpPersonelTanimlar)GenelBEkran.MenudenAc(veri, 11612))
+            {
+                CariEkran.Al<TextBoxX>(f, "txtCariI").Text = "H5-001";
+                CariEkran.Al<TextBoxX>(f, "txtCariS").Text = "H5-002";
+                string rapor = CariEkran.RaporCalistir(f, "btnRapor");
+                Assert.True(rapor.Contains("PERSONEL TANIMLARI"), rapor);
+                Assert.Contains("H5-001", rapor);
+                Assert.Contains("H5-002", rapor);
+                Assert.DoesNotContain("H5-009", rapor);
+            }
+            using (var f = (frpMesaiRaporu)GenelBEkran.MenudenAc(veri, 11611))
+            {
+                CariEkran.Al<TextBoxX>(f, "txtCariI").Text = "H5-001";
+                CariEkran.Al<TextBoxX>(f, "txtCariS").Text = "H5-002";
+                CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihI").Value = gun.AddDays(-1);
+                CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihS").Value = DateTime.Today;
+                foreach (string t in new[] { "Giris", "Cikis" })
+                {
+                    CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarih" + t + "I").Value = gun.AddDays(-1);
+                    CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarih" + t + "S").Value = DateTime.Today.AddDays(1);
+                }
+                string rapor = CariEkran.RaporCalistir(f, "btnRapor");
+                Assert.True(rapor.Contains("MESAİ RAPORU"), rapor);
+                // 8:00–16:30: 8 saat 30 dakika; hesapta artan 30 dakika yarım saat sayılır.
+                Assert.Contains("H5-001", rapor);
+                Assert.Contains("Süre: 8:30 Hesap: 8.5", rapor.Replace(",", "."));
+                Assert.DoesNotContain("H5-002", rapor);
+            }
+        }
+    
+        [Fact]
+        public void IzinFisiGirilirPersonelKartindaGidilenIzinIzler()
+        {
+            Personeller(veri, "H4-001");
+            foreach (var (gidis, gun) in new[] { (new DateTime(2026, 3, 2, 8, 0, 0), 3), (new DateTime(2026, 5, 4, 8, 0, 0), 2) })
+            {
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmIzinFis>(m.EkranAc(190)))
+                {
+                    GenelAEkran.Goster(f);
+                    var fis = A<IzinFisDetay>(f, "fis");
+                    TextBox no = A<TextBox>(f, "txtFisNo");
+                    no.ReadOnly = false;
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtFisNo_Validating", no, new System.ComponentModel.CancelEventArgs())));
+                    TextBox cari = A<TextBox>(f, "txtCariKodu");
+                    cari.Text = "H4-001";
+                    cari.Modified = true;
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(cari, "OnValidating", new System.ComponentModel.CancelEventArgs())));
+                    DataRowView r = (DataRowView)fis.Bs.Current;
+                    r["izin_gidis"] = gidis;
+                    r["izin_donus"] = gidis.AddDays(gun);
+                    r["izin_tip"] = 0;
+                    Assert.Empty(GenelAEkran.Uyarilar(() => A<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet").PerformClick()));
+                    // Personelsiz fiş: kodun kendi iletisi.
+                    if (gun == 2)
+                        Assert.NotEmpty(GenelAEkran.Uyarilar(() => A<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet").PerformClick()));
+                }
+            }
+            Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM te_izin_fis i INNER JOIN tb_cari c ON c.carino = i.carino WHERE c.cari_kodu = @k", "@k", "H4-001").IntX());
+            // Personel kartı açılınca gidilen izin günleri (3 + 2) görünür.
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
+            {
+                GenelAEkran.Goster(f);
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H4-001")));
+                Assert.Equal("5", A<Control>(f, "lblGidilen").Text);
+            }
+        }
+    
+        /// <summary>Kapalı sekmedeki kutuya kullanıcının yazması: kutu oluşur, değer bağlı alana işlenir.</summary>
+        private static void Gir(Control c, Action yaz, string ozellik)
+        {
+            Assert.NotEqual(IntPtr.Zero, c.Handle);
+            yaz();
+            foreach (Binding b in c.DataBindings) if (b.PropertyName == ozellik) b.WriteValue();
+        }
+
+        [Fact]
+        public void MaasKarttanVeMesaidenHesaplanirPersonelHesabinaIslenir()
+        {
+            int[] no = Personeller(veri, "H3-001");
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
+            {
+                GenelAEkran.Goster(f);
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H3-001")));
+                var maas = A<DevComponents.Editors.DoubleInput>(f, "txdMaasTutar");
+                Gir(maas, () => maas.Value = 30000, "Value");
+                foreach (var (kutu, deger) in new[] { ("txtIsGun", "30"), ("txtIsSaat", "8") })
+                {
+                    TextBox t = A<TextBox>(f, kutu);
+                    Gir(t, () => t.Text = deger, "Text");
+                }
+                Assert.Empty(StokKartTests.Kaydet(f));
+            }
+            // Ayın ilk iki günü mesai: 08:00–17:00 ve 08:00–16:00, 17 saat.
+            DateTime ay = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            var mt = new MesaiTakip(veri.sirket);
+            foreach (var (gun, cikis) in new[] { (ay, 17), (ay.AddDays(1), 16) })
+            {
+                Assert.True(mt.MesaiEkle(gun.AddHours(8), no[0], true));
+                Assert.True(mt.MesaiEkle(gun.AddHours(cikis), no[0], false));
+            }
+            using (var f = (fraMaasHesap)GenelBEkran.MenudenAc(veri, 11603))
+            {
+                CariEkran.Al<ComboBoxEx>(f, "cmbSaatYer").SelectedValue = (byte)SaatYer.Islem;
+                string rapor = CariEkran.RaporCalistir(f, "btnGetir");
+                DataTable d = CariEkran.Al<Janus.Windows.GridEX.GridEX>(f, "grdGrid").DataSource as DataTable;
+                Assert.True(d != null, rapor);
+                DataRow r = d.Select("carino = " + no[0]).Single();
+                // Günlük 30000 / 30 = 1000, saatlik 1000 / 8 = 125; mesaiden 17 saat: 2125.
+                Assert.Equal(17, r["is_saat"].IntX());
+                Assert.Equal(2125.0, r["net_gelir"].DblX());
+                Assert.Empty(GenelAEkran.Uyarilar(() => CariEkran.Al<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet").PerformClick()));
+                // Ekran bekleme penceresini yarım saniye bekler; iş parçacığı daha geç açarsa pencere açık kalır: kendi Kapat'ıyla kapanır.
+                for (int i = 0; i < 100; i++)
+                {
+                    foreach (FBekle b in Application.OpenForms.OfType<FBekle>().ToList()) b.Kapat();
+                    Application.DoEvents(); System.Threading.Thread.Sleep(30);
+                }
+                Assert.Empty(Application.OpenForms.OfType<FBekle>());
+            }
+            Assert.Equal(2125.0, veri.sirket.GetirCmd("SELECT sum(borc + alacak) FROM tb_cari_fisdetay WHERE tipi = @t AND carino = @c", "@t", (short)FisTip.PersonelMaas, "@c", no[0]).DblX());
+        }
+    }
+}
