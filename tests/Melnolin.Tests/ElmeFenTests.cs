@@ -49,6 +49,9 @@ namespace Melnolin.Tests
             host.WaitForExit();
             Assert.Contains("LISTENING", cikti);
             Adres = "http://127.0.0.1:" + webPort;
+            // ASP.NET uygulaması ilk istekte ayağa kalkar (yüklü makinede programın 15 sn'lik istek süresini aşabilir): bir kez beklenir.
+            using (var c = new HttpClient { Timeout = TimeSpan.FromMinutes(3) })
+                c.GetAsync(Adres + "/elmefen/Aktarim/Yok").Wait();
             Veri.Kapanis += () =>
             {
                 Process.Start("nginx", $"-c \"{kok}/web/nginx.conf\" -s stop")?.WaitForExit();

@@ -101,6 +101,8 @@ namespace Melnolin.Tests
                 var g = GenelAEkran.Alan<GridEX>(s, "grdGrid");
                 for (int i = 0; i < 100 && g.DataSource == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 Application.DoEvents();
+                // Listede başka işlerin fişleri de olabilir: seçim yalnız verilen fişlerdir (kullanıcının Ctrl ile seçtiği gibi).
+                g.ClearSelection();
                 for (int i = 0; i < g.Rows.Count; i++) g.Rows[i].Selected = fisler.Contains(g.GetRow(i).Cells["fisno"].Value.IntX());
                 GenelAEkran.Cagir(s, "btnSec_Click", s, EventArgs.Empty);
             });
