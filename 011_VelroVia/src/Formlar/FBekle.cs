@@ -37,7 +37,11 @@ namespace Melnolin
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            if (kapat) Close();
+            if (kapat) { Close(); return; }
+            // Başka iş parçacığından gönderilen kapatma (BeginInvoke) Mono'da yitebilir: pencere kendi döngüsünde de bakar.
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, a) => { if (kapat) { t.Stop(); Close(); } };
+            t.Start();
         }
 
         /// <summary>Pencereyi kendi iş parçacığında kapatır; henüz gösterilmediyse gösterilince kapanır.</summary>
