@@ -55,10 +55,11 @@ namespace Melnolin.Tests
     /// <summary>Kullanıcı parametre satırının (P) bir değeri iş süresince değişir, sonra eski değerine döner.</summary>
     internal sealed class Yetki : IDisposable
     {
-        private static readonly DataRow R = (DataRow)typeof(P).GetField("R", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-        private readonly string ad; private readonly object eski;
-        public Yetki(string ad, object deger) { this.ad = ad; eski = R[ad]; R[ad] = deger; }
-        public void Dispose() { R[ad] = eski; }
+        // P.Getir parametre satırını yenisiyle değiştirir: satır her seferinde P'den okunur.
+        private static DataRow R => (DataRow)typeof(P).GetField("R", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        private readonly DataRow r; private readonly string ad; private readonly object eski;
+        public Yetki(string ad, object deger) { r = R; this.ad = ad; eski = r[ad]; r[ad] = deger; }
+        public void Dispose() { r[ad] = eski; }
     }
 
     /// <summary>015 D2: menüden kişi kartı; kimliği olmayan numarada kimlik kaydı açılır, kişi kaydedilir, yeniden açılır.</summary>

@@ -234,13 +234,8 @@ namespace Melnolin.Tests
                 A<TextBoxX>(f, "txtBankaS").Text = "BN-B5";
                 A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihI").Value = DateTime.Today.AddDays(-1);
                 A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihS").Value = DateTime.Today.AddDays(1);
-                // Getir düğmesi gibi: listeleme (yazdırmasız) çalıştırılır.
-                GenelAEkran.Alan<YeniAdoR>(f, "rpr").RYazdirTip = Yazici.Yok;
-                Assert.Empty(GenelBEkran.Pencereler(() =>
-                {
-                    f.Bw_DoWork(f, new DoWorkEventArgs(Yazici.Yok));
-                    f.Bw_RunWorkerCompleted(f, new RunWorkerCompletedEventArgs(null, null, false));
-                }));
+                // Getir düğmesine basılır: listeleme (yazdırmasız) çalışır, ızgara dolar.
+                Assert.Empty(GenelBEkran.Pencereler(() => { f.btnGetir_Click(f, EventArgs.Empty); BarkodTests.Bekle(f); }));
                 var satir = A<GridEX>(f, "grdGrid").GetRows().Select(r => (DataRowView)r.DataRow).ToList();
                 Assert.Equal(new[] { "Gelen B5", "Giden B5", "Gelen2 B5" }, satir.Select(r => r["aciklama"].StrX()));
                 Assert.Equal(new[] { 1000.0, 750.0, 800.0 }, satir.Select(r => r["bakiye"].DblX()));
