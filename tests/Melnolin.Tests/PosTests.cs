@@ -429,6 +429,10 @@ namespace Melnolin.Tests
                 // Hızlı yeni müşteri: geçersiz kimlik numarası ekranın kendi iletisiyle döner; geçerli kart merkeze
                 // (ElmeFen, P.AktarimIp) kaydedilir, merkezin verdiği kodla kasanın cari kartlarına da yazılır.
                 Merkez merkez = Merkez.Ac(veri);
+                // Kasanın kartları merkezden gelir: merkezin kart numarası, sonradan kasaya yazılmış test kartlarının gerisinde kalmasın.
+                int son = veri.sirket.GetirCmd("SELECT max(carino) FROM tb_cari").IntX();
+                if (merkez.Getir("SELECT count(*) FROM tb_cari WHERE carino >= @n", "@n", son).IntX() == 0)
+                    merkez.Yaz("INSERT INTO tb_cari (carino, cari_kodu, cari_unvani) VALUES (@n, @k, @u)", "@n", son, "@k", "O8-KASA", "@u", "Kasadaki son kart");
                 using (var y = new frmMusteriYeni(veri.sirket))
                 {
                     GenelAEkran.Goster(y);
