@@ -418,4 +418,72 @@ namespace Melnolin.Tests
             }
         }
     }
+    /// <summary>E5: müstahsil makbuzu (tip 521) irsaliye ekranından girilir, EFaturaIslem ile entegratöre gönderilir, durumu sorgulanır.</summary>
+    [Collection("veri")]
+    public class EBelgeMustahsilTests
+    {
+        private readonly Veri veri;
+        public EBelgeMustahsilTests(Veri veri) { this.veri = veri; }
+
+        [Fact]
+        public void MustahsilMakbuzuGonderilirDurumuSorgulanir()
+        {
+            Sirket s = veri.sirket;
+            EBelge.Firma(s);
+            FaturaEkran.Kartlar(s, "CR-E5M", "33333333330", ("STK-E5M", "Arpa E5", 6, 0), ("STK-E5N", "Yulaf E5", 8, 0));
+            s.UpdateCmd("UPDATE tb_cari SET tc_kimlikno = N'33333333330', yetkili = N'Veli', yetkili_tanim = N'Toprak' WHERE cari_kodu = N'CR-E5M'");
+            FaturaEkran.Seri(s, 521, "EMM", 1);
+            s.UpdateCmd("UPDATE tb_parametre SET emustahsil_var = 1");
+            new P(s).Getir(P.VallavexKullanici);
+            int fisno;
+            try
+            {
+                // Menüde satırı yok: irsaliye ekranı müstahsil tipiyle, irsaliye yetkisiyle açılır.
+                using (var f = GenelBEkran.Goster(new frmIrsaliyeFis(s, new FisKey { tipi = FisTip.Mustahsil, yeni = true }) { Tag = s.MYetki("502") }))
+                {
+                    GenelAEkran.Cagir(f, "txtFisNo_Validating", FaturaEkran.T(f, "txtFisNo"), new CancelEventArgs());
+                    fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                    IrsaliyeEkran.Baslik(f, "CR-E5M");
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "EMM");
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EMM" + DateTime.Today.Year + fisno.ToString("D9"));
+                    IrsaliyeEkran.Satir(f, "STK-E5M", 200);
+                    IrsaliyeEkran.Satir(f, "STK-E5N", 40);
+                    List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
+                    Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
+                }
+            }
+            finally
+            {
+                s.UpdateCmd("UPDATE tb_parametre SET emustahsil_var = 0");
+                new P(s).Getir(P.VallavexKullanici);
+            }
+            DataRow E() => FaturaEkran.Oku(s, "SELECT e.* FROM tb_efatura_fis e JOIN tb_stok_fis f ON f.efatura_arefno = e.arefno WHERE f.tipi = 521 AND f.fisno = @f", fisno).Rows[0];
+            Assert.Equal((byte)GelGid.MUSTAHSIL, E()["gel_gid"].ByteX());
+            s.UpdateCmd("UPDATE tb_efatura_fis SET e_durum = @d WHERE arefno = @a", "@d", (byte)GibEDurum.HAZIR, "@a", E()["arefno"]);
+            var efat = new EFaturaIslem(s);
+            var ileti = GenelBEkran.Pencereler(() => efat.YeniEMustahsilGonder());
+            Assert.True(ileti.Count == 0, string.Join(" / ", ileti));
+            Assert.Equal((byte)GibEDurum.GONDERILDI, E()["e_durum"].ByteX());
+            efat.YeniEMustahsilIncele();
+            Assert.Equal(60, E()["gib_kod"].IntX());
+            Assert.Equal("RAPORLAMA HAZIR", E()["gib_bilgi"]);
+            Assert.Equal((byte)GibEDurum.GONDERILDI, E()["e_durum"].ByteX());
+            string uuid = E()["uuid_no"].StrX();
+            using (var ws = new SyteTra.ws_mustahsil.IntegrationService())
+            {
+                var d = ws.GetReceipt(ws.GetFormsAuthenticationToken(EBelge.FirmaVkn, "entegre", "1234"), uuid, "UUID", "XML");
+                Assert.Equal(SyteTra.ws_mustahsil.Result.Successful, d.ServiceResult);
+                Assert.Equal("33333333330", d.Receivertaxid);
+                Assert.Equal("760", d.Payableamount);
+                var x = System.Xml.Linq.XDocument.Parse(Encoding.UTF8.GetString(d.ReturnValue).TrimStart('\uFEFF'));
+                Assert.Equal(new[] { "Arpa E5:200", "Yulaf E5:40" }, x.Descendants("Line").Select(l => l.Element("Item").Element("Name").Value + ":" + l.Element("CreditedQuantity").Element("Quantity").Value).ToArray());
+            }
+            // Ertesi gün: entegratörün günlük raporu makbuzu GİB'e bildirmiştir; sorgu fişi tamamlar.
+            string js = Path.Combine(EBelge.Veri, "belgeler", uuid + ".json");
+            File.WriteAllText(js, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(js), "\"Gonderim\":\"[^\"]*\"", "\"Gonderim\":\"" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-ddTHH:mm:ss") + "\""));
+            efat.YeniEMustahsilIncele();
+            Assert.Equal("RAPORLANDI", E()["gib_bilgi"]);
+            Assert.Equal((byte)GibEDurum.Tamam, E()["e_durum"].ByteX());
+        }
+    }
 }
