@@ -78,22 +78,37 @@ namespace Melnolin.Tests
             d?.Invoke(g, new Janus.Windows.GridEX.ColumnActionEventArgs(new Janus.Windows.GridEX.GridEXColumn(sutun)));
         }
 
-        /// <summary>
-        /// Bölüm ve masalar ekranında (menü 11704) bir bölüm kaydedilir; masaları, ekranın masa sekmesindeki
-        /// "ekle" düğmesinin yazdığı gibi ilk..son numaralarla eklenir (o sekmenin ızgarası düzeninden gelir).
-        /// </summary>
+        /// <summary>Bölüm ve masalar ekranında (menü 11704) bir bölüm kaydedilir; masaları, masa sekmesinde ilk..son numaralarla eklenir.</summary>
         public static int BolumMasaEkle(Veri veri, string bolum, int ilk, int son)
         {
             using (Form f = MenudenAc(veri, 11704))
             {
                 var gb = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdBolum");
                 GenelAEkran.YeniSatir(gb, "bolum_adi", bolum);
-                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnTumu_Click", GenelAEkran.Alan<Control>(f, "btnKaydet"), EventArgs.Empty)));
+                Assert.Empty(Kaydet(f));
+                MasaEkle(Sekme(f, "tabBolum", "tbiBolumMasa", "grdBolumMasa"), bolum, ilk, son);
             }
-            int bolumno = veri.sirket.GetirCmd("SELECT bolumno FROM tb_bolum WHERE bolum_adi = @b", "@b", bolum).IntX();
-            for (int i = ilk; i <= son; i++)
-                veri.sirket.UpdateCmd("INSERT INTO tb_masa (bolumno, m_durum, m_kodu, ads_yaz, carino, tipi, fisno, iptal) VALUES (@b, 0, @m, 0, 0, 0, 0, 0)", "@b", bolumno, "@m", i);
-            return bolumno;
+            return veri.sirket.GetirCmd("SELECT bolumno FROM tb_bolum WHERE bolum_adi = @b", "@b", bolum).IntX();
+        }
+
+        /// <summary>Sekmeli tanım ekranında (bölüm masa, yazıcı grup) sekmeye geçilir; o sekmenin ızgarası.</summary>
+        public static Janus.Windows.GridEX.GridEX Sekme(Form f, string tab, string sekme, string izgara)
+        {
+            GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(f, tab).SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(f, sekme);
+            Application.DoEvents();
+            return GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, izgara);
+        }
+
+        public static List<string> Kaydet(Form f) =>
+            GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnTumu_Click", GenelAEkran.Alan<Control>(f, "btnKaydet"), EventArgs.Empty));
+
+        /// <summary>Masa sekmesinde bölümün satırında ilk ve son masa yazılıp "ekle" düğmesine basılır.</summary>
+        public static void MasaEkle(Janus.Windows.GridEX.GridEX g, string bolum, int ilk, int son)
+        {
+            GenelAEkran.SatiraGit(g, v => fn.StrX(v["bolum_adi"]) == bolum);
+            g.SetValue("masa_ilk", ilk);
+            g.SetValue("masa_son", son);
+            SutunDugmesi(g, "ekle");
         }
 
         /// <summary>
@@ -469,25 +484,74 @@ namespace Melnolin.Tests
         }
 
         [Fact]
-        public void O12_BolumVeMasalarKaydedilirYaziciGruplari()
+        public void O12_BolumMasaVeYaziciGruplariEkrandanKaydedilir()
         {
-            int bahce = PosEkran.BolumMasaEkle(veri, "O12 Bahçe", 1, 4);
-            int salon = PosEkran.BolumMasaEkle(veri, "O12 Salon", 10, 12);
-            Assert.NotEqual(bahce, salon);
-            Assert.Equal(4, veri.sirket.GetirCmd("SELECT count(*) FROM tb_masa WHERE bolumno = @b AND iptal = 0", "@b", bahce).IntX());
-            // Kaydedilen bölüm ekran yeniden açılınca listede.
+            Func<string, int> bolumno = b => veri.sirket.GetirCmd("SELECT bolumno FROM tb_bolum WHERE bolum_adi = @b", "@b", b).IntX();
+            Func<int, int[]> masalar = b => new DataTableM(veri.sirket, "", "SELECT m_kodu FROM tb_masa WHERE bolumno = @b AND iptal = 0 ORDER BY m_kodu").GetirDt("@b", b)
+                .Rows.Cast<System.Data.DataRow>().Select(r => fn.IntX(r[0])).ToArray();
             using (Form f = PosEkran.MenudenAc(veri, 11704))
-                GenelAEkran.SatiraGit(GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdBolum"), v => fn.StrX(v["bolum_adi"]) == "O12 Salon");
+            {
+                // Değişiklik yokken kaydetmek: ekranın kendi iletisi.
+                Assert.Equal(new[] { "Kayit_Yapilamadi" }, PosEkran.Kaydet(f));
+                var gb = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdBolum");
+                GenelAEkran.YeniSatir(gb, "bolum_adi", "O12 Bahçe");
+                GenelAEkran.YeniSatir(gb, "bolum_adi", "O12 Salon");
+                Assert.Empty(PosEkran.Kaydet(f));
+                // Masa sekmesi: bölümlerin satırlarında masa aralığı yazılıp eklenir; aralık değişince masalar yeniden yazılır.
+                var gm = PosEkran.Sekme(f, "tabBolum", "tbiBolumMasa", "grdBolumMasa");
+                PosEkran.MasaEkle(gm, "O12 Bahçe", 1, 4);
+                PosEkran.MasaEkle(gm, "O12 Salon", 10, 12);
+                PosEkran.MasaEkle(gm, "O12 Bahçe", 1, 6);
+                Assert.Empty(PosEkran.Kaydet(f));
+                // Bölüm sekmesinde ad düzeltilip kaydedilir.
+                gb = PosEkran.Sekme(f, "tabBolum", "tbiBolum", "grdBolum");
+                GenelAEkran.SatiraGit(gb, v => fn.StrX(v["bolum_adi"]) == "O12 Salon");
+                gb.SetValue("bolum_adi", "O12 Salon A");
+                Assert.Empty(PosEkran.Kaydet(f));
+            }
+            int bahce = bolumno("O12 Bahçe"), salon = bolumno("O12 Salon A");
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, masalar(bahce));
+            Assert.Equal(new[] { 10, 11, 12 }, masalar(salon));
+            // Ekran yeniden açılınca masa sekmesi aralıkları gösterir.
+            using (Form f = PosEkran.MenudenAc(veri, 11704))
+            {
+                var gm = PosEkran.Sekme(f, "tabBolum", "tbiBolumMasa", "grdBolumMasa");
+                GenelAEkran.SatiraGit(gm, v => fn.StrX(v["bolum_adi"]) == "O12 Salon A");
+                Assert.Equal(10, fn.IntX(gm.GetValue("masa_ilk")));
+                Assert.Equal(12, fn.IntX(gm.GetValue("masa_son")));
+            }
             // Bölüm ve masaları satış ekranının masa listesi okur.
             using (Form f = PosEkran.KasaAc(veri))
             {
                 EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
-                Assert.Contains(fis.BolumGetir(), b => b.Adi == "O12 Salon");
+                Assert.Contains(fis.BolumGetir(), b => b.Adi == "O12 Salon A");
                 Assert.Equal(3, fis.MasaGetir(salon).Count);
             }
-            // Yazıcı grupları (menü 11705) açılır.
-            using (Form y = PosEkran.MenudenAc(veri, 11705))
-                Assert.IsType<freYaziciGrup>(y);
+            // Yazıcılar ve yazıcı grupları (menü 11705): iki yazıcı, mutfak yazıcısına iki stok grubu.
+            int refno = veri.sirket.GetirCmd("SELECT coalesce(max(refno), 0) + 1 FROM tb_tanim").IntX();
+            foreach (var g in new[] { ("O12G1", "Çorbalar"), ("O12G2", "Izgaralar") })
+                veri.sirket.UpdateCmd("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama) VALUES (0, 0, @t, @r, @k, @a)",
+                    "@t", (int)StokTanim.Grup, "@r", refno++, "@k", g.Item1, "@a", g.Item2);
+            using (Form f = PosEkran.MenudenAc(veri, 11705))
+            {
+                Assert.IsType<freYaziciGrup>(f);
+                var gy = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdYazici");
+                GenelAEkran.YeniSatir(gy, "yazici_adi", "O12 Mutfak", "paylasim_adi", "mutfak");
+                GenelAEkran.YeniSatir(gy, "yazici_adi", "O12 Bar", "paylasim_adi", "bar");
+                Assert.Empty(PosEkran.Kaydet(f));
+                short mutfak = (short)veri.sirket.GetirCmd("SELECT yazicino FROM tb_yazici WHERE yazici_adi = N'O12 Mutfak'").IntX();
+                var gg = PosEkran.Sekme(f, "tabYazici", "tbiYaziciGrup", "grdYaziciGrup");
+                GenelAEkran.YeniSatir(gg, "yazicino", mutfak, "grup_koduS", "O12G1");
+                GenelAEkran.YeniSatir(gg, "yazicino", mutfak, "grup_koduS", "O12G2");
+                Assert.Empty(PosEkran.Kaydet(f));
+            }
+            using (Form f = PosEkran.MenudenAc(veri, 11705))
+            {
+                var gg = PosEkran.Sekme(f, "tabYazici", "tbiYaziciGrup", "grdYaziciGrup");
+                var okunan = ((System.Data.DataTable)((BindingSource)gg.DataSource).DataSource).Rows.Cast<System.Data.DataRow>()
+                    .Where(r => fn.StrX(r["yazici_adi"]) == "O12 Mutfak").Select(r => fn.StrX(r["grup_adiS"])).OrderBy(a => a).ToArray();
+                Assert.Equal(new[] { "Izgaralar", "Çorbalar" }.OrderBy(a => a), okunan);
+            }
         }
 
         [Fact]

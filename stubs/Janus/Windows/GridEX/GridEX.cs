@@ -86,6 +86,14 @@ namespace Janus.Windows.GridEX
         public void SetDataBinding(object dataSource, string dataMember)
         {
             if (IsCurrentCellInEditMode) CancelEdit();
+            // The base grid counts an unbound grid's new-record row, once current, as a row being added until it is left;
+            // data bound meanwhile gets no new-record row (its last record takes that place). The row is left first.
+            if (base.DataSource == null && CurrentCell != null && CurrentCell.OwningRow.IsNewRow)
+            {
+                programmatic = true;
+                try { CurrentCell = null; }
+                finally { programmatic = false; }
+            }
             this.dataSource = dataSource;
             this.dataMember = dataMember ?? "";
             inFilterRow = false;
@@ -1089,7 +1097,7 @@ namespace Janus.Windows.GridEX
         {
             base.OnUserDeletedRow(e);
             rowStyles.Clear();
-            RecordsDeleted?.Invoke(this, EventArgs.Empty);
+            if (!programmatic) RecordsDeleted?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
