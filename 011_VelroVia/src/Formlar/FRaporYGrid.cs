@@ -226,8 +226,6 @@ namespace Melnolin
         {
             if (disposing)
             {
-                // Ekranın işi şirketin ortak komutunu kullanır: kapanan ekranın işi bitmeden sonraki ekran aynı komuta gitmesin.
-                for (int i = 0; bw.IsBusy && i < 3000; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
                 bw.Dispose();
                 bao.Dispose();
                 ftur?.Dispose();
