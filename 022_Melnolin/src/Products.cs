@@ -25,7 +25,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         dn = productName;
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         dn = Name;
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -74,7 +74,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         productName = value;
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         Name = value;
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -126,7 +126,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         dn = 18;
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         dn = 8;
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -164,7 +164,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         dn = salesPrice;
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         dn = fn.DblX(Price);
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -205,7 +205,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         salesPrice = value;
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         Price = value;
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -330,7 +330,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         dn = fn.StrX(description);
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         dn = fn.StrX(Description);
                         break;
                     case SMarketTip.Ticimax:
@@ -365,7 +365,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         description = value;
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         Description = value;
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -402,7 +402,7 @@ namespace Melnolin
                     case SMarketTip.CicekSepeti:
                         dn = string.IsNullOrEmpty(barcode) ? productCode : barcode;
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         dn = string.IsNullOrEmpty(id) ? Id : id;
                         break;
                     case SMarketTip.MARKETPAZARI:
@@ -454,7 +454,7 @@ namespace Melnolin
                         barcode = value.PadRight(2).Substring(2);
                         productCode = value.PadRight(2).Substring(2);
                         break;
-                    case SMarketTip.TSOFT:
+                    case SMarketTip.YemekSepeti:
                         Id = value.PadRight(2).Substring(2);
                         id = value.PadRight(2).Substring(2);
                         break;

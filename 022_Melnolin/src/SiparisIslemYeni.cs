@@ -75,6 +75,8 @@ namespace Melnolin
                     DateTime simdi = DateTime.Now;
                     foreach (var (s, u, barkod, stokno) in satirlar)
                     {
+                        // Yemek Sepeti tells its lines apart by their index in the order, the others by the line id.
+                        string satir = u.OrderIndex ?? u.id;
                         var fd = new FisDetay
                         {
                             posno = P.AktifPos,
@@ -89,19 +91,19 @@ namespace Melnolin
                             ettn_no = sip_fisno,
                             seri_detay = s.seri_detay,
                             fis_not = s.fis_not,
-                            satir_not = s.satir_not(barkod, u.id),
+                            satir_not = s.satir_not(barkod, satir),
                             // The platform's line id (its cancellation id where it has one) goes to
                             // seri_kodu: its cancel and reject calls send the ids read back from there.
                             seri_kodu = string.IsNullOrEmpty(u.iptal_id) ? fn.StrX(u.id) : u.iptal_id,
                             // The marketplace and how the order is paid, e.g. "GETİR YEMEK Online ödeme".
                             aciklama = (ALLFUNCTION.GetSMarketBaslik(Market.sm_tip) + " " + s.OdemeAciklama).Trim(),
                             dr_tip = (byte)DetayTipi.DETAY_SATIR,
-                            miktar = s.miktar(barkod, u.id) ?? u.count ?? 1,
+                            miktar = s.miktar(barkod, satir) ?? u.count ?? 1,
                             birimno = P.AktifBirim,
                             katsayi = 1,
                             katsayi2 = 1,
                             fiyatno = P.AktifSfiyat,
-                            bfiyat = s.bfiyat(barkod, u.id) ?? u.satis_fiyat,
+                            bfiyat = s.bfiyat(barkod, satir) ?? u.satis_fiyat,
                             kdv_orn = s.kdv_orn > 0 ? s.kdv_orn : u.vatRate,
                             ind_tutar = s.ind_tutar,
                             smarketno = Market.smarketno,

@@ -250,7 +250,9 @@ namespace Melnolin
             try
             {
                 string result = string.Empty;
-                result = await StokBarkodGuncelle(new Stok { barkodu = Stok.barkodu, satis_fiyat = Stok.satis_fiyat, stokno = Stok.stokno, stok_kodu = Stok.stok_kodu });
+                // The card keeps the barcode without the marketplace's two-character prefix, as
+                // StokKayit saves it and GetStokNo looks it up.
+                result = await StokBarkodGuncelle(new Stok { barkodu = Stok.barkodu.Substring(2), satis_fiyat = Stok.satis_fiyat, stokno = Stok.stokno, stok_kodu = Stok.stok_kodu });
                 // Non-empty results are collected in the shared error list.
                 if (!string.IsNullOrEmpty(result))
                     ALLFUNCTION.HataMesajListesi.Add(result);

@@ -156,12 +156,12 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// Looks up the card by the current row's barcode; when none is found the row keeps stock
-        /// number 0 and stays dark red.
+        /// Looks up the card by the current row's barcode without its marketplace prefix (as the
+        /// card keeps it); when none is found the row keeps stock number 0 and stays dark red.
         /// </summary>
         private void StokOku()
         {
-            StokRw stok = new StokTb(sirket).GetirPos(fn.StrX(grdGrid.GetValue("barkodu")));
+            StokRw stok = new StokTb(sirket).GetirPos(fn.StrX(grdGrid.GetValue("barkodu")).PadRight(2).Substring(2));
             if (stok != null)
             {
                 grdGrid.SetValue("stokno", stok.Stokno);

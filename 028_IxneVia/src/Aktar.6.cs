@@ -40,7 +40,7 @@ namespace IxneVia
                             if (await ALLFUNCTION.SiparisYazdir(Yazici.local_YORUM, ((FisTip)761).ToString() + "_SiparisS", (int)((IRFisDetayTeX)f).fisno, EH.Evet) == true)
                                 Fonksiyon.fn.IslemYaz(IslemTip.SiparisSuresindeMarket, (FisTip)761, (int)((IRFisDetayTeX)f).fisno, 3);
                 }
-                else
+                // Yemek Sepeti's orders are pulled and its status changes pushed like every other market's.
                 {
                     var sonuc = await ALLFUNCTION.GetSiparisListe(sm);
 

@@ -27,12 +27,15 @@ object kilit = new object();
 Environment.SetEnvironmentVariable("DOTNET_hostBuilder__reloadConfigOnChange", "false");
 var app = WebApplication.CreateBuilder().Build();
 
-// A new store numbers its products and orders from 2200001 on (one sequence).
+// A new store numbers its products and orders in one sequence, in a range of its own (the first
+// marketplace below from 2200001 on, the next from 2300001, ...): two stores' product ids, kept by a
+// company as the barcodes of the cards they are matched to, never meet.
+string[] pazarlar = { "getiryemek", "getircarsi", "ciceksepeti", "yemeksepeti", "ticimax", "trendyolyemek", "migrosyemek" };
 JsonObject Magaza(string p)
 {
     string f = Path.Combine(data, p + ".json");
     return File.Exists(f) ? JsonNode.Parse(File.ReadAllText(f)).AsObject()
-        : new JsonObject { ["acik"] = true, ["sira"] = 2200000, ["kategoriler"] = new JsonArray(), ["urunler"] = new JsonArray(), ["siparisler"] = new JsonArray() };
+        : new JsonObject { ["acik"] = true, ["sira"] = 2200000 + 100000 * Math.Max(0, Array.IndexOf(pazarlar, p)), ["kategoriler"] = new JsonArray(), ["urunler"] = new JsonArray(), ["siparisler"] = new JsonArray() };
 }
 void Kaydet(string p, JsonObject m) => File.WriteAllText(Path.Combine(data, p + ".json"), m.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
 // Runs a change on a store under the lock and writes it back.

@@ -276,6 +276,32 @@ namespace Melnolin.Tests
             Assert.Equal("5321110131", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", s.fisno).StrX());
             Assert.StartsWith("Havale", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).StrX());
         }
+
+        [Fact]
+        public void YemekSepetiSiparisiSoapIleCekilirFiseDonusurBirKez()
+        {
+            // Yemek Sepeti satırları ürünün kimliğini taşır: kartın barkodu o kimliktir (ürün eşlemede olduğu gibi).
+            string tantuni = Pazar.Panel("yemeksepeti", "/urun", new { barkod = "22161", ad = "Tantuni", fiyat = 150, stok = 10 })["id"].ToString();
+            string ayran = Pazar.Panel("yemeksepeti", "/urun", new { barkod = "22162", ad = "Ayran", fiyat = 30, stok = 10 })["id"].ToString();
+            int kart = Pazar.Stok(veri, "PZY-YTN", tantuni, "Tantuni");
+            int kart2 = Pazar.Stok(veri, "PZY-YAY", ayran, "Ayran");
+            (string id, int fisno) s = default;
+            Cekilir(SMarketTip.YemekSepeti, () =>
+            {
+                s = Pazar.SiparisAl(veri, "yemeksepeti", "Soap Alıcı", "05321110161", new { barkod = "22161", adet = 2 }, new { barkod = "22162", adet = 3 });
+                new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            });
+            string no = s.id.Substring(s.id.IndexOf('-') + 1);
+            Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 20", "@e", no).IntX());
+            int fisno = Oku("SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e", "@e", no).IntX();
+            Assert.Equal(kart, Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", fisno, "@b", "20" + tantuni).IntX());
+            Assert.Equal(300.0, Oku("SELECT miktar*bfiyat FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", fisno, "@b", "20" + tantuni).DblX());
+            Assert.Equal(kart2, Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", fisno, "@b", "20" + ayran).IntX());
+            Assert.Equal(3.0, Oku("SELECT miktar FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", fisno, "@b", "20" + ayran).DblX());
+            Assert.Equal("Soap Alıcı", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", no).StrX());
+            Assert.Equal("5321110161", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", fisno).StrX());
+            Assert.Equal("YEMEK SEPETİ", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", no).StrX());
+        }
     }
 
     /// <summary>Y1 kuralları: müşterinin pazaryerinde iptal ettiği sipariş fişte iptal olur.</summary>
@@ -624,6 +650,56 @@ namespace Melnolin.Tests
             Assert.Equal("KÜNEFE", Pazar.Oku(veri, "SELECT s.stok_adi FROM tb_barkod b INNER JOIN tb_stok s ON s.stokno= b.refno WHERE b.barkodu= N'22032'").StrX().Trim());
             Assert.Equal("Antep fıstıklı", Pazar.Oku(veri, "SELECT s.stok_tanim FROM tb_barkod b INNER JOIN tb_stok s ON s.stokno= b.refno WHERE b.barkodu= N'22032'").StrX());
             Assert.Equal(1, Pazar.Oku(veri, "SELECT count(*) FROM tb_barkod WHERE barkodu= N'22031'").IntX());
+        }
+
+        [Fact]
+        public void UrunEslemeEkranindaF3IleKartaEslenenUrunSiparisteKartiniBulur()
+        {
+            // Ürünün kartı başka barkodla var: listede kartsız görünür, F3 ile seçilen karta eşlenir.
+            int kart = Pazar.Stok(veri, "PZY-PKB", "9922033", "Patlıcan Kebabı");
+            // Seçim listesinin gösterdiği bir ürün kartı (kart ekranının açtığı gibi).
+            veri.sirket.UpdateCmd("UPDATE tb_stok SET subeno= 0, iptal= 0, kart_tip= @t, ana_stokno= 0, receteli= 0, aktif_satis= 1 WHERE stokno= @s", new object[] { "@t", (byte)StokTip.Urun, "@s", kart });
+            veri.sirket.UpdateCmd("INSERT INTO tb_stok_fiyat (stokno, fiyatno, fiyat, fiyat_tip) VALUES (@s, 1, 240, 1)", new object[] { "@s", kart });
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22033", ad = "Patlıcan Kebabı", fiyat = 240, stok = 10 });
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<fraStokAktar>(m.EkranAc(12202)))
+            {
+                GenelAEkran.Goster(f);
+                var grid = GenelAEkran.Alan<GridEX>(f, "grdGrid");
+                GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboBoxEx>(f, "cmbSMarket").SelectedValue = (byte)SMarketTip.GetirYemek;
+                DataTable dt = null;
+                Bekle(() => (dt = ((BindingSource)grid.DataSource)?.DataSource as DataTable)?.Select("barkodu = '2622033'").Length > 0);
+                Assert.Equal(0, dt.Select("barkodu = '2622033'").Single()["stokno"].IntX());
+                GenelAEkran.SatiraGit(grid, v => (string)v["barkodu"] == "2622033");
+                grid.CurrentColumn = grid.RootTable.Columns["barkodu"];
+                string hata = null;
+                var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "OnKeyDown", new KeyEventArgs(Keys.F3)), q =>
+                {
+                    if (!(q is friStokSec ss)) return;
+                    try
+                    {
+                        // Ekran seçim penceresine liste vermez: kullanıcı depoyu seçince kartlar listelenir
+                        // (pencere depoları OnShown'da doldurur; seçilen depo ayarda kalır, eskisine döner).
+                        var depo = GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboBoxEx>(ss, "cmbDepo");
+                        for (int i = 0; i < 200 && depo.Items.Count < 2; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                        object eski = XmlSql.VallavexAyar("StokSec", "Stok", "-3");
+                        depo.SelectedIndex = depo.SelectedIndex == 0 ? 1 : 0;
+                        XmlSql.VallavexAyarEkle("StokSec", "Stok", eski);
+                        for (int i = 0; i < 200 && GenelAEkran.Alan<GridEX>(ss, "grdGrid").RecordCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                        SecimTests.SuzVeSec(ss, "stok_kodu", "PZY-PKB");
+                    }
+                    catch (Exception ex) { hata = ex.Message; }
+                });
+                Assert.Null(hata);
+                Assert.Contains(acilan, a => a.StartsWith("friStokSec"));
+                // Ekran eşlenen kartı satıra okur.
+                Assert.Equal(kart, dt.Select("barkodu = '2622033'").Single()["stokno"].IntX());
+            }
+            // Kart barkodu pazaryerinin ön eki olmadan alır; siparişin satırı o kartı bulur.
+            Assert.Equal(kart, Pazar.Oku(veri, "SELECT refno FROM tb_barkod WHERE barkodu= N'22033'").IntX());
+            // İş havuzunda: ekranın bu iş parçacığında bıraktığı WinForms bağlamına aktarıcının devamı düşmesin.
+            var s = System.Threading.Tasks.Task.Run(() => Pazar.SiparisAl(veri, "getiryemek", "Eşleme Müşteri", "05321110034", new { barkod = "22033", adet = 1 })).Result;
+            Assert.Equal(kart, Pazar.Oku(veri, "SELECT stokno FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'2622033'", "@e", s.id).IntX());
         }
 
         [Fact]
