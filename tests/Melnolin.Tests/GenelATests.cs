@@ -42,7 +42,7 @@ namespace Melnolin.Tests
             zaman.Tick += (o, a) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (!acik.Contains(f) && f.Modal && f.Visible)
+                    if (!acik.Contains(f) && f.Modal && f.Visible && !f.InvokeRequired)
                     {
                         liste.Add(f is frmMBox ? Alan<Sonuc>(f, "s").Mesaj : f.Text + " " + (f.GetType().Name == "MessageBoxForm" ? Alan<string>(f, "msgbox_text") + " " : "") + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         f.Close();

@@ -59,22 +59,29 @@ namespace Melnolin.Tests
         {
             var once = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var goruldu = new HashSet<Form>();
+            var bitti = new HashSet<Form>();
             var yazilar = new List<string>();
+            Exception hata = null;
             var t = new Timer { Interval = 50 };
             t.Tick += (o, a) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (once.Contains(f) || goruldu.Contains(f) || !f.Visible || !f.Modal) continue;
+                    // Başka iş parçacığının bekleme penceresi kendi kapanır: oradan kapatmak Mono'da iki döngüyü kilitler.
+                    if (once.Contains(f) || !f.Visible || !f.Modal || f.InvokeRequired) continue;
+                    // Ele alınmış ama kapanmamış pencere yeniden kapatılır; ele alınan hata testi durdurur, pencere açık kalmaz.
+                    if (goruldu.Contains(f)) { if (bitti.Contains(f)) f.Close(); continue; }
                     goruldu.Add(f);
                     yazilar.Add(f.GetType().Name + ": " + f.Text + " " + string.Join(" ", Yazilar(f)));
-                    ele?.Invoke(f);
+                    try { ele?.Invoke(f); } catch (Exception e) { hata = hata ?? e; }
+                    bitti.Add(f);
                     if (!f.IsDisposed && f.Visible) f.Close();
                 }
             };
             t.Start();
             try { islem(); }
             finally { t.Stop(); t.Dispose(); }
+            if (hata != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(hata).Throw();
             return yazilar;
         }
 
