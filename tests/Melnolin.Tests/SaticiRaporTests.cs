@@ -70,11 +70,11 @@ namespace Melnolin.Tests
             Fatura("CR-A2", "A2-S2", ("STK-A2B", 5));
             Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok_fis f JOIN tb_satici s ON s.saticino = f.saticino WHERE s.satici_kodu = 'A2-S1' AND f.tipi = 542").IntX());
 
-            // Satıcı ve cari başına satış: Aslı 2 x 25 + 40 + 4 x 25 = 190 (KDV dahil), 7 birim; Kemal 5 x 40 = 200.
-            // (Ekran satıcı kodunu sayı türüyle verir; sayı süzgeci yalnız adlı anahtarları süzdüğünden liste satıcıya göre daralmaz.)
+            // Satıcı ve cari başına satış: Aslı 2 x 25 + 40 + 4 x 25 = 190 (KDV dahil), 7 birim; Kemal (5 x 40 = 200) süzgeçte kalır.
             string satis = Rapor(11811, "A2-S1");
             Assert.Contains("A2-S1 Aslı  CR-A2 Deneme Ticaret CR-A2  7  190", satis);
-            Assert.Contains("A2-S2 Kemal  CR-A2 Deneme Ticaret CR-A2  5  200", satis);
+            Assert.DoesNotContain("A2-S2", satis);
+            Assert.Contains("A2-S2 Kemal  CR-A2 Deneme Ticaret CR-A2  5  200", Rapor(11811, "A2-S2"));
 
             GenelFEkran.Kartlar(veri.sirket, "KS-A2", "CR-A2");
             GenelFEkran.KasaFisiGir(veri, 224, "KS-A2", "CR-A2", "A2 tahsilat 1", 120, "A2-S1");
