@@ -52,7 +52,9 @@ namespace Melnolin
 
         protected override void OnShown(EventArgs e)
         {
-            if (Tag == null && sirket != null) Tag = sirket.MYetki(Name);
+            // The permission read uses the company's shared command: the text a screen set on it
+            // before it was shown (a list built in its constructor, filled here) is put back.
+            if (Tag == null && sirket != null) { string sql = sirket.cmd.CommandText; Tag = sirket.MYetki(Name); sirket.cmd.CommandText = sql; }
             FormYardim.BagIzle(this);
             base.OnShown(e);
             if (DilForm != null)

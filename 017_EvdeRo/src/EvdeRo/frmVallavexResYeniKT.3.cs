@@ -409,6 +409,9 @@ namespace EvdeRo
                     case "FisOzet":
                         new frmKdvOzet(fis).ShowDialog();
                         break;
+                    case "BankBilgi":
+                        new frmBankaBilgi(sirket).ShowDialog();
+                        break;
                 }
             }
         }
