@@ -45,6 +45,19 @@ namespace Melnolin
         }
 
         /// <summary>Pencereyi kendi iş parçacığında kapatır; henüz gösterilmediyse gösterilince kapanır.</summary>
+        /// <summary>
+        /// Ekranlar pencereyi işlemi yapan iş parçacığından ayrı bir iş parçacığında açar. Pencere orada
+        /// kapatılması istenene dek kendi iletilerini işler; kalıcı (modal) açılmaz: Mono'da başka iş
+        /// parçacığındaki kalıcı pencere, ekranın kendi kalıcı pencerelerinin döngüsünü kilitler.
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            Show();
+            while (!kapat && !IsDisposed) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            if (!IsDisposed) Close();
+            return DialogResult.OK;
+        }
+
         public void Kapat()
         {
             kapat = true;
