@@ -130,11 +130,7 @@ namespace Melnolin.Tests
                 CariEkran.Al<TextBoxX>(f, "txtCariS").Text = "H5-002";
                 CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihI").Value = gun.AddDays(-1);
                 CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarihS").Value = DateTime.Today;
-                foreach (string t in new[] { "Giris", "Cikis" })
-                {
-                    CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarih" + t + "I").Value = gun.AddDays(-1);
-                    CariEkran.Al<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarih" + t + "S").Value = DateTime.Today.AddDays(1);
-                }
+                // Giriş/çıkış kutuları boş bırakılır (tasarım değer vermez): süzgeç olmaz.
                 string rapor = CariEkran.RaporCalistir(f, "btnRapor");
                 Assert.True(rapor.Contains("MESAİ RAPORU"), rapor);
                 // 8:00–16:30: 8 saat 30 dakika; hesapta artan 30 dakika yarım saat sayılır.

@@ -13,6 +13,8 @@ namespace DevComponents.Editors.DateTimeAdv
     public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
         private eDateTimePickerFormat format = eDateTimePickerFormat.Short;
+        // As the real control: empty until a value is set or picked; an empty box's Value is DateTime.MinValue.
+        private bool bos = true;
 
         public DateTimeInput()
         {
@@ -33,6 +35,15 @@ namespace DevComponents.Editors.DateTimeAdv
         public Color FocusHighlightColor { get; set; }
         public eDateTimeSelectorVisibility DateTimeSelectorVisibility { get; set; }
         public bool IsInputReadOnly { get; set; }
+
+        public new DateTime Value
+        {
+            get { return bos ? DateTime.MinValue : base.Value; }
+            set { bos = false; base.Value = value; }
+        }
+
+        protected override void OnValueChanged(EventArgs e) { bos = false; base.OnValueChanged(e); }
+        protected override void OnCloseUp(EventArgs e) { bos = false; base.OnCloseUp(e); }
 
         public new eDateTimePickerFormat Format
         {
