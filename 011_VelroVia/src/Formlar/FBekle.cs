@@ -55,6 +55,8 @@ namespace Melnolin
             Show();
             while (!kapat && !IsDisposed) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             if (!IsDisposed) Close();
+            // Pencerenin kapanış iletileri bu iş parçacığının kuyruğundadır: iş parçacığı bitmeden işlenir.
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
             return DialogResult.OK;
         }
 
