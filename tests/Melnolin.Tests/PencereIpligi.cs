@@ -20,9 +20,12 @@ namespace Melnolin.Tests
         public override void Before(MethodInfo test)
         {
             if (!(Denetim?.GetValue(null) is Control c) || !c.InvokeRequired) return;
+            // Denetim kurulurken Mono iş parçacığının bağlamını değiştirir; testin bağlamı olduğu gibi kalır.
+            var baglam = System.Threading.SynchronizationContext.Current;
             var yeni = new Control();
             yeni.CreateControl();
             Denetim.SetValue(null, yeni);
+            System.Threading.SynchronizationContext.SetSynchronizationContext(baglam);
         }
     }
 }
