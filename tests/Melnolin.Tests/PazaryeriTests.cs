@@ -620,6 +620,17 @@ namespace Melnolin.Tests
             for (int i = 0; i < 1500 && !sart(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
+        /// <summary>Ürün eşleme ekranında Getir Yemek seçilir; ürün listesi, verilen barkod gelene dek beklenip döner.</summary>
+        private static DataTable GetirListesi(fraStokAktar f, string barkod)
+        {
+            GenelAEkran.Goster(f);
+            var grid = GenelAEkran.Alan<GridEX>(f, "grdGrid");
+            GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboBoxEx>(f, "cmbSMarket").SelectedValue = (byte)SMarketTip.GetirYemek;
+            DataTable dt = null;
+            Bekle(() => (dt = ((BindingSource)grid.DataSource)?.DataSource as DataTable)?.Select("barkodu = '" + barkod + "'").Length > 0);
+            return dt;
+        }
+
         [Fact]
         public void UrunEslemeEkraniKartiOlmayanUruneKartAcar()
         {
@@ -631,11 +642,7 @@ namespace Melnolin.Tests
             using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
             using (var f = Assert.IsType<fraStokAktar>(m.EkranAc(12202)))
             {
-                GenelAEkran.Goster(f);
-                var grid = GenelAEkran.Alan<GridEX>(f, "grdGrid");
-                GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboBoxEx>(f, "cmbSMarket").SelectedValue = (byte)SMarketTip.GetirYemek;
-                DataTable dt = null;
-                Bekle(() => (dt = ((BindingSource)grid.DataSource)?.DataSource as DataTable)?.Select("barkodu = '2622032'").Length > 0);
+                DataTable dt = GetirListesi(f, "2622032");
                 Assert.NotNull(dt);
                 DataRow eslesen = dt.Select("barkodu = '2622031'").Single();
                 Assert.Equal("PZY-MER", eslesen["stok_kodu"]);
@@ -664,11 +671,8 @@ namespace Melnolin.Tests
             using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
             using (var f = Assert.IsType<fraStokAktar>(m.EkranAc(12202)))
             {
-                GenelAEkran.Goster(f);
+                DataTable dt = GetirListesi(f, "2622033");
                 var grid = GenelAEkran.Alan<GridEX>(f, "grdGrid");
-                GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboBoxEx>(f, "cmbSMarket").SelectedValue = (byte)SMarketTip.GetirYemek;
-                DataTable dt = null;
-                Bekle(() => (dt = ((BindingSource)grid.DataSource)?.DataSource as DataTable)?.Select("barkodu = '2622033'").Length > 0);
                 Assert.Equal(0, dt.Select("barkodu = '2622033'").Single()["stokno"].IntX());
                 GenelAEkran.SatiraGit(grid, v => (string)v["barkodu"] == "2622033");
                 grid.CurrentColumn = grid.RootTable.Columns["barkodu"];
