@@ -44,7 +44,6 @@ namespace Melnolin
             t.Start();
         }
 
-        /// <summary>Pencereyi kendi iş parçacığında kapatır; henüz gösterilmediyse gösterilince kapanır.</summary>
         /// <summary>
         /// Ekranlar pencereyi işlemi yapan iş parçacığından ayrı bir iş parçacığında açar. Pencere orada
         /// kapatılması istenene dek kendi iletilerini işler; kalıcı (modal) açılmaz: Mono'da başka iş
@@ -60,6 +59,7 @@ namespace Melnolin
             return DialogResult.OK;
         }
 
+        /// <summary>Pencereyi kendi iş parçacığında kapatır; henüz gösterilmediyse gösterilince kapanır.</summary>
         public void Kapat()
         {
             kapat = true;
