@@ -98,6 +98,7 @@ namespace Janus.Windows.GridEX
             this.dataMember = dataMember ?? "";
             inFilterRow = false;
             rowStyles.Clear();
+            ApplyLayout();
             if (dataSource != null && rootTable.Columns.All(c => c.Implicit)) AddFieldColumns();
             // With no layout the tables come from the data: the root table is the bound DataSet
             // table and, on a hierarchical grid, each of its relations is a child table.
@@ -153,6 +154,14 @@ namespace Janus.Windows.GridEX
                 }
             }
             finally { building = false; }
+        }
+
+        /// <summary>The bound data's fields that no column shows (the field chooser offers them).</summary>
+        internal List<string> UnshownFields()
+        {
+            var props = FieldProperties();
+            return props == null ? new List<string>() : props.Cast<PropertyDescriptor>()
+                .Where(p => !typeof(IList).IsAssignableFrom(p.PropertyType) && rootTable.Columns.Find(p.Name) == null).Select(p => p.Name).ToList();
         }
 
         /// <summary>Whether the bound data has the field (null while nothing is bound).</summary>
@@ -330,7 +339,38 @@ namespace Janus.Windows.GridEX
         public GridEXFormatStyle GroupTotalRowFormatStyle { get; }
         public GridEXFormatStyleCollection FormatStyles { get; }
         public GridEXLayoutCollection Layouts { get; }
-        public GridEXLayout DesignTimeLayout { get; set; }
+        private GridEXLayout designTimeLayout;
+        private bool layoutApplied;
+        public GridEXLayout DesignTimeLayout
+        {
+            get { return designTimeLayout; }
+            set { designTimeLayout = value; if (initDepth == 0) { ApplyLayout(); BuildColumns(); } }
+        }
+
+        /// <summary>The stand-in's own layout format: the design-time (or current) layout's LayoutString names the
+        /// grid's columns, one a line, as "key", "key|caption" or "key|caption|width", in the order shown. It is taken
+        /// once, and only while the code has defined no column itself; the other fields stay in the field chooser.</summary>
+        private void ApplyLayout()
+        {
+            var l = designTimeLayout != null && !string.IsNullOrWhiteSpace(designTimeLayout.LayoutString) ? designTimeLayout
+                : Layouts.Find(x => x.IsCurrentLayout && !string.IsNullOrWhiteSpace(x.LayoutString));
+            if (l == null || layoutApplied || rootTable.Columns.Any(c => !c.Implicit)) return;
+            layoutApplied = true;
+            building = true;
+            try
+            {
+                rootTable.Columns.Clear();
+                foreach (string line in l.LayoutString.Split('\n'))
+                {
+                    string[] p = line.Trim().Split('|');
+                    if (p[0].Length == 0) continue;
+                    var c = new GridEXColumn(p[0]) { DataMember = p[0], Caption = p.Length > 1 && p[1].Length > 0 ? p[1] : p[0] };
+                    if (p.Length > 2) c.Width = int.Parse(p[2]);
+                    rootTable.Columns.Add(c);
+                }
+            }
+            finally { building = false; }
+        }
         public GridEXDropDownCollection DropDowns { get; }
 
         private void ApplyLook()
@@ -756,7 +796,7 @@ namespace Janus.Windows.GridEX
         public void EndInit()
         {
             if (initDepth > 0) initDepth--;
-            if (initDepth == 0) { BuildColumns(); ApplyLook(); }
+            if (initDepth == 0) { ApplyLayout(); BuildColumns(); ApplyLook(); }
         }
 
         // ---------------------------------------------------------------- sorting and filtering

@@ -5,7 +5,8 @@ using System.Windows.Forms;
 
 namespace Janus.Windows.GridEX
 {
-    /// <summary>The column list of a field chooser: ticking a column shows it in the grid, unticking hides it.</summary>
+    /// <summary>The column list of a field chooser: ticking a column shows it in the grid, unticking hides it; the bound
+    /// fields that no column shows follow, and ticking one adds its column.</summary>
     public class GridEXFieldChooserControl : CheckedListBox
     {
         public GridEXFieldChooserControl(GridEX grid)
@@ -13,7 +14,15 @@ namespace Janus.Windows.GridEX
             CheckOnClick = true;
             var cols = grid.RootTable.Columns.Where(c => c.ShowInFieldChooser).ToList();
             foreach (var c in cols) Items.Add(c.Caption.Length > 0 ? c.Caption : c.Key, c.Visible);
-            ItemCheck += (s, e) => cols[e.Index].Visible = e.NewValue == CheckState.Checked;
+            var fields = grid.UnshownFields();
+            foreach (var f in fields) Items.Add(f, false);
+            ItemCheck += (s, e) =>
+            {
+                string f = e.Index < cols.Count ? null : fields[e.Index - cols.Count];
+                var c = f == null ? cols[e.Index] : grid.RootTable.Columns.Find(f);
+                if (c == null) { c = grid.RootTable.Columns.Add(f); c.Caption = f; }
+                c.Visible = e.NewValue == CheckState.Checked;
+            };
         }
     }
 }
