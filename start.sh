@@ -43,6 +43,7 @@ guncel_dizin=
 script_dizin=$root
 aposno=1
 kur_adres=http://127.0.0.1:8093/kurlar/
+aktarim_ip=http://127.0.0.1:${ELMEFEN_PORT:-8080}
 [sms]
 bakiye_adres=http://127.0.0.1:8092/panel/kullanicibilgipost.php
 [lisans]

@@ -17,7 +17,9 @@ cp -r ElmeFen/Web.config ElmeFen/Global.asax ElmeFen/bin "$run/"
 baglanti="Data Source=127.0.0.1,$sql;Initial Catalog=sistem;User ID=sa;Password=vallavex;Connect Timeout=60"
 printf '[connect]\nbaglanti=%s\nbaglanti_dis=%s\nvallavex_firmalar=vallavex\n' "$baglanti" "$baglanti" > "$run/vallavex.ini"
 ELMEFEN_MASTER="${baglanti/sistem/master}" ELMEFEN_SCRIPT="$root/Script/lisans" csharp -r:System.Data ElmeFen/kur.cs
+# nginx's worker runs as the user who starts it, so it reaches the socket in a run folder closed to others.
 cat > "$run/nginx.conf" <<CONF
+user $(id -un) $(id -gn);
 worker_processes 1;
 pid $run/nginx.pid;
 error_log $run/nginx.log;

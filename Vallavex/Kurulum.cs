@@ -29,6 +29,14 @@ namespace Vallavex
                 foreach (string d in Directory.GetDirectories(diz).Select(Path.GetFileName).Where(d => d.IntX() > 0).OrderBy(d => d.IntX()))
                     Klasor(cnn, diz + d);
                 Klasor(cnn, diz + "vwSabit");
+                // İlk firmanın ElmeFen adresi, start.sh'in onu sunduğu adresi izler ([genel] aktarim_ip).
+                string aktarim = ini.GetSetting("genel", "aktarim_ip");
+                if (aktarim.Length > 0)
+                    using (SqlCommand cmd = new SqlCommand("UPDATE tb_parametre SET aktarim_ip = @a", cnn))
+                    {
+                        cmd.Parameters.AddWithValue("@a", aktarim);
+                        cmd.ExecuteNonQuery();
+                    }
                 // A new company (FirmaTb.FirmaKayit → MsSql.DataEkle) is attached from _vallavex.mdf/.ldf beside the
                 // program: a copy of the company database as just set up (the log file holds nothing here).
                 Directory.CreateDirectory(fn.ExePath() + "Veri");

@@ -7,7 +7,8 @@ namespace IxneVia
     /// <summary>
     /// Aktarım programının başlangıcı: VallavexAktar.exe [firma] [kullanici]. vallavex.ini'deki
     /// bağlantı firma verisine çevrilir (firma boşsa vallavex_firmalar'ın ilki), kullanıcının
-    /// parametreleri (P) yüklenir ve Aktar'ın işleri dakikada bir sırayla çalıştırılır.
+    /// parametreleri (P) yüklenir ve Aktar'ın işleri dakikada bir sırayla çalıştırılır. Lisans
+    /// denetimini geçemezse lisans mesajını yazıp hiçbir iş çalıştırmadan biter.
     /// </summary>
     public static class Program
     {
@@ -18,6 +19,15 @@ namespace IxneVia
             string firma = args.Length > 0 ? args[0] : "";
             sirket = new Sirket(BaglanY.Aktar, firma);
             sirket.Baglan();
+            // Aktarımın girişi yok: girişteki lisans denetimi burada, vallavex.ini'deki lisans numarasıyla yapılır.
+            if (!Ls.Incele(Ls.Lisansno))
+            {
+                Sonuc s = new Sonuc();
+                s.SetMesaj(F.Hata, B.Lisans, M.Lisans);
+                Console.WriteLine(s.Mesaj);
+                VelroVia.Fonksiyon.fn.LogYaz("(Lisans)" + DateTime.Now + "; " + s.Mesaj, "_kayit");
+                return;
+            }
             P.VallavexKullanici = args.Length > 1 ? args[1] : "yonetici";
             new P(sirket).Getir(P.VallavexKullanici);
             Aktar aktar = new Aktar(sirket);

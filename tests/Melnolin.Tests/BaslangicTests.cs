@@ -51,6 +51,23 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void AktarimLisanssizBaslamazVeIsCalistirmaz()
+        {
+            Sirket eski = IxneVia.Program.sirket;
+            string kayit = fn.ExePath() + "_kayit.Log";
+            System.IO.File.Delete(kayit);
+            var ana = new System.Threading.Thread(() => typeof(IxneVia.Program).GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(null, new object[] { new[] { "vallavex", "yonetici" } })) { IsBackground = true };
+            try
+            {
+                ana.Start();
+                Assert.True(ana.Join(60000), "aktarım lisanssız işlerine başladı");
+                Assert.Contains("Program Lisans", System.IO.File.ReadAllText(kayit));
+            }
+            finally { IxneVia.Program.sirket = eski; }
+        }
+
+        [Fact]
         public void AnaMenuTbMenudenKurulurVeEkranYetkiyleAcilir()
         {
             using (frmAnaMenu f = new frmAnaMenu(veri.sirket))
