@@ -73,6 +73,9 @@ namespace Melnolin
                 Name = "grdCari", Dock = DockStyle.Fill,
                 AllowAddNew = InheritableBoolean.True, AllowDelete = InheritableBoolean.True, AllowEdit = InheritableBoolean.True
             };
+            // Sütunlar: fişin kodunun satırda okuyup yazdığı alanlar; öteki alanlar alan seçimindedir.
+            foreach (string k in "tarih,vade_tarih,cari_kodu,cari_unvani,belge_kodu,aciklama,borc,alacak,tutar,dovizno,dkur,dborc,dalacak,dtutar,satici_kodu,satici_adi,kasa_kodu,kasa_adi,gg_kodu,gg_adi,proje_kodu,proje_adi,islem_kodu,islem_adi,rapor_kodu,rapor_adi,yetki_kodu,carino,kasano,saticino,gg_carino,ba_tip,belge_tip,doviz_kodu,yetkili,yetkili_tanim".Split(','))
+                grdCari.RootTable.Columns.Add(k).Caption = k;
             Controls.Add(grdCari);
             Controls.Add(pnlFis);
             Controls.Add(panelEx1);

@@ -69,6 +69,9 @@ namespace Melnolin
             ust.Controls.Add(lblIslem);
             ust.Controls.AddRange(new Control[] { btnYeni, btnKaydet, btnIptal, btnKopya, btnExcel, btnYazdir, btnCikis });
             grdSenet = new GridEX { Name = "grdSenet", Dock = DockStyle.Fill, AllowEdit = InheritableBoolean.True, AllowAddNew = InheritableBoolean.True, AllowDelete = InheritableBoolean.True, TotalRow = InheritableBoolean.True };
+            // Sütunlar: fişin kodunun satırda okuyup yazdığı alanlar; öteki alanlar alan seçimindedir.
+            foreach (string k in "tarih,cari_kodu,cari_unvani,serino,cek_tarih,vade_tarih,tutar,borc,alacak,gun_farki,adat_tutar,cek_sahibi,banka_isim,banka_sube,banka_sehir,odeme_yeri,cirolu,ciro_eden,ciro_aciklama,belge_kodu,aciklama,drm_kodu,drm_adi,banka_kodu,banka_adi,satici_kodu,satici_adi,gg_kodu,gg_adi,proje_kodu,proje_adi,islem_kodu,islem_adi,rapor_kodu,rapor_adi,yetki_kodu,takvim,son_drm,carino,bankano,saticino,gg_carino,belge_tip,yetkili".Split(','))
+                grdSenet.RootTable.Columns.Add(k).Caption = k;
             Controls.Add(grdSenet);
             Controls.Add(ust);
             ClientSize = new Size(900, 560);

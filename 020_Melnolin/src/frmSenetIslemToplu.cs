@@ -63,6 +63,9 @@ namespace Melnolin
             ust.Controls.Add(lblIslem);
             ust.Controls.AddRange(new Control[] { btnYeni, btnKaydet, btnSec, btnIptal, btnExcel, btnYazdir, btnCikis });
             grdCek = new GridEX { Name = "grdCek", Dock = DockStyle.Fill, AllowEdit = InheritableBoolean.False, AllowAddNew = InheritableBoolean.False, AllowDelete = InheritableBoolean.True, TotalRow = InheritableBoolean.True };
+            // Sütunlar: fişin kodunun satırda okuyup yazdığı alanlar; öteki alanlar alan seçimindedir.
+            foreach (string k in "tarih,cari_kodu,cari_unvani,serino,cek_tarih,vade_tarih,tutar,borc,alacak,gun_farki,adat_tutar,drm_kodu,drm_adi,onc_drm,kayit_kodu,kayit_adi,cek_sahibi,banka_isim,belge_kodu,aciklama,takvim,belge_tip,carino".Split(','))
+                grdCek.RootTable.Columns.Add(k).Caption = k;
             Controls.Add(grdCek);
             Controls.Add(ust);
             ClientSize = new Size(900, 560);

@@ -82,6 +82,9 @@ namespace Melnolin
                 new LabelX { Text = "Kalan:", AutoSize = true }, lblKalan = new LabelX { Name = "lblKalan", Width = 100 } });
 
             grdParcali = new GridEX { Name = "grdParcali", Dock = DockStyle.Fill, AllowEdit = InheritableBoolean.True, AllowAddNew = InheritableBoolean.True, AllowDelete = InheritableBoolean.True, TotalRow = InheritableBoolean.True };
+            // Sütunlar: fişin kodunun satırda okuyup yazdığı alanlar; öteki alanlar alan seçimindedir.
+            foreach (string k in "tarih,vade_tarih,tutar,kasa_kodu,kasa_adi,banka_kodu,banka_adi,cari_kodu,cari_unvani,satici_kodu,satici_adi,aciklama,kasano,bankano,saticino".Split(','))
+                grdParcali.RootTable.Columns.Add(k).Caption = k;
             Controls.Add(grdParcali);
             Controls.Add(alt);
             Controls.Add(tbl);
