@@ -14,7 +14,7 @@ namespace Janus.Windows.GridEX
     /// <summary>A data grid built on the framework's DataGridView. RootTable.Columns decide the shown columns (made from
     /// the data source's fields when the code defines none); GetValue/SetValue and the rows' cells read and write the
     /// current values, including what the user typed; the edit, row and formatting events are raised as the user works.</summary>
-    public class GridEX : DataGridView
+    public class GridEX : DataGridView, ISupportInitialize
     {
         private GridEXTable rootTable;
         private object dataSource;
@@ -792,6 +792,7 @@ namespace Janus.Windows.GridEX
             BeginEdit(true);
         }
 
+        // The designers call these through ISupportInitialize (the class names it, so the base grid's own are not taken).
         public void BeginInit() { initDepth++; }
         public void EndInit()
         {
