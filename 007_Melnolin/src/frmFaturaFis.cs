@@ -70,6 +70,11 @@ namespace Melnolin
             DilForm = this;
             lblBaslik.Text = pd.BaslikDil(fKey);
             Name = fn.StrX(fKey.tipi);
+            // JDapper her ızgaranın düzenini numarasıyla (GridKodu) saklar.
+            grdStok.AccessibleName = ((int)GridKodu.Stok).ToString();
+            grsFiyatlar.AccessibleName = ((int)GridKodu.SFiyat).ToString();
+            grsFaturaKar.AccessibleName = ((int)GridKodu.Kar).ToString();
+            grsAciklama.AccessibleName = ((int)GridKodu.MAciklama).ToString();
         }
 
         #region Düzen
@@ -105,6 +110,12 @@ namespace Melnolin
 
             // Detay sayfası: stok satırları, altında satırın fiyat geçmişi.
             grdStok = Izgara("grdStok", true);
+            // Satırın kolonları, fiş sırasıyla: kodun okuyup yazdığı alanlar (diğerleri alan seçiminde).
+            foreach (string k in ("stok_kodu stok_adi barkodu miktar birim_kodu bfiyat isk_1 isk_2 isk_3 isk_4 isk_5 kdv_orn tutar fiyat_kodu proje_kodu proje_adi islem_kodu islem_adi " +
+                "depo_mik mik_en mik_by mik_ad etki_yok dovizno dkur dfiyat sfiyat kar_orn otv_orn stp_orn sgk_orn bor_orn tev_orn btutar ind_tutar net_fiyat isk_tutar isk_tutar_g ara_tutar " +
+                "otv_tutar kdv_tutar stp_tutar sgk_tutar bor_tutar tev_tutar net_tutar stokno sirano birimno katsayi katsayi2 fiyatno ilk_fiyat isk_g1 isk_g2 isk_g3 isk_g4 isk_g5 " +
+                "isk_tutar_1 isk_tutar_2 isk_tutar_3 isk_tutar_4 isk_tutar_5 isk_tutar_g1 isk_tutar_g2 isk_tutar_g3 isk_tutar_g4 isk_tutar_g5").Split(' '))
+                grdStok.RootTable.Columns.Add(k).Caption = k;
             grsFiyatlar = Izgara("grsFiyatlar", false);
             grsFiyatlar.Dock = DockStyle.Bottom;
             grsFiyatlar.Height = 120;
@@ -225,6 +236,7 @@ namespace Melnolin
             grsFaturaKar.Dock = DockStyle.Top;
             grsFaturaKar.Height = 150;
             grsAciklama = Izgara("grsAciklama", true);
+            grsAciklama.RootTable.Columns.Add("aciklama").Caption = "aciklama";
             btnNot = new ButtonX { Name = "btnNot", Text = "Cari Notu", Dock = DockStyle.Bottom, Height = 24 };
             pgvFisOzet = new TabPage("Özet") { Name = "pgvFisOzet" };
             pgvFisOzet.Controls.Add(grsAciklama);

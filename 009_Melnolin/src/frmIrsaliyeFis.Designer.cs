@@ -441,6 +441,11 @@ namespace Melnolin
             this.grsFiyatlar.Name = "grsFiyatlar";
             this.grsKdv.Name = "grsKdv";
             this.grsAciklama.Name = "grsAciklama";
+            // JDapper her ızgaranın düzenini numarasıyla (GridKodu) saklar.
+            this.grdStok.AccessibleName = ((int)GridKodu.Stok).ToString();
+            this.grsFiyatlar.AccessibleName = ((int)GridKodu.SFiyat).ToString();
+            this.grsKdv.AccessibleName = ((int)GridKodu.KDV).ToString();
+            this.grsAciklama.AccessibleName = ((int)GridKodu.MAciklama).ToString();
             this.chcSTopla.Name = "chcSTopla";
             this.chcDMiktar.Name = "chcDMiktar";
             this.lblIslem.Name = "lblIslem";
@@ -538,6 +543,12 @@ namespace Melnolin
             this.panelEx2.Dock = DockStyle.Top;
             this.panelEx2.Height = 28;
             this.grdStok.Dock = DockStyle.Fill;
+            // Satırın kolonları, fiş sırasıyla: kodun okuyup yazdığı alanlar (diğerleri alan seçiminde).
+            foreach (string k in ("stok_kodu stok_adi barkodu miktar birim_kodu bfiyat isk_1 isk_2 isk_3 isk_4 isk_5 kdv_orn tutar fiyat_kodu proje_kodu proje_adi islem_kodu islem_adi " +
+                "depo_mik min_stok max_stok fisno_sip kalan_sip mik_en mik_by mik_ad etki_yok dovizno dkur dfiyat sfiyat kar_orn otv_orn stp_orn sgk_orn bor_orn tev_orn btutar ind_tutar " +
+                "net_fiyat isk_tutar isk_tutar_g ara_tutar otv_tutar kdv_tutar stp_tutar sgk_tutar bor_tutar tev_tutar net_tutar stokno sirano birimno katsayi katsayi2 fiyatno ilk_fiyat " +
+                "isk_g1 isk_g2 isk_g3 isk_g4 isk_g5 isk_tutar_1 isk_tutar_2 isk_tutar_3 isk_tutar_4 isk_tutar_5 isk_tutar_g1 isk_tutar_g2 isk_tutar_g3 isk_tutar_g4 isk_tutar_g5").Split(' '))
+                this.grdStok.RootTable.Columns.Add(k).Caption = k;
             this.pgvDetay.Controls.Add(this.grdStok);
             this.pgvDetay.Controls.Add(this.grsFiyatlar);
             this.pgvDetay.Controls.Add(this.panelEx2);

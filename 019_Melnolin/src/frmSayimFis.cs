@@ -116,6 +116,11 @@ namespace Melnolin
             lblNetToplam = Toplam(toplam, "lblNetToplam", "Net Toplam");
 
             grdStok = new GridEX { Name = "grdStok", Dock = DockStyle.Fill, AllowEdit = InheritableBoolean.True, AllowAddNew = InheritableBoolean.True, AllowDelete = InheritableBoolean.True, TotalRow = InheritableBoolean.True };
+            // Satırın kolonları, fiş sırasıyla: kodun okuyup yazdığı alanlar (diğerleri alan seçiminde).
+            foreach (string k in ("stok_kodu stok_adi barkodu miktar birim_kodu bfiyat isk_1 isk_2 isk_3 isk_4 isk_5 kdv_orn tutar fiyat_kodu depo_mik doviz_kodu dfiyat btutar net_fiyat " +
+                "isk_tutar isk_tutar_g ara_tutar kdv_tutar net_tutar stokno sirano birimno katsayi katsayi2 fiyatno ilk_fiyat isk_g1 isk_g2 isk_g3 isk_g4 isk_g5 " +
+                "isk_tutar_1 isk_tutar_2 isk_tutar_3 isk_tutar_4 isk_tutar_5 isk_tutar_g1 isk_tutar_g2 isk_tutar_g3 isk_tutar_g4 isk_tutar_g5").Split(' '))
+                grdStok.RootTable.Columns.Add(k).Caption = k;
             Controls.Add(grdStok);
             Controls.Add(alt);
             Controls.Add(toplam);
