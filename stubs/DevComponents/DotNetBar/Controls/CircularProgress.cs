@@ -25,11 +25,17 @@ namespace DevComponents.DotNetBar.Controls
         public eCircularProgressType ProgressBarType { get; set; }
         public Color ProgressColor { get; set; } = Color.DarkSlateGray;
 
+        private bool calisiyor;
         public bool IsRunning
         {
-            get { return zaman.Enabled; }
-            set { zaman.Enabled = value; Invalidate(); }
+            get { return calisiyor; }
+            set { calisiyor = value; zaman.Enabled = value && IsHandleCreated; Invalidate(); }
         }
+
+        // The timer runs on the thread that shows the control: Mono keeps a timer in the queue of the thread that
+        // started it, and one stopped from another thread (a waiting window shown on its own thread) broke that queue.
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); zaman.Enabled = calisiyor; }
+        protected override void OnHandleDestroyed(EventArgs e) { zaman.Enabled = false; base.OnHandleDestroyed(e); }
 
         protected override void OnPaint(PaintEventArgs e)
         {

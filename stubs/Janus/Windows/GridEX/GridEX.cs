@@ -244,7 +244,7 @@ namespace Janus.Windows.GridEX
                     k.TrueValue = c.CheckBoxTrueValue;
                     k.FalseValue = c.CheckBoxFalseValue;
                 }
-                if (col is DataGridViewButtonColumn b) { b.Text = c.ButtonText; b.UseColumnTextForButtonValue = c.ButtonText.Length > 0 && c.DataMember.Length == 0; }
+                if (col is DataGridViewButtonColumn b) { b.Text = c.ButtonText; b.UseColumnTextForButtonValue = c.ButtonText.Length > 0 && (c.DataMember.Length == 0 || IsField(c.DataMember) == false); }
                 if (c.HasValueList) col.ValueType = null;
             }
             finally { building = wasBuilding; }
