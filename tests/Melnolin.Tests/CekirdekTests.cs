@@ -107,6 +107,39 @@ namespace Melnolin.Tests
             Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = 222 AND fisno = @f", "@f", fisno).IntX());
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kasa_fisdetay WHERE tipi = 222 AND fisno = @f AND (kasano IS NULL OR carino IS NULL)", "@f", fisno).IntX());
         }
+
+        [Fact]
+        public void TopluBankaFisiPaneldekiIzgarayaSatirlarYazilirKaydedilir()
+        {
+            // Izgara bir grup panelinde: hücreden çıkılınca fiş no kutusu doğrulanıp fişi yeniden yüklememeli. Tutardan
+            // çıkınca fiş satırı işlemeye çalışır: banka kodu daha yokken satır eklenmez, yazılanlar kalır.
+            GenelFEkran.Kartlar(veri.sirket, "KS-C7", "CR-C7");
+            CekIslemTests.Banka(veri.sirket, "BN-C7");
+            int fisno;
+            using (Form f = GenelBEkran.MenudenAc(veri, 10102))
+            {
+                GridEX g = GenelAEkran.Alan<GridEX>(f, "grdBanka");
+                var txt = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo");
+                fisno = txt.Text.IntX();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new System.ComponentModel.CancelEventArgs());
+                foreach (var (tutar, aciklama) in new[] { ("150", "Havale C7"), ("75", "EFT C7") })
+                {
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "cari_kodu");
+                    CekirdekEkran.Yaz(g, "CR-C7", "tutar");
+                    CekirdekEkran.Yaz(g, tutar, "banka_kodu");
+                    CekirdekEkran.Yaz(g, "BN-C7", "aciklama");
+                    CekirdekEkran.Yaz(g, aciklama, "cari_kodu");
+                }
+                CekirdekEkran.Tikla(g, g.Rows.Count - 1, "cari_kodu");
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnKaydet_Click")));
+
+                txt.Text = fisno.ToString();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal(new[] { "Havale C7|BN-C7|CR-C7|150", "EFT C7|BN-C7|CR-C7|75" },
+                    g.GetRows().Select(r => r.Cells["aciklama"].Value + "|" + r.Cells["banka_kodu"].Value + "|" + r.Cells["cari_kodu"].Value + "|" + r.Cells["tutar"].Value.DblX()));
+                GenelAEkran.Uyarilar(() => f.Close());
+            }
+        }
     }
 
     /// <summary>S9 belge numaraları: serinin sıradaki numarası, kaydedince ilerleyen sıra, e-belge serisinde yıl, pos serisi, tanımsız seri.</summary>

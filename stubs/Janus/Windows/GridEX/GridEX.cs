@@ -666,6 +666,8 @@ namespace Janus.Windows.GridEX
 
         internal void CommitRow(GridEXRow row)
         {
+            // A record still being added from the new-record row is let in when its row is left (AddingRecord), not here.
+            if (DataItemAt(row) is DataRowView v && v.IsNew) return;
             if (IsCurrentCellInEditMode) EndEdit();
             (DataItemAt(row) as IEditableObject)?.EndEdit();
             InvalidateRow(row.RowIndex);
@@ -727,8 +729,9 @@ namespace Janus.Windows.GridEX
         public void UpdateData()
         {
             if (IsCurrentCellInEditMode) EndEdit();
-            // The new-record row becomes a record only when the user typed in it and AddingRecord lets it in.
-            if (BekleyenYeni != null && (!rowDirty || YeniReddedildi())) { CancelCurrentEdit(); rowDirty = false; return; }
+            // The new-record row becomes a record only when the user typed in it and AddingRecord lets it in; while a
+            // cell's edit ends (CellEdited), a record not yet let in stays in its row for the user to go on typing.
+            if (BekleyenYeni != null && (!rowDirty || YeniReddedildi())) { if (!hucreBitiyor) { CancelCurrentEdit(); rowDirty = false; } return; }
             try { Manager?.EndCurrentEdit(); } catch { }
         }
 
@@ -912,6 +915,14 @@ namespace Janus.Windows.GridEX
         protected override void OnMouseDown(MouseEventArgs e) { inFilterRow = false; base.OnMouseDown(e); }
         protected override void OnKeyDown(KeyEventArgs e) { inFilterRow = false; base.OnKeyDown(e); }
 
+        /// <summary>Mono's grid removes its editing box when an edit ends, and the form then makes its first control active
+        /// (a slip's number box, which reloads the slip when left): the grid stays the active control, as the real grid does.</summary>
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            if (GetContainerControl() is ContainerControl k && k.ActiveControl == e.Control) k.ActiveControl = this;
+        }
+
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             if (YeniKayitEkle(e)) return;
@@ -1011,8 +1022,13 @@ namespace Janus.Windows.GridEX
             if (bos != null && bos.Row.RowState == DataRowState.Added && !(CurrentCell != null && Rows[CurrentCell.RowIndex].DataBoundItem == bos))
                 bos.Row.Delete();
             var c = ColumnOf(e.ColumnIndex);
-            if (c != null) CellEdited?.Invoke(this, new ColumnActionEventArgs(c));
+            if (c == null) return;
+            hucreBitiyor = true;
+            try { CellEdited?.Invoke(this, new ColumnActionEventArgs(c)); }
+            finally { hucreBitiyor = false; }
         }
+
+        private bool hucreBitiyor;
 
         protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
         {
