@@ -19,7 +19,9 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/"$port") 2>/dev/null; then
   for _ in $(seq 50); do grep -q LISTENING /tmp/sqlserver-stub.log 2>/dev/null && break; sleep 0.2; done
 fi
 # The SMS provider, central bank rate, marketplace, e-document integrator and SMTP stand-ins
-# (data in ~/.sms-stub, ~/.kurlar-stub, ~/.pazaryeri-stub, ~/.entegrator-stub, ~/.smtp-stub).
+# (data in ~/.sms-stub, ~/.kurlar-stub, ~/.pazaryeri-stub, ~/.entegrator-stub, ~/.smtp-stub). The SMS
+# provider's account is the one the first company's parameters name (Script/1/07parametre.sql).
+[ -f ~/.sms-stub/hesap.txt ] || { mkdir -p ~/.sms-stub && printf 'kno=1\nkulad=vallavex\nsifre=1234\nbakiye=1000\n' > ~/.sms-stub/hesap.txt; }
 for s in sms:8092 kurlar:8093 pazaryeri:8094 entegrator:8085 smtp:8025; do
   if ! (exec 3<>/dev/tcp/127.0.0.1/"${s#*:}") 2>/dev/null; then
     nohup dotnet "stubs/${s%%:*}/bin/Debug/net10.0/${s%%:*}.dll" --port "${s#*:}" > "/tmp/${s%%:*}-stub.log" 2>&1 &

@@ -220,7 +220,7 @@ namespace Melnolin.Tests
             {
                 int fisno = GenelAEkran.Alan<TextBox>(f, "txtFisNo").Text.IntX();
                 StokFisTests.FisNoGir(f, fisno);
-                StokFisTests.KutuGir(f, "txtDepoKodu", "X-D1");
+                StokFisTests.KutuGir(f, "txtDepoKodu", P.ADepoKodu);
                 if (basvuru != null) Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtBasvuruno", basvuru)));
                 foreach (string s in satirlar) Assert.Empty(StokFisTests.SatirGir(f, "grdStok", s));
                 Assert.Empty(StokKartTests.Kaydet(f));

@@ -325,12 +325,13 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Menüden rapor ekranı açılır, kod aralığı (varsa) yazılır, Rapor (önizleme) çalıştırılır; önizlemenin yazısı döner.</summary>
-        internal static string RaporOnizle(Veri veri, short mkey, string ilk, string son, string kod)
+        internal static string RaporOnizle(Veri veri, short mkey, string ilk, string son, string kod, string depo = null)
         {
             using (var f = (FRaporY)GenelBEkran.MenudenAc(veri, mkey))
             {
                 if (ilk != null) A<TextBoxX>(f, ilk).Text = kod;
                 if (son != null) A<TextBoxX>(f, son).Text = kod;
+                if (depo != null) A<TextBoxX>(f, "txtDepo").Text = depo;
                 GenelAEkran.Alan<YeniAdoR>(f, "rpr").RYazdirTip = Yazici.Onizle;
                 var once = new HashSet<Form>(Application.OpenForms.Cast<Form>());
                 Assert.Empty(GenelBEkran.Pencereler(() =>

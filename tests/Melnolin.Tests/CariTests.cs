@@ -244,7 +244,7 @@ namespace Melnolin.Tests
 
                 // GİB mükellef sorgusu entegratör istemcisiyle bu makinedeki entegratör yerine geçenine gider:
                 // listede olmayan vergi no kartı e-fatura yapmaz, listedeki kaydeder ve işaretler.
-                EBelge.Firma(veri.sirket);
+                EBelge.Baslat();
                 GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtVergiNo"), "1234567891");
                 GenelAEkran.Cagir(f, "btnGib_Click");
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT coalesce(e_fatura, 0) FROM tb_cari WHERE cari_kodu = 'CR-C1K2'").IntX());

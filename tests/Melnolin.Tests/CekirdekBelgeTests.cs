@@ -49,7 +49,7 @@ namespace Melnolin.Tests
         [Fact]
         public void EFaturaVeEArsivXmlFisinTaraflariSatirlariKdvVeToplamlariylaKurulur()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             FaturaEkran.Kartlar(veri.sirket, "CR-S12A", "7777777771", ("STK-S12A", "Makas S12", 10, 20), ("STK-S12B", "Cetvel S12", 5, 10));
             veri.sirket.UpdateCmd("UPDATE tb_cari SET e_fatura = 1, senaryo_fat = 1 WHERE cari_kodu = @k", "@k", "CR-S12A");
             FaturaEkran.Seri(veri.sirket, 542, "SXF", 1);
@@ -60,7 +60,7 @@ namespace Melnolin.Tests
             XmlNode fa = x.SelectSingleNode("/n:Invoices/n:Invoice", ns);
             Assert.Equal("7777777771", D(fa, "n:ReceipentInfo/n:Identifications/n:Identification[n:Attribute='VKN']/n:Value", ns));
             Assert.Equal(EBelge.FirmaVkn, D(fa, "n:SenderInfo/n:Identifications/n:Identification[n:Attribute='VKN']/n:Value", ns));
-            Assert.Equal("Vallavex Yazılım", D(fa, "n:SenderInfo/n:PartyName", ns));
+            Assert.Equal(P.FirmaUnvan, D(fa, "n:SenderInfo/n:PartyName", ns));
             Assert.Equal(ft.DataRw["belge_no"].StrX(), D(fa, "n:InvoiceInfo/n:InvoiceID", ns));
             Assert.Equal("2", D(fa, "n:InvoiceInfo/n:LineCount", ns));
             XmlNodeList satirlar = fa.SelectNodes("n:InvoiceLines/n:Line", ns);
@@ -130,7 +130,7 @@ namespace Melnolin.Tests
         [Fact]
         public void EIrsaliyeVeMustahsilXmlFisinTaraflariVeSatirlariylaKurulur()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             FaturaEkran.Kartlar(veri.sirket, "CR-S12C", "7777777772", ("STK-S12C", "Kutu S12", 8, 20), ("STK-S12D", "Bant S12", 2, 20));
             veri.sirket.UpdateCmd("UPDATE tb_cari SET e_irsaliye = 1, senaryo_irs = 0 WHERE cari_kodu = @k", "@k", "CR-S12C");
             FaturaEkran.Seri(veri.sirket, 502, "SXI", 1);
@@ -246,8 +246,7 @@ namespace Melnolin.Tests
         {
             string data = Path.Combine(Path.GetTempPath(), "vallavex-smtp-s11-" + Guid.NewGuid().ToString("N"));
             string port = Merkez.Sunucu("smtp", data);
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET mail_host = N'127.0.0.1', mail_port = @p, mail_kullanici = N'rapor@vallavex.test', mail_sifre = N'gizli', " +
-                "mail_yonetici = N'yonetici@vallavex.test', mail_ssl = 0", "@p", short.Parse(port));
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET mail_port = @p", "@p", short.Parse(port));
             new P(veri.sirket).Getir(P.VallavexKullanici);
             using (var y = CekirdekMakbuzFrzTests.KasaYazdir(veri, "KS-S11M", "CR-S11M", "Aidat S11", 75, "KasaFis.frx", out _))
             {
@@ -259,8 +258,8 @@ namespace Melnolin.Tests
             string[] posta = Directory.Exists(data) ? Directory.GetFiles(data, "*.eml") : new string[0];
             Assert.Single(posta);
             string eml = File.ReadAllText(posta[0]);
-            Assert.Contains("X-Envelope-To: yonetici@vallavex.test", eml);
-            Assert.Contains("rapor@vallavex.test", eml);
+            Assert.Contains("X-Envelope-To: " + P.MailYonetici, eml);
+            Assert.Contains(P.MailKullanici, eml);
             Assert.Contains("application/pdf", eml);
         }
     }

@@ -16,11 +16,11 @@ namespace Melnolin.Tests
 {
     /// <summary>
     /// 006 için ortak işler: entegratör stand-in'ini (stubs/entegrator) boş bir portta, taze veri klasörüyle bir kez başlatır ve
-    /// istemcilerin adreslerini (SyteTra.Properties.Settings) ona çevirir; şirketin entegratör parametrelerini yazar.
+    /// istemcilerin adreslerini (SyteTra.Properties.Settings) ona çevirir. Şirketin entegratör kullanıcısı ilk kurulumdan gelir.
     /// </summary>
     internal static class EBelge
     {
-        public const string FirmaVkn = "3333333333";
+        public static string FirmaVkn => P.WsFirmaKodu;
         private static string adres;
         public static string Veri;
 
@@ -35,15 +35,6 @@ namespace Melnolin.Tests
             s["E_Fatura_ws_irsaliye_IntegrationService"] = adres + "/EIrsaliye/IntegrationService.asmx";
             s["E_Fatura_ws_mustahsil_IntegrationService"] = adres + "/EMustahsil/IntegrationService.asmx";
             return adres;
-        }
-
-        /// <summary>Şirket entegratör kullanıcısıdır (parametre ekranının yazdığı alanlar); P yeniden okunur.</summary>
-        public static void Firma(Sirket s)
-        {
-            Baslat();
-            s.UpdateCmd("UPDATE tb_parametre SET ws_firma_kodu = @v, ws_kullanici = N'entegre', ws_sifre = N'1234', efrm_vergi_no = @v, efrm_unvani = N'Vallavex Yazılım', " +
-                "efrm_vergi_daire = N'Meram', efrm_il = N'Konya', efrm_ilce = N'Meram', efrm_adres = N'Yeni Mah. 1'", "@v", FirmaVkn);
-            new P(s).Getir(P.VallavexKullanici);
         }
 
         /// <summary>Rapor ekranının Getir'i (arka planda) biter, liste ızgaraya gelir.</summary>
@@ -130,7 +121,7 @@ namespace Melnolin.Tests
         [Fact]
         public void SatisFaturasiEFaturaOlarakGonderilirDurumuYenilenir()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             FaturaEkran.Kartlar(veri.sirket, "CR-E1", "4444444444", ("STK-E1A", "Kalem", 20, 20), ("STK-E1B", "Defter", 30, 10));
             veri.sirket.UpdateCmd("UPDATE tb_cari SET e_fatura = 1, senaryo_fat = 1 WHERE cari_kodu = @k", "@k", "CR-E1");
             FaturaEkran.Seri(veri.sirket, 542, "EFA", 1);
@@ -175,7 +166,7 @@ namespace Melnolin.Tests
         [Fact]
         public void GelenEFaturalarAlinirKabulVeRetEdilir()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             string kabul = EBelge.Gelen("5555555555", "Tedarik A.Ş.", "TDR2026000000011", "TICARIFATURA", 1180m);
             string ret = EBelge.Gelen("5555555555", "Tedarik A.Ş.", "TDR2026000000012", "TICARIFATURA", 236.5m);
             using (var f = (fraEFaturaAlis)GenelBEkran.MenudenAc(veri, 10604))
@@ -212,7 +203,7 @@ namespace Melnolin.Tests
         [Fact]
         public void EArsivFaturalariGonderilirIptalVeRaporEdilir()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
             new P(veri.sirket).Getir(P.VallavexKullanici);
             try
@@ -270,7 +261,7 @@ namespace Melnolin.Tests
         [Fact]
         public void KayitliVknUnvaniGelirKayitsizGelmez()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             EBelge.Mukellef("7777777777", "urn:mail:defaultpk@kargo.com", "Hızlı Kargo A.Ş.");
             EBelge.Mukellef("7777777778", "urn:mail:defaultpk@nakliye.com", "Nakliye Ltd.");
             using (var f = FaturaEkran.Ac(veri, 542))
@@ -302,7 +293,7 @@ namespace Melnolin.Tests
         [Fact]
         public void GelenEIrsaliyelerAlinirKabulEdilir()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             string kabul = EBelge.GelenIrsaliye("8888888888", "Depo Lojistik", "DLJ2026000000101");
             string bekle = EBelge.GelenIrsaliye("8888888888", "Depo Lojistik", "DLJ2026000000102");
             DataRow Satir(string u) => FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE gel_gid = 3 AND arefno > @f AND uuid_no = '" + u + "'", 0).Rows[0];
@@ -364,7 +355,7 @@ namespace Melnolin.Tests
         public void SatisIrsaliyesiGonderilirDurumuSorgulanir()
         {
             Sirket s = veri.sirket;
-            EBelge.Firma(s);
+            EBelge.Baslat();
             FaturaEkran.Kartlar(s, "CR-E5", "4440000051", ("STK-E5A", "Kablo Makarası", 30, 20), ("STK-E5B", "Klemens", 2, 20));
             s.UpdateCmd("UPDATE tb_cari SET e_irsaliye = 1, senaryo_irs = 1, posta_kutu_irs = N'urn:mail:irsaliyepk@e5.com' WHERE cari_kodu = N'CR-E5'");
             // Carinin adresi ülke ve iliyle (e-irsaliyenin teslim adresi).
@@ -429,7 +420,7 @@ namespace Melnolin.Tests
         public void MustahsilMakbuzuGonderilirDurumuSorgulanir()
         {
             Sirket s = veri.sirket;
-            EBelge.Firma(s);
+            EBelge.Baslat();
             FaturaEkran.Kartlar(s, "CR-E5M", "33333333330", ("STK-E5M", "Arpa E5", 6, 0), ("STK-E5N", "Yulaf E5", 8, 0));
             s.UpdateCmd("UPDATE tb_cari SET tc_kimlikno = N'33333333330', yetkili = N'Veli', yetkili_tanim = N'Toprak' WHERE cari_kodu = N'CR-E5M'");
             FaturaEkran.Seri(s, 521, "EMM", 1);

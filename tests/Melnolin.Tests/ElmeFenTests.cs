@@ -220,9 +220,11 @@ namespace Melnolin.Tests
         {
             string data = Path.Combine(Path.GetTempPath(), "vallavex-sms-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(data);
-            File.WriteAllText(data + "/hesap.txt", "kno=7001\nkulad=vallavex\nsifre=gizli\nbakiye=5\n");
+            // Sağlayıcıdaki hesap firmanın SMS hesabıdır; önce yanlış şifreyle gönderilir.
+            string sifre = P.SmsSifre;
+            File.WriteAllText(data + "/hesap.txt", $"kno={P.SmsKullanicino}\nkulad={P.SmsKullanici}\nsifre={sifre}\nbakiye=5\n");
             string adres = "http://127.0.0.1:" + Merkez.Sunucu("sms", data);
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_eadres = @a, sms_kullanicino = N'7001', sms_kullanici = N'vallavex', sms_sifre = @s, sms_baslik = N'VALLAVEX'", new object[] { "@a", adres + "/panel/smsgonder1Npost.php", "@s", "yanlis" });
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_eadres = @a, sms_sifre = @s", new object[] { "@a", adres + "/panel/smsgonder1Npost.php", "@s", "yanlis" });
             VelroVia.MelnolinDil.re.SetVallavex("sms", "bakiye_adres", adres + "/panel/kullanicibilgipost.php");
             new P(veri.sirket).Getir(P.VallavexKullanici);
             veri.sirket.UpdateCmd("DELETE FROM tb_sms_giden", null);
@@ -233,7 +235,7 @@ namespace Melnolin.Tests
             Assert.False(File.Exists(data + "/giden.txt"));
             Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms_giden WHERE aktarim = 0").IntX());
 
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_sifre = N'gizli'", null);
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_sifre = @s", new object[] { "@s", sifre });
             new P(veri.sirket).Getir(P.VallavexKullanici);
             a.SmsGonder();
             string[] giden = File.ReadAllLines(data + "/giden.txt");

@@ -309,7 +309,7 @@ namespace Melnolin.Tests
         public void BilinmeyenSatirlarKartaEslenirYaDaYeniKartOlur()
         {
             Sirket s = veri.sirket;
-            EBelge.Firma(s);
+            EBelge.Baslat();
             FaturaEkran.Kartlar(s, "CR-F2", "5550000021", ("STK-F2A", "Bilinen Vida", 10, 18), ("STK-F2C", "Eşlenecek Somun", 8, 18));
             s.UpdateCmd("UPDATE tb_stok SET kart_tip = @t WHERE stok_kodu = N'STK-F2C'", "@t", (byte)StokTip.Urun);
             if (s.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = N'8690000000020'").IntX() == 0)

@@ -634,47 +634,34 @@ namespace Melnolin.Tests
         public void O13_KasiyerParaTeslimFisiKaydedilirVeGeriOkunur()
         {
             // Kasiyerin teslim edeceği kasa: firma parametresinin kasası.
-            int kasano = veri.sirket.GetirCmd("SELECT coalesce(max(kasano), 0) + 1 FROM tb_kasa").IntX();
-            veri.sirket.UpdateCmd("INSERT INTO tb_kasa (subeno, kasano, kasa_kodu, kasa_adi, iptal, durum, dovizno) VALUES (0, @k, @kod, N'O13 Kasası', 0, 0, 0)", "@k", kasano, "@kod", "O13-K" + kasano);
-            object eski = veri.sirket.GetirCmd("SELECT aktif_kasa FROM tb_parametre");
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET aktif_kasa = @k", "@k", kasano);
-            new P(veri.sirket).Getir(P.VallavexKullanici);
-            try
+            PosEkran.StokEkle(veri, "O13-A", "8690170000134", 15, 10);
+            using (Form f = PosEkran.KasaAc(veri))
             {
-                PosEkran.StokEkle(veri, "O13-A", "8690170000134", 15, 10);
-                using (Form f = PosEkran.KasaAc(veri))
-                {
-                    Assert.Empty(PosEkran.Okut(f, "2*8690170000134"));
-                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
-                }
-                int fisno;
-                using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
-                {
-                    GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
-                    fisno = fn.IntX(GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text);
-                    // Kasiyer kodu: günün POS tahsilatı (30 nakit) ve kasa gelir; kasiyer 25 teslim eder.
-                    GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text = "yonetici";
-                    Assert.True(GenelAEkran.Alan<ParaTeslim>(t, "fis").KullaniciKontrol("yonetici"), "kontrol");
-                    GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar"), "25");
-                    GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtAciklama"), "O13 teslim");
-                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(t, "btnKaydet_Click")));
-                }
-                Assert.True(fisno > 0);
-                Assert.True(veri.sirket.GetirCmd("SELECT nakit_toplam FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).DblX() >= 30);
-                Assert.Equal(kasano, veri.sirket.GetirCmd("SELECT kasano FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).IntX());
-                using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
-                {
-                    GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text = fisno.ToString();
-                    GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
-                    Assert.Equal("O13 teslim", GenelAEkran.Alan<TextBoxX>(t, "txtAciklama").Text);
-                    Assert.Equal(25, fn.DblX(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar").Text));
-                    Assert.Equal("yonetici", GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text);
-                }
+                Assert.Empty(PosEkran.Okut(f, "2*8690170000134"));
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
             }
-            finally
+            int fisno;
+            using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
             {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET aktif_kasa = @k", "@k", eski);
-                new P(veri.sirket).Getir(P.VallavexKullanici);
+                GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
+                fisno = fn.IntX(GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text);
+                // Kasiyer kodu: günün POS tahsilatı (30 nakit) ve kasa gelir; kasiyer 25 teslim eder.
+                GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text = "yonetici";
+                Assert.True(GenelAEkran.Alan<ParaTeslim>(t, "fis").KullaniciKontrol("yonetici"), "kontrol");
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar"), "25");
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtAciklama"), "O13 teslim");
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(t, "btnKaydet_Click")));
+            }
+            Assert.True(fisno > 0);
+            Assert.True(veri.sirket.GetirCmd("SELECT nakit_toplam FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).DblX() >= 30);
+            Assert.Equal(P.GKasaNo, veri.sirket.GetirCmd("SELECT kasano FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).IntX());
+            using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
+            {
+                GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text = fisno.ToString();
+                GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
+                Assert.Equal("O13 teslim", GenelAEkran.Alan<TextBoxX>(t, "txtAciklama").Text);
+                Assert.Equal(25, fn.DblX(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar").Text));
+                Assert.Equal("yonetici", GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text);
             }
         }
     

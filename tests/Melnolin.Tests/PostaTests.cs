@@ -17,7 +17,7 @@ namespace Melnolin.Tests
 
         private void Ayar(string port, bool ssl)
         {
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET mail_host = N'127.0.0.1', mail_port = @p, mail_kullanici = N'rapor@vallavex.test', mail_sifre = N'gizli', mail_baslik = N'Vallavex', mail_ssl = @s",
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET mail_port = @p, mail_baslik = N'Vallavex', mail_ssl = @s",
                 "@p", short.Parse(port), "@s", ssl ? 1 : 0);
             new P(veri.sirket).Getir(P.VallavexKullanici);
         }

@@ -25,8 +25,8 @@ namespace Melnolin.Tests
             {
                 StokFisTests.Kartlar(veri, o, "U3-A", "U3-B");
                 veri.sirket.UpdateCmd("UPDATE tb_stok SET kart_tip = @t WHERE stok_kodu IN ('U3-A', 'U3-B')", "@t", (byte)StokTip.Uretim);
-                StokRaporTests.FisGir(veri, FisTip.StokGiris, "X-D1", "10*U3-A", "4*U3-B");
-                StokRaporTests.FisGir(veri, FisTip.StokCikis, "X-D1", "3*U3-A");
+                StokRaporTests.FisGir(veri, FisTip.StokGiris, P.ADepoKodu, "10*U3-A", "4*U3-B");
+                StokRaporTests.FisGir(veri, FisTip.StokCikis, P.ADepoKodu, "3*U3-A");
 
                 var kos = new GetKosul();
                 kos.Add("dtmTarihI", new Kosul(DateTime.Today, DegerIsle.Where, DegerTip.Tarih, DegerYon.BuyukEsit));

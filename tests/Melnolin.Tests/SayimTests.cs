@@ -117,7 +117,7 @@ namespace Melnolin.Tests
                 using (var f = (frmStokFis)GenelBEkran.MenudenAc(veri, (short)FisTip.StokGiris))
                 {
                     StokFisTests.FisNoGir(f, GenelAEkran.Alan<TextBox>(f, "txtFisNo").Text.IntX());
-                    StokFisTests.KutuGir(f, "txtDepoKodu", "X-D1");
+                    StokFisTests.KutuGir(f, "txtDepoKodu", P.ADepoKodu);
                     Assert.Empty(StokFisTests.SatirGir(f, "grdStok", "10*A3B-ST1"));
                     Assert.Empty(StokKartTests.Kaydet(f));
                 }

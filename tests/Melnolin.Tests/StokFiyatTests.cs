@@ -191,14 +191,14 @@ namespace Melnolin.Tests
         [Theory]
         [InlineData(12311, "X6-001", "30")]   // alışlar: faturayla alınan 30
         [InlineData(12312, "X6-001", "7")]    // satışlar: faturayla satılan 7
-        [InlineData(12313, "X6-001", "DP-CR-X6")]
+        [InlineData(12313, "X6-001", "DP-CR-X6", "DP-CR-X6")]   // envanter etkin depoyla açılır, kartın deposu yazılır
         [InlineData(12314, "X6-002", "DP-CR-X6")]
         [InlineData(12316, "X6-001", "Kalem")]
         [InlineData(12317, "X6-001", "Kalem")]
-        public void StokRaporuGirilenleriOnizler(short mkey, string kod, string beklenen)
+        public void StokRaporuGirilenleriOnizler(short mkey, string kod, string beklenen, string depo = null)
         {
             Hazirla();
-            string y = BankaTests.RaporOnizle(veri, mkey, "txtStokI", "txtStokS", kod);
+            string y = BankaTests.RaporOnizle(veri, mkey, "txtStokI", "txtStokS", kod, depo);
             Assert.True(y.Contains(beklenen), y);
         }
 
@@ -250,7 +250,7 @@ namespace Melnolin.Tests
                     A<TextBoxX>(f, "txtStokI").Text = "X5-001";
                     A<TextBoxX>(f, "txtStokS").Text = "X5-002";
                     // Değişecek (eski) fiyat: satış fiyatı; yenisi de satış fiyatına yazılır.
-                    A<TextBoxX>(f, "txtEFiyat").Text = "X-SATIS";
+                    A<TextBoxX>(f, "txtEFiyat").Text = veri.sirket.GetirCmd("SELECT fiyat_kodu FROM tb_fiyat WHERE fiyatno = @f", "@f", o.Sfiyat).StrX();
                     Getir(f);
                     DataTable t = A<VelroVia.MelnolinRapor.YeniAdoR>(f, "rpr").DsRapor.Tables["fis"];
                     Assert.Equal(new[] { "X5-001:10", "X5-002:20" }, t.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["eski_fiyat"].DblX()).OrderBy(x => x));
@@ -271,9 +271,9 @@ namespace Melnolin.Tests
             using (var o = new StokOrtam(veri.sirket))
             {
                 StokFisTests.Kartlar(veri, o, "X5-E01");
-                StokRaporTests.FisGir(veri, FisTip.StokGiris, "X-D1", "10*X5-E01");
-                StokRaporTests.FisGir(veri, FisTip.StokCikis, "X-D1", "3*X5-E01");
-                StokRaporTests.FisGir(veri, FisTip.StokCikis, "X-D1", "4*X5-E01");
+                StokRaporTests.FisGir(veri, FisTip.StokGiris, P.ADepoKodu, "10*X5-E01");
+                StokRaporTests.FisGir(veri, FisTip.StokCikis, P.ADepoKodu, "3*X5-E01");
+                StokRaporTests.FisGir(veri, FisTip.StokCikis, P.ADepoKodu, "4*X5-E01");
             }
             using (var f = (fraStokEkstre)GenelBEkran.MenudenAc(veri, 12309))
             {

@@ -13,8 +13,9 @@ using Xunit;
 namespace Melnolin.Tests
 {
     /// <summary>
-    /// Stok işlerinin ön koşulu: birim ve alış/satış fiyat tanımları (tanım ekranlarının tablolarına) ve parametrelerin
-    /// etkin birim, fiyat, depo değerleri. Parametre satırı iş bitince eski değerlerine döner.
+    /// Stok işlerinin tanımları: firmanın ilk kurulumdan gelen etkin birimi, alış/satış fiyatı ve deposu, bir de
+    /// ikinci birim (koli) ve ikinci depo (tanım ekranlarının tablolarına). Ayarla'nın değiştirdiği parametreler iş
+    /// bitince eski değerlerine döner.
     /// </summary>
     internal sealed class StokOrtam : IDisposable
     {
@@ -26,18 +27,14 @@ namespace Melnolin.Tests
 
         public StokOrtam(Sirket s)
         {
-            List<string> u = GenelAEkran.Uyarilar(() => Hazirla(s, out Birimno, out Koli, out Afiyat, out Sfiyat, out Depo1, out Depo2));
+            Birimno = P.AktifBirim; Afiyat = P.AktifAfiyat; Sfiyat = P.AktifSfiyat; Depo1 = P.AktifDepo;
+            List<string> u = GenelAEkran.Uyarilar(() => Hazirla(s, out Koli, out Depo2));
             Assert.Empty(u);
-            Ayarla("aktif_birim", Birimno); Ayarla("aktif_afiyat", Afiyat); Ayarla("aktif_sfiyat", Sfiyat); Ayarla("aktif_depo", Depo1);
         }
 
-        private static void Hazirla(Sirket s, out int Birimno, out int Koli, out int Afiyat, out int Sfiyat, out int Depo1, out int Depo2)
+        private static void Hazirla(Sirket s, out int Koli, out int Depo2)
         {
-            Birimno = Tanim(s, "SELECT birimno FROM tb_birim WHERE birim_kodu = @k", "X-AD", () => { var t = new BirimTb(s); t.Liste(); var r = t.NewRow(); r["birim_kodu"] = "X-AD"; r["birim_adi"] = "Adet"; t.Rows.Add(r); t.Guncelle(); });
             Koli = Tanim(s, "SELECT birimno FROM tb_birim WHERE birim_kodu = @k", "X-KL", () => { var t = new BirimTb(s); t.Liste(); var r = t.NewRow(); r["birim_kodu"] = "X-KL"; r["birim_adi"] = "Koli"; t.Rows.Add(r); t.Guncelle(); });
-            Afiyat = Tanim(s, "SELECT fiyatno FROM tb_fiyat WHERE fiyat_kodu = @k", "X-ALIS", () => Fiyat(s, "X-ALIS", 0));
-            Sfiyat = Tanim(s, "SELECT fiyatno FROM tb_fiyat WHERE fiyat_kodu = @k", "X-SATIS", () => Fiyat(s, "X-SATIS", 1));
-            Depo1 = Tanim(s, "SELECT depono FROM tb_depo WHERE depo_kodu = @k", "X-D1", () => Depo(s, "X-D1", "Merkez Depo"));
             Depo2 = Tanim(s, "SELECT depono FROM tb_depo WHERE depo_kodu = @k", "X-D2", () => Depo(s, "X-D2", "Şube Depo"));
         }
 
@@ -45,11 +42,6 @@ namespace Melnolin.Tests
         {
             if (s.GetirCmd(sql, "@k", kodu).IntX() == 0) ekle();
             return s.GetirCmd(sql, "@k", kodu).IntX();
-        }
-
-        private static void Fiyat(Sirket s, string kodu, byte tip)
-        {
-            var t = new FiyatTb(s); t.Liste(); var r = t.NewRow(); r["fiyat_kodu"] = kodu; r["fiyat_adi"] = kodu; r["fiyat_tip"] = tip; t.Rows.Add(r); t.Guncelle();
         }
 
         private static void Depo(Sirket s, string kodu, string adi)
@@ -326,7 +318,7 @@ namespace Melnolin.Tests
                     GenelAEkran.Goster(f);
                     fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
                     FisNoGir(f, fisno);
-                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    KutuGir(f, "txtDepoKodu", P.ADepoKodu);
                     Assert.Empty(SatirGir(f, "grdStok", "10*X2-001"));
                     Assert.Empty(SatirGir(f, "grdStok", "4*X2-002"));
                     Assert.Empty(StokKartTests.Kaydet(f));
@@ -340,20 +332,20 @@ namespace Melnolin.Tests
                     Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, fisno)));
                     DataTable d = A<StokFis>(f, "fis").fds.FisDetayDat;
                     Assert.Equal(new[] { "X2-001", "X2-002" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"].StrX()).OrderBy(x => x));
-                    Assert.Equal("X-D1", A<TextBox>(f, "txtDepoKodu").Text);
+                    Assert.Equal(P.ADepoKodu, A<TextBox>(f, "txtDepoKodu").Text);
                 }
                 using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
                 using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokCikis)))
                 {
                     GenelAEkran.Goster(f);
                     FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX());
-                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    KutuGir(f, "txtDepoKodu", P.ADepoKodu);
                     A<CheckBox>(f, "chcDMiktar").Checked = true;
                     // Depodakinden çok çıkış: kodun kendi iletisi.
                     Assert.Equal(new[] { "StokMiktarYetersiz" }, SatirGir(f, "grdStok", "50*X2-002"));
                     GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnYeni_Click"));
                     Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX())));
-                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    KutuGir(f, "txtDepoKodu", P.ADepoKodu);
                     Assert.Empty(SatirGir(f, "grdStok", "3*X2-001"));
                     cikis = A<TextBox>(f, "txtFisNo").Text.IntX();
                     Assert.Empty(StokKartTests.Kaydet(f));
@@ -385,7 +377,7 @@ namespace Melnolin.Tests
                 {
                     GenelAEkran.Goster(f);
                     FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX());
-                    KutuGir(f, "txtDepoKodu", "X-D1");
+                    KutuGir(f, "txtDepoKodu", P.ADepoKodu);
                     Assert.Empty(SatirGir(f, "grdStok", "5*X2-T01"));
                     Assert.Empty(SatirGir(f, "grdStok", "6*X2-T02"));
                     Assert.Empty(StokKartTests.Kaydet(f));
@@ -397,10 +389,10 @@ namespace Melnolin.Tests
                     GenelAEkran.Goster(f);
                     fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
                     Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, fisno)));
-                    KutuGir(f, "txtCDepoKodu", "X-D1");
+                    KutuGir(f, "txtCDepoKodu", P.ADepoKodu);
                     // Giriş deposu çıkışla aynı olamaz: kutu bırakılmaz.
                     TextBox g = A<TextBox>(f, "txtGDepoKodu");
-                    g.Text = "X-D1";
+                    g.Text = P.ADepoKodu;
                     var e = new CancelEventArgs();
                     GenelAEkran.Cagir(f, "txtGDepoKodu_Validating", g, e);
                     Assert.True(e.Cancel);

@@ -73,7 +73,7 @@ namespace Melnolin.Tests
                 using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
                 using (var f = Assert.IsType<frmUretimIsEmri>(m.EkranAc(667)))
                 {
-                    fisno = Fis(f, "X-D1", "X-D2", "3*U2-URUN");
+                    fisno = Fis(f, P.ADepoKodu, "X-D2", "3*U2-URUN");
                     Assert.Empty(StokKartTests.Kaydet(f));
                 }
             }
@@ -82,7 +82,7 @@ namespace Melnolin.Tests
             {
                 GenelAEkran.Goster(f);
                 Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.FisNoGir(f, fisno)));
-                Assert.Equal("X-D1", A<TextBox>(f, "txtGDepoKodu").Text);
+                Assert.Equal(P.ADepoKodu, A<TextBox>(f, "txtGDepoKodu").Text);
                 DataTable d = (DataTable)A<Uretis>(f, "fis").BsDetay.DataSource;
                 DataRow r = d.Rows.Cast<DataRow>().Single();
                 Assert.Equal("U2-URUN", r["stok_kodu"]);
@@ -105,7 +105,7 @@ namespace Melnolin.Tests
                 using (var f = Assert.IsType<frmUretimIslemi>(m.EkranAc(668)))
                 {
                     // Aynı ürün iki kez okutulur (3 + 2): satır birleşir ya da iki satır olur, üretilen 5.
-                    Fis(f, "X-D1", "X-D2", "3*U3-URUN", "2*U3-URUN");
+                    Fis(f, P.ADepoKodu, "X-D2", "3*U3-URUN", "2*U3-URUN");
                     Assert.Empty(StokKartTests.Kaydet(f, "btnUret_Click"));
                 }
                 // Ürün giriş deposuna 5 girer; malzemeler çıkış deposundan reçete × miktar (2 × 5 un, 1 × 5 şeker) çıkar.

@@ -1,0 +1,37 @@
+-- İlk firmanın, işlerinin okuduğu ve hiçbir ekranın yazmadığı parametreleri (tb_parametre) ve etkin değerlerin
+-- gösterdiği tanımlar. Tanımlar sıradan kayıtlardır: tanım ekranları listeler ve değiştirir.
+-- Yeni stok kartı etkin birimle, etkin alış ve satış fiyatıyla başlar (StokKart.StokGetir); fişler etkin depo ve
+-- kasayla açılır, kasiyer teslim fişi etkin kasayı okur (ParaTeslim). Depo 0 ve kasa 0 şube 0 gibi merkezdir.
+IF NOT EXISTS (SELECT * FROM tb_birim)
+INSERT INTO tb_birim (birimno, birim_kodu, birim_adi) VALUES (1, N'AD', N'Adet')
+{GO}
+IF NOT EXISTS (SELECT * FROM tb_fiyat)
+INSERT INTO tb_fiyat (fiyatno, fiyat_kodu, fiyat_adi, fiyat_tip) SELECT 1, N'SATIS', N'Satış Fiyatı', 1 UNION ALL SELECT 2, N'ALIS', N'Alış Fiyatı', 0
+{GO}
+IF NOT EXISTS (SELECT * FROM tb_depo)
+INSERT INTO tb_depo (depono, depo_kodu, depo_adi, subeno, iptal, durum, ekleyen, ekleme_tarih) VALUES (0, N'MERKEZ', N'Merkez Depo', 0, 0, 0, 1, GETDATE())
+{GO}
+IF NOT EXISTS (SELECT * FROM tb_kasa)
+INSERT INTO tb_kasa (subeno, kasano, kasa_kodu, kasa_adi, iptal, durum, dovizno, ekleyen, ekleme_tarih) VALUES (0, 0, N'MERKEZ', N'Merkez Kasa', 0, 0, 0, 1, GETDATE())
+{GO}
+UPDATE tb_parametre SET aktif_birim = 1, aktif_sfiyat = 1, aktif_afiyat = 2 WHERE aktif_birim IS NULL
+{GO}
+-- e-Belge: entegratör (stubs/entegrator) kurum koduyla bilet verir, kod firmanın vergi numarasıdır; gönderilen
+-- belgede gönderen firmanın vergi numarası ve unvanıdır. e-Fatura, cari kartında e-fatura mükellefi olan cariye
+-- kesilir; e-arşiv, e-müstahsil ve gelen e-faturanın satırlarını faturaya alma kapalıdır.
+UPDATE tb_parametre SET ws_firma_kodu = N'1111111111', ws_kullanici = N'vallavex', ws_sifre = N'1234',
+	efrm_vergi_no = N'1111111111', efrm_unvani = (SELECT tanim FROM sistem..tb_firma WHERE kodu = DB_NAME()),
+	earsiv_var = 0, emustahsil_var = 0, efatura_aktar = 0
+WHERE ws_firma_kodu IS NULL
+{GO}
+-- E-posta (rapor önizlemesinin E-posta düğmesi, aktarım programının MailGonder'i) bu makinedeki SMTP sunucusuna
+-- (stubs/smtp, 8025, SSL yok); gönderen firma adresi, rapor yöneticinin adresine gider.
+UPDATE tb_parametre SET mail_host = N'127.0.0.1', mail_port = 8025, mail_ssl = 0,
+	mail_kullanici = N'vallavex@localhost', mail_yonetici = N'yonetici@localhost'
+WHERE mail_host IS NULL
+{GO}
+-- SMS (aktarım programının SmsGonder'i) bu makinedeki SMS sağlayıcısına (stubs/sms, 8092); hesap, sağlayıcının
+-- hesap.txt'sindeki hesaptır (./start.sh yoksa yazar).
+UPDATE tb_parametre SET sms_eadres = N'http://127.0.0.1:8092/panel/smsgonder1Npost.php', sms_kullanicino = N'1',
+	sms_kullanici = N'vallavex', sms_sifre = N'1234', sms_baslik = N'VALLAVEX'
+WHERE sms_eadres IS NULL
