@@ -28,7 +28,12 @@ namespace Melnolin
             Controls.Add(cirDaire);
             ClientSize = new Size(560, 64);
             FormBorderStyle = FormBorderStyle.None;
-            StartPosition = FormStartPosition.CenterScreen;
+            // Ekranın imlecin olmadığı yarısında, ortada durur: Mono fare üstünde bekleme sayacını bütün pencerelerin
+            // iş parçacıkları arasında paylaşır; ayrı iş parçacığındaki pencerenin altına imleç düşerse iki iş parçacığı
+            // sayacı aynı anda açıp kapatır ve ileti döngüsü çöker.
+            Rectangle ekran = Screen.PrimaryScreen.WorkingArea;
+            StartPosition = FormStartPosition.Manual;
+            Location = new Point(ekran.Left + (ekran.Width - Width) / 2, Cursor.Position.Y < ekran.Top + ekran.Height / 2 ? ekran.Bottom - Height : ekran.Top);
             ShowInTaskbar = false;
             TopMost = true;
             cirDaire.IsRunning = true;
