@@ -645,12 +645,13 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// Fills dt by reference. dt is the table that printing on tab 4 later saves through
-        /// etiket_guncelle.
+        /// Fills dt by reference and shows it in the list grid. dt is the table that printing on
+        /// tab 4 later saves through etiket_guncelle.
         /// </summary>
         private void btnListe_Click(object sender, EventArgs e)
         {
             tg.etiket_liste(ref dt);
+            grid_liste.DataSource = dt;
         }
 
         private void txt_stok_Validating(object sender, System.ComponentModel.CancelEventArgs e)

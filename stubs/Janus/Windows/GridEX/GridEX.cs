@@ -180,6 +180,10 @@ namespace Janus.Windows.GridEX
         {
             if (initDepth > 0) return;
             if (IsCurrentCellInEditMode) CancelEdit();
+            // Mono fails clearing the columns of an unbound grid that shows a new-record row (as a design layout's
+            // columns give one before the data is bound): the row is taken off first and put back after.
+            bool newRow = base.DataSource == null && AllowUserToAddRows;
+            if (newRow) AllowUserToAddRows = false;
             building = true;
             try
             {
@@ -212,7 +216,7 @@ namespace Janus.Windows.GridEX
                     col.DisplayIndex = pos;
                 }
             }
-            finally { building = false; }
+            finally { building = false; if (newRow) AllowUserToAddRows = true; }
             rowStyles.Clear();
         }
 
@@ -234,7 +238,8 @@ namespace Janus.Windows.GridEX
                 col.DataPropertyName = c.BoundMode == ColumnBoundMode.Unbound && !c.Implicit && c.DataMember.Length == 0 ? "" : c.DataMember;
                 col.HeaderText = c.Caption;
                 col.Visible = c.Visible;
-                if (c.Width > 0) col.Width = Math.Max(col.MinimumWidth, c.Width);
+                // With ColumnAutoResize the widths share out the grid's width.
+                if (c.Width > 0) { col.Width = Math.Max(col.MinimumWidth, c.Width); col.FillWeight = c.Width; }
                 col.ReadOnly = c.EditType == EditType.NoEdit || !c.Selectable;
                 col.DefaultCellStyle.Format = c.FormatString;
                 if (c.TextAlignment != TextAlignment.Empty) col.DefaultCellStyle.Alignment = ToAlignment(c.TextAlignment);
