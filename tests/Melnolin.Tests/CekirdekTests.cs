@@ -140,6 +140,40 @@ namespace Melnolin.Tests
                 GenelAEkran.Uyarilar(() => f.Close());
             }
         }
+
+        [Fact]
+        public void StokGirisFisineKodYazilanSatirlarKaydedilirYenidenOkunur()
+        {
+            // Stok kodundan çıkınca fiş satırı kendisi ekler ve ızgarayı yeniden okur: geçilen hücre o satırda kalmalı.
+            FaturaEkran.Kartlar(veri.sirket, "CR-C7S", "1111111177", ("STK-C7A", "Vida C7", 10, 20), ("STK-C7B", "Somun C7", 5, 10));
+            using (Form f = GenelBEkran.MenudenAc(veri, 466))
+            {
+                GridEX g = GenelAEkran.Alan<GridEX>(f, "grdStok");
+                int fisno = GenelAEkran.Alan<TextBox>(f, "txtFisNo").Text.IntX();
+                // Fiş numarasından depo koduna geçilir, depo yazılır; ızgaraya tıklanınca depo kutusundan çıkılır.
+                var depo = GenelAEkran.Alan<TextBox>(f, "txtDepoKodu");
+                depo.Focus();
+                depo.Text = "DP-CR-C7S";
+                foreach (var (kod, miktar, fiyat) in new[] { ("STK-C7A", "3", "12"), ("STK-C7B", "2", "6") })
+                {
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                    CekirdekEkran.Yaz(g, kod, "miktar");
+                    CekirdekEkran.Yaz(g, miktar, "bfiyat");
+                    CekirdekEkran.Yaz(g, fiyat, "stok_kodu");
+                }
+                // Kartı olmayan kod: fişin kendi sorusu, satır eklenmez.
+                Assert.Equal(new[] { "OtomatikStokBarkod" }, GenelAEkran.Uyarilar(() =>
+                {
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                    CekirdekEkran.Yaz(g, "YOK-C7S", "miktar");
+                }));
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnKaydet_Click")));
+                StokFisTests.FisNoGir(f, fisno);
+                Assert.Equal(new[] { "STK-C7A|3|12", "STK-C7B|2|6" },
+                    g.GetRows().Select(r => r.Cells["stok_kodu"].Value + "|" + r.Cells["miktar"].Value.DblX() + "|" + r.Cells["bfiyat"].Value.DblX()));
+                GenelAEkran.Uyarilar(() => f.Close());
+            }
+        }
     }
 
     /// <summary>S9 belge numaraları: serinin sıradaki numarası, kaydedince ilerleyen sıra, e-belge serisinde yıl, pos serisi, tanımsız seri.</summary>

@@ -1086,6 +1086,13 @@ namespace Janus.Windows.GridEX
                 finally { satirBirakiliyor = false; }
                 if (rowIndex >= Rows.Count) return false;
             }
+            // Mono's grid takes the cell it moves to before it ends the edit, whose handlers may rebuild the rows (a voucher's
+            // code lookup adds the line itself): moving along the row, the edit ends first and the move stays in its row.
+            if (c != null && rowIndex == c.RowIndex && columnIndex != c.ColumnIndex && IsCurrentCellInEditMode && !satirBirakiliyor)
+            {
+                if (!EndEdit() || CurrentCell == null) return false;
+                rowIndex = CurrentCell.RowIndex;
+            }
             yeniSatiraGidiliyor = m != null && rowIndex >= 0 && rowIndex < Rows.Count && Rows[rowIndex].IsNewRow;
             try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
             finally { yeniSatiraGidiliyor = false; }
