@@ -711,10 +711,11 @@ namespace Melnolin.Tests
         {
             int stok = Pazar.Stok(veri, "PZY-SAK", "22061", "Saksı");
             int fisno = 22061;
+            // Ekran seçili pazaryerinin (ilk seçenek E-Ticaret) siparişlerini listeler.
             foreach (var (miktar, fiyat) in new[] { (2.0, 50.0), (1.0, 80.0) })
-                veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, aktarim, entegre, carino, stokno, barkodu, dr_tip, miktar, birimno, katsayi, katsayi2, bfiyat, btutar, tutar, kdv_orn, net_tutar, kayit, belge_tip, ekleme_tarih) " +
-                    "VALUES (@pos, @tipi, @fisno, @tarih, 0, 0, 0, @stok, N'22061', @dr, @m, 1, 1, 1, @f, @t, @t, 20, @t, 1, 0, @tarih)",
-                    new object[] { "@pos", P.AktifPos, "@tipi", (short)FisTip.PosASiparis, "@fisno", fisno, "@tarih", DateTime.Today, "@stok", stok, "@dr", (byte)Dr.Stk_Cikis, "@m", miktar, "@f", fiyat, "@t", miktar * fiyat });
+                veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, aktarim, entegre, carino, stokno, barkodu, dr_tip, miktar, birimno, katsayi, katsayi2, bfiyat, btutar, tutar, kdv_orn, net_tutar, kayit, belge_tip, ekleme_tarih, smarketno) " +
+                    "VALUES (@pos, @tipi, @fisno, @tarih, 0, 0, 0, @stok, N'22061', @dr, @m, 1, 1, 1, @f, @t, @t, 20, @t, 1, 0, @tarih, @sm)",
+                    new object[] { "@pos", P.AktifPos, "@tipi", (short)FisTip.PosASiparis, "@fisno", fisno, "@tarih", DateTime.Today, "@stok", stok, "@dr", (byte)Dr.Stk_Cikis, "@m", miktar, "@f", fiyat, "@t", miktar * fiyat, "@sm", (byte)SMarketTip.ETicaret });
             using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
             using (var f = Assert.IsType<fraSiparisAktar>(m.EkranAc(12201)))
             {

@@ -77,8 +77,8 @@ public class GetKosul : Dictionary<string, Kosul>
         return Rt2;
     }
     /// <summary>
-    /// Builds the WHERE part from entries marked DegerIsle.Where (and text Like entries). With ozel
-    /// true, only the keys listed in ozelKosul are used. With ozel false, those keys are left out. Every fragment
+    /// Builds the WHERE part from entries marked DegerIsle.Where. With ozel true, only the keys
+    /// listed in ozelKosul are used. With ozel false, those keys are left out. Every fragment
     /// starts with "AND ", so the caller needs a preceding condition, and the result is "" when
     /// nothing applies.
     /// </summary>
@@ -91,10 +91,8 @@ public class GetKosul : Dictionary<string, Kosul>
             {
                 KeyValuePair<string, Kosul> k = den.Current;
                 // An empty value means the filter was left blank on the screen, so it adds
-                // nothing. A Like entry on a text value (fraHizliFiyat) is a filter too: the two
-                // ends of a range (Başla, Bitir) or a LIKE match; its dates stay out.
-                bool like = k.Value.DIsle == DegerIsle.Like && k.Value.DTip == DegerTip.Genel;
-                if ((k.Value.DIsle != DegerIsle.Where && !like) || k.Value.Deger.StrX() == "")
+                // nothing.
+                if (k.Value.DIsle != DegerIsle.Where || k.Value.Deger.StrX() == "")
                     continue;
                 if (ozel)
                 {
@@ -132,7 +130,6 @@ public class GetKosul : Dictionary<string, Kosul>
                         eser = "<=";
                         break;
                 }
-                if (like) eser = k.Value.DYon == DegerYon.Başla ? ">=" : k.Value.DYon == DegerYon.Bitir ? "<=" : "LIKE";
                 switch ((DegerTip)k.Value.DTip)
                 {
                     case DegerTip.Icerir:

@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
+using Janus.Windows.GridEX;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>
+    /// Rapor ve seçim ekranlarının ölçütleri (ekranların kendi adlarıyla verdiği süzgeç türleri ve aralık
+    /// uçları): aralığın içindeki kayıt listelenir, dışındaki listelenmez.
+    /// </summary>
+    [Collection("veri")]
+    public class FiltreTests
+    {
+        private readonly Veri veri;
+        public FiltreTests(Veri veri) { this.veri = veri; }
+
+        private static T A<T>(object f, string ad) => GenelAEkran.Alan<T>(f, ad);
+
+        /// <summary>Menüden rapor ekranı açılır, ölçütleri yazılır, Rapor'a basılır; önizlemenin yazısı döner.</summary>
+        private string Rapor(short mkey, Action<Form> olcut)
+        {
+            using (var f = GenelBEkran.MenudenAc(veri, mkey))
+            {
+                olcut(f);
+                return CariEkran.RaporCalistir(f, "btnRapor");
+            }
+        }
+
+        private static void Aralik(Form f, string kutu, string ilk, string son)
+        {
+            A<TextBoxX>(f, kutu + "I").Text = ilk;
+            A<TextBoxX>(f, kutu + "S").Text = son;
+        }
+
+        [Fact]
+        public void CariKartindanAnalizVeEkstreYalnizKartinCarisiniListeler()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-F20", "F20-CA");
+            GenelFEkran.Kartlar(veri.sirket, "KS-F20", "F20-CB");
+            CariEkran.FisGir(veri, 104, "F20-CA", "Borç F20 A", 400);
+            CariEkran.FisGir(veri, 104, "F20-CB", "Borç F20 B", 250);
+            string ekstre = null;
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                CariEkran.KodGir(f, "F20-CA");
+                // Analiz kartın kodunu süzer ve ekstre ekranını kartın koduyla (ilk ve son) açar.
+                string analiz = CariEkran.Onizleme(() =>
+                {
+                    GenelAEkran.Cagir(f, "btnAnaliz_Click", A<ButtonX>(f, "btnAnaliz"), EventArgs.Empty);
+                    ekstre = CariEkran.RaporCalistir(Application.OpenForms.OfType<frpCariEkstresi>().Last(), "btnRapor");
+                });
+                Assert.Contains("F20-CA Deneme Ticaret F20-CA Ay: " + DateTime.Today.Month + " Borç: 400", analiz);
+                Assert.DoesNotContain("F20-CB", analiz);
+            }
+            Assert.Contains("Borç F20 A", ekstre);
+            Assert.DoesNotContain("Borç F20 B", ekstre);
+        }
+
+        [Fact]
+        public void BankaRaporlariBankaAraligindakiHesabiListeler()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-F20", "F20-CN");
+            foreach (string b in new[] { "F20-BA", "F20-BB" })
+            {
+                CekIslemTests.Banka(veri.sirket, b);
+                BankaTests.TopluGir(veri, 10102, "grdBanka", "banka_kodu", b, "F20-CN", ("Gelen " + b, 300.0, 0.0));
+            }
+            // Bakiyeler, ekstre, banka tanımları.
+            foreach (short mkey in new short[] { 10111, 10112, 10113 })
+            {
+                string y = BankaTests.RaporOnizle(veri, mkey, "txtBankaI", "txtBankaS", "F20-BA");
+                Assert.True(y.Contains("F20-BA") && !y.Contains("F20-BB"), mkey + ": " + y);
+            }
+        }
+
+        [Fact]
+        public void CekSecimiCariVadeVeTutarAraligindakiCekiListeler()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-F20", "F20-KA");
+            GenelFEkran.Kartlar(veri.sirket, "KS-F20", "F20-KB");
+            CekIslemTests.Banka(veri.sirket, "F20-KN");
+            CekEkran.CekGir(veri, 301, "F20-KA", 20, 400, "F20-K1");
+            CekEkran.CekGir(veri, 301, "F20-KA", 60, 400, "F20-K2");
+            CekEkran.CekGir(veri, 301, "F20-KA", 20, 900, "F20-K3");
+            CekEkran.CekGir(veri, 301, "F20-KB", 20, 400, "F20-K4");
+            var listelenen = new List<string>();
+            // Bankaya çıkış fişinin çek seçimi: cari, vade (30 güne kadar) ve tutar (100-500) aralığı.
+            using (var f = GenelBEkran.MenudenAc(veri, 303))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSec_Click"), p =>
+                {
+                    if (!(p is fraCekSecim s)) return;
+                    A<TextBoxX>(s, "txtKodu").Text = "F20-KN";
+                    GenelAEkran.Cagir(s, "txtKodu_Validating", s, new CancelEventArgs());
+                    Aralik(s, "txtCari", "F20-KA", "F20-KA");
+                    A<DateTimeInput>(s, "dtmVTarihI").Value = DateTime.Today;
+                    A<DateTimeInput>(s, "dtmVTarihS").Value = DateTime.Today.AddDays(30);
+                    Aralik(s, "txtTutar", "100", "500");
+                    GenelBEkran.Pencereler(() => s.btnGetir_Click(s, EventArgs.Empty));
+                    foreach (DataGridViewRow r in A<GridEX>(s, "grdGrid").Rows)
+                        if (r.DataBoundItem is DataRowView v) listelenen.Add(v["serino"].StrX());
+                });
+            }
+            Assert.Equal(new[] { "F20-K1" }, listelenen);
+            // Çek tanımları raporu, cari aralığıyla.
+            string tanim = Rapor(10413, f => Aralik(f, "txtCari", "F20-KA", "F20-KA"));
+            Assert.True(tanim.Contains("F20-K1") && !tanim.Contains("F20-K4"), tanim);
+        }
+
+        [Fact]
+        public void FaturaListesiCariVeNumaraAraligindakiFaturayiListeler()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "F20-FA", "2020202021", ("F20-ST", "Kurşun Kalem", 10, 20));
+            FaturaEkran.Kartlar(veri.sirket, "F20-FB", "2020202022");
+            FaturaEkran.Seri(veri.sirket, 542, "FTR", 0);
+            int a = FaturaEkran.SatisGir(veri, "F20-FA", "FTR", ("F20-ST", 2));
+            int b = FaturaEkran.SatisGir(veri, "F20-FB", "FTR", ("F20-ST", 3));
+            string Belge(int fisno) => "FTR" + DateTime.Today.Year + fisno.ToString("D9");
+            string y = Rapor(10711, f => Aralik(f, "txtCari", "F20-FA", "F20-FA"));
+            Assert.True(y.Contains(Belge(a)) && !y.Contains(Belge(b)), y);
+            y = Rapor(10711, f => Aralik(f, "txtFisNo", b.ToString(), b.ToString()));
+            Assert.True(y.Contains(Belge(b)) && !y.Contains(Belge(a)), y);
+        }
+
+        [Fact]
+        public void StokEnvanterVeFisListesiStokAraligindakiniListeler()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "F20-SA", "F20-SB");
+                StokRaporTests.FisGir(veri, FisTip.StokGiris, "X-D1", "5*F20-SA");
+                StokRaporTests.FisGir(veri, FisTip.StokGiris, "X-D2", "7*F20-SB");
+            }
+            // Envanter (stok kodu ve depo), fiş listesi (fişin deposu).
+            foreach (short mkey in new short[] { 12313, 12314 })
+            {
+                string y = BankaTests.RaporOnizle(veri, mkey, "txtStokI", "txtStokS", "F20-SA");
+                Assert.True(y.Contains("X-D1") && !y.Contains("X-D2"), mkey + ": " + y);
+            }
+        }
+
+        [Fact]
+        public void EArsivListesiTarihAraligindakiFaturayiListeler()
+        {
+            EBelge.Firma(veri.sirket);
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            try
+            {
+                FaturaEkran.Kartlar(veri.sirket, "F20-EA", "2020202023", ("F20-ES", "Silgi", 12, 20));
+                FaturaEkran.Seri(veri.sirket, 542, "EFT", 0);
+                int bugun = FaturaEkran.SatisGir(veri, "F20-EA", "EFT", ("F20-ES", 1));
+                // İkinci fatura on gün önceki tarihle girilir.
+                int once;
+                using (var f = FaturaEkran.Ac(veri, 542))
+                {
+                    once = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                    FaturaEkran.Baslik(f, "F20-EA");
+                    CekEkran.Deger(A<DateTimeInput>(f, "dtmFisTarih"), c => c.Value = DateTime.Today.AddDays(-10));
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "EFT");
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EFT" + DateTime.Today.Year + once.ToString("D9"));
+                    FaturaEkran.Satir(f, "F20-ES", 2);
+                    Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+                }
+                using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
+                {
+                    A<DateTimeInput>(f, "dtmFTarihI").Value = DateTime.Today.AddDays(-3);
+                    A<DateTimeInput>(f, "dtmFTarihS").Value = DateTime.Today;
+                    EBelge.Getir(f);
+                    var fisler = A<GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["fisno"].IntX()).ToList();
+                    Assert.Contains(bugun, fisler);
+                    Assert.DoesNotContain(once, fisler);
+                }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
+                new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
+        }
+
+        [Fact]
+        public void MaasHesabiVeBagisciListesiKodAraligindakiniListeler()
+        {
+            int[] no = PersonelTests.Personeller(veri, "F20-PA", "F20-PB");
+            using (var f = (fraMaasHesap)GenelBEkran.MenudenAc(veri, 11603))
+            {
+                Aralik(f, "txtCari", "F20-PA", "F20-PA");
+                string rapor = CariEkran.RaporCalistir(f, "btnGetir");
+                DataTable d = A<GridEX>(f, "grdGrid").DataSource as DataTable;
+                Assert.True(d != null, rapor);
+                var carino = d.Rows.Cast<DataRow>().Select(r => r["carino"].IntX()).ToList();
+                Assert.Contains(no[0], carino);
+                Assert.DoesNotContain(no[1], carino);
+            }
+            BagisciKartTests.BagisciGir(veri, "F20-DA", "Süzgeç Bağışçısı Bir");
+            BagisciKartTests.BagisciGir(veri, "F20-DB", "Süzgeç Bağışçısı İki");
+            string y = Rapor(11512, f => Aralik(f, "txtCari", "F20-DA", "F20-DA"));
+            Assert.True(y.Contains("Süzgeç Bağışçısı Bir") && !y.Contains("Süzgeç Bağışçısı İki"), y);
+        }
+    }
+}
