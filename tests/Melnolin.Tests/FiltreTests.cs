@@ -139,21 +139,21 @@ namespace Melnolin.Tests
             using (var o = new StokOrtam(veri.sirket))
             {
                 StokFisTests.Kartlar(veri, o, "F20-SA", "F20-SB");
-                StokRaporTests.FisGir(veri, FisTip.StokGiris, "X-D1", "5*F20-SA");
+                StokRaporTests.FisGir(veri, FisTip.StokGiris, P.ADepoKodu, "5*F20-SA");
                 StokRaporTests.FisGir(veri, FisTip.StokGiris, "X-D2", "7*F20-SB");
             }
-            // Envanter (stok kodu ve depo), fiş listesi (fişin deposu).
+            // Envanter (stok kodu ve depo; etkin depoyla açılır, depo boşaltılır), fiş listesi (fişin deposu).
             foreach (short mkey in new short[] { 12313, 12314 })
             {
-                string y = BankaTests.RaporOnizle(veri, mkey, "txtStokI", "txtStokS", "F20-SA");
-                Assert.True(y.Contains("X-D1") && !y.Contains("X-D2"), mkey + ": " + y);
+                string y = BankaTests.RaporOnizle(veri, mkey, "txtStokI", "txtStokS", "F20-SA", mkey == 12313 ? "" : null);
+                Assert.True(y.Contains(P.ADepoKodu) && !y.Contains("X-D2"), mkey + ": " + y);
             }
         }
 
         [Fact]
         public void EArsivListesiTarihAraligindakiFaturayiListeler()
         {
-            EBelge.Firma(veri.sirket);
+            EBelge.Baslat();
             veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
             new P(veri.sirket).Getir(P.VallavexKullanici);
             try

@@ -193,7 +193,7 @@ namespace Melnolin.Tests
         [InlineData(12312, "X6-001", "7")]    // satışlar: faturayla satılan 7
         [InlineData(12313, "X6-001", "DP-CR-X6", "DP-CR-X6")]   // envanter etkin depoyla açılır, kartın deposu yazılır
         [InlineData(12314, "X6-002", "DP-CR-X6")]
-        [InlineData(12316, "X6-001", "Kalem")]
+        [InlineData(12316, "X6-001", "Kalem", "DP-CR-X6")]   // kâr/zarar da etkin depoyla açılır
         [InlineData(12317, "X6-001", "Kalem")]
         public void StokRaporuGirilenleriOnizler(short mkey, string kod, string beklenen, string depo = null)
         {
