@@ -326,6 +326,9 @@ namespace Melnolin.Tests
                     Assert.Equal("1 / 2", GenelAEkran.Alan<Label>(f, "label1").Text);
                     Assert.Equal("tbl_satis", GenelAEkran.Alan<Label>(f, "lbl_islem").Text);
                     Assert.Equal(200.0, GenelAEkran.Alan<DataTable>(f, "dt_s").Rows.Cast<DataRow>().Sum(r => r["tutar"].DblX()));
+                    // Izgara, dosyadan okunan tablonun alanlarını satırlarıyla gösterir.
+                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grd_satis");
+                    Assert.Equal(new[] { "1:Bakkal A", "2:Bakkal B" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["fisno"].FormattedValue + ":" + r.Cells["crhadi"].FormattedValue));
                     GenelAEkran.Cagir(f, "btn_sonraki_Click");
                     Assert.Equal("2 / 2", GenelAEkran.Alan<Label>(f, "label1").Text);
                     Assert.Equal("Bakkal A", GenelAEkran.Alan<DataTable>(f, "dt_t").Rows[0]["crhadi"]);

@@ -99,7 +99,8 @@ namespace Janus.Windows.GridEX
             inFilterRow = false;
             rowStyles.Clear();
             ApplyLayout();
-            if (dataSource != null && rootTable.Columns.All(c => c.Implicit)) AddFieldColumns();
+            fromFields = rootTable.Columns.All(c => c.Implicit);
+            if (dataSource != null && fromFields) AddFieldColumns();
             // With no layout the tables come from the data: the root table is the bound DataSet
             // table and, on a hierarchical grid, each of its relations is a child table.
             if (dataSource is DataSet ds && ds.Tables.Contains(this.dataMember))
@@ -122,7 +123,22 @@ namespace Janus.Windows.GridEX
             ApplyFilter();
             // The new-record row is not a record until the user types in it.
             if (AllowUserToAddRows && BekleyenYeni != null) { CurrentCell = null; try { Manager.CancelCurrentEdit(); } catch { } }
+            if (watched != null) watched.MetaDataChanged -= FieldsChanged;
+            watched = Manager;
+            if (watched != null) watched.MetaDataChanged += FieldsChanged;
             Bound?.Invoke(this, EventArgs.Empty);
+        }
+
+        private CurrencyManager watched;
+        private bool fromFields;
+
+        /// <summary>Fields the bound table gains after binding (a table read from a file) are shown while the code and
+        /// the layout define no column.</summary>
+        private void FieldsChanged(object sender, EventArgs e)
+        {
+            if (!fromFields) return;
+            AddFieldColumns();
+            BuildColumns();
         }
 
         internal event EventHandler Bound;
