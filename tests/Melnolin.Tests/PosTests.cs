@@ -605,6 +605,8 @@ namespace Melnolin.Tests
                     Assert.True(aktar.Checked);
                     GenelAEkran.Cagir(m, "btnMasa_Click", masa(1), EventArgs.Empty);
                     GenelAEkran.Cagir(m, "btnMasa_Click", masa(3), EventArgs.Empty);
+                    // Kapanan ekran masaları yenileyen sayaçlarını durdurur (yalnız atılan ekranınki sonraki testlerde çalışırdı).
+                    m.Close();
                 }
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", m1).IntX());
                 Assert.NotEqual(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", m3).IntX());

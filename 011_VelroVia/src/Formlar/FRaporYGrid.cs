@@ -208,7 +208,9 @@ namespace Melnolin
         /// </summary>
         protected void DataGoster()
         {
-            for (int i = 0; f == null && i < 25; i++) Thread.Sleep(20);
+            // Pencere alt sınıfın iş parçacığında kurulur; yüklü makinede bu yarım saniyeyi aşabilir, açık kalan
+            // pencere de kendi iletilerini işlemeyi sürdürür: beş saniyeye dek beklenir.
+            for (int i = 0; f == null && i < 250; i++) Thread.Sleep(20);
             FBekle b = f;
             f = null;
             if (b != null) b.Kapat();
