@@ -151,7 +151,7 @@ namespace Melnolin.Tests
         }
 
         [Fact]
-        public void EArsivListesiTarihAraligindakiFaturayiListeler()
+        public void EBelgeListeleriTarihVeCariAraligindakiFaturayiListeler()
         {
             EBelge.Baslat();
             veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
@@ -160,33 +160,81 @@ namespace Melnolin.Tests
             {
                 FaturaEkran.Kartlar(veri.sirket, "F20-EA", "2020202023", ("F20-ES", "Silgi", 12, 20));
                 FaturaEkran.Seri(veri.sirket, 542, "EFT", 0);
-                int bugun = FaturaEkran.SatisGir(veri, "F20-EA", "EFT", ("F20-ES", 1));
-                // İkinci fatura on gün önceki tarihle girilir.
-                int once;
-                using (var f = FaturaEkran.Ac(veri, 542))
+                // E-fatura carileri (giden e-fatura durumu için) ve e-fatura serisi.
+                foreach (var (kod, vkn) in new[] { ("F20-EF", "2020202024"), ("F20-EG", "2020202025") })
                 {
-                    once = FaturaEkran.T(f, "txtFisNo").Text.IntX();
-                    FaturaEkran.Baslik(f, "F20-EA");
-                    CekEkran.Deger(A<DateTimeInput>(f, "dtmFisTarih"), c => c.Value = DateTime.Today.AddDays(-10));
-                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "EFT");
-                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EFT" + DateTime.Today.Year + once.ToString("D9"));
-                    FaturaEkran.Satir(f, "F20-ES", 2);
-                    Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+                    FaturaEkran.Kartlar(veri.sirket, kod, vkn);
+                    veri.sirket.UpdateCmd("UPDATE tb_cari SET e_fatura = 1, senaryo_fat = 1 WHERE cari_kodu = @k", "@k", kod);
                 }
+                FaturaEkran.Seri(veri.sirket, 542, "EFD", 1);
+                // Faturanın tarihi bugünden gün kadar önce ya da sonra.
+                int Gir(string cari, string seri, int gun)
+                {
+                    using (var f = FaturaEkran.Ac(veri, 542))
+                    {
+                        int no = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                        FaturaEkran.Baslik(f, cari);
+                        CekEkran.Deger(A<DateTimeInput>(f, "dtmFisTarih"), c => c.Value = DateTime.Today.AddDays(gun));
+                        GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), seri);
+                        GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), seri + DateTime.Today.Year + no.ToString("D9"));
+                        FaturaEkran.Satir(f, "F20-ES", 2);
+                        Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+                        return no;
+                    }
+                }
+                int bugun = Gir("F20-EA", "EFT", 0), once = Gir("F20-EA", "EFT", -10);
+                int efBugun = Gir("F20-EF", "EFD", 0), efOnce = Gir("F20-EF", "EFD", -10), egBugun = Gir("F20-EG", "EFD", 0);
+                List<int> Fisler(Form f) => A<GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["fisno"].IntX()).ToList();
                 using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
                 {
                     A<DateTimeInput>(f, "dtmFTarihI").Value = DateTime.Today.AddDays(-3);
                     A<DateTimeInput>(f, "dtmFTarihS").Value = DateTime.Today;
                     EBelge.Getir(f);
-                    var fisler = A<GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["fisno"].IntX()).ToList();
+                    var fisler = Fisler(f);
                     Assert.Contains(bugun, fisler);
                     Assert.DoesNotContain(once, fisler);
+                }
+                // E-fatura durumu (10602): fatura tarihi ve cari aralığı, Getir düğmesiyle.
+                using (var f = (fraEFaturaDurum)GenelBEkran.MenudenAc(veri, 10602))
+                {
+                    A<DateTimeInput>(f, "dtmFTarihI").Value = DateTime.Today.AddDays(-3);
+                    A<DateTimeInput>(f, "dtmFTarihS").Value = DateTime.Today;
+                    Aralik(f, "txtCari", "F20-EF", "F20-EF");
+                    var acilan = EBelge.Bas(f, () => A<ButtonX>(f, "btnGetir").PerformClick());
+                    var fisler = Fisler(f);
+                    Assert.True(fisler.Contains(efBugun), string.Join(" / ", acilan));
+                    Assert.DoesNotContain(efOnce, fisler);
+                    Assert.DoesNotContain(egBugun, fisler);
                 }
             }
             finally
             {
                 veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
                 new P(veri.sirket).Getir(P.VallavexKullanici);
+            }
+        }
+
+        [Fact]
+        public void PosKontrolTarihAraligindakiFisiListeler()
+        {
+            int stokno = PosEkran.StokEkle(veri, "F20-PS", "8690170002001", 9, 10);
+            using (Form k = PosEkran.KasaAc(veri))
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Empty(PosEkran.Okut(k, "8690170002001"));
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(k, "btnNakit_Click")));
+                }
+            var fis = FaturaEkran.Oku(veri.sirket, "SELECT DISTINCT tipi, fisno FROM te_fis_detay WHERE stokno = @f ORDER BY tipi, fisno", stokno).Rows.Cast<DataRow>().Select(r => (r["tipi"].IntX(), r["fisno"].IntX())).ToList();
+            // İkinci fiş on gün önce kesilmiş olur (kasa fişi bugünün tarihiyle yazar).
+            veri.sirket.UpdateCmd("UPDATE te_fis_detay SET tarih = @t WHERE posno = 1 AND tipi = @p AND fisno = @f", "@t", DateTime.Today.AddDays(-10), "@p", fis[1].Item1, "@f", fis[1].Item2);
+            using (var f = (FRaporYGrid)PosEkran.MenudenAc(veri, 11707))
+            {
+                A<DateTimeInput>(f, "dtmTarihI").Value = DateTime.Today.AddDays(-3);
+                A<DateTimeInput>(f, "dtmTarihS").Value = DateTime.Today;
+                EBelge.Getir(f);
+                var fisler = A<GridEX>(f, "grdGrid").GetRows().Select(r => (((DataRowView)r.DataRow)["tipi"].IntX(), ((DataRowView)r.DataRow)["fisno"].IntX())).ToList();
+                Assert.Contains(fis[0], fisler);
+                Assert.DoesNotContain(fis[1], fisler);
             }
         }
 

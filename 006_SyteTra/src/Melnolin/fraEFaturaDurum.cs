@@ -108,7 +108,6 @@ namespace Melnolin
 			{
 				ls.SaticiListe((TextBoxX)o, false);
 			};
-			btnGetir.Click += btnGetir_Click;
 			btnPdf.Click += btnPdf_Click;
 			btnXml.Click += btnXml_Click;
 			btnGib.Click += btnGib_Click;
@@ -175,6 +174,9 @@ namespace Melnolin
 			// with the work below.
 			Thread thread = new Thread(BekleGoster);
 			thread.Start();
+			// MASAUSTU: the report is not shown; the list it fills is bound to the grid here.
+			DataGetir();
+			grdGrid.DataSource = rpr.DsRapor.Tables["fis"];
 			SatirGetir();
 			btnRapor.Enabled = true;
 			tabRapor.SelectedTab = tbiListe;

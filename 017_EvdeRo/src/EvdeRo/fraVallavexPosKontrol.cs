@@ -132,6 +132,8 @@ namespace EvdeRo
 			f = new FBekle(3);
 			f.ShowDialog();
 		}
+		// Getir lists the slips through the POS print type, the one the worker builds the list for.
+		protected override Yazici GetirTip => Yazici.POS;
 		public override void Bw_DoWork(object sender, DoWorkEventArgs e)
 		{
 			base.Bw_DoWork(sender, e);
