@@ -224,6 +224,19 @@ CREATE TABLE [dbo].[tb_pos_seri] (
 	CONSTRAINT [PK_tb_pos_seri] PRIMARY KEY ([posno], [tipi])
 )
 {GO}
+-- Menü ödemesi (frmOdemeMenu): fişin o an ödenen satırlarının arefno listesi (arefno_b, ';' ile) ve
+-- ödemelerin JSON listesi (odeme_b); fiş kaydında (FisDetay.FisKayit) ödemelere katılır.
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tg_menu_odeme') AND type in (N'U'))
+CREATE TABLE [dbo].[tg_menu_odeme] (
+	[arefno] bigint IDENTITY(1,1) NOT NULL,
+	[posno] int NULL,
+	[tipi] smallint NULL,
+	[fisno] int NULL,
+	[arefno_b] nvarchar(max) NULL,
+	[odeme_b] nvarchar(max) NULL,
+	CONSTRAINT [PK_tg_menu_odeme] PRIMARY KEY ([arefno])
+)
+{GO}
 -- İlk kasanın çalışması için: satış ekranları firma parametresinde POS satışı açık değilse "yetkiniz
 -- yok" deyip kapanır; ilk kurulumda açık gelir. Fiş açılırken kasanın o fiş tipindeki belge serisi
 -- okunur (tb_pos_seri): ilk kasa (1) perakende satış, satış fişi, restoran (masa, paket, hızlı) fişleri

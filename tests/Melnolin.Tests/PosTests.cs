@@ -583,6 +583,50 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void O6_MenuOdemesiSecilenSatirOdenirTekrarAcilincaKilitliGelir()
+        {
+            PosEkran.BolumMasaEkle(veri, "O6 Salon", 1, 2);
+            PosEkran.StokEkle(veri, "O6-KEBAP", "8690170000608", 60, 20);
+            PosEkran.StokEkle(veri, "O6-AYRAN", "8690170000615", 15, 20);
+            PosEkran.Restoran(veri, r =>
+            {
+                PosEkran.MasaSec(r, "O6 Salon", 1);
+                Assert.Empty(PosEkran.Okut(r, "8690170000608"));
+                Assert.Empty(PosEkran.Okut(r, "8690170000615"));
+                var fk = r.fis.FKey;
+                // Menü ödemesi: açılışta önceki ödeme toplamı ve satırların seçili/kilitli hali okunur; kasiyer satırın
+                // seçim kutusuna basar (boşluk tuşu), tutarı yazıp EKLE'ye, sonra GİRİŞ'e basar.
+                Func<int, string, string> ode = (satir, tutar) =>
+                {
+                    string okunan = null;
+                    GenelBEkran.Pencereler(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(r, "btnMenuOdeme"), "OnClick", EventArgs.Empty), o =>
+                    {
+                        if (!(o is frmOdemeMenu)) return;
+                        var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(o, "grdPosFis");
+                        okunan = fn.DblX(GenelAEkran.Alan<Control>(o, "lblOnceki").Text) + " " + string.Join(",", g.GetRows().Select(x => x.IsChecked + ":" + x.Cells["sec"].Enabled));
+                        g.CurrentCell = g.Rows[satir].Cells["sec"];
+                        GenelAEkran.Cagir(g, "ProcessSpaceKey", Keys.Space);
+                        GenelAEkran.Alan<Control>(o, "txtOdeme").Text = tutar;
+                        GenelAEkran.Cagir(o, "BtnEkle_Click1");
+                        Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(o, "BtnGiris_Click")));
+                        Assert.Equal(DialogResult.OK, o.DialogResult);
+                    });
+                    return okunan;
+                };
+                Assert.Equal("0 False:True,False:True", ode(0, "60"));
+                Assert.Equal("60 True:False,False:True", ode(1, "15"));
+                // Kayıtlar: ilk ödeme kebap satırıyla 60, ikincisi (iki satır seçili) 15; iki satır da menüden ödenmiş.
+                Func<string, DataTableM> oku = sql => { var t = new DataTableM(veri.sirket, "", sql + " WHERE posno = @p AND tipi = @t AND fisno = @f ORDER BY arefno"); t.Getir("@p", fk.posno, "@t", fk.tipi, "@f", fk.fisno); return t; };
+                var aref = oku("SELECT arefno FROM te_fis_detay").Rows.Cast<System.Data.DataRow>().Select(x => fn.StrX(x[0])).ToList();
+                Assert.Equal(new[] { aref[0] + " 60", aref[0] + ";" + aref[1] + " 15" }, oku("SELECT arefno_b, odeme_b FROM tg_menu_odeme").Rows.Cast<System.Data.DataRow>()
+                    .Select(x => x["arefno_b"] + " " + Newtonsoft.Json.JsonConvert.DeserializeObject<List<VelroVia.MelnolinRapor.TOdeme>>(fn.StrX(x["odeme_b"])).Sum(o => o.Tutar)));
+                // Hesap kapanınca fiş kaydı menü ödemelerini okur: kasa ödeme satırı.
+                GenelAEkran.Cagir(r, "btnNakit_Click");
+                Assert.Equal(75, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = @p AND tipi = @t AND fisno = @f AND dr_tip = 10 AND kasano IS NOT NULL", "@p", fk.posno, "@t", fk.tipi, "@f", fk.fisno).DblX());
+            });
+        }
+
+        [Fact]
         public void O3_MasaHaritasiDoluMasaBosaAktarilirMasaAc()
         {
             int bolum = PosEkran.BolumMasaEkle(veri, "O3 Bahçe", 1, 3);

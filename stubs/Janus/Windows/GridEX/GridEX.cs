@@ -233,6 +233,7 @@ namespace Janus.Windows.GridEX
                 }
             }
             finally { building = false; if (newRow) AllowUserToAddRows = true; }
+            if (allowEdit == InheritableBoolean.False) ApplyAllowEdit();
             rowStyles.Clear();
         }
 
@@ -256,7 +257,7 @@ namespace Janus.Windows.GridEX
                 col.Visible = c.Visible;
                 // With ColumnAutoResize the widths share out the grid's width.
                 if (c.Width > 0) { col.Width = Math.Max(col.MinimumWidth, c.Width); col.FillWeight = c.Width; }
-                col.ReadOnly = c.EditType == EditType.NoEdit || !c.Selectable;
+                col.ReadOnly = IsReadOnly(c);
                 col.DefaultCellStyle.Format = c.FormatString;
                 if (c.TextAlignment != TextAlignment.Empty) col.DefaultCellStyle.Alignment = ToAlignment(c.TextAlignment);
                 if (col is DataGridViewTextBoxColumn t && c.MaxLength > 0) t.MaxInputLength = c.MaxLength;
@@ -293,7 +294,17 @@ namespace Janus.Windows.GridEX
 
         // ---------------------------------------------------------------- settings (look)
 
-        public InheritableBoolean AllowEdit { get { return allowEdit; } set { allowEdit = value; ReadOnly = value == InheritableBoolean.False; } }
+        public InheritableBoolean AllowEdit { get { return allowEdit; } set { allowEdit = value; ApplyAllowEdit(); } }
+
+        /// <summary>AllowEdit False makes the grid read-only, but its selector column is still ticked (as in Janus): the
+        /// grid is then read-only column by column.</summary>
+        private void ApplyAllowEdit()
+        {
+            ReadOnly = allowEdit == InheritableBoolean.False && !map.Keys.Any(c => c.ActAsSelector);
+            foreach (var kv in map) kv.Value.ReadOnly = IsReadOnly(kv.Key);
+        }
+
+        private bool IsReadOnly(GridEXColumn c) { return c.EditType == EditType.NoEdit || !c.Selectable || (allowEdit == InheritableBoolean.False && !c.ActAsSelector); }
         public InheritableBoolean AllowAddNew { get { return allowAddNew; } set { allowAddNew = value; AllowUserToAddRows = value == InheritableBoolean.True; } }
         public InheritableBoolean AllowDelete { get { return allowDelete; } set { allowDelete = value; AllowUserToDeleteRows = value == InheritableBoolean.True; } }
         public InheritableBoolean RowHeaders { get { return rowHeaders; } set { rowHeaders = value; RowHeadersVisible = value == InheritableBoolean.True; } }
@@ -369,7 +380,8 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>The stand-in's own layout format: the design-time (or current) layout's LayoutString names the
-        /// grid's columns, one a line, as "key", "key|caption" or "key|caption|width", in the order shown. It is taken
+        /// grid's columns, one a line, as "key", "key|caption" or "key|caption|width", in the order shown; a fourth part
+        /// "selector" makes the column the rows' selector (ActAsSelector, a check box bound to no field). It is taken
         /// once, and only while the code has defined no column itself; the other fields stay in the field chooser.</summary>
         private void ApplyLayout()
         {
@@ -387,6 +399,7 @@ namespace Janus.Windows.GridEX
                     if (p[0].Length == 0) continue;
                     var c = new GridEXColumn(p[0]) { DataMember = p[0], Caption = p.Length > 1 && p[1].Length > 0 ? p[1] : p[0] };
                     if (p.Length > 2) c.Width = int.Parse(p[2]);
+                    if (p.Length > 3 && p[3] == "selector") { c.ActAsSelector = true; c.DataMember = ""; c.BoundMode = ColumnBoundMode.Unbound; }
                     rootTable.Columns.Add(c);
                 }
             }
@@ -1194,6 +1207,9 @@ namespace Janus.Windows.GridEX
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
             base.OnCellContentClick(e);
+            // Mono's check box cell keeps a click's tick as an edit, telling no dirty state, until the cell is left: it is
+            // committed at once.
+            if (CurrentCell is DataGridViewCheckBoxCell && IsCurrentCellInEditMode) EndEdit();
             var c = ColumnOf(e.ColumnIndex);
             if (e.RowIndex >= 0 && c != null && c.ButtonStyle == ButtonStyle.ButtonCell) ColumnButtonClick?.Invoke(this, new ColumnActionEventArgs(c));
         }
