@@ -10,5 +10,9 @@ namespace DevComponents.DotNetBar
     public class PopupItemControl : Button
     {
         public eDotNetBarStyle Style { get; set; }
+
+        /// <summary>Raises Click as a press of the button does, also for a button that takes no focus (the framework's
+        /// button ignores PerformClick when it can't be selected).</summary>
+        public new void PerformClick() { if (Enabled && Visible) OnClick(EventArgs.Empty); }
     }
 }
