@@ -973,11 +973,14 @@ namespace VelroVia {
         public static string FirmaWeb {
             get => R["efrm_web"].StrX();
         }
+        // Pos parametreleri ekranı (txtBanka, txtIbanNo) yazar; kasanın banka hesap bilgisi okur.
         public static string Banka {
             get => R["efrm_banka"].StrX();
+            set => R["efrm_banka"] = value;
         }
         public static string IbanNo {
             get => R["efrm_iban_no"].StrX();
+            set => R["efrm_iban_no"] = value;
         }
         public static string VergiDaire {
             get => R["efrm_vergi_daire"].StrX();

@@ -34,8 +34,13 @@ namespace Melnolin.Tests
         public void O7_O8_KisayolFisOzetVeBankaHesapBilgisi()
         {
             object banka = veri.sirket.GetirCmd("SELECT efrm_banka FROM tb_parametre"), iban = veri.sirket.GetirCmd("SELECT efrm_iban_no FROM tb_parametre");
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET efrm_banka = N'O8 Bankası', efrm_iban_no = N'TR170001000200030004000500'");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            // Banka ve IBAN pos parametreleri ekranında (menü 11702) girilir.
+            using (Form p = PosEkran.MenudenAc(veri, 11702))
+            {
+                GenelAEkran.Alan<TextBoxX>(p, "txtBanka").Text = "O8 Bankası";
+                GenelAEkran.Alan<TextBoxX>(p, "txtIbanNo").Text = "TR170001000200030004000500";
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(p, "btnKaydet_Click")));
+            }
             PosEkran.StokEkle(veri, "O7-K", "8690170000776", 10, 10);
             try
             {
