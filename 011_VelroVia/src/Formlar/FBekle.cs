@@ -28,15 +28,20 @@ namespace Melnolin
             Controls.Add(cirDaire);
             ClientSize = new Size(560, 64);
             FormBorderStyle = FormBorderStyle.None;
+            StartPosition = FormStartPosition.Manual;
+            ShowInTaskbar = false;
+            TopMost = true;
+            cirDaire.IsRunning = true;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             // Ekranın imlecin olmadığı yarısında, ortada durur: Mono fare üstünde bekleme sayacını bütün pencerelerin
             // iş parçacıkları arasında paylaşır; ayrı iş parçacığındaki pencerenin altına imleç düşerse iki iş parçacığı
             // sayacı aynı anda açıp kapatır ve ileti döngüsü çöker.
             Rectangle ekran = Screen.PrimaryScreen.WorkingArea;
-            StartPosition = FormStartPosition.Manual;
             Location = new Point(ekran.Left + (ekran.Width - Width) / 2, Cursor.Position.Y < ekran.Top + ekran.Height / 2 ? ekran.Bottom - Height : ekran.Top);
-            ShowInTaskbar = false;
-            TopMost = true;
-            cirDaire.IsRunning = true;
         }
 
         protected override void OnShown(EventArgs e)
@@ -50,12 +55,16 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// Ekranlar pencereyi işlemi yapan iş parçacığından ayrı bir iş parçacığında açar. Pencere orada
-        /// kapatılması istenene dek kendi iletilerini işler; kalıcı (modal) açılmaz: Mono'da başka iş
-        /// parçacığındaki kalıcı pencere, ekranın kendi kalıcı pencerelerinin döngüsünü kilitler.
+        /// Ekranlar pencereyi işlemi yapan iş parçacığından ayrı bir iş parçacığında açar. Pencere, iş yarım
+        /// saniyeyi aşarsa açılır ve kapatılması istenene dek kendi iletilerini işler; kalıcı (modal) açılmaz:
+        /// Mono'da başka iş parçacığındaki kalıcı pencere, ekranın kendi kalıcı pencerelerinin döngüsünü kilitler.
         /// </summary>
         public new DialogResult ShowDialog()
         {
+            // Yarım saniyede biten işte pencere hiç açılmaz: Mono'nun X11 katmanı iki iş parçacığının pencerelerini
+            // aynı anda sürmekte güvenilmezdir (çağıran ekranın iletisiyle yarışıp süreci düşürebilir).
+            for (int i = 0; i < 25 && !kapat; i++) System.Threading.Thread.Sleep(20);
+            if (kapat) return DialogResult.OK;
             Show();
             while (!kapat && !IsDisposed) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             if (!IsDisposed) Close();
