@@ -31,12 +31,7 @@ namespace Vallavex
                 Klasor(cnn, diz + "vwSabit");
                 // İlk firmanın ElmeFen adresi, start.sh'in onu sunduğu adresi izler ([genel] aktarim_ip).
                 string aktarim = ini.GetSetting("genel", "aktarim_ip");
-                if (aktarim.Length > 0)
-                    using (SqlCommand cmd = new SqlCommand("UPDATE tb_parametre SET aktarim_ip = @a", cnn))
-                    {
-                        cmd.Parameters.AddWithValue("@a", aktarim);
-                        cmd.ExecuteNonQuery();
-                    }
+                if (aktarim.Length > 0) Calistir(cnn, "UPDATE tb_parametre SET aktarim_ip = @veri", aktarim);
                 // A new company (FirmaTb.FirmaKayit → MsSql.DataEkle) is attached from _vallavex.mdf/.ldf beside the
                 // program: a copy of the company database as just set up (the log file holds nothing here).
                 Directory.CreateDirectory(fn.ExePath() + "Veri");

@@ -155,29 +155,27 @@ namespace Janus.Windows.GridEX
 
         private void AddFieldColumns()
         {
-            var props = FieldProperties();
-            if (props == null) return;
             building = true;
-            try
-            {
-                foreach (PropertyDescriptor p in props)
-                {
-                    if (typeof(IList).IsAssignableFrom(p.PropertyType) || rootTable.Columns.Find(p.Name) != null) continue;
-                    var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-                    var c = new GridEXColumn(p.Name) { DataMember = p.Name, Caption = p.DisplayName, DataTypeCode = Type.GetTypeCode(t) };
-                    if (t == typeof(bool)) c.ColumnType = ColumnType.CheckBox;
-                    rootTable.Columns.Add(c);
-                }
-            }
+            try { foreach (var p in UnshownFields()) AddFieldColumn(p); }
             finally { building = false; }
         }
 
         /// <summary>The bound data's fields that no column shows (the field chooser offers them).</summary>
-        internal List<string> UnshownFields()
+        internal List<PropertyDescriptor> UnshownFields()
         {
             var props = FieldProperties();
-            return props == null ? new List<string>() : props.Cast<PropertyDescriptor>()
-                .Where(p => !typeof(IList).IsAssignableFrom(p.PropertyType) && rootTable.Columns.Find(p.Name) == null).Select(p => p.Name).ToList();
+            return props == null ? new List<PropertyDescriptor>() : props.Cast<PropertyDescriptor>()
+                .Where(p => !typeof(IList).IsAssignableFrom(p.PropertyType) && rootTable.Columns.Find(p.Name) == null).ToList();
+        }
+
+        /// <summary>Adds a column bound to the field, a check box for a yes/no field.</summary>
+        internal GridEXColumn AddFieldColumn(PropertyDescriptor p)
+        {
+            var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+            var c = new GridEXColumn(p.Name) { DataMember = p.Name, Caption = p.DisplayName, DataTypeCode = Type.GetTypeCode(t) };
+            if (t == typeof(bool)) c.ColumnType = ColumnType.CheckBox;
+            rootTable.Columns.Add(c);
+            return c;
         }
 
         /// <summary>Whether the bound data has the field (null while nothing is bound).</summary>

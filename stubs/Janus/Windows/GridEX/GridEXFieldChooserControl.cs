@@ -15,12 +15,11 @@ namespace Janus.Windows.GridEX
             var cols = grid.RootTable.Columns.Where(c => c.ShowInFieldChooser).ToList();
             foreach (var c in cols) Items.Add(c.Caption.Length > 0 ? c.Caption : c.Key, c.Visible);
             var fields = grid.UnshownFields();
-            foreach (var f in fields) Items.Add(f, false);
+            foreach (var f in fields) Items.Add(f.Name, false);
             ItemCheck += (s, e) =>
             {
-                string f = e.Index < cols.Count ? null : fields[e.Index - cols.Count];
-                var c = f == null ? cols[e.Index] : grid.RootTable.Columns.Find(f);
-                if (c == null) { c = grid.RootTable.Columns.Add(f); c.Caption = f; }
+                var f = e.Index < cols.Count ? null : fields[e.Index - cols.Count];
+                var c = f == null ? cols[e.Index] : grid.RootTable.Columns.Find(f.Name) ?? grid.AddFieldColumn(f);
                 c.Visible = e.NewValue == CheckState.Checked;
             };
         }
