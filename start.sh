@@ -58,4 +58,5 @@ tipi=server
 INI
 fi
 [ -f "$out/connect.udl" ] || printf '[oledb]\nProvider=\n' > "$out/connect.udl"
-cd "$out" && MONO_IOMAP=all exec mono "$prog.exe"
+# fonts.conf draws the designers' Impact in a readable face (Debian's fallback for it is a Dingbats face).
+cd "$out" && FONTCONFIG_FILE="$root/fonts.conf" MONO_IOMAP=all exec mono "$prog.exe"
