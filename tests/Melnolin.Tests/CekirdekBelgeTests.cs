@@ -4,6 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using VelroVia;
 using VelroVia.Fonksiyon;
@@ -234,15 +235,25 @@ namespace Melnolin.Tests
         }
     }
 
-    /// <summary>S11: makbuz önizlemesinden e-posta: alıcı (yönetici adresi) ve hesap parametrelerden; SMTP sunucusunun yerine geçene PDF ekiyle gider.</summary>
+    /// <summary>S11: makbuz ve rapor önizlemesinden e-posta: alıcı (yönetici adresi) ve hesap parametrelerden; SMTP sunucusunun yerine geçene PDF ekiyle gider.</summary>
     [Collection("veri")]
     public class CekirdekRaporPostaTests
     {
         private readonly Veri veri;
         public CekirdekRaporPostaTests(Veri veri) { this.veri = veri; }
 
+        /// <summary>Önizlemenin düğme şeridinde (pencerede ya da içindeki önizlemede) adı verilen düğmeye basar.</summary>
+        private static void Bas(Control c, string dugme)
+        {
+            foreach (Control x in c.Controls)
+            {
+                if (x is ToolStrip ts) foreach (ToolStripItem i in ts.Items) if (i.Text == dugme) i.PerformClick();
+                Bas(x, dugme);
+            }
+        }
+
         [Fact]
-        public void KasaFisiOnizlemesindenPostaYoneticiyeGider()
+        public void KasaFisiVeCariAnalizOnizlemesindenPostaYoneticiyeGider()
         {
             string data = Path.Combine(Path.GetTempPath(), "vallavex-smtp-s11-" + Guid.NewGuid().ToString("N"));
             string port = Merkez.Sunucu("smtp", data);
@@ -252,15 +263,29 @@ namespace Melnolin.Tests
             {
                 // Önizleme penceresinin E-posta düğmesine basılır.
                 List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(y, "btnOnizle"), EventArgs.Empty),
-                    f => { foreach (var ts in f.Controls.OfType<System.Windows.Forms.ToolStrip>()) foreach (System.Windows.Forms.ToolStripItem i in ts.Items) if (i.Text == "E-posta") i.PerformClick(); });
+                    f => Bas(f, "E-posta"));
                 Assert.Single(acilan);
             }
+            // Cari kartının Analiz'i programın kendi önizleme penceresinde açılır; yazısı pencereyi doldurur, E-posta düğmesi raporu gönderir.
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                CariEkran.KodGir(f, "CR-S11M");
+                var once = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnAnaliz_Click", CariEkran.Al<DevComponents.DotNetBar.ButtonX>(f, "btnAnaliz"), EventArgs.Empty), GenelFEkran.Evet);
+                var on = Application.OpenForms.Cast<Form>().Single(x => !once.Contains(x) && x.Text == "Vallavex Rapor Önizle");
+                var yazi = on.Controls[0].Controls.OfType<TextBox>().Single();
+                Assert.True(yazi.Height > 5 * yazi.Font.Height);
+                Assert.Empty(GenelBEkran.Pencereler(() => Bas(on, "E-posta")));
+                on.Close();
+            }
             string[] posta = Directory.Exists(data) ? Directory.GetFiles(data, "*.eml") : new string[0];
-            Assert.Single(posta);
-            string eml = File.ReadAllText(posta[0]);
-            Assert.Contains("X-Envelope-To: " + P.MailYonetici, eml);
-            Assert.Contains(P.MailKullanici, eml);
-            Assert.Contains("application/pdf", eml);
+            Assert.Equal(2, posta.Length);
+            foreach (string eml in posta.Select(File.ReadAllText))
+            {
+                Assert.Contains("X-Envelope-To: " + P.MailYonetici, eml);
+                Assert.Contains(P.MailKullanici, eml);
+                Assert.Contains("application/pdf", eml);
+            }
         }
     }
 }
