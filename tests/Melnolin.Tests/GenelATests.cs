@@ -238,32 +238,32 @@ namespace Melnolin.Tests
         public void SeriKaydedilirSiradakiBelgeNoOndanYurur()
         {
             short tip = (short)FisTip.VallavexSatis;
+            string onek = "GNA" + DateTime.Now.Year;
             using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
             using (var f = Assert.IsType<frmSeriBelge>(m.EkranAc(10801)))
             {
                 GenelAEkran.Goster(f);
                 var cmb = GenelAEkran.Alan<ComboBox>(f, "cmbFisTip");
-                cmb.SelectedValue = (int)tip;
+                cmb.SelectedValue = tip;
                 var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grsBelge");
                 Assert.Equal(0, g.RecordCount);
+                // Yeni satır çizgisine yazılan seri; tipi ve posno'yu ekran verir.
+                CekirdekEkran.Tikla(g, g.Rows.Count - 1, "uzunluk");
+                CekirdekEkran.Yaz(g, "16", "belge_seri");
+                CekirdekEkran.Yaz(g, "GNA", "belge_no");
+                CekirdekEkran.Yaz(g, onek + "000000041", "uzunluk");
                 // Boş belge numaralı yeni satır eklenmez.
-                g.CurrentCell = null; g.AllowUserToAddRows = false;
-                var cm = (CurrencyManager)g.BindingContext[g.DataSource];
-                cm.AddNew();
-                ((DataRowView)cm.Current)["tipi"] = tip;
-                GenelAEkran.Cagir(f, "grsBelge_AddingRecord", g, new CancelEventArgs());
-                cm.EndCurrentEdit();
-                Assert.Equal(0, cm.Count);
-
-                GenelAEkran.YeniSatir(g, "tipi", tip, "posno", -1, "uzunluk", (byte)16, "belge_seri", "GNA", "belge_no", "GNA2025000000041", "e_belge", (byte)0);
+                CekirdekEkran.Tikla(g, g.Rows.Count - 1, "uzunluk");
+                CekirdekEkran.Yaz(g, "16", "belge_seri");
+                CekirdekEkran.Yaz(g, "GNB", "uzunluk");
+                CekirdekEkran.Tikla(g, 0, "uzunluk");
                 GenelAEkran.Cagir(f, "btnKaydet_Click");
                 Assert.Equal("Bilgi Kaydı yapıldı.", GenelAEkran.Alan<Control>(f, "lblIslem").Text);
             }
-            Assert.True(veri.sirket.BelgeUygun(tip, "GNA", 0));
-            Assert.False(veri.sirket.BelgeUygun(tip, "GNB", 0));
             SonBelgeTb geri = new SonBelgeTb(veri.sirket);
             geri.Getir(tip);
-            Assert.Equal("GNA2025000000041", Assert.Single(geri.Rows.Cast<DataRow>())["belge_no"]);
+            Assert.Equal(onek + "000000041", Assert.Single(geri.Rows.Cast<DataRow>())["belge_no"]);
+            Assert.Equal(onek + "000000042", veri.sirket.SeriBelgeNo(FisTip.VallavexSatis, "GNA"));
         }
     }
 }

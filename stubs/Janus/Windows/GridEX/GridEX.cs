@@ -457,7 +457,9 @@ namespace Janus.Windows.GridEX
         private GridEXRow RowAt(int index)
         {
             if (index < 0 || index >= Rows.Count) return null;
-            return new GridEXRow(this, index, Rows[index].IsNewRow ? RowType.NewRecord : RowType.Record);
+            // The record added when the user typed in the new-record row stays the new record until it is let in.
+            bool yeni = Rows[index].IsNewRow || (BekleyenYeni != null && Manager.Position == index);
+            return new GridEXRow(this, index, yeni ? RowType.NewRecord : RowType.Record);
         }
 
         public GridEXRow GetRow() { return CurrentRow; }
