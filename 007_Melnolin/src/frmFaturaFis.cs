@@ -401,7 +401,8 @@ namespace Melnolin
 
             txtFisNo.ButtonCustomClick += txtFisNo_ButtonCustomClick;
             txtFisNo.Validating += txtFisNo_Validating;
-            txtBelgeSeri.ButtonCustomClick += (o, a) => fis.BelgeSec();
+            // The chosen series and its next number are written into the header row; Mono's bound boxes show them once told.
+            txtBelgeSeri.ButtonCustomClick += (o, a) => { fis.BelgeSec(); fis.Bs.ResetBindings(false); };
             txtEFatura.ButtonCustomClick += (o, a) => { var ef = fis.EfaturaListe(); if (ef.Item1 > 0) { txtEFatura.Text = fn.StrX(ef.Item1); fis.EfaturaKontrol(ef); } };
             txtEFatura.Validating += (o, a) => { if (txtEFatura.Modified) fis.EfaturaKontrol((fn.IntX(txtEFatura.Text), fn.StrX(lblEFatura.Tag))); };
             txtDepoKodu.ButtonCustomClick += (o, a) => { txtDepoKodu.Text = ls.DepoListe(""); };

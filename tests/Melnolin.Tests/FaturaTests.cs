@@ -208,6 +208,34 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Issue 27: Belge Seri düğmesinin ekranında yeni satıra yazılan seri kaydedilir, Seç ile fişe gelir; fiş onunla kaydedilir.</summary>
+        [Fact]
+        public void BelgeSeriEkranindaYazilanSeriSecilirFisOnunlaKaydedilir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-S27", "1111111127", ("STK-S27", "Kalem", 12, 20));
+            using (var f = FaturaEkran.Ac(veri, 542))
+            {
+                int fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                FaturaEkran.Baslik(f, "CR-S27");
+                GenelBEkran.Pencereler(() => FaturaEkran.T(f, "txtBelgeSeri").PerformButtonCustomClick(), d =>
+                {
+                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(d, "grsBelge");
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "uzunluk");
+                    CekirdekEkran.Yaz(g, "15", "belge_seri");
+                    CekirdekEkran.Yaz(g, "CSA", "belge_no");
+                    CekirdekEkran.Yaz(g, "CSA000000000000", "e_belge");
+                    CekirdekEkran.Yaz(g, "0", "uzunluk");
+                    GenelAEkran.Cagir(d, "btnKaydet_Click");
+                    GenelAEkran.Cagir(d, "btnSec_Click");
+                });
+                Assert.Equal("CSA", FaturaEkran.T(f, "txtBelgeSeri").Text);
+                Assert.Equal("CSA" + DateTime.Today.Year + "000000001", FaturaEkran.T(f, "txtBelgeNo").Text);
+                FaturaEkran.Satir(f, "STK-S27", 3);
+                Assert.Empty(FaturaEkran.Mesajlar(f));
+                Assert.Equal("CSA", veri.sirket.GetirCmd("SELECT belge_seri FROM tb_stok_fis WHERE tipi = 542 AND fisno = @f", "@f", fisno).StrX());
+            }
+        }
+
         [Fact]
         public void KdvDahilFiyattaSatirIskontosuHesaplanir()
         {
