@@ -191,10 +191,10 @@ namespace Melnolin.Tests
         [Theory]
         [InlineData(12311, "X6-001", "30")]   // alışlar: faturayla alınan 30
         [InlineData(12312, "X6-001", "7")]    // satışlar: faturayla satılan 7
-        [InlineData(12313, "X6-001", "DP-CR-X6", "DP-CR-X6")]   // envanter etkin depoyla açılır, kartın deposu yazılır
+        [InlineData(12313, "X6-001", "DP-CR-X6  30  7  23", "DP-CR-X6")]   // envanter etkin depoyla açılır; depo, giren, çıkan, kalan
         [InlineData(12314, "X6-002", "DP-CR-X6")]
-        [InlineData(12316, "X6-001", "Kalem", "DP-CR-X6")]   // kâr/zarar da etkin depoyla açılır
-        [InlineData(12317, "X6-001", "Kalem")]
+        [InlineData(12316, "X6-001", "7.0000  58.3300  35.0000  23.3300", "DP-CR-X6")]   // kâr/zarar da etkin depoyla açılır; çıkan, satış tutarı (KDV'siz), maliyet, kâr
+        [InlineData(12317, "X6-001", "Kalem  5  10")]   // alış ve satış fiyatı
         public void StokRaporuGirilenleriOnizler(short mkey, string kod, string beklenen, string depo = null)
         {
             Hazirla();
