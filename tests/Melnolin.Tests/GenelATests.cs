@@ -265,5 +265,27 @@ namespace Melnolin.Tests
             geri.Getir(tip);
             Assert.Equal("GNA2025000000041", Assert.Single(geri.Rows.Cast<DataRow>())["belge_no"]);
         }
+
+        /// <summary>Issue 28: açılan Fiş Tipi listesi (tasarımcının OwnerDrawFixed kipinde) tiplerin adlarını yazar.</summary>
+        [Fact]
+        public void FisTipiListesiAcilincaTipleriYazar()
+        {
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmSeriBelge>(m.EkranAc(10801)))
+            {
+                GenelAEkran.Goster(f);
+                var cmb = GenelAEkran.Alan<ComboBox>(f, "cmbFisTip");
+                cmb.DroppedDown = true;
+                Application.DoEvents();
+                // Açılan listenin ilk satırları (kaydırma çubuğu dışında) ekrandan okunur: yazılar koyu noktalardır.
+                using (var b = new System.Drawing.Bitmap(cmb.Width - 24, cmb.ItemHeight * 4))
+                {
+                    using (var gr = System.Drawing.Graphics.FromImage(b)) gr.CopyFromScreen(cmb.PointToScreen(new System.Drawing.Point(2, cmb.Height + 2)), System.Drawing.Point.Empty, b.Size);
+                    int koyu = Enumerable.Range(0, b.Width * b.Height).Count(i => { var c = b.GetPixel(i % b.Width, i / b.Width); return c.R + c.G + c.B < 200; });
+                    Assert.True(koyu > 50, koyu.ToString());
+                }
+                cmb.DroppedDown = false;
+            }
+        }
     }
 }

@@ -33,6 +33,14 @@ namespace DevComponents.DotNetBar.Controls
             set { var e = new ConvertEventArgs(value, typeof(object)); DegerTipi(this, e); base.SelectedValue = e.Value; }
         }
 
+        /// <summary>In owner-draw mode the control draws its items itself: each one's display text (DisplayMember, a ComboItem's Text).</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+            base.OnDrawItem(e);
+        }
+
         private void DegerTipi(object sender, ConvertEventArgs e)
         {
             if (!(e.Value is IConvertible) || e.Value is DBNull || DataManager == null || string.IsNullOrEmpty(ValueMember)) return;
