@@ -119,6 +119,8 @@ namespace Melnolin
             grsFiyatlar = Izgara("grsFiyatlar", false);
             grsFiyatlar.Dock = DockStyle.Bottom;
             grsFiyatlar.Height = 120;
+            // Fiyat geçmişi sekmede, GridDil'in ulaşmadığı yerde: genel ayarlardaki (grsFiyatlar) kolonları.
+            foreach (string k in "tarih fis_aciklama fisno belge_no carino bfiyat".Split(' ')) grsFiyatlar.RootTable.Columns.Add(k).Caption = k;
             FlowLayoutPanel detayAlt = new FlowLayoutPanel { Name = "pnlDetay", Dock = DockStyle.Bottom, Height = 28 };
             chcSTopla = new CheckBoxX { Name = "chcSTopla", Text = "Aynı Stoğu Topla", Width = 130 };
             btnTumu = new ButtonX { Name = "btnTumu", Text = "Tek Cari", Width = 90 };

@@ -1,7 +1,7 @@
 -- Kartların alt ızgaralarının (grs...) sütunları genel ayarlarda (tb_yetki 0/0, /Grids/<ızgara adı>): saklı düzeni
 -- olmayan kullanıcıda XmlSql.GridDil ızgaranın sütunlarını silip buradan kurar, JDapper.JAddGrid onları saklar.
--- Sütunlar kartların ve fişlerin kodunun satırda okuyup yazdığı alanlar ile düğmeleridir (BtnStyle 2: düğme hücresi);
--- öteki alanlar alan seçimindedir.
+-- Sütunlar kartların ve fişlerin kodunun satırda okuyup yazdığı alanlar ile düğmeleridir (BtnStyle 2: düğme hücresi), fişlerin
+-- fiyat geçmişinde (grsFiyatlar) fiyatı tanıtan tarih, fiş ve cari de; öteki alanlar alan seçimindedir.
 UPDATE tb_yetki SET xml_data = REPLACE(CAST(xml_data AS nvarchar(max)), N'</Grids>',
 	N'<grsAdres><tanim Text="tanim" /><aktif Text="aktif" /><sirano Text="sirano" /></grsAdres>' +
 	N'<grsSatici><satici_kodu Text="satici_kodu" /><satici_adi Text="satici_adi" /><satici_soyadi Text="satici_soyadi" /><oncelik Text="oncelik" /><saticino Text="saticino" /></grsSatici>' +
@@ -19,6 +19,7 @@ UPDATE tb_yetki SET xml_data = REPLACE(CAST(xml_data AS nvarchar(max)), N'</Grid
 	N'<grsKdv><kdv_orn Text="kdv_orn" /><matrah Text="matrah" /><tutar Text="tutar" /><adet Text="adet" /></grsKdv>' +
 	N'<grsIscilik><iscilik_kod Text="iscilik_kod" /><iscilik_adi Text="iscilik_adi" /><cari_kodu Text="cari_kodu" /><cari_unvani Text="cari_unvani" /><birim_fiyat Text="birim_fiyat" /><carino Text="carino" /></grsIscilik>' +
 	N'<grsIsEmri><iscilik_kod Text="iscilik_kod" /><iscilik_adi Text="iscilik_adi" /><cari_kodu Text="cari_kodu" /><cari_unvani Text="cari_unvani" /><carino Text="carino" /></grsIsEmri>' +
+	N'<grsFiyatlar><tarih Text="tarih" /><fis_aciklama Text="fis_aciklama" /><fisno Text="fisno" /><belge_no Text="belge_no" /><carino Text="carino" /><bfiyat Text="bfiyat" /></grsFiyatlar>' +
 	N'</Grids>')
 WHERE kullanicino = 0 AND firmano = 0 AND CAST(xml_data AS nvarchar(max)) NOT LIKE N'%<grsAdres>%'
 {GO}

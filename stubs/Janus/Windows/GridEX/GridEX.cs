@@ -133,11 +133,11 @@ namespace Janus.Windows.GridEX
         private bool fromFields;
 
         /// <summary>Fields the bound table gains after binding (a table read from a file) are shown while the code and
-        /// the layout define no column.</summary>
+        /// the layout define no column, and bound to the columns that name them (Mono binds a column only as it is added).</summary>
         private void FieldsChanged(object sender, EventArgs e)
         {
-            if (!fromFields) return;
-            AddFieldColumns();
+            if (fromFields) AddFieldColumns();
+            else if (!map.Values.Any(c => !c.IsDataBound && c.DataPropertyName.Length > 0 && IsField(c.DataPropertyName) == true)) return;
             BuildColumns();
         }
 
