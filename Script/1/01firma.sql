@@ -1043,7 +1043,6 @@ INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (802, 800, N'Kisi Kart', 
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (803, 800, N'Basvuru Kart', N'Basvuru Kart')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (901, 950, N'Kullanici Kart', N'Kullanici Kart')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (902, 950, N'Firma Kart', N'Firma Kart')
-INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (903, 950, N'dm Cari', N'dm Cari')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (904, 950, N'Stok List', N'Stok List')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (906, 950, N'cek Islem', N'cek Islem')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (907, 950, N'Izin Fis', N'Izin Fis')

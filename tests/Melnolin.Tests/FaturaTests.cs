@@ -177,6 +177,23 @@ namespace Melnolin.Tests
             Assert.Equal(1, veri.sirket.GetirCmd("SELECT iptal FROM tb_stok_fis WHERE tipi = 541 AND fisno = @f", "@f", fisno).IntX());
             Assert.Equal(0.0, veri.sirket.GetirCmd("SELECT dbo.f_cbakiye(carino, NULL) FROM tb_cari WHERE cari_kodu = @k", "@k", "CR-F1").DblX(), 2);
         }
+
+        /// <summary>Yeniden açılan fatura Çıkış'la kapanır: kapanışta doğrulanan adres kutusunun adı carinin kartındaki adrestir.</summary>
+        [Fact]
+        public void YenidenAcilanFaturaCikislaKapanir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-F1C", "1111111131", ("STK-F1C", "Silgi", 6, 20));
+            FaturaEkran.Seri(veri.sirket, 542, "KPN", 0);
+            var f = FaturaEkran.Ac(veri, 542, FaturaEkran.SatisGir(veri, "CR-F1C", "KPN", ("STK-F1C", 2)));
+            Assert.Equal("Merkez", FaturaEkran.T(f, "txtAdresSec").Text);
+            // Mono işlenmeyen hatayı yazıp programı kapatır; burada toplanır.
+            var hata = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler h = (o, a) => hata.Add(a.Exception);
+            Application.ThreadException += h;
+            try { GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnCikis").PerformClick(); }
+            finally { Application.ThreadException -= h; if (!f.IsDisposed) f.Dispose(); }
+            Assert.Empty(hata);
+        }
     }
 
     /// <summary>F1'in dayandığı kurallar: satış faturası kayıtlı belge serisi ister; boş fiş kaydedilmez; KDV dahil fiyatta satır iskontosu.</summary>

@@ -214,7 +214,8 @@ namespace VelroVia.Fonksiyon
         /// <summary>Listelerde aramanın yapıldığı varsayılan kod sütunu.</summary>
         public static string GridColKod(Tablo tablo)
         {
-            string ad = tablo.ToString().ToLowerInvariant();
+            // A number may carry several names; the card's own (…Kart) names the column whatever name ToString picks.
+            string ad = (Enum.GetNames(typeof(Tablo)).FirstOrDefault(n => n.EndsWith("Kart") && Enum.Parse(typeof(Tablo), n).Equals(tablo)) ?? tablo.ToString()).ToLowerInvariant();
             if (ad.StartsWith("tb_")) ad = ad.Substring(3);
             if (ad.EndsWith("kart")) ad = ad.Substring(0, ad.Length - 4);
             return ad + "_kodu";
