@@ -593,7 +593,7 @@ namespace VelroVia
         Tbl101 = CariKart,
         cekIslem = 906,
         IzinFis = 907,
-        KrtCari = 908,
+        KrtCari = CariKart,
         REISFIS = 909,
         siparis = 910,
         arsivfis = 911,

@@ -1046,7 +1046,6 @@ INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (902, 950, N'Firma Kart',
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (904, 950, N'Stok List', N'Stok List')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (906, 950, N'cek Islem', N'cek Islem')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (907, 950, N'Izin Fis', N'Izin Fis')
-INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (908, 950, N'Krt Cari', N'Krt Cari')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (909, 950, N'REISFIS', N'REISFIS')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (910, 950, N'siparis', N'siparis')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (911, 950, N'arsivfis', N'arsivfis')

@@ -234,7 +234,8 @@ namespace Melnolin.Tests
                 Assert.Equal("Aktarım tamamlandı.", Aktar(f, "tb_cari", cari));
             int carino = veri.sirket.GetirCmd("SELECT carino FROM tb_cari WHERE cari_kodu = @k", "@k", "GDC1").IntX();
             Assert.Equal("Deneme Ltd", veri.sirket.GetirCmd("SELECT cari_unvani FROM tb_cari WHERE carino = @c", "@c", carino));
-            Assert.Equal("5321112233", veri.sirket.GetirCmd("SELECT telefon_cep FROM tb_adres WHERE tablo = @t AND refno = @c AND sirano = 1", "@t", (short)Tablo.KrtCari, "@c", carino));
+            // Adres, cari kartının kendi adreslerinin arasına (CariKart tablosu) yazılır.
+            Assert.Equal("5321112233", veri.sirket.GetirCmd("SELECT telefon_cep FROM tb_adres WHERE tablo = @t AND refno = @c AND sirano = 1", "@t", (short)Tablo.CariKart, "@c", carino));
         }
 
         [Fact]
