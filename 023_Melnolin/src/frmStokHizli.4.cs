@@ -490,7 +490,6 @@ namespace Melnolin
             this.grsBirim.AlternatingRowFormatStyle.BackColor = System.Drawing.SystemColors.Info;
             this.grsBirim.ColumnAutoResize = true;
             this.grsBirim.ColumnAutoSizeMode = Janus.Windows.GridEX.ColumnAutoSizeMode.DataSource;
-            this.grsBirim.Enabled = false;
             this.grsBirim.EnterKeyBehavior = Janus.Windows.GridEX.EnterKeyBehavior.NextCell;
             this.grsBirim.FocusStyle = Janus.Windows.GridEX.FocusStyle.ItemFocus;
             this.grsBirim.Font = new System.Drawing.Font("Tahoma", 8.25F);
@@ -519,7 +518,6 @@ namespace Melnolin
             this.grsFiyat.AlternatingRowFormatStyle.BackColor = System.Drawing.Color.Azure;
             this.grsFiyat.ColumnAutoResize = true;
             this.grsFiyat.ColumnAutoSizeMode = Janus.Windows.GridEX.ColumnAutoSizeMode.DataSource;
-            this.grsFiyat.Enabled = false;
             this.grsFiyat.EnterKeyBehavior = Janus.Windows.GridEX.EnterKeyBehavior.NextCell;
             this.grsFiyat.FocusStyle = Janus.Windows.GridEX.FocusStyle.ItemFocus;
             this.grsFiyat.Font = new System.Drawing.Font("Tahoma", 8.25F);
@@ -569,7 +567,6 @@ namespace Melnolin
             this.grsBarkod.ColumnAutoResize = true;
             grsBarkod_DesignTimeLayout.LayoutString = resources.GetString("grsBarkod_DesignTimeLayout.LayoutString");
             this.grsBarkod.DesignTimeLayout = grsBarkod_DesignTimeLayout;
-            this.grsBarkod.Enabled = false;
             this.grsBarkod.EnterKeyBehavior = Janus.Windows.GridEX.EnterKeyBehavior.NextCell;
             this.grsBarkod.FocusStyle = Janus.Windows.GridEX.FocusStyle.ItemFocus;
             this.grsBarkod.Font = new System.Drawing.Font("Tahoma", 8.25F);

@@ -103,11 +103,28 @@ namespace Melnolin.Tests
                     foreach (var (kod, ad, barkod, fiyat) in new[] { ("X1-001", "Çay 500 gr", "8690000000011", 42.5), ("X1-002", "Şeker 1 kg", "8690000000028", 31.0) })
                     {
                         KodGir(f, kod);
+                        // Koddan ada geçilir (kod kutusu odaktan çıkarken doğrulanır).
+                        A<TextBox>(f, "txtStokAdi").Focus();
                         GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), ad);
-                        GenelAEkran.YeniSatir(A<GridEX>(f, "grsBirim"), "birimno", o.Koli, "birim_kodu", "X-KL", "katsayi", 12.0, "katsayi2", 1.0);
-                        GenelAEkran.YeniSatir(A<GridEX>(f, "grsBarkod"), "barkodu", barkod, "birimno", o.Birimno);
-                        DataRow sf = Kart(f).kartDs.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0];
-                        sf["fiyat"] = fiyat;
+                        // Birim, fiyat ve barkod ızgaralarına tıklanıp yazılır; katsayısı 0 olan birim satırı kartın kendi denetimiyle içeri girmez.
+                        GridEX b = A<GridEX>(f, "grsBirim"), fy = A<GridEX>(f, "grsFiyat");
+                        CekirdekEkran.Tikla(b, b.Rows.Count - 1, "birim_kodu");
+                        Assert.True(b.ContainsFocus);
+                        CekirdekEkran.Yaz(b, "X-KL", "katsayi");
+                        CekirdekEkran.Yaz(b, "0", "katsayi2");
+                        CekirdekEkran.Yaz(b, "1", "birim_kodu");
+                        CekirdekEkran.Tikla(b, 0, "birim_kodu");
+                        Assert.Empty(Kart(f).kartDs.StokBirimDat.Select("birimno = " + o.Koli));
+                        CekirdekEkran.Tikla(b, b.CurrentCell.RowIndex, "katsayi");
+                        CekirdekEkran.Yaz(b, "12", "birim_kodu");
+                        CekirdekEkran.Tikla(b, 0, "birim_kodu");
+                        GenelAEkran.SatiraGit(fy, v => v["fiyatno"].IntX() == o.Sfiyat);
+                        CekirdekEkran.Tikla(fy, fy.CurrentCell.RowIndex, "fiyat");
+                        CekirdekEkran.Yaz(fy, fiyat.ToString(), "fiyat_kodu");
+                        GridEX bk = A<GridEX>(f, "grsBarkod");
+                        CekirdekEkran.Tikla(bk, bk.Rows.Count - 1, "barkodu");
+                        CekirdekEkran.Yaz(bk, barkod, "birim_kodu");
+                        CekirdekEkran.Yaz(bk, "AD", "barkodu");
                         Assert.Empty(Kaydet(f));
                     }
                 }
@@ -120,6 +137,7 @@ namespace Melnolin.Tests
                     Assert.Equal("Çay 500 gr", A<TextBox>(f, "txtStokAdi").Text);
                     StokKartDs k = Kart(f).kartDs;
                     Assert.Equal("8690000000011", k.BarkodDat.Rows[0]["barkodu"]);
+                    Assert.Equal(o.Birimno, k.BarkodDat.Rows[0]["birimno"].IntX());
                     Assert.Equal(42.5, k.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"].DblX());
                     Assert.Equal(12.0, k.StokBirimDat.Select("birimno = " + o.Koli)[0]["katsayi"].DblX());
                     // Düzeltilir.
@@ -167,6 +185,12 @@ namespace Melnolin.Tests
                     Assert.Equal("Süt 1 lt", A<TextBox>(f, "txtStokAdi").Text);
                     Assert.Equal(24.5, Kart(f).kartDs.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"].DblX());
                     Assert.Equal(18.0, Kart(f).kartDs.StokFiyatDat.Select("fiyatno = " + o.Afiyat)[0]["fiyat"].DblX());
+                    // Kartın ızgaraları tıklanınca odağı alır (yazılanı alırlar).
+                    foreach (var ad in new[] { "grsBirim", "grsFiyat", "grsBarkod" })
+                    {
+                        CekirdekEkran.Tikla(A<GridEX>(f, ad), 0, "birim_kodu");
+                        Assert.True(A<GridEX>(f, ad).ContainsFocus, ad);
+                    }
                 }
             }
             Assert.Equal("X1-102", veri.sirket.GetirCmd("SELECT stok_kodu FROM vw_stok_rpos WHERE barkodu = @b", "@b", "8690000000219").StrX());

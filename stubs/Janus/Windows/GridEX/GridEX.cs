@@ -995,12 +995,13 @@ namespace Janus.Windows.GridEX
         private DataRowView bosKayit;
 
         /// <summary>Mono's grid commits the typed text with no parsing step, so UpdatingCell is raised here, before the
-        /// commit; a value the handler changed, or the first value when it cancels, is written right after the commit.</summary>
+        /// commit; a value the handler changed, the first value when it cancels, or the value of a value-list text typed, is
+        /// written right after the commit.</summary>
         protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
         {
             base.OnCellValidating(e);
             var c = ColumnOf(e.ColumnIndex);
-            if (e.Cancel || ayrildi || satirBirakiliyor || c == null || UpdatingCell == null || !IsCurrentCellInEditMode) return;
+            if (e.Cancel || ayrildi || satirBirakiliyor || c == null || (UpdatingCell == null && !c.HasValueList) || !IsCurrentCellInEditMode) return;
             object value;
             if (!TryParse(e.FormattedValue, c, out value)) value = e.FormattedValue;
             var a = new UpdatingCellEventArgs(c, ilkDeger, value);
@@ -1010,13 +1011,13 @@ namespace Janus.Windows.GridEX
             bool bos = !rowDirty;
             // While the handler runs, the rows it adds or moves to are not rows the user leaves.
             satirBirakiliyor = true;
-            try { UpdatingCell(this, a); }
+            try { UpdatingCell?.Invoke(this, a); }
             finally { satirBirakiliyor = false; }
             // A handler that adds the line itself (a voucher's code lookup) leaves the record the grid added for the
             // new-record row blank: it goes once the edit has ended.
             if (yeni != null && bos && !yeni.IsNew && m.Count > n) bosKayit = yeni;
             sonIptal = a.Cancel;
-            sonDegerVar = a.Cancel || !SameValue(a.Value, value);
+            sonDegerVar = a.Cancel || !SameValue(a.Value, c.HasValueList ? e.FormattedValue : value);
             sonDeger = a.Cancel ? ilkDeger : a.Value;
         }
 
