@@ -147,6 +147,13 @@ namespace Melnolin.Tests
                     KodGir(f, "8690000000028");
                     Assert.Equal("Şeker 1 kg", A<TextBox>(f, "txtStokAdi").Text);
                     Assert.Empty(Kaydet(f, "btnIptal_Click"));
+                    // Boş kategori kutusundan çıkılır; kart Kapat düğmesiyle kapanır.
+                    KodGir(f, "X1-001");
+                    A<TextBox>(f, "txtKategori").Focus();
+                    A<TextBox>(f, "txtStokAdi").Focus();
+                    Assert.True(A<TextBox>(f, "txtStokAdi").Focused);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => A<DevComponents.DotNetBar.ButtonX>(f, "btnCikis").PerformClick()));
+                    Assert.True(f.IsDisposed);
                 }
             }
             Assert.Equal("Çay 1000 gr", veri.sirket.GetirCmd("SELECT stok_adi FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-001").StrX());

@@ -39,6 +39,7 @@ namespace Melnolin
             var izlenen = new HashSet<CurrencyManager>();
             Action<Binding> izle = b =>
             {
+                b.Parse += BosYazi;
                 if (!(b.BindingManagerBase is CurrencyManager cm) || !izlenen.Add(cm)) return;
                 EventHandler bos = (x, y) => { if (cm.Count == 0) foreach (Binding d in cm.Bindings) Bosalt(d); };
                 cm.ListChanged += (x, y) => bos(x, y);
@@ -57,6 +58,16 @@ namespace Melnolin
                 foreach (Control x in c.Controls) bagla(x);
             };
             bagla(kok);
+        }
+
+        /// <summary>
+        /// Boş bırakılan kutu, .NET'te olduğu gibi sayı ya da tarih alanına boş değer yazar; Mono'nun bağlaması
+        /// boş yazıyı çeviremeyip kutudan çıkışı (ve formun kapanışını) engeller.
+        /// </summary>
+        private static void BosYazi(object o, ConvertEventArgs e)
+        {
+            if (e.Value is string y && y.Length == 0 && e.DesiredType != null && e.DesiredType.IsValueType && ((Binding)o).FormattingEnabled)
+                e.Value = ((Binding)o).DataSourceNullValue;
         }
 
         private static void Bosalt(Binding b)

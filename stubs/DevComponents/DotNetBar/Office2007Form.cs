@@ -16,5 +16,10 @@ namespace DevComponents.DotNetBar
         public int TopRightCornerSize { get; set; } = 6;
         public int BottomLeftCornerSize { get; set; } = 6;
         public int BottomRightCornerSize { get; set; } = 6;
+
+        /// <summary>Closing validates as on .NET, where only the active control is validated (and it was already, when
+        /// the focus left it for the close button): Mono's form validates every control, so a box the user never
+        /// touched (a plu number another card uses, a salesperson box with no slip behind it) kept the screen open.</summary>
+        public override bool ValidateChildren() { return true; }
     }
 }
