@@ -26,13 +26,14 @@ namespace Melnolin.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Hücreye yazar, sonra verilen kolona geçer (Tab gibi: yazılan işlenir).</summary>
+        /// <summary>Hücreye yazar, sonra verilen kolona geçer (Tab gibi: yazılan işlenir); kolon verilmezse Tab tuşuna basılır.</summary>
         public static void Yaz(GridEX g, string yazi, string sonraki)
         {
             g.BeginEdit(true);
             g.EditingControl.Text = yazi;
             g.NotifyCurrentCellDirty(true);
-            g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[sonraki];
+            if (sonraki == null) typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
+            else g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[sonraki];
             Application.DoEvents();
         }
     }
@@ -154,6 +155,12 @@ namespace Melnolin.Tests
                 var depo = GenelAEkran.Alan<TextBox>(f, "txtDepoKodu");
                 depo.Focus();
                 depo.Text = "DP-CR-C7S";
+                // Kartı olmayan kod ilk satıra yazılıp Tab ile çıkılır: fişin kendi sorusu, satır eklenmez.
+                Assert.Equal(new[] { "OtomatikStokBarkod" }, GenelAEkran.Uyarilar(() =>
+                {
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                    CekirdekEkran.Yaz(g, "YOK-C7S", null);
+                }));
                 foreach (var (kod, miktar, fiyat) in new[] { ("STK-C7A", "3", "12"), ("STK-C7B", "2", "6") })
                 {
                     CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
@@ -161,12 +168,6 @@ namespace Melnolin.Tests
                     CekirdekEkran.Yaz(g, miktar, "bfiyat");
                     CekirdekEkran.Yaz(g, fiyat, "stok_kodu");
                 }
-                // Kartı olmayan kod: fişin kendi sorusu, satır eklenmez.
-                Assert.Equal(new[] { "OtomatikStokBarkod" }, GenelAEkran.Uyarilar(() =>
-                {
-                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
-                    CekirdekEkran.Yaz(g, "YOK-C7S", "miktar");
-                }));
                 Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnKaydet_Click")));
                 StokFisTests.FisNoGir(f, fisno);
                 Assert.Equal(new[] { "STK-C7A|3|12", "STK-C7B|2|6" },

@@ -1013,6 +1013,8 @@ namespace Janus.Windows.GridEX
             satirBirakiliyor = true;
             try { UpdatingCell?.Invoke(this, a); }
             finally { satirBirakiliyor = false; }
+            // A handler that dropped the record being typed (a code with no card) leaves no cell to commit.
+            if (CurrentCell == null) { e.Cancel = true; return; }
             // A handler that adds the line itself (a voucher's code lookup) leaves the record the grid added for the
             // new-record row blank: it goes once the edit has ended.
             if (yeni != null && bos && !yeni.IsNew && m.Count > n) bosKayit = yeni;
