@@ -254,9 +254,12 @@ IF NOT EXISTS (SELECT * FROM tb_pos_seri)
 INSERT INTO tb_pos_seri (posno, tipi, fis_seri) SELECT posno, t.tipi, N'A' FROM tb_pos CROSS JOIN (SELECT 761 AS tipi UNION ALL SELECT 856 UNION ALL SELECT 854 UNION ALL SELECT 878 UNION ALL SELECT 701 UNION ALL SELECT 702 UNION ALL SELECT 703) t WHERE posno = 1
 {GO}
 -- Kasada müşteri seçilmeyen satışlar peşin cariye yazılır (tb_parametre.pesin_carino); ilk kurulumda
--- bir peşin satış carisi gelir.
+-- bir peşin satış carisi gelir, cari kartının yeni karta verdiği gibi şubesi ve MERKEZ adresiyle.
 IF NOT EXISTS (SELECT * FROM tb_cari WHERE cari_kodu = N'PESIN')
-INSERT INTO tb_cari (carino, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, ekleyen, ekleme_tarih)
-SELECT coalesce(max(carino), 0) + 1, N'PESIN', N'PEŞİN SATIŞ', 0, 0, 0, 0, 1, 1, GETDATE() FROM tb_cari
+INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, adres_sirano, ekleyen, ekleme_tarih)
+SELECT coalesce(max(carino), 0) + 1, 0, N'PESIN', N'PEŞİN SATIŞ', 0, 0, 0, 0, 1, 1, 1, GETDATE() FROM tb_cari
+{GO}
+IF NOT EXISTS (SELECT * FROM tb_adres a, tb_cari c WHERE a.tablo = 101 AND a.refno = c.carino AND c.cari_kodu = N'PESIN')
+INSERT INTO tb_adres (subeno, tablo, refno, sirano, tanim, ulkeno, ulke) SELECT 0, 101, carino, 1, N'MERKEZ', 212, N'TUR-Turkey' FROM tb_cari WHERE cari_kodu = N'PESIN'
 {GO}
 UPDATE tb_parametre SET pesin_carino = (SELECT carino FROM tb_cari WHERE cari_kodu = N'PESIN') WHERE pesin_carino IS NULL

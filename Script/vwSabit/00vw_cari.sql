@@ -1,4 +1,4 @@
--- Cari kartlar: kart, aktif adresi (tb_adres, tablo 101), satıcısı, şubesi, bayisi, referansı, dövizi ve hareketlerden bakiyesi.
+-- Cari kartlar: kart, aktif adresi (tb_adres, tablo 101; adresi silinmiş kartta sirano 0, fiş adresinin varsayılanı), satıcısı, şubesi, bayisi, referansı, dövizi ve hareketlerden bakiyesi.
 -- CariTb.GetListe/Getir*, friCariSec, friMusteriSec, friPersonelSec, friBagisciSec, friBayiSec, friGelirGiderSec okur.
 CREATE VIEW [dbo].[vw_cari]
 AS
@@ -20,7 +20,7 @@ SELECT c.*,
 	b.cari_kodu AS bayi_kodu, b.yetkili AS bayi_adi, b.yetkili_tanim AS bayi_soyadi, b.cari_unvani AS bayi_unvani, b.grup_koduC AS bayi_grup_koduC, b.grup_koduC AS bayi_grup_adiC,
 	r.cari_kodu AS ref_kodu, r.yetkili AS ref_adi, r.yetkili_tanim AS ref_soyadi, r.cari_unvani AS ref_unvani,
 	c.yetkili AS adi, c.yetkili_tanim AS soyadi,
-	a.sirano, a.tanim, a.barkodu, a.sorumlu, a.telefon_is, a.telefon_cep, a.telefon_ev, a.faks, a.ulkeno, a.ilno, a.ilceno, a.semtno, a.mahalleno,
+	coalesce(a.sirano, 0) AS sirano, a.tanim, a.barkodu, a.sorumlu, a.telefon_is, a.telefon_cep, a.telefon_ev, a.faks, a.ulkeno, a.ilno, a.ilceno, a.semtno, a.mahalleno,
 	a.cadde, a.sokak, a.site, a.binano, a.posta_kodu, a.eposta, a.web, a.adres1, a.adres2,
 	a.aitno_is AS aitlik_is, a.aitno_cep AS aitlik_cep, a.aitno_ev AS aitlik_ev, a.aitno_faks AS aitlik_faks,
 	coalesce(a.telefon_cep, a.telefon_is, a.telefon_ev) AS telefon,

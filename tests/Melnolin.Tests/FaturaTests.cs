@@ -194,6 +194,33 @@ namespace Melnolin.Tests
             finally { Application.ThreadException -= h; if (!f.IsDisposed) f.Dispose(); }
             Assert.Empty(hata);
         }
+
+        /// <summary>MERKEZ adresi cari kartında silinen cari faturaya girilip kaydedilir; kurulumun peşin satış carisi de başlığa gelir.</summary>
+        [Fact]
+        public void AdresiSilinenCariVePesinCariFaturayaGirilir()
+        {
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                CariEkran.KodGir(f, "CR-F1D");
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtCariUnvani"), "Adresi Silinen");
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+                CariEkran.KodGir(f, "CR-F1D");
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grsAdres");
+                g.Rows[0].Selected = true; g.Delete();
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+            }
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_adres a, tb_cari c WHERE a.tablo = 101 AND a.refno = c.carino AND c.cari_kodu = 'CR-F1D'").IntX());
+            FaturaEkran.Kartlar(veri.sirket, "CR-F1D", "1111111133", ("STK-F1D", "Bant", 8, 20));
+            FaturaEkran.Seri(veri.sirket, 542, "ADS", 0);
+            int fisno = FaturaEkran.SatisGir(veri, "CR-F1D", "ADS", ("STK-F1D", 2));
+            Assert.Equal("CR-F1D", veri.sirket.GetirCmd("SELECT c.cari_kodu FROM tb_stok_fis f, tb_cari c WHERE c.carino = f.carino AND f.tipi = 542 AND f.fisno = @f", "@f", fisno).StrX());
+            using (var f = FaturaEkran.Ac(veri, 542))
+            {
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtCariKodu"), "PESIN");
+                GenelAEkran.Cagir(FaturaEkran.T(f, "txtCariKodu"), "OnValidating", new CancelEventArgs());
+                Assert.Equal("PEŞİN SATIŞ", ((DataRowView)GenelAEkran.Alan<FaturaFis>(f, "fis").Bs.Current)["cari_unvani"]);
+            }
+        }
     }
 
     /// <summary>F1'in dayandığı kurallar: satış faturası kayıtlı belge serisi ister; boş fiş kaydedilmez; KDV dahil fiyatta satır iskontosu.</summary>
