@@ -135,12 +135,13 @@ namespace Melnolin.Tests
                     GenelAEkran.Goster(f);
                     KodGir(f, "X1-001");
                     Assert.Equal("Çay 500 gr", A<TextBox>(f, "txtStokAdi").Text);
+                    Assert.Equal("Çay 500 gr", A<TextBox>(f, "txtStokAdiKisa").Text);
                     StokKartDs k = Kart(f).kartDs;
                     Assert.Equal("8690000000011", k.BarkodDat.Rows[0]["barkodu"]);
                     Assert.Equal(o.Birimno, k.BarkodDat.Rows[0]["birimno"].IntX());
                     Assert.Equal(42.5, k.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"].DblX());
                     Assert.Equal(12.0, k.StokBirimDat.Select("birimno = " + o.Koli)[0]["katsayi"].DblX());
-                    // Düzeltilir.
+                    // Düzeltilir; kısa adı adından dolar.
                     GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Çay 1000 gr");
                     Assert.Empty(Kaydet(f));
                     // İkinci kart barkoduyla bulunur ve silinir.
@@ -156,6 +157,7 @@ namespace Melnolin.Tests
                     Assert.True(f.IsDisposed);
                 }
             }
+            Assert.Equal("Çay 1000 gr", veri.sirket.GetirCmd("SELECT stok_adi_kisa FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-001").StrX());
             Assert.Equal("Çay 1000 gr", veri.sirket.GetirCmd("SELECT stok_adi FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-001").StrX());
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-002").IntX());
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = @k", "@k", "8690000000028").IntX());

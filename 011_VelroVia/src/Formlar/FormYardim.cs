@@ -40,6 +40,7 @@ namespace Melnolin
             Action<Binding> izle = b =>
             {
                 b.Parse += BosYazi;
+                KodYazisi(b);
                 if (!(b.BindingManagerBase is CurrencyManager cm) || !izlenen.Add(cm)) return;
                 EventHandler bos = (x, y) => { if (cm.Count == 0) foreach (Binding d in cm.Bindings) Bosalt(d); };
                 cm.ListChanged += (x, y) => bos(x, y);
@@ -68,6 +69,29 @@ namespace Melnolin
         {
             if (e.Value is string y && y.Length == 0 && e.DesiredType != null && e.DesiredType.IsValueType && ((Binding)o).FormattingEnabled)
                 e.Value = ((Binding)o).DataSourceNullValue;
+        }
+
+        // Denetimlerine değer dolduran bağlamaların sayısı (Format'tan BindingComplete'e).
+        private static int dolduran;
+
+        /// <summary>
+        /// Kodun değiştirdiği kutu (kart adından doldurulan kısa ad) .NET'te olduğu gibi satıra yazılır: .NET'in bağlaması
+        /// değişen denetimi kayıtta (EndCurrentEdit) yazar, Mono'nunki yalnız o denetim doğrulanırken. Bağlamaların doldurması
+        /// sürerken olan değişim (yüklenen kartın adı kısa adını doldurur, sonra kısa adın kendisi dolar) yazılmaz;
+        /// kullanıcının yazdığı kutuyu doğrulaması yazar.
+        /// </summary>
+        private static void KodYazisi(Binding b)
+        {
+            EventDescriptor ed = TypeDescriptor.GetEvents(b.Control).Find(b.PropertyName + "Changed", false);
+            if (ed?.EventType != typeof(EventHandler) || !b.FormattingEnabled) return;
+            bool doluyor = false;
+            b.Format += (o, e) => { if (!doluyor) { doluyor = true; dolduran++; } };
+            b.BindingComplete += (o, e) => { if (doluyor && e.BindingCompleteContext == BindingCompleteContext.ControlUpdate) { doluyor = false; dolduran--; } };
+            ed.AddEventHandler(b.Control, new EventHandler((o, e) =>
+            {
+                if (dolduran == 0 && !b.Control.ContainsFocus && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding && b.BindingManagerBase.Position >= 0)
+                    b.WriteValue();
+            }));
         }
 
         private static void Bosalt(Binding b)
