@@ -754,12 +754,17 @@ namespace Melnolin.Tests
                 Assert.IsType<frmSMarket>(m);
                 var bs = GenelAEkran.Alan<BindingSource>(m, "bs");
                 var satir = bs.Cast<System.Data.DataRowView>().Single(r => fn.IntX(r["smarketno"]) == (int)SMarketTip.GetirYemek);
-                var tumu = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam");
-                GenelAEkran.Cagir(tumu, "OnClick", EventArgs.Empty);
-                for (int i = 0; i < 200 && fn.StrX(satir["aciklama"]).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                // Ekran açılırken TÜMÜ'ye kendisi basar: pazaryerleri açılır. Satır o geçişin sonunda (durumS yazılınca) okunur.
+                Action<string> bekle = d => { for (int i = 0; i < 200 && fn.StrX(satir["durumS"]) != d; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); } };
+                bekle("Kapat");
                 Assert.Equal("Kapat", satir["durumS"]);
                 Assert.Equal(1, fn.IntX(satir["durum"]));
                 Assert.Equal("Token Üretilemedi !", satir["aciklama"]);
+                // Kullanıcının TÜMÜ basışı hepsini kapatır.
+                GenelAEkran.Cagir(GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam"), "OnClick", EventArgs.Empty);
+                bekle("AÇ");
+                Assert.Equal("AÇ", satir["durumS"]);
+                Assert.Equal(0, fn.IntX(satir["durum"]));
             }
         }
     
