@@ -141,9 +141,10 @@ namespace Melnolin.Tests
                     Assert.Equal(o.Birimno, k.BarkodDat.Rows[0]["birimno"].IntX());
                     Assert.Equal(42.5, k.StokFiyatDat.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"].DblX());
                     Assert.Equal(12.0, k.StokBirimDat.Select("birimno = " + o.Koli)[0]["katsayi"].DblX());
-                    // Düzeltilir; kısa adı adından dolar.
-                    GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Çay 1000 gr");
-                    Assert.Empty(Kaydet(f));
+                    // Ad kutusunda düzeltilip F5'e basılır: kutu doğrulanır, kart kaydedilir; kısa adı adından dolar.
+                    A<TextBox>(f, "txtStokAdi").Focus();
+                    A<TextBox>(f, "txtStokAdi").Text = "Çay 1000 gr";
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "OnKeyDown", new KeyEventArgs(Keys.F5))));
                     // İkinci kart barkoduyla bulunur ve silinir.
                     KodGir(f, "8690000000028");
                     Assert.Equal("Şeker 1 kg", A<TextBox>(f, "txtStokAdi").Text);
