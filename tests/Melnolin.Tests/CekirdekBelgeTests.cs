@@ -276,7 +276,7 @@ namespace Melnolin.Tests
                 var yazi = on.Controls[0].Controls.OfType<TextBox>().Single();
                 Assert.True(yazi.Height > 5 * yazi.Font.Height);
                 Assert.Empty(GenelBEkran.Pencereler(() => Bas(on, "E-posta")));
-                // Önizleme ve Analiz'in açtığı ekstre ekranı kapatılır; açık kalan pencere test sürecinin kapanışını bozar.
+                // Önizleme ve Analiz'in açtığı ekstre ekranı kapatılır: test açtığı ekranları açık bırakmaz.
                 foreach (Form x in Application.OpenForms.Cast<Form>().Where(x => !once.Contains(x)).ToList()) x.Close();
             }
             string[] posta = Directory.Exists(data) ? Directory.GetFiles(data, "*.eml") : new string[0];
