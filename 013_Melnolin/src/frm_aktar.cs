@@ -189,8 +189,9 @@ namespace Melnolin
         private void frm_im_aktar_Load(object sender, System.EventArgs e)
         {
             prm.aa.x_aktarim = false;
-            // DaireDonder and BilgiAktar set control properties and call Close from their own
-            // threads; this line turns off the check that would otherwise throw on those calls.
+            // DaireDonder and BilgiAktar run on their own threads and hand their control changes and
+            // Close to the form's thread (Invoke): under Mono a control changed from another thread
+            // lays out its text beside the form's own drawing, which corrupts the process's heap.
             Control.CheckForIllegalCrossThreadCalls = false;
             // Both threads are built on Load but only started by btn_aktar_Click.
             thread1 = new Thread(new System.Threading.ThreadStart(this.DaireDonder));
@@ -199,8 +200,11 @@ namespace Melnolin
 
         private void DaireDonder()
         {
-            this.circularProgress1.IsRunning = true;
-            label1.Text = "Lütfen Bekleyiniz!..Bilgiler Aktarılıyor...";
+            Invoke(new MethodInvoker(() =>
+            {
+                this.circularProgress1.IsRunning = true;
+                label1.Text = "Lütfen Bekleyiniz!..Bilgiler Aktarılıyor...";
+            }));
             System.Windows.Forms.Application.DoEvents();
             
         }
@@ -222,7 +226,7 @@ namespace Melnolin
 
             // The form closes when the transfer returns, whether it succeeded or not; the caller
             // reads islem_onay afterwards for the result.
-            this.Close();
+            Invoke(new MethodInvoker(this.Close));
         }
 
     }//ENd Cls
