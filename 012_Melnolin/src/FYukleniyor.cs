@@ -20,6 +20,7 @@ namespace Melnolin
         private DevComponents.DotNetBar.LabelX lbl;
         private DevComponents.DotNetBar.PanelEx panelEx1;
         private System.ComponentModel.IContainer components = null;
+        private volatile bool kapat;
 
         public FYukleniyor()
         {
@@ -44,6 +45,7 @@ namespace Melnolin
                 FYukleniyor f = fy();
                 if (f == null || !f.IsHandleCreated) return;
                 t.Dispose();
+                f.kapat = true;
                 f.BeginInvoke(new MethodInvoker(() => f.DialogResult = DialogResult.Cancel));
             };
             t.Start();
@@ -52,7 +54,11 @@ namespace Melnolin
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-           
+            // A close posted from the picker's thread (BeginInvoke) can be lost under Mono: the window also
+            // checks the request on its own thread's timer.
+            var t = new Timer { Interval = 100 };
+            t.Tick += (o, a) => { if (kapat) { t.Stop(); DialogResult = DialogResult.Cancel; } };
+            t.Start();
         }
 
         protected override void Dispose(bool disposing)
