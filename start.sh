@@ -58,6 +58,5 @@ tipi=server
 INI
 fi
 [ -f "$out/connect.udl" ] || printf '[oledb]\nProvider=\n' > "$out/connect.udl"
-# fonts.conf draws the designers' Impact in a readable face (Debian's fallback for it is a Dingbats face);
-# libpangolock.so (stubs/pangolock) keeps the wait windows' threads from laying out text at once.
-cd "$out" && FONTCONFIG_FILE="$root/fonts.conf" LD_PRELOAD="$PWD/libpangolock.so" MONO_IOMAP=all exec mono "$prog.exe"
+# fonts.conf draws the designers' Impact in a readable face (Debian's fallback for it is a Dingbats face).
+cd "$out" && FONTCONFIG_FILE="$root/fonts.conf" MONO_IOMAP=all exec mono "$prog.exe"

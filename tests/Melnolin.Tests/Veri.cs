@@ -24,8 +24,6 @@ namespace Melnolin.Tests
 
         public Veri()
         {
-            // start.sh'in LD_PRELOAD ile verdiği Pango kilidi (stubs/pangolock): Pango ilk kez çağrılmadan yüklenir.
-            dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libpangolock.so"), 0x102 /* RTLD_NOW | RTLD_GLOBAL */);
             string data = Path.Combine(Path.GetTempPath(), "vallavex-test-" + Guid.NewGuid().ToString("N"));
             sunucu = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(Kok, "stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll")}\" --port 0 --data \"{data}\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
@@ -38,9 +36,6 @@ namespace Melnolin.Tests
             Kurulum.VeriKur();
             sirket = GirisYapilmis();
         }
-
-        [System.Runtime.InteropServices.DllImport("libdl.so.2")]
-        private static extern IntPtr dlopen(string dosya, int bayrak);
 
         /// <summary>What LoginKontrol leaves before its licence check, then the program's FirmaAc.</summary>
         public static Sirket GirisYapilmis()
