@@ -190,8 +190,8 @@ namespace Melnolin
         {
             prm.aa.x_aktarim = false;
             // DaireDonder and BilgiAktar run on their own threads and hand their control changes and
-            // Close to the form's thread (Invoke): under Mono a control changed from another thread
-            // lays out its text beside the form's own drawing, which corrupts the process's heap.
+            // Close to the form's thread (Invoke): under Mono, WinForms and libgdiplus are not safe to
+            // use from a second thread while the form draws. The check stays off as it was.
             Control.CheckForIllegalCrossThreadCalls = false;
             // Both threads are built on Load but only started by btn_aktar_Click.
             thread1 = new Thread(new System.Threading.ThreadStart(this.DaireDonder));
