@@ -702,10 +702,9 @@ namespace Melnolin.Tests
             // Kart barkodu pazaryerinin ön eki olmadan alır; siparişin satırı o kartı bulur.
             Assert.Equal(kart, Pazar.Oku(veri, "SELECT refno FROM tb_barkod WHERE barkodu= N'22033'").IntX());
             // İş havuzunda: ekranın bu iş parçacığında bıraktığı WinForms bağlamına aktarıcının devamı düşmesin. Süresiz
-            // bekleme (.Result) işi havuza bırakmadan bu iş parçacığında koşturabilir; süreli bekleme koşturmaz, beklerken
-            // kuyruk işlenir.
+            // bekleme (.Result) işi havuza bırakmadan bu iş parçacığında koşturabilir: iş bitene dek kuyruk işlenerek beklenir.
             var gorev = System.Threading.Tasks.Task.Run(() => Pazar.SiparisAl(veri, "getiryemek", "Eşleme Müşteri", "05321110034", new { barkod = "22033", adet = 1 }));
-            while (!gorev.Wait(20)) Application.DoEvents();
+            Bekle(() => gorev.IsCompleted);
             var s = gorev.Result;
             Assert.Equal(kart, Pazar.Oku(veri, "SELECT stokno FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'2622033'", "@e", s.id).IntX());
         }
