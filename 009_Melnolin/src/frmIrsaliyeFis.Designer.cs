@@ -543,6 +543,10 @@ namespace Melnolin
             this.panelEx2.Dock = DockStyle.Top;
             this.panelEx2.Height = 28;
             this.grdStok.Dock = DockStyle.Fill;
+            // Satırlar ızgaraya yazılır, satır başlığından seçilip silinir (kod satır ekleme ve silme olaylarını işler).
+            this.grdStok.AllowAddNew = Janus.Windows.GridEX.InheritableBoolean.True;
+            this.grdStok.AllowDelete = Janus.Windows.GridEX.InheritableBoolean.True;
+            this.grdStok.RowHeaders = Janus.Windows.GridEX.InheritableBoolean.True;
             // Satırın kolonları, fiş sırasıyla: kodun okuyup yazdığı alanlar (diğerleri alan seçiminde).
             foreach (string k in ("stok_kodu stok_adi barkodu miktar birim_kodu bfiyat isk_1 isk_2 isk_3 isk_4 isk_5 kdv_orn tutar fiyat_kodu proje_kodu proje_adi islem_kodu islem_adi " +
                 "depo_mik min_stok max_stok fisno_sip kalan_sip mik_en mik_by mik_ad etki_yok dovizno dkur dfiyat sfiyat kar_orn otv_orn stp_orn sgk_orn bor_orn tev_orn btutar ind_tutar " +

@@ -22,24 +22,28 @@ namespace Melnolin.Tests
             return f;
         }
 
-        public static void Baslik(Form f, string cari)
+        /// <summary>Kullanıcı fiş numarasından cari kutusuna geçer (numara kutusu bırakılır), cari ve depo kodunu yazıp kutulardan çıkar.</summary>
+        public static void Baslik(Form f, string cari, string depo = null)
         {
+            FaturaEkran.T(f, "txtCariKodu").Focus();
             GenelAEkran.Yaz(FaturaEkran.T(f, "txtCariKodu"), cari);
             GenelAEkran.Cagir(f, "txtCariKodu_Validating", FaturaEkran.T(f, "txtCariKodu"), new CancelEventArgs());
-            GenelAEkran.Yaz(FaturaEkran.T(f, "txtDepoKodu"), "DP-" + cari);
+            GenelAEkran.Yaz(FaturaEkran.T(f, "txtDepoKodu"), depo ?? "DP-" + cari);
             GenelAEkran.Cagir(f, "txtDepoKodu_Validating", FaturaEkran.T(f, "txtDepoKodu"), new CancelEventArgs());
         }
 
-        /// <summary>Izgaranın stok kodu hücresine "miktar*kod" yazılıp hücreden çıkılır (boş yeni satır önce kapatılır).</summary>
+        /// <summary>Kullanıcı ızgaranın yeni satırında stok kodu hücresine tıklar, kodu yazıp Tab'a basar, miktar hücresine miktarı yazıp
+        /// satırın ilk hücresine geçer. Açılan iletilerin kodları döner.</summary>
         public static List<string> Satir(Form f, string stok, double miktar)
         {
             var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdStok");
-            if (g.AllowUserToAddRows) g.AllowUserToAddRows = false;
-            g.CurrentCell = null;
-            var e = new Janus.Windows.GridEX.UpdatingCellEventArgs(g.RootTable.Columns["stok_kodu"], null, miktar + "*" + stok);
-            var m = new List<string>();
-            GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "grdStok_UpdatingCell", g, e), p => { if (p is frmMBox) m.Add(GenelAEkran.Alan<Sonuc>(p, "s").Mesaj); });
-            return m;
+            return GenelAEkran.Uyarilar(() =>
+            {
+                CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                CekirdekEkran.Yaz(g, stok, null);
+                CekirdekEkran.Tikla(g, g.CurrentCell.RowIndex, "miktar");
+                CekirdekEkran.Yaz(g, miktar.ToString(), "stok_kodu");
+            });
         }
     }
 
@@ -82,6 +86,37 @@ namespace Melnolin.Tests
             using (var f = IrsaliyeEkran.Ac(veri, 501, fisno))
                 FaturaEkran.Bas(f, "btnIptal_Click");
             Assert.Equal(1, veri.sirket.GetirCmd("SELECT iptal FROM tb_stok_fis WHERE tipi = 501 AND fisno = @f", "@f", fisno).IntX());
+        }
+
+        /// <summary>Issue 34: satış irsaliyesinin satırı ızgaraya yazılır (CEO-A, MERKEZ deposundan STK-W34 x 2), kaydedilir, yeniden açılınca ızgarada okunur.</summary>
+        [Fact]
+        public void SatisIrsaliyesiSatiriIzgarayaYazilirYenidenAcilir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CEO-A", "2222222226", ("STK-W34", "Defter", 10, 20));
+            // Satılacak mal depoya alış irsaliyesiyle girer.
+            using (var f = IrsaliyeEkran.Ac(veri, 501))
+            {
+                IrsaliyeEkran.Baslik(f, "CEO-A", "MERKEZ");
+                Assert.Empty(IrsaliyeEkran.Satir(f, "STK-W34", 5));
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+            }
+            int fisno;
+            using (var f = IrsaliyeEkran.Ac(veri, 502))
+            {
+                fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                IrsaliyeEkran.Baslik(f, "CEO-A", "MERKEZ");
+                // Satışta depo miktarı okunur (depodakinden çok çıkış reddedilir); kullanıcının ayarı sonra eski hâline döner.
+                var dm = GenelAEkran.Alan<CheckBox>(f, "chcDMiktar");
+                dm.Checked = true;
+                Assert.Empty(IrsaliyeEkran.Satir(f, "STK-W34", 2));
+                dm.Checked = false;
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+            }
+            using (var f = IrsaliyeEkran.Ac(veri, 502, fisno))
+            {
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdStok");
+                Assert.Equal(new[] { "STK-W34:2" }, g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["stok_kodu"].Value + ":" + r.Cells["miktar"].Value.DblX()));
+            }
         }
 
         [Fact]
@@ -140,8 +175,6 @@ namespace Melnolin.Tests
             using (var f = IrsaliyeEkran.Ac(veri, 502))
             {
                 fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
-                // Kullanıcı fiş numarasından cari alanına geçer (odak fiş numarasında kalmaz).
-                FaturaEkran.T(f, "txtCariKodu").Focus();
                 IrsaliyeEkran.Baslik(f, "CR-W1C");
                 var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSiparis_Click", null, EventArgs.Empty), p =>
                 {
