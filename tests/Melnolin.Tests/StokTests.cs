@@ -164,6 +164,33 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = @k", "@k", "8690000000028").IntX());
         }
 
+        /// <summary>Issue 34: katsayısı 0 olduğu için giremeyen birim satırından sonra kaydedilen kart, aynı ekranda kodu
+        /// yeniden yazılınca birimlerini ızgarada gösterir.</summary>
+        [Fact]
+        public void ReddedilenBirimSatirindanSonraKartBirimleriyleAcilir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmStok>(m.EkranAc(12301)))
+            {
+                GenelAEkran.Goster(f);
+                KodGir(f, "X1-201");
+                A<TextBox>(f, "txtStokAdi").Focus();
+                GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Silgi");
+                // Koli satırı katsayı 0 ile yazılır (kartın denetimi almaz); kart AD birimiyle kaydedilir, yeni kartın ızgarası boştur.
+                GridEX b = A<GridEX>(f, "grsBirim");
+                CekirdekEkran.Tikla(b, b.Rows.Count - 1, "birim_kodu");
+                CekirdekEkran.Yaz(b, "X-KL", "katsayi");
+                CekirdekEkran.Yaz(b, "0", "katsayi2");
+                CekirdekEkran.Tikla(b, 0, "birim_kodu");
+                Assert.Empty(Kaydet(f));
+                Assert.Empty(b.GetRows());
+                KodGir(f, "X1-201");
+                Assert.Equal(new[] { "AD" }, b.GetRows().Select(r => r.Cells["birim_kodu"].Text).ToArray());
+                Assert.Equal("AD", b.GetValue("birim_kodu"));
+            }
+        }
+
         /// <summary>Hızlı stok kartı: barkod, alış ve satış fiyatı kutularından kart kaydedilir, yeniden okunur.</summary>
         [Fact]
         public void HizliStokKartiKaydedilirYenidenOkunur()

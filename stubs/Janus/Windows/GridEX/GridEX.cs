@@ -789,6 +789,9 @@ namespace Janus.Windows.GridEX
         public void CancelCurrentEdit()
         {
             if (IsCurrentCellInEditMode) CancelEdit();
+            // A record not yet let in goes with its row, so the current cell leaves that row first: Mono's grid kept a cell
+            // of the removed row current, its next move (as the list was reset) threw, and the rows stopped following the list.
+            if (BekleyenYeni != null && CurrentCell != null) base.SetCurrentCellAddressCore(-1, -1, true, false, false);
             // A row the code already committed to its table (no longer new) only loses its pending
             // edit; Mono's binding source would otherwise remove the row it last added.
             if (Manager != null && Manager.Position >= 0 && Manager.Position < Manager.Count && Manager.Current is DataRowView v && !v.IsNew) v.CancelEdit();
