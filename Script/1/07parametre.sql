@@ -16,6 +16,10 @@ INSERT INTO tb_kasa (subeno, kasano, kasa_kodu, kasa_adi, iptal, durum, dovizno,
 {GO}
 UPDATE tb_parametre SET aktif_birim = 1, aktif_sfiyat = 1, aktif_afiyat = 2 WHERE aktif_birim IS NULL
 {GO}
+-- Cari seçim listeleri (P.CariSec → CariTb.GetListe) parametrenin bitlerindeki kart tiplerini listeler: sıradan cari
+-- kartları (kart_tip 0 = CaKartTip.Cari, bit 0 = CariKT.Cari = 1; friCariSec'in kendi varsayılanı da 1).
+UPDATE tb_parametre SET cari_liste = 1 WHERE cari_liste IS NULL
+{GO}
 -- e-Belge: entegratör (stubs/entegrator) kurum koduyla bilet verir, kod firmanın vergi numarasıdır; gönderilen
 -- belgede gönderen firmanın vergi numarası ve unvanıdır. e-Fatura, cari kartında e-fatura mükellefi olan cariye
 -- kesilir; e-arşiv, e-müstahsil ve gelen e-faturanın satırlarını faturaya alma kapalıdır.

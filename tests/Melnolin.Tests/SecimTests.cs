@@ -160,30 +160,20 @@ namespace Melnolin.Tests
                 }
                 case "cari":
                 {
-                    // Listede görünen kart türleri parametredir (cari_liste, bit 0 = cari); kullanıcı açmış gibi.
+                    // Listede görünen kart türleri ilk firmanın parametresidir (cari_liste 1: sıradan cari kartları).
                     int carino = s.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
                     Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) VALUES (@c, 0, @k, @u, 0, 0, 0)",
                         "@c", carino, "@k", "SEC-C" + carino, "@u", "Seçim Carisi");
-                    Ekle("UPDATE tb_parametre SET cari_liste = 1");
-                    new P(s).Getir(P.VallavexKullanici);
-                    try
-                    {
-                        TextBoxX tx = new TextBoxX();
-                        var h = Kullanici<friCariSec>(f => SuzVeSec(f, "cari_kodu", "SEC-C" + carino));
-                        CariRw rw = ls.CariListe(tx);
-                        Assert.Null(h());
-                        Assert.Equal("SEC-C" + carino, tx.Text);
-                        Assert.Equal(carino, tx.Tag);
-                        Assert.Equal("Seçim Carisi", rw.CariUnvani);
-                        // Bekleme penceresi kendi iş parçacığında açıldı; seçim penceresi açılınca kapanır.
-                        for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                        Assert.Empty(Application.OpenForms.OfType<FYukleniyor>());
-                    }
-                    finally
-                    {
-                        Ekle("UPDATE tb_parametre SET cari_liste = NULL");
-                        new P(s).Getir(P.VallavexKullanici);
-                    }
+                    TextBoxX tx = new TextBoxX();
+                    var h = Kullanici<friCariSec>(f => SuzVeSec(f, "cari_kodu", "SEC-C" + carino));
+                    CariRw rw = ls.CariListe(tx);
+                    Assert.Null(h());
+                    Assert.Equal("SEC-C" + carino, tx.Text);
+                    Assert.Equal(carino, tx.Tag);
+                    Assert.Equal("Seçim Carisi", rw.CariUnvani);
+                    // Bekleme penceresi kendi iş parçacığında açıldı; seçim penceresi açılınca kapanır.
+                    for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    Assert.Empty(Application.OpenForms.OfType<FYukleniyor>());
                     break;
                 }
                 case "stok":
@@ -211,6 +201,39 @@ namespace Melnolin.Tests
                     Assert.Equal("yonetici", kod);
                     break;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Klavyeden basılan tuş: Mono onu programın klavye odağındaki pencereye verir (odak hiçbir pencerede değilse tuş
+        /// kaybolur); o pencerenin kuyruğuna konan tuş yazılan tuşun yolundan geçer (formun tuş önizlemesi, kısayolları).
+        /// </summary>
+        private static void Tus(Keys tus)
+        {
+            const BindingFlags sb = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            IntPtr odak = (IntPtr)x.GetMethod("GetFocus", sb).Invoke(null, null);
+            Assert.True(odak != IntPtr.Zero, tus + ": klavye odağı hiçbir pencerede değil, tuş kaybolur");
+            MethodInfo koy = x.GetMethods(sb).First(m => m.Name == "PostMessage" && m.GetParameters()[0].ParameterType == typeof(IntPtr));
+            koy.Invoke(null, new object[] { odak, Enum.ToObject(koy.GetParameters()[1].ParameterType, 0x0100), (IntPtr)tus, IntPtr.Zero });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void FaturaninCariKodundaF3CarileriListeler()
+        {
+            // Satış faturasının Cari Kodu'nda F3: ilk firmanın ayarıyla sıradan cari kartları listelenir, Seç kodu yazar.
+            int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
+            Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) VALUES (@c, 0, @k, @u, 0, 0, 0)",
+                "@c", carino, "@k", "SEC-F3" + carino, "@u", "Faturanın Carisi");
+            using (var fat = FaturaEkran.Ac(veri, 542))
+            {
+                TextBoxX tx = FaturaEkran.T(fat, "txtCariKodu");
+                fat.Activate(); tx.Focus(); Application.DoEvents();
+                var h = Kullanici<friCariSec>(f => SuzVeSec(f, "cari_kodu", "SEC-F3" + carino));
+                Tus(Keys.F3);
+                Assert.Null(h());
+                Assert.Equal("SEC-F3" + carino, tx.Text);
             }
         }
 
