@@ -237,6 +237,28 @@ namespace Melnolin.Tests
             }
         }
 
+        [Fact]
+        public void KutununSecimDugmesiGorunur()
+        {
+            // Faturanın Cari Kodu kutusunun seçim düğmesi (ButtonCustom) zemininden ayrılır: kenarı ve yazısı ("…") çizilir.
+            using (var fat = FaturaEkran.Ac(veri, 542))
+            {
+                TextBoxX tx = FaturaEkran.T(fat, "txtCariKodu");
+                Assert.True(tx.ButtonCustom.Visible);
+                Button b = tx.Controls.OfType<Button>().First();
+                Assert.True(b.Visible && b.Width > 0 && b.Height > 0);
+                using (var bmp = new System.Drawing.Bitmap(b.Width, b.Height))
+                {
+                    b.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, b.Width, b.Height));
+                    int koyu = 0;
+                    for (int x = 0; x < bmp.Width; x++)
+                        for (int y = 0; y < bmp.Height; y++)
+                            if (bmp.GetPixel(x, y).GetBrightness() < 0.5) koyu++;
+                    Assert.True(koyu > 0, "düğmenin kenarı ve yazısı yok");
+                }
+            }
+        }
+
         // ------------------------------------------------------------------ P2 fiş seçimi
 
         [Fact]

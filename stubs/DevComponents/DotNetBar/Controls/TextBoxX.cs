@@ -27,10 +27,12 @@ namespace DevComponents.DotNetBar.Controls
 
         private Button MakeButton(InputButtonSettings s, Action click)
         {
-            var b = new Button { Dock = DockStyle.Right, Width = 20, Visible = false, TabStop = false, Cursor = Cursors.Default, FlatStyle = FlatStyle.Flat, Padding = Padding.Empty, Margin = Padding.Empty };
-            b.FlatAppearance.BorderSize = 0;
+            // A plain raised button in the control colour; its text is drawn over the whole face, since
+            // Mono's button keeps 4 pixels clear on each side and draws no text in a box's 16-pixel height.
+            var b = new Button { Dock = DockStyle.Right, Width = 20, Visible = false, TabStop = false, Cursor = Cursors.Default, BackColor = SystemColors.Control, Padding = Padding.Empty, Margin = Padding.Empty };
+            b.Paint += (o, e) => TextRenderer.DrawText(e.Graphics, s.Text.Length > 0 ? s.Text : "…", b.Font, b.ClientRectangle, b.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             b.Click += (o, e) => click();
-            s.Changed += (o, e) => { b.Visible = s.Visible; b.Text = string.IsNullOrEmpty(s.Text) ? "..." : s.Text; };
+            s.Changed += (o, e) => { b.Visible = s.Visible; b.Width = Math.Max(20, TextRenderer.MeasureText(s.Text, b.Font).Width + 6); };
             Controls.Add(b);
             return b;
         }
