@@ -238,6 +238,27 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void SecimPenceresiEscapeIleKapanir()
+        {
+            // Escape seçimi kapatır (ESC → Çıkış), bekleme penceresi seçim penceresinden sonra açılmış olsa da: onu kendi
+            // iş parçacığı açar, ızgara odağı aldıktan sonra da açılabilir (aralarında ~30 ms var) ve odağı alır.
+            var h = Kullanici<friCariSec>(f =>
+            {
+                PropertyInfo fy = f.GetType().GetProperty("fy", BindingFlags.Instance | BindingFlags.NonPublic);
+                for (int i = 0; i < 200 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                object ilk = fy.GetValue(f);
+                new System.Threading.Thread(f.BekleGoster).Start();
+                FYukleniyor.Kapat(() => (FYukleniyor)fy.GetValue(f));
+                for (int i = 0; i < 200 && (fy.GetValue(f) == ilk || Application.OpenForms.OfType<FYukleniyor>().Any()); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Application.DoEvents();
+                Tus(Keys.Escape);
+                Assert.Equal(DialogResult.Cancel, f.DialogResult);
+            });
+            Assert.Equal("", new GenelLs(veri.sirket).CariListeR(false));
+            Assert.Null(h());
+        }
+
+        [Fact]
         public void KutununSecimDugmesiGorunur()
         {
             // Faturanın Cari Kodu kutusunun seçim düğmesi (ButtonCustom) zemininden ayrılır: kenarı ve yazısı ("…") çizilir.
