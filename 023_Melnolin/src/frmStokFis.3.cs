@@ -1,4 +1,6 @@
 using System;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Janus.Windows.GridEX;
@@ -31,6 +33,7 @@ namespace Melnolin
             btnToplam.Click += btnToplam_Click; btnTumu.Click += btnTumu_Click; btnEkstre.Click += btnEkstre_Click;
             grdStok.UpdatingCell += grdStok_UpdatingCell; grdStok.CellEdited += grdStok_CellEdited;
             grdStok.RecordUpdated += grdStok_RecordUpdated; grdStok.RecordsDeleted += grdStok_RecordUpdated; grdStok.RecordAdded += grdStok_RecordUpdated;
+            grdStok.ColumnButtonClick += (o, a) => SendKeys.Send("{F3}");
             grdStok.DoubleClick += grdStok_DoubleClick; grdStok.SelectionChanged += grdStok_SelectionChanged; grdStok.FormattingRow += grdStok_FormattingRow;
             grsFiyatlar.DoubleClick += grsFiyatlar_DoubleClick; grsFiyatlar.FormattingRow += grsFiyatlar_FormattingRow;
             grsKdv.FormattingRow += grsKdv_FormattingRow;
@@ -54,6 +57,38 @@ namespace Melnolin
             pgcFis.SelectedTabChanged += pgcFis_SelectedTabChanged;
             if (fKey.fisno > 0) { txtFisNo.Text = fKey.fisno.StrX(); txtFisNo_Validating(txtFisNo, new System.ComponentModel.CancelEventArgs()); }
             else YeniFis();
+        }
+        // The keys of the sibling slips (frmStokFisTrans, frmStokFisDevir).
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            switch (e.KeyCode)
+            {
+                case Keys.F3:
+                    foreach (TextBoxX t in new[] { txtFisNo, txtCariKodu, txtBelgeNo, txtDepoKodu, txtGGKodu, txtKasaKodu, txtBankaKodu, txtProjeKodu, txtIslemKodu, txtYetkiKodu, txtRaporKodu, txtSaticiKodu, txtAdresSec })
+                        if (t.Focused) { t.PerformButtonCustomClick(); return; }
+                    if (grdStok.Focused && grdStok.CurrentColumn != null && (grdStok.CurrentColumn.Key == "stok_kodu" || grdStok.CurrentColumn.Key == "stok_adi"))
+                    {
+                        SendKeys.Send("{F2}"); Application.DoEvents(); fis.StokListe();
+                        grdStok_RecordUpdated(grdStok, e);
+                    }
+                    break;
+                case Keys.F5: btnKaydet.PerformClick(); break;
+                case Keys.F6: btnYeni.PerformClick(); break;
+                case Keys.F7:
+                    grdStok.DynamicFiltering = true;
+                    grdStok.FilterMode = FilterMode.Automatic;
+                    grdStok.FilterRowUpdateMode = FilterRowUpdateMode.WhenValueChanges;
+                    break;
+                case Keys.F8: btnIptal.RaiseClick(); break;
+                case Keys.F10: btnKopya.RaiseClick(); break;
+                case Keys.F12: btnYazdir.RaiseClick(); break;
+                case Keys.Return: SendKeys.Send("{TAB}"); break;
+                case Keys.Escape:
+                    if (!txtFisNo.Focused) btnYeni_Click(btnYeni, new EventArgs());
+                    else btnCikis_Click(btnCikis, new EventArgs());
+                    break;
+            }
         }
         protected override void OnClosed(EventArgs e)
         {

@@ -214,6 +214,60 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Odaktaki denetimde tuşa basılır: tuş, X'in ilettiği gibi ileti kuyruğundan gelir (hücrede yazılırken hücrenin düzenleyicisine).</summary>
+        private static void Tus(Form f, Keys k)
+        {
+            Assembly a = typeof(Control).Assembly;
+            Type msg = a.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = a.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            foreach (int m in new[] { 0x100, 0x101 }) post.Invoke(null, new object[] { f.ActiveControl.Handle, Enum.ToObject(msg, m), (IntPtr)(int)k, IntPtr.Zero });
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+        }
+
+        /// <summary>Issue 33: fişin yeni satırında stok koduna tıklanıp F2 ile düzenlemeye girilir, F3'e basılır: stok listesinden seçilen kart
+        /// fiyatıyla (faturada satış, stok girişinde alış) satıra gelir; stok fişi F5'le kaydedilir.</summary>
+        [Theory]
+        [InlineData(542, 10.0)]
+        [InlineData(466, 6.0)]
+        public void SatirdaF3StokListesindenSecilenKartFiyatiylaSatiraGelir(short mkey, double fiyat)
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                using (var k = GenelBEkran.MenudenAc(veri, 12301))
+                {
+                    StokKartTests.KodGir(k, "X33-001");
+                    GenelAEkran.Yaz(Alan<TextBox>(k, "txtStokAdi"), "Kalem X33");
+                    DataTable fd = Alan<StokKart>(k, "kart").kartDs.StokFiyatDat;
+                    fd.Select("fiyatno = " + o.Sfiyat)[0]["fiyat"] = 10.0;
+                    fd.Select("fiyatno = " + o.Afiyat)[0]["fiyat"] = 6.0;
+                    Assert.Empty(StokKartTests.Kaydet(k));
+                }
+                Form f = mkey == 542 ? FaturaEkran.Ac(veri, mkey) : GenelBEkran.MenudenAc(veri, mkey);
+                try
+                {
+                    int fisno = Alan<TextBox>(f, "txtFisNo").Text.IntX();
+                    if (mkey == 466) StokFisTests.FisNoGir(f, fisno);
+                    foreach (var (ad, kod) in new[] { ("txtCariKodu", "PESIN"), ("txtDepoKodu", P.ADepoKodu) })
+                    {
+                        GenelAEkran.Yaz(Alan<TextBox>(f, ad), kod);
+                        GenelAEkran.Cagir(Alan<TextBox>(f, ad), "OnValidating", new System.ComponentModel.CancelEventArgs());
+                    }
+                    GridEX g = Alan<GridEX>(f, "grdStok");
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                    Tus(f, Keys.F2);
+                    var h = Kullanici<friStokSec>(p => SuzVeSec(p, "stok_kodu", "X33-001"));
+                    Tus(f, Keys.F3);
+                    Assert.Null(h());
+                    Assert.Equal(new[] { "X33-001|" + fiyat }, g.GetRows().Select(r => r.Cells["stok_kodu"].Value + "|" + r.Cells["bfiyat"].Value.DblX()));
+                    if (mkey != 466) return;
+                    Assert.Empty(GenelAEkran.Uyarilar(() => Tus(f, Keys.F5)));
+                    Assert.Equal(fiyat, veri.sirket.GetirCmd("SELECT d.bfiyat FROM tb_stok_fisdetay d INNER JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 466 AND d.fisno = @f AND s.stok_kodu = @k",
+                        "@f", fisno, "@k", "X33-001").DblX());
+                }
+                finally { GenelAEkran.Uyarilar(() => f.Close()); f.Dispose(); }
+            }
+        }
+
         // ------------------------------------------------------------------ P2 fiş seçimi
 
         [Fact]

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 
 namespace Janus.Windows.GridEX
 {
@@ -1002,6 +1003,9 @@ namespace Janus.Windows.GridEX
         protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
         {
             base.OnCellValidating(e);
+            // An edit in which nothing was typed leaves the value the form's code put in the cell meanwhile (a line filled
+            // from the stock list while its code cell was open): .NET's grid writes back only typed text, Mono's any.
+            if (!e.Cancel && IsCurrentCellInEditMode && !IsCurrentCellDirty && !SameValue(CurrentCell.Value, ilkDeger)) { sonDegerVar = sonIptal = true; sonDeger = CurrentCell.Value; return; }
             var c = ColumnOf(e.ColumnIndex);
             if (e.Cancel || ayrildi || satirBirakiliyor || c == null || (UpdatingCell == null && !c.HasValueList) || !IsCurrentCellInEditMode) return;
             object value;
@@ -1228,6 +1232,20 @@ namespace Janus.Windows.GridEX
             if (e.RowIndex < 0 || !HasEllipsis(c)) return;
             var r = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             if (e.X >= r.Width - EllipsisWidth) ColumnButtonClick?.Invoke(this, new ColumnActionEventArgs(c));
+        }
+
+        /// <summary>The grid counts as focused while its cell editor is (a form's F3 in a line asks the grid).</summary>
+        public override bool Focused { get { return base.Focused || EditingControl != null && EditingControl.Focused; } }
+
+        /// <summary>Mono's grid passes on to the form's KeyPreview no key its cell editor wants, and its text editor wants
+        /// every key but the arrows (.NET's grid passes on each key it does not take itself): a function key typed in a
+        /// cell (F3 in a line, F5) goes on to the form.</summary>
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            Keys k = (Keys)(int)m.WParam & Keys.KeyCode;
+            if (m.Msg != 0x100 || !IsCurrentCellInEditMode || k < Keys.F1 || k > Keys.F24 || Parent == null) return base.ProcessKeyPreview(ref m);
+            object[] a = { m };
+            return (bool)typeof(Control).GetMethod("ProcessKeyPreview", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Parent, a);
         }
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
