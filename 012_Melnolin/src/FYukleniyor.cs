@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 
 using VelroVia;
@@ -60,23 +59,6 @@ namespace Melnolin
             var t = new Timer { Interval = 100 };
             t.Tick += (o, a) => { if (kapat) { t.Stop(); DialogResult = DialogResult.Cancel; } };
             t.Start();
-        }
-
-        /// <summary>
-        /// Under Mono the keyboard focus is one for the whole program: the wait window takes it when it opens on its own
-        /// thread, and closed with it, leaves it to no window. A picker that was up first (its grid focused before the
-        /// wait window's thread showed it) then took no key, not even Escape. As Windows activates the window left on top,
-        /// the focus goes back to the open dialog's active control.
-        /// </summary>
-        protected override void WndProc(ref Message m)
-        {
-            // WM_KILLFOCUS naming no window that takes the focus over.
-            if (m.Msg == 0x0008 && m.WParam == IntPtr.Zero)
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x != this && x.Modal && x.Visible);
-                f?.BeginInvoke(new MethodInvoker(() => (f.ActiveControl ?? f).Focus()));
-            }
-            base.WndProc(ref m);
         }
 
         protected override void Dispose(bool disposing)

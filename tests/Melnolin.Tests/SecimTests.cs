@@ -222,7 +222,8 @@ namespace Melnolin.Tests
         [Fact]
         public void FaturaninCariKodundaF3CarileriListeler()
         {
-            // Satış faturasının Cari Kodu'nda F3: ilk firmanın ayarıyla sıradan cari kartları listelenir, Seç kodu yazar.
+            // Satış faturasının Cari Kodu'nda F3: ilk firmanın ayarıyla sıradan cari kartları listelenir, Seç kodu yazar;
+            // seçim kapanınca klavye faturaya döner (sonraki tuş kaybolmaz).
             int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino),0)+1 FROM tb_cari").IntX();
             Ekle("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, kart_tip, durum, iptal) VALUES (@c, 0, @k, @u, 0, 0, 0)",
                 "@c", carino, "@k", "SEC-F3" + carino, "@u", "Faturanın Carisi");
@@ -234,6 +235,8 @@ namespace Melnolin.Tests
                 Tus(Keys.F3);
                 Assert.Null(h());
                 Assert.Equal("SEC-F3" + carino, tx.Text);
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                Tus(Keys.Tab);
             }
         }
 

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -21,5 +22,16 @@ namespace DevComponents.DotNetBar
         /// the focus left it for the close button): Mono's form validates every control, so a box the user never
         /// touched (a plu number another card uses, a salesperson box with no slip behind it) kept the screen open.</summary>
         public override bool ValidateChildren() { return true; }
+
+        /// <summary>Closing with the keyboard focus, the form hands it to the window left on top, as Windows activates
+        /// that window: under Mono the focus is one for the whole program, and with no window manager nothing took it
+        /// back, so after a picker's Seç (or a wait window that came up over the picker) every key went nowhere.</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            bool odak = ContainsFocus;
+            base.OnFormClosed(e);
+            Form f = odak ? Application.OpenForms.Cast<Form>().LastOrDefault(x => x != this && x.Visible && x.IsHandleCreated) : null;
+            f?.BeginInvoke(new MethodInvoker(() => (f.ActiveControl ?? f).Focus()));
+        }
     }
 }
