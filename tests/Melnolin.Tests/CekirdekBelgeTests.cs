@@ -105,11 +105,7 @@ namespace Melnolin.Tests
             IrsaliyeEkran.Baslik(f, cari, "MERKEZ");
             GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), seri);
             GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), seri + DateTime.Today.Year + fisno.ToString("D9"));
-            // Satışta depo miktarı okunur (depodakinden çok çıkış reddedilir); kullanıcının ayarı sonra eski hâline döner.
-            var dm = GenelAEkran.Alan<System.Windows.Forms.CheckBox>(f, "chcDMiktar");
-            dm.Checked = true;
-            foreach (var s in satirlar) Assert.Empty(IrsaliyeEkran.Satir(f, s.stok, s.miktar));
-            dm.Checked = false;
+            IrsaliyeEkran.DepoMiktariylaSatirlar(f, satirlar);
             // e-irsaliyede şoför ve telefonu zorunlu (fişin kendi denetimi): kullanıcı ödeme/GİB sekmesine geçip yazar.
             GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(f, "pgcFis").SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(f, "tbiOdeme");
             System.Windows.Forms.Application.DoEvents();
@@ -139,14 +135,7 @@ namespace Melnolin.Tests
             FaturaEkran.Kartlar(veri.sirket, "CR-S12C", "7777777772", ("STK-S12C", "Kutu S12", 8, 20), ("STK-S12D", "Bant S12", 2, 20));
             veri.sirket.UpdateCmd("UPDATE tb_cari SET e_irsaliye = 1, senaryo_irs = 0 WHERE cari_kodu = @k", "@k", "CR-S12C");
             FaturaEkran.Seri(veri.sirket, 502, "SXI", 1);
-            // Satılacak mal depoya alış irsaliyesiyle girer.
-            using (var f = IrsaliyeEkran.Ac(veri, 501))
-            {
-                IrsaliyeEkran.Baslik(f, "CR-S12C", "MERKEZ");
-                IrsaliyeEkran.Satir(f, "STK-S12C", 6);
-                IrsaliyeEkran.Satir(f, "STK-S12D", 12);
-                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
-            }
+            IrsaliyeEkran.DepoyaGir(veri, "CR-S12C", "MERKEZ", ("STK-S12C", 6), ("STK-S12D", 12));
             int fisno;
             using (var f = GenelBEkran.MenudenAc(veri, 502))
                 fisno = IrsaliyeGir(f, "CR-S12C", "SXI", ("STK-S12C", 6), ("STK-S12D", 12));

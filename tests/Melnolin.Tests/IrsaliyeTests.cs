@@ -45,6 +45,27 @@ namespace Melnolin.Tests
                 CekirdekEkran.Yaz(g, miktar.ToString(), "stok_kodu");
             });
         }
+
+        /// <summary>Satılacak mal depoya alış irsaliyesiyle (501) girer.</summary>
+        public static void DepoyaGir(Veri veri, string cari, string depo, params (string stok, double miktar)[] satirlar)
+        {
+            using (var f = Ac(veri, 501))
+            {
+                Baslik(f, cari, depo);
+                foreach (var s in satirlar) Assert.Empty(Satir(f, s.stok, s.miktar));
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+            }
+        }
+
+        /// <summary>Satırlar Depo Miktarı işaretliyken yazılır: satışta depo miktarı okunur (depodakinden çok çıkış reddedilir);
+        /// kullanıcının ayarı sonra eski hâline döner.</summary>
+        public static void DepoMiktariylaSatirlar(Form f, params (string stok, double miktar)[] satirlar)
+        {
+            var dm = GenelAEkran.Alan<CheckBox>(f, "chcDMiktar");
+            dm.Checked = true;
+            foreach (var s in satirlar) Assert.Empty(Satir(f, s.stok, s.miktar));
+            dm.Checked = false;
+        }
     }
 
     /// <summary>W1: alış irsaliyesi menüden iki satırla girilir, yeniden açılıp düzeltilir, iptal edilir.</summary>
@@ -93,23 +114,13 @@ namespace Melnolin.Tests
         public void SatisIrsaliyesiSatiriIzgarayaYazilirYenidenAcilir()
         {
             FaturaEkran.Kartlar(veri.sirket, "CEO-A", "2222222226", ("STK-W34", "Defter", 10, 20));
-            // Satılacak mal depoya alış irsaliyesiyle girer.
-            using (var f = IrsaliyeEkran.Ac(veri, 501))
-            {
-                IrsaliyeEkran.Baslik(f, "CEO-A", "MERKEZ");
-                Assert.Empty(IrsaliyeEkran.Satir(f, "STK-W34", 5));
-                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
-            }
+            IrsaliyeEkran.DepoyaGir(veri, "CEO-A", "MERKEZ", ("STK-W34", 5));
             int fisno;
             using (var f = IrsaliyeEkran.Ac(veri, 502))
             {
                 fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
                 IrsaliyeEkran.Baslik(f, "CEO-A", "MERKEZ");
-                // Satışta depo miktarı okunur (depodakinden çok çıkış reddedilir); kullanıcının ayarı sonra eski hâline döner.
-                var dm = GenelAEkran.Alan<CheckBox>(f, "chcDMiktar");
-                dm.Checked = true;
-                Assert.Empty(IrsaliyeEkran.Satir(f, "STK-W34", 2));
-                dm.Checked = false;
+                IrsaliyeEkran.DepoMiktariylaSatirlar(f, ("STK-W34", 2));
                 Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
             }
             using (var f = IrsaliyeEkran.Ac(veri, 502, fisno))
