@@ -284,7 +284,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Issue 33: fişin yeni satırında stok koduna tıklanıp F2 ile düzenlemeye girilir, F3'e basılır: stok listesinden seçilen kart
-        /// fiyatıyla (faturada satış, stok girişinde alış) satıra gelir; stok fişi F5'le kaydedilir.</summary>
+        /// fiyatıyla (faturada satış, stok girişinde alış) satıra gelir; stok fişi yazılan miktarla F5'le kaydedilir ve miktar depoya girer (issue 37).</summary>
         [Theory]
         [InlineData(542, 10.0)]
         [InlineData(466, 6.0)]
@@ -319,9 +319,14 @@ namespace Melnolin.Tests
                     Assert.Null(h());
                     Assert.Equal(new[] { "X33-001|" + fiyat }, g.GetRows().Select(r => r.Cells["stok_kodu"].Value + "|" + r.Cells["bfiyat"].Value.DblX()));
                     if (mkey != 466) return;
+                    CekirdekEkran.Tikla(g, 0, "miktar");
+                    CekirdekEkran.Yaz(g, "10", "stok_kodu");
+                    const string kalan = "SELECT t.kmiktar FROM vw_stok_dt t INNER JOIN tb_stok s ON s.stokno = t.stokno WHERE t.depono = @d AND s.stok_kodu = @k";
+                    double once = veri.sirket.GetirCmd(kalan, "@d", o.Depo1, "@k", "X33-001").DblX();
                     Assert.Empty(GenelAEkran.Uyarilar(() => Tus(Keys.F5)));
-                    Assert.Equal(fiyat, veri.sirket.GetirCmd("SELECT d.bfiyat FROM tb_stok_fisdetay d INNER JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 466 AND d.fisno = @f AND s.stok_kodu = @k",
-                        "@f", fisno, "@k", "X33-001").DblX());
+                    DataRow d = FaturaEkran.Oku(veri.sirket, "SELECT bfiyat, katsayi, gmiktar FROM tb_stok_fisdetay WHERE tipi = 466 AND fisno = @f", fisno).Rows[0];
+                    Assert.Equal(fiyat + "|1|10", d["bfiyat"].DblX() + "|" + d["katsayi"].DblX() + "|" + d["gmiktar"].DblX());
+                    Assert.Equal(once + 10, veri.sirket.GetirCmd(kalan, "@d", o.Depo1, "@k", "X33-001").DblX());
                 }
                 finally { GenelAEkran.Uyarilar(() => f.Close()); f.Dispose(); }
             }
