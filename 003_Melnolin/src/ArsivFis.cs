@@ -128,7 +128,7 @@ namespace Melnolin
 
         public override bool FisKayit(Iptal ipt)
         {
-            if (ipt == Iptal.Evet && P.IptalOnay == EH.Evet && new frmMBox(F.Mesaj, B.Evet_Hayir, M.Iptal_Edilecek).ShowDialog() == DialogResult.No)
+            if (ipt == Iptal.Evet && P.IptalOnay == EH.Evet && new frmMBox(F.IptalIslem, B.Evet_Hayir, M.Iptal_Edilecek).ShowDialog() == DialogResult.No)
                 return false;
             if (ipt == Iptal.Hayır && P.KayitOnay == EH.Evet && new frmMBox(F.Belge, B.Evet_Hayir, M.Kaydedilecek).ShowDialog() == DialogResult.No)
                 return false;

@@ -902,7 +902,7 @@ WHERE b.carino = @carino";
         {
             if (iptal == Iptal.Evet && P.IptalOnay == EH.Evet && new frmMBox(F.Iptal, B.EvetHayir, M.IptalOnay).ShowDialog() == DialogResult.No)
                 return false;
-            if (iptal == Iptal.Hayir && P.KayitOnay == EH.Evet && new frmMBox(F.Kayit, B.Hayir, M.KayitOnayi).ShowDialog() == DialogResult.No)
+            if (iptal == Iptal.Hayir && P.KayitOnay == EH.Evet && new frmMBox(F.KayitOnay, B.Hayir, M.KayitOnayi).ShowDialog() == DialogResult.No)
                 return false;
             
             // A cancel is refused while any movement for this carino exists in

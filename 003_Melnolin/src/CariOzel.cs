@@ -141,7 +141,7 @@ namespace Melnolin
             bool ok = false;
             // Confirmation is asked only when the setting requires it; answering No stops the save
             // with no further checks.
-            if (iptal == Iptal.Evet && P.IptalOnay == EH.Evet && new frmMBox(F.Mesaj, B.Evet_Hayir, M.Iptal_Edilecek).ShowDialog() == DialogResult.No)
+            if (iptal == Iptal.Evet && P.IptalOnay == EH.Evet && new frmMBox(F.IptalIslem, B.Evet_Hayir, M.Iptal_Edilecek).ShowDialog() == DialogResult.No)
                 return false;
             if (iptal == Iptal.Hayır && P.KayitOnay == EH.Evet && new frmMBox(F.Belge, B.Evet_Hayir, M.Kaydedilecek).ShowDialog() == DialogResult.No)
                 return false;

@@ -209,7 +209,7 @@ namespace Melnolin
 		public bool FisKayit(Iptal iptal)
 		{
             if (iptal == Iptal.Evet && P.IptalOnay == EH.Evet &&
-                new frmMBox(F.Uyari, B.Iptal, M.Iptal_Soru).ShowDialog() == DialogResult.No) return false;
+                new frmMBox(F.IptalIslem, B.Iptal, M.Iptal_Soru).ShowDialog() == DialogResult.No) return false;
             if (iptal == Iptal.Hayir && P.KayitOnay == EH.Evet &&
                 new frmMBox(F.Soru, B.Kayit, M.Devam_Soru).ShowDialog() == DialogResult.No) return false;
             else if (fisDs.CekGecerli(iptal).Devam) { BsDetay.EndEdit(); return fisDs.FisKayit(iptal); }

@@ -357,7 +357,7 @@ namespace Melnolin
             // Pending grid and field edits are committed first so validation sees what is on
             // screen.
             Bs.EndEdit(); BsDetay.EndEdit(); bsAciklama.EndEdit(); bool dr = false; CariRw crw = null;
-            if (iptal == Iptal.Evet && P.IptalOnay == (EH)1 && new frmMBox(F.Uyari, B.YesNoIptal, M.Onay2).ShowDialog() == DialogResult.No) return false;
+            if (iptal == Iptal.Evet && P.IptalOnay == (EH)1 && new frmMBox(F.IptalIslem, B.YesNoIptal, M.Onay2).ShowDialog() == DialogResult.No) return false;
             else if (iptal == Iptal.Hayır && P.KayitOnay == (EH)1 && new frmMBox(F.Onay, B.YesNoKayit, M.KayitOnay).ShowDialog() == DialogResult.No) return false;
             else if (iptal == Iptal.Hayır && (Bs.Count <= 0 || BsDetay.Count <= 0)) { new frmMBox(F.Hata, B.TmOk, M.FisBos, "@1", "Fatura").ShowDialog(); return false; }
             else

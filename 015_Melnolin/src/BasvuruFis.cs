@@ -253,7 +253,7 @@ namespace Melnolin
             // without saving and returns false.
             if (iptal == Iptal.Iptal && P.IptalOnay == EH.Evet)
             {
-                if (new frmMBox(F.Normal, B.Soru, M.IptalSoru).ShowDialog() == DialogResult.No)
+                if (new frmMBox(F.IptalIslem, B.Soru, M.IptalSoru).ShowDialog() == DialogResult.No)
                     return false;
             }
             else if (iptal == Iptal.Kayit && P.KayitOnay == EH.Evet)

@@ -112,10 +112,10 @@ namespace Melnolin
             if (detay)
             {
                 if (fis.GetChanges() != null && fis.GetChanges().Rows.Count > 0)
-                    return new frmMBox(F.Uyari, B.SorEvet, M.FisDevam).ShowDialog() == DialogResult.No;
+                    return new frmMBox(F.IslemOnay, B.SorEvet, M.FisDevam).ShowDialog() == DialogResult.No;
                 else return false;
             }
-            return new frmMBox(F.Uyari, B.SorEvet, M.FisDevam).ShowDialog() == DialogResult.No;
+            return new frmMBox(F.IslemOnay, B.SorEvet, M.FisDevam).ShowDialog() == DialogResult.No;
         }
         public override bool FisGetir()
         {

@@ -194,7 +194,7 @@ namespace Melnolin
 		/// </summary>
 		public bool FisKayit(Iptal iptal) {
             bool ksyt = false;
-            if (iptal == Iptal.EVET && P.IptalOnay == EH.Evet && new frmMBox(F.U, B.H, M.Silmek_Istediginizden_eminmisiniz).ShowDialog() == DialogResult.No) return false;
+            if (iptal == Iptal.EVET && P.IptalOnay == EH.Evet && new frmMBox(F.IptalIslem, B.H, M.Silmek_Istediginizden_eminmisiniz).ShowDialog() == DialogResult.No) return false;
 			else if (iptal == Iptal.TAMAM && P.KayitOnay == EH.Evet && new frmMBox(F.K, B.O, M.Kayit_Yapmak_Istediğinizden_Eminmisiniz).ShowDialog() == DialogResult.No) return false;
 			else if ((iptal == Iptal.TAMAM && Bs.Count <= 0) || BsDetay.Count <= 0) {
 				new frmMBox(F.F, B.R, M.Geçersiz_Kayıt_İslemi, "@1", "Sayım Fiş").ShowDialog();

@@ -339,9 +339,9 @@ namespace Melnolin
                         e.Value = barkod;
                     if (BarkodIle) grdStok.Col = e.Column.Index;
                 }
-                if (re == RwKayit.Fazla && BarkodIle && new frmMBox(F.Uyari, B.EvetHayirIptal, M.X_stok_iceren_kayit_listesini_gormek_istermisiniz, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes)
+                if (re == RwKayit.Fazla && BarkodIle && new frmMBox(F.IslemOnay, B.EvetHayirIptal, M.X_stok_iceren_kayit_listesini_gormek_istermisiniz, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes)
                     GStokTanit();
-                else if (!BarkodIle && re == RwKayit.Fazla && new frmMBox(F.Uyari, B.EvetHayir, M.X_stok_iceren_kayit_listesini_gormek_istermisiniz, "@1", barkod, "@2", "Stok").ShowDialog() == DialogResult.Yes)
+                else if (!BarkodIle && re == RwKayit.Fazla && new frmMBox(F.IslemOnay, B.EvetHayir, M.X_stok_iceren_kayit_listesini_gormek_istermisiniz, "@1", barkod, "@2", "Stok").ShowDialog() == DialogResult.Yes)
                     GStokTanit();
                 // The edit is cancelled when several matches exist or the single lookup failed.
                 // The current edit is always discarded, because SatirEkle has already written the

@@ -351,7 +351,7 @@ namespace Melnolin
                 if (re == RwKayit.Var) grdStok.Refetch();
                 if (barkodIle) grdStok.Col = e.Column.Index;
             }
-            else if (new frmMBox(F.Uyari, B.EvetHayir, M.X_stok_iceren_kayit_listesini_gormek_istermisiniz, "@1", fn.StrX(e.Value), "@2", barkodIle ? "Barkod" : "Stok").ShowDialog() == DialogResult.Yes)
+            else if (new frmMBox(F.IslemOnay, B.EvetHayir, M.X_stok_iceren_kayit_listesini_gormek_istermisiniz, "@1", fn.StrX(e.Value), "@2", barkodIle ? "Barkod" : "Stok").ShowDialog() == DialogResult.Yes)
                 GStokTanit();
             e.Cancel = re == RwKayit.Yok;
             grdStok.CancelCurrentEdit();

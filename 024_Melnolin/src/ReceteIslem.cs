@@ -211,7 +211,7 @@ namespace Melnolin
                 BsDetay.EndEdit();
                 BsIscilik.EndEdit();
                 if (iptal == Iptal.Iptal && P.IptalOnay == EH.Evet && new frmMBox(F.Iptal, B.Iptal_Vazgec, M.Iptal_etmek_istediginizden_eminmisiniz).ShowDialog() == DialogResult.No) return false;
-                if (iptal == Iptal.Kayıt && P.KayitOnay == EH.Evet && new frmMBox(F.Kayit, B.Kaydet_Vazgec, M.Kaydetmek_istedıginizden__eminmisiniz).ShowDialog() == DialogResult.No) return false;
+                if (iptal == Iptal.Kayıt && P.KayitOnay == EH.Evet && new frmMBox(F.KayitOnay, B.Kaydet_Vazgec, M.Kaydetmek_istedıginizden__eminmisiniz).ShowDialog() == DialogResult.No) return false;
                 // The detail-line check applies to cancel as well as save, so a document with no
                 // lines cannot be cancelled here either.
                 if ((iptal == Iptal.Kayıt && Bs.Count < 1) || BsDetay.Count < 1)

@@ -396,7 +396,7 @@ namespace Melnolin
             if (iptal == Iptal.E && P.IptalOnay == EH.Evet &&
                 new frmMBox(F.Sil, B.Evet_Hayir_Sil, M.SilOnay) { }.ShowDialog() == DialogResult.No) return false;
             else if (iptal == Iptal.H && P.KayitOnay == EH.Evet &&
-                new frmMBox(F.Kayit, B.Evet_Hayir_Kayit, M.KayitOnay) { }.ShowDialog() == DialogResult.No) return false;
+                new frmMBox(F.KayitOnay, B.Evet_Hayir_Kayit, M.KayitOnay) { }.ShowDialog() == DialogResult.No) return false;
             else if (iptal == Iptal.H && (Bs.Count <= 0 || BsDetay.Count <= 0))
             {
                 new frmMBox(F.Bilgi, B.Tamam, M.AciklamaBosKayit, "@1", "Üretim Fiş") { }.ShowDialog();

@@ -43,8 +43,8 @@ namespace Melnolin
         }
         // An unknown barcode or code offers to define the stock, passing the resolved full code as
         // the new code.
-        if (fbilgi == RwKayit.Yok && barkod && new frmMBox(F.Stok, B.BarkodYok, M.EvetHayir, "@1", e.Value.StrX(), "@2", "Barkod").ShowDialog() == DialogResult.Yes) GStokTanit(stokTamKod);
-        else if (fbilgi == RwKayit.Yok && !barkod && new frmMBox(F.Stok, B.Yok, M.EvetHayir, "@1", stokTamKod.StrX(), "@2", "Stok").ShowDialog() == DialogResult.Yes) GStokTanit(stokTamKod);
+        if (fbilgi == RwKayit.Yok && barkod && new frmMBox(F.IslemOnay, B.BarkodYok, M.EvetHayir, "@1", e.Value.StrX(), "@2", "Barkod").ShowDialog() == DialogResult.Yes) GStokTanit(stokTamKod);
+        else if (fbilgi == RwKayit.Yok && !barkod && new frmMBox(F.IslemOnay, B.Yok, M.EvetHayir, "@1", stokTamKod.StrX(), "@2", "Stok").ShowDialog() == DialogResult.Yes) GStokTanit(stokTamKod);
         // The edit is cancelled for Yok and Uyari, so the typed text never lands in the cell; the
         // row itself was already filled by SatirEkle.
         e.Cancel = fbilgi == RwKayit.Yok || fbilgi == RwKayit.Uyari;

@@ -155,12 +155,14 @@ namespace Melnolin.Tests
                 var depo = GenelAEkran.Alan<TextBox>(f, "txtDepoKodu");
                 depo.Focus();
                 depo.Text = "DP-CR-C7S";
-                // Kartı olmayan kod ilk satıra yazılıp Tab ile çıkılır: fişin kendi sorusu, satır eklenmez.
-                Assert.Equal(new[] { "OtomatikStokBarkod" }, GenelAEkran.Uyarilar(() =>
+                // Kartı olmayan kod ilk satıra yazılıp Tab ile çıkılır: fişin kendi sorusuna Evet denince stok kartı o kodla açılır, satır eklenmez.
+                string kart = null;
+                GenelBEkran.Pencereler(() =>
                 {
                     CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
                     CekirdekEkran.Yaz(g, "YOK-C7S", null);
-                }));
+                }, p => { if (p is frmStok k) kart = GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text; else if (kart == null) GenelFEkran.Evet(p); });
+                Assert.Equal("YOK-C7S", kart);
                 foreach (var (kod, miktar, fiyat) in new[] { ("STK-C7A", "3", "12"), ("STK-C7B", "2", "6") })
                 {
                     CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");

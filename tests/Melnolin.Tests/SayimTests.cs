@@ -81,6 +81,26 @@ namespace Melnolin.Tests
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sayim_fisdetay d JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 641 AND d.fisno = @f AND s.stok_kodu LIKE 'A3-%'", "@f", fisno).IntX());
             }
         }
+
+        /// <summary>Kaydedilen sayım yeniden açılır, Aktar'ın sorusuna Evet denir: stok fişi yazılır, depo sayımı izler.</summary>
+        [Fact]
+        public void SayimFisiAktarEvetleStogaAktarilir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "A38-KLM");
+                int fisno = SayimGir(veri, "4*A38-KLM");
+                using (var f = (frmSayimFis)GenelBEkran.MenudenAc(veri, 641))
+                {
+                    GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text = fisno.ToString();
+                    GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                    CariEkran.Sec(GenelAEkran.Alan<ComboBox>(f, "cmtAktarimTip"), (byte)AktarimTip.FisStok);
+                    GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnAktar_Click", f, EventArgs.Empty), GenelFEkran.Evet);
+                }
+                Assert.True(veri.sirket.GetirCmd("SELECT stok_fisno FROM tb_sayim_fis WHERE tipi = 641 AND fisno = @f", "@f", fisno).IntX() > 0);
+                Assert.Equal(4, StokFisTests.DepoMiktar(veri.sirket, "A38-KLM", o.Depo1));
+            }
+        }
     }
 }
 
