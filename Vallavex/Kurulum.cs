@@ -32,6 +32,9 @@ namespace Vallavex
                 // İlk firmanın ElmeFen adresi, start.sh'in onu sunduğu adresi izler ([genel] aktarim_ip).
                 string aktarim = ini.GetSetting("genel", "aktarim_ip");
                 if (aktarim.Length > 0) Calistir(cnn, "UPDATE tb_parametre SET aktarim_ip = @veri", aktarim);
+                // Pazaryerlerinin adresleri de verilmişse pazaryeri sunucusunun adresini izler ([genel] pazaryeri).
+                string pazaryeri = ini.GetSetting("genel", "pazaryeri");
+                if (pazaryeri.Length > 0) Calistir(cnn, "UPDATE tb_smarket SET api_url = REPLACE(api_url, N'http://127.0.0.1:8094', @veri)", pazaryeri);
                 // A new company (FirmaTb.FirmaKayit → MsSql.DataEkle) is attached from _vallavex.mdf/.ldf beside the
                 // program: a copy of the company database as just set up (the log file holds nothing here).
                 Directory.CreateDirectory(fn.ExePath() + "Veri");

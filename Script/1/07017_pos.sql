@@ -263,3 +263,17 @@ IF NOT EXISTS (SELECT * FROM tb_adres a, tb_cari c WHERE a.tablo = 101 AND a.ref
 INSERT INTO tb_adres (subeno, tablo, refno, sirano, tanim, ulkeno, ulke) SELECT 0, 101, carino, 1, N'MERKEZ', 212, N'TUR-Turkey' FROM tb_cari WHERE cari_kodu = N'PESIN'
 {GO}
 UPDATE tb_parametre SET pesin_carino = (SELECT carino FROM tb_cari WHERE cari_kodu = N'PESIN') WHERE pesin_carino IS NULL
+{GO}
+-- Pazaryerleri (tb_smarket; hiçbir ekran yazmaz): ilk kurulumda bu makinedeki pazaryeri sunucusunun (stubs/pazaryeri,
+-- 8094) sunduğu her pazaryeri tanımlı gelir, kodu SMarketTip. durum 0: aktarım programı siparişlerini çeker, Sanal
+-- Market Açma/Kapama ekranı (11710) listeler. Çiçek Sepeti, Yemek Sepeti ve Ticimax'ın adresi programın ayarındadır
+-- (api_url boş); anahtarlar mağazanın hesabıdır, Migros Yemek'in gizli anahtarı (16 karakter) satıcı panelindekidir.
+IF NOT EXISTS (SELECT * FROM tb_smarket)
+INSERT INTO tb_smarket (smarketno, durum, api_url, api_key, api_secret, firma_id, sube_id, uyari)
+SELECT 15, 0, NULL, N'vallavex', NULL, N'1', NULL, 0 UNION ALL
+SELECT 20, 0, NULL, N'vallavex', N'vallavex', N'vallavex', N'1234', 0 UNION ALL
+SELECT 26, 0, N'http://127.0.0.1:8094/getiryemek/', N'vallavex', N'1234', NULL, NULL, 0 UNION ALL
+SELECT 27, 0, N'http://127.0.0.1:8094/getircarsi/', N'1', N'1', N'vallavex', N'1234', 0 UNION ALL
+SELECT 31, 0, N'http://127.0.0.1:8094/trendyolyemek', N'vallavex', N'1234', N'1', N'1', 0 UNION ALL
+SELECT 35, 0, N'http://127.0.0.1:8094/migrosyemek/', N'vallavex', N'vallavex12345678', N'100001', N'1', 0 UNION ALL
+SELECT 50, 0, NULL, N'vallavex', NULL, N'vallavex', NULL, 0

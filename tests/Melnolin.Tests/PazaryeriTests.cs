@@ -24,32 +24,20 @@ namespace Melnolin.Tests
     public static class Pazar
     {
         private static string adres;
-        /// <summary>Yerine geçen pazaryeri sunucusu (bir kez başlatılır) ve ayarların ona çevrilmesi.</summary>
+        /// <summary>
+        /// Yerine geçen pazaryeri sunucusu (testlerin verisiyle başlar; ilk firmanın pazaryerleri kurulumda onun
+        /// adresini alır) ve programın ayarlarındaki adreslerin ona çevrilmesi.
+        /// </summary>
         public static string Adres(Veri veri)
         {
             if (adres != null) return adres;
-            adres = "http://127.0.0.1:" + Merkez.Sunucu("pazaryeri", Path.Combine(Path.GetTempPath(), "vallavex-pazaryeri-" + Guid.NewGuid().ToString("N")));
+            adres = veri.Pazaryeri;
             VelriLin.Properties.Settings.Default["VelriLin_ws_yemeksepeti_Integration"] = adres + "/yemeksepeti/Integration.asmx";
             VelriLin.Properties.Settings.Default["TicimaxServis"] = adres + "/ticimax/{0}/Servis/{1}.svc";
             ManagerCicekSepeti.URL = adres + "/ciceksepeti/api/v1/";
-            // Pazaryeri tanımları: Getir Yemek ve Getir Çarşı aktarıcıda çekilir (durum 0).
-            Market(veri, SMarketTip.GetirYemek, adres + "/getiryemek/", "uygulama", "restoran", "", "", 0);
-            Market(veri, SMarketTip.GetirCarsi, adres + "/getircarsi/", "DUKKAN1", "ZINCIR1", "kullanici", "sifre", 0);
-            Market(veri, SMarketTip.YemekSepeti, "", "katalog", "kategori", "ysfirma", "ysparola", 1);
-            Market(veri, SMarketTip.CicekSepeti, "", "anahtar", "", "tedarikci", "", 1);
-            Market(veri, SMarketTip.Ticimax, "", "UYEKODU", "", "magaza.test", "", 0);
-            Market(veri, SMarketTip.TrendyolYemek, adres + "/trendyolyemek", "anahtar", "gizli", "SATICI1", "SUBE1", 1);
-            Market(veri, SMarketTip.MigrosYemek, adres + "/migrosyemek/", "anahtar", "0123456789abcdef", "MAGAZA000001", "GRUP1", 1);
             IxneVia.Program.sirket = veri.sirket;
             ALLFUNCTION.sirket = veri.sirket;
             return adres;
-        }
-
-        private static void Market(Veri veri, SMarketTip tip, string url, string key, string secret, string firma, string sube, byte durum)
-        {
-            veri.sirket.UpdateCmd("DELETE FROM tb_smarket WHERE smarketno= @n", new object[] { "@n", (byte)tip });
-            veri.sirket.UpdateCmd("INSERT INTO tb_smarket (smarketno, durum, api_url, api_key, api_secret, firma_id, sube_id, tipi, belge_tip, uyari) VALUES (@n, @d, @u, @k, @s, @f, @b, 0, 0, 0)",
-                new object[] { "@n", (byte)tip, "@d", durum, "@u", url, "@k", key, "@s", secret, "@f", firma, "@b", sube });
         }
 
         public static SMarket Bilgi(Veri veri, SMarketTip tip)
@@ -153,14 +141,6 @@ namespace Melnolin.Tests
 
         private object Oku(string sql, params object[] p) => Pazar.Oku(veri, sql, p);
 
-        /// <summary>Pazaryeri aktarıcıda çekilirken (durum 0) çalışır, sonra eski durumuna döner.</summary>
-        private void Cekilir(SMarketTip tip, Action a)
-        {
-            veri.sirket.UpdateCmd("UPDATE tb_smarket SET durum= 0 WHERE smarketno= @n", new object[] { "@n", (byte)tip });
-            try { a(); }
-            finally { veri.sirket.UpdateCmd("UPDATE tb_smarket SET durum= 1 WHERE smarketno= @n", new object[] { "@n", (byte)tip }); }
-        }
-
         [Fact]
         public void MigrosYemekSiparisiBarkoduylaFiseDonusurBirKez()
         {
@@ -169,12 +149,8 @@ namespace Melnolin.Tests
             int ayran = Pazar.Stok(veri, "PZY-MAY", "22142", "Ayran");
             Pazar.Panel("migrosyemek", "/urun", new { barkod = "22141", ad = "Kıymalı Pide", fiyat = 160, stok = 10 });
             Pazar.Panel("migrosyemek", "/urun", new { barkod = "22142", ad = "Ayran", fiyat = 30, stok = 10 });
-            (string id, int fisno) s = default;
-            Cekilir(SMarketTip.MigrosYemek, () =>
-            {
-                s = Pazar.SiparisAl(veri, "migrosyemek", "Migros Alıcı", "05321110141", new { barkod = "22141", adet = 2 }, new { barkod = "22142", adet = 3 });
-                new Aktar(veri.sirket).Aktar_SMarket().Wait();
-            });
+            var s = Pazar.SiparisAl(veri, "migrosyemek", "Migros Alıcı", "05321110141", new { barkod = "22141", adet = 2 }, new { barkod = "22142", adet = 3 });
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
             Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 35", "@e", s.id).IntX());
             Assert.Equal(pide, Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= N'3522141'", "@f", s.fisno).IntX());
             Assert.Equal(320.0, Oku("SELECT miktar*bfiyat FROM te_fis_detay WHERE fisno= @f AND barkodu= N'3522141'", "@f", s.fisno).DblX());
@@ -209,12 +185,8 @@ namespace Melnolin.Tests
             int kart = Oku("SELECT refno FROM tb_barkod WHERE barkodu= @b AND cari= 0", "@b", durum.Substring(2)).IntX();
             Assert.Equal("ADANA DÜRÜM", Oku("SELECT stok_adi FROM tb_stok WHERE stokno= @s", "@s", kart).StrX().Trim());
 
-            (string id, int fisno) s = default;
-            Cekilir(SMarketTip.TrendyolYemek, () =>
-            {
-                s = Pazar.SiparisAl(veri, "trendyolyemek", "Paket Alıcı", "05321110151", new { barkod = "22151", adet = 2 }, new { barkod = "22152", adet = 1 });
-                new Aktar(veri.sirket).Aktar_SMarket().Wait();
-            });
+            var s = Pazar.SiparisAl(veri, "trendyolyemek", "Paket Alıcı", "05321110151", new { barkod = "22151", adet = 2 }, new { barkod = "22152", adet = 1 });
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
             Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 31", "@e", s.id).IntX());
             Assert.Equal(kart, Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", s.fisno, "@b", durum).IntX());
             Assert.Equal(420.0, Oku("SELECT miktar*bfiyat FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", s.fisno, "@b", durum).DblX());
@@ -238,11 +210,8 @@ namespace Melnolin.Tests
             Pazar.Panel("ciceksepeti", "/urun", new { barkod = "22122", ad = "Cam Vazo", fiyat = 120, stok = 10, kdv = 20 });
             int no = (int)Pazar.Panel("ciceksepeti", "/siparis", new { musteri = Pazar.Musteri("Çiçek Alıcı", "05321110121"), odeme = "1", not = "İyi ki doğdun",
                 satirlar = new object[] { new { barkod = "22121", adet = 2 }, new { barkod = "22122", adet = 1 } } })["no"];
-            Cekilir(SMarketTip.CicekSepeti, () =>
-            {
-                new Aktar(veri.sirket).Aktar_SMarket().Wait();
-                new Aktar(veri.sirket).Aktar_SMarket().Wait();
-            });
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
             string k1 = (no * 100 + 1).ToString(), k2 = (no * 100 + 2).ToString();
             Assert.Equal(1, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 15", "@e", k1).IntX());
             Assert.Equal(gul, Oku("SELECT stokno FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).IntX());
@@ -285,12 +254,8 @@ namespace Melnolin.Tests
             string ayran = Pazar.Panel("yemeksepeti", "/urun", new { barkod = "22162", ad = "Ayran", fiyat = 30, stok = 10 })["id"].ToString();
             int kart = Pazar.Stok(veri, "PZY-YTN", tantuni, "Tantuni");
             int kart2 = Pazar.Stok(veri, "PZY-YAY", ayran, "Ayran");
-            (string id, int fisno) s = default;
-            Cekilir(SMarketTip.YemekSepeti, () =>
-            {
-                s = Pazar.SiparisAl(veri, "yemeksepeti", "Soap Alıcı", "05321110161", new { barkod = "22161", adet = 2 }, new { barkod = "22162", adet = 3 });
-                new Aktar(veri.sirket).Aktar_SMarket().Wait();
-            });
+            var s = Pazar.SiparisAl(veri, "yemeksepeti", "Soap Alıcı", "05321110161", new { barkod = "22161", adet = 2 }, new { barkod = "22162", adet = 3 });
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
             string no = s.id.Substring(s.id.IndexOf('-') + 1);
             Assert.Equal(2, Oku("SELECT count(*) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 20", "@e", no).IntX());
             int fisno = Oku("SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e", "@e", no).IntX();
@@ -463,30 +428,30 @@ namespace Melnolin.Tests
         [Fact]
         public void MagazaKapaninSiparisAlmazAcilincaAlir()
         {
-            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirCarsi, false).Result);
-            Assert.False(Pazar.Panel("getircarsi", "").Value<bool>("acik"));
             Pazar.Panel("getircarsi", "/urun", new { barkod = "22013", ad = "Süt", fiyat = 30, stok = 5 });
-            using (var h = new HttpClient())
+            var pazarlar = new[] { "getiryemek", "getircarsi", "trendyolyemek", "migrosyemek" };
+            // Sanal Market Açma/Kapama (11710) ilk firmanın pazaryerlerini listeler; açılırken TÜMÜ'ye kendisi basar
+            // (hepsi açılır), kullanıcının TÜMÜ KAPAT'ı hepsini kapatır, TÜMÜ AÇ yeniden açar.
+            using (Form m = PosEkran.MenudenAc(veri, 11710))
             {
-                var r = h.PostAsync(Pazar.Adres(veri) + "/getircarsi/panel/siparis", new StringContent("{\"musteri\":{},\"satirlar\":[{\"barkod\":\"22013\"}]}", Encoding.UTF8, "application/json")).Result;
-                Assert.Equal(409, (int)r.StatusCode);
-            }
-            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirCarsi, true).Result);
-            Assert.True(Pazar.Panel("getircarsi", "").Value<bool>("acik"));
-            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirYemek, false).Result);
-            Assert.False(Pazar.Panel("getiryemek", "").Value<bool>("acik"));
-            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.GetirYemek, true).Result);
-            // Yemek Sepeti (SOAP): kapatılır, durumu okunur, açılır.
-            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.YemekSepeti, false).Result);
-            Assert.False(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
-            Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(SMarketTip.YemekSepeti, true).Result);
-            Assert.True(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
-            foreach (var (tip, pazar) in new[] { (SMarketTip.TrendyolYemek, "trendyolyemek"), (SMarketTip.MigrosYemek, "migrosyemek") })
-            {
-                Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(tip, false).Result);
-                Assert.False(Pazar.Panel(pazar, "").Value<bool>("acik"));
-                Assert.Equal("", ALLFUNCTION.FirmaDurumGuncelle(tip, true).Result);
-                Assert.True(Pazar.Panel(pazar, "").Value<bool>("acik"));
+                var satirlar = GenelAEkran.Alan<BindingSource>(m, "bs").Cast<DataRowView>().ToList();
+                Assert.Equal(new[] { 15, 20, 26, 27, 31, 35, 50 }, satirlar.Select(r => r["smarketno"].IntX()).OrderBy(x => x));
+                var tumu = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam");
+                PazaryeriEkranTests.Bekle(() => satirlar.All(r => r["durumS"].StrX() == "Kapat"));
+                BarkodTests.Bas(tumu);
+                PazaryeriEkranTests.Bekle(() => satirlar.All(r => r["durumS"].StrX() == "AÇ"));
+                Assert.All(satirlar, r => Assert.Equal("", r["aciklama"]));
+                Assert.All(pazarlar, p => Assert.False(Pazar.Panel(p, "").Value<bool>("acik")));
+                Assert.False(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
+                using (var h = new HttpClient())
+                {
+                    var r = h.PostAsync(Pazar.Adres(veri) + "/getircarsi/panel/siparis", new StringContent("{\"musteri\":{},\"satirlar\":[{\"barkod\":\"22013\"}]}", Encoding.UTF8, "application/json")).Result;
+                    Assert.Equal(409, (int)r.StatusCode);
+                }
+                BarkodTests.Bas(tumu);
+                PazaryeriEkranTests.Bekle(() => satirlar.All(r => r["durumS"].StrX() == "Kapat"));
+                Assert.All(pazarlar, p => Assert.True(Pazar.Panel(p, "").Value<bool>("acik")));
+                Assert.True(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
             }
         }
     }
@@ -615,7 +580,7 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public PazaryeriEkranTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
 
-        private static void Bekle(Func<bool> sart)
+        internal static void Bekle(Func<bool> sart)
         {
             for (int i = 0; i < 1500 && !sart(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }

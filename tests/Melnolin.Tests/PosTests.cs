@@ -744,28 +744,32 @@ namespace Melnolin.Tests
         }
 
         [Fact]
-        public void O5_SanalMarketlerAcilirKapanirCevapsizPazaryeriIletisi()
+        public void O5_SanalMarketlerAcilirCevapsizPazaryeriIletisi()
         {
-            // Pazaryerinin adresi ayarı bu makineye (cevap veren sunucu yok): ekran kendi iletisini satıra yazar.
-            veri.sirket.UpdateCmd("DELETE FROM tb_smarket WHERE smarketno = @n", "@n", (int)SMarketTip.GetirYemek);
-            veri.sirket.UpdateCmd("INSERT INTO tb_smarket (smarketno, durum, api_url, api_key, api_secret, uyari) VALUES (@n, 0, N'http://127.0.0.1:1/', N'o5', N'o5', 0)", "@n", (int)SMarketTip.GetirYemek);
-            using (Form m = PosEkran.MenudenAc(veri, 11710))
+            // İlk firmanın pazaryerleri listelenir. Yemek Sepeti'nin adres ayarı cevap veren sunucusu olmayan bir
+            // adrese çevrilir: ekran onun satırına kendi iletisini yazar, cevap veren Getir Yemek'inkini boş bırakır.
+            // (TÜMÜ KAPAT, pazaryerlerinin mağazalarıyla PazaryeriDurumTests'te.)
+            Pazar.Adres(veri);
+            var ayar = VelriLin.Properties.Settings.Default;
+            object ys = ayar["VelriLin_ws_yemeksepeti_Integration"];
+            ayar["VelriLin_ws_yemeksepeti_Integration"] = "http://127.0.0.1:1/yemeksepeti/Integration.asmx";
+            try
             {
-                Assert.IsType<frmSMarket>(m);
-                var bs = GenelAEkran.Alan<BindingSource>(m, "bs");
-                var satir = bs.Cast<System.Data.DataRowView>().Single(r => fn.IntX(r["smarketno"]) == (int)SMarketTip.GetirYemek);
-                // Ekran açılırken TÜMÜ'ye kendisi basar: pazaryerleri açılır. Satır o geçişin sonunda (durumS yazılınca) okunur.
-                Action<string> bekle = d => { for (int i = 0; i < 200 && fn.StrX(satir["durumS"]) != d; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); } };
-                bekle("Kapat");
-                Assert.Equal("Kapat", satir["durumS"]);
-                Assert.Equal(1, fn.IntX(satir["durum"]));
-                Assert.Equal("Token Üretilemedi !", satir["aciklama"]);
-                // Kullanıcının TÜMÜ basışı hepsini kapatır.
-                GenelAEkran.Cagir(GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam"), "OnClick", EventArgs.Empty);
-                bekle("AÇ");
-                Assert.Equal("AÇ", satir["durumS"]);
-                Assert.Equal(0, fn.IntX(satir["durum"]));
+                using (Form m = PosEkran.MenudenAc(veri, 11710))
+                {
+                    Assert.IsType<frmSMarket>(m);
+                    var bs = GenelAEkran.Alan<BindingSource>(m, "bs");
+                    var satir = bs.Cast<System.Data.DataRowView>().Single(r => fn.IntX(r["smarketno"]) == (int)SMarketTip.GetirYemek);
+                    var cevapsiz = bs.Cast<System.Data.DataRowView>().Single(r => fn.IntX(r["smarketno"]) == (int)SMarketTip.YemekSepeti);
+                    // Ekran açılırken TÜMÜ'ye kendisi basar: pazaryerleri açılır. Satırlar o geçişin sonunda (durumS yazılınca) okunur.
+                    PazaryeriEkranTests.Bekle(() => bs.Cast<System.Data.DataRowView>().All(r => fn.StrX(r["durumS"]) == "Kapat"));
+                    Assert.Equal("Kapat", satir["durumS"]);
+                    Assert.Equal(1, fn.IntX(satir["durum"]));
+                    Assert.Equal("", satir["aciklama"]);
+                    Assert.Contains("UpdateRestaurantState", fn.StrX(cevapsiz["aciklama"]));
+                }
             }
+            finally { ayar["VelriLin_ws_yemeksepeti_Integration"] = ys; }
         }
     
         [Fact]

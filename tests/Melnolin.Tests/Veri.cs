@@ -18,7 +18,7 @@ namespace Melnolin.Tests
     public sealed class Veri : IDisposable
     {
         public static readonly string Kok = KokBul();
-        public readonly string Baglanti;
+        public readonly string Baglanti, Pazaryeri;
         public Sirket sirket;
         private readonly Process sunucu;
 
@@ -29,9 +29,11 @@ namespace Melnolin.Tests
             { UseShellExecute = false, RedirectStandardOutput = true });
             string port = sunucu.StandardOutput.ReadLine().Split(' ')[1];
             Baglanti = $"Data Source=127.0.0.1,{port};Initial Catalog=sistem;User ID=sa;Password=x;Connect Timeout=30";
+            // Pazaryeri yerine geçeni: ilk firmanın pazaryerleri kurulumda onun adresini alır ([genel] pazaryeri).
+            Pazaryeri = "http://127.0.0.1:" + Merkez.Sunucu("pazaryeri", data + "-pazaryeri");
             Yaz("vallavex.ini",
                 $"[connect]\nbaglanti={Baglanti}\nbaglanti_dis={Baglanti}\nvallavex_firmalar=vallavex\n[login]\nfirma=vallavex\n" +
-                $"[genel]\nana_dizin=\nscript_dizin={Kok}\naposno=1\n[lisans]\nlisansno=\n[kurulum]\ntipi=server\n");
+                $"[genel]\nana_dizin=\nscript_dizin={Kok}\naposno=1\npazaryeri={Pazaryeri}\n[lisans]\nlisansno=\n[kurulum]\ntipi=server\n");
             Yaz("connect.udl", "[oledb]\n");
             Kurulum.VeriKur();
             sirket = GirisYapilmis();
