@@ -67,10 +67,10 @@ namespace Melnolin
             f.lblYetkiAdi.DataBindings.Add("Text", Bs, "yetki_adi", true);
             f.txtRaporKodu.DataBindings.Add("Text", Bs, "rapor_kodu", true);
             f.lblRaporAdi.DataBindings.Add("Text", Bs, "rapor_adi", true);
-            // The leave start and end are bound as text with a fixed day-first format, so the
-            // typed text must match that pattern to parse back.
-            f.dtmIzinGTarih.DataBindings.Add("Text", Bs, "izin_gidis", true).FormatString = "dd/MM/yyyy HH:mm:ss";
-            f.dtmIzinDTarih.DataBindings.Add("Text", Bs, "izin_donus", true).FormatString = "dd/MM/yyyy HH:mm:ss";
+            // The leave start and end are bound by Value, as the slip date is: their day-first text
+            // was parsed back in the running culture's date order and did not reach the row.
+            f.dtmIzinGTarih.DataBindings.Add("Value", Bs, "izin_gidis", true);
+            f.dtmIzinDTarih.DataBindings.Add("Value", Bs, "izin_donus", true);
             f.txtAciklama.DataBindings.Add("Text", Bs, "aciklama", true);
             f.txtIzinSaat.DataBindings.Add("Text", Bs, "izin_saat", true);
 

@@ -160,8 +160,9 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// F3 ya da düğme listeden seçtirir; yazılan kod doğrulanınca fişe aktarılır. Personel kodu
-        /// bulunamazsa alandan çıkılmaz; boş tanım kodu ise kabul edilir.
+        /// F3 ya da düğme listeden seçtirir; yazılan kod doğrulanınca fişe aktarılır. Bulunamayan kod
+        /// (…Ekle yalnız kod bulunamadığında true döner) ve boş personel kodu alandan çıkarmaz; boş tanım
+        /// kodu kabul edilir.
         /// </summary>
         private void Kodla(TextBoxX t, string key, Func<string, bool> ekle)
         {
@@ -170,8 +171,10 @@ namespace Melnolin
             {
                 if (ActiveControl == btnCikis || ActiveControl == btnYeni || !t.Modified) return;
                 fis.Bs.EndEdit();
-                bool bulundu = ekle(t.Text);
-                a.Cancel = !bulundu && (key == "cari_kodu" || t.TextLength > 0);
+                a.Cancel = ekle(t.Text) || (key == "cari_kodu" && t.TextLength == 0);
+                // Mono doesn't push the row's change to the bound boxes itself: the name shows, and the
+                // box's Tag holds the carino it writes back on its next validation.
+                fis.Bs.ResetBindings(false);
                 t.Modified = false;
             };
         }

@@ -140,42 +140,48 @@ namespace Melnolin.Tests
             }
         }
     
+        /// <summary>
+        /// İzin fişi (190) kullanıcının tuşlarıyla girilir: personel kodu yazılıp Tab'a basılır (adı görünür, odak ilerler),
+        /// bilinmeyen proje kodu reddedilir, gidiş ve dönüş kutunun oklarıyla bir ve iki ay ileri alınır, saat yazılır,
+        /// Kaydet'e basılır: tabloda personel ve tarihler, personel kartında gidilen izin günleri görünür.
+        /// </summary>
         [Fact]
         public void IzinFisiGirilirPersonelKartindaGidilenIzinIzler()
         {
-            Personeller(veri, "H4-001");
-            foreach (var (gidis, gun) in new[] { (new DateTime(2026, 3, 2, 8, 0, 0), 3), (new DateTime(2026, 5, 4, 8, 0, 0), 2) })
+            int carino = Personeller(veri, "H4-001")[0];
+            DateTime gidis = DateTime.Today.AddMonths(1), donus = gidis.AddMonths(1);
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmIzinFis>(m.EkranAc(190)))
             {
-                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
-                using (var f = Assert.IsType<frmIzinFis>(m.EkranAc(190)))
-                {
-                    GenelAEkran.Goster(f);
-                    var fis = A<IzinFisDetay>(f, "fis");
-                    TextBox no = A<TextBox>(f, "txtFisNo");
-                    no.ReadOnly = false;
-                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtFisNo_Validating", no, new System.ComponentModel.CancelEventArgs())));
-                    TextBox cari = A<TextBox>(f, "txtCariKodu");
-                    cari.Text = "H4-001";
-                    cari.Modified = true;
-                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(cari, "OnValidating", new System.ComponentModel.CancelEventArgs())));
-                    DataRowView r = (DataRowView)fis.Bs.Current;
-                    r["izin_gidis"] = gidis;
-                    r["izin_donus"] = gidis.AddDays(gun);
-                    r["izin_tip"] = 0;
-                    Assert.Empty(GenelAEkran.Uyarilar(() => A<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet").PerformClick()));
-                    // Personelsiz fiş: kodun kendi iletisi.
-                    if (gun == 2)
-                        Assert.NotEmpty(GenelAEkran.Uyarilar(() => A<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet").PerformClick()));
-                }
+                GenelAEkran.Goster(f);
+                // Fiş numarasından Tab'la yeni fişe geçilir, Personel Kodu'na tıklanıp kod yazılır, Tab.
+                SecimTests.Tus(Keys.Tab);
+                A<TextBox>(f, "txtCariKodu").Focus();
+                foreach (Keys k in new[] { Keys.H, Keys.D4, Keys.OemMinus, Keys.D0, Keys.D0, Keys.D1, Keys.Tab }) SecimTests.Tus(k);
+                Assert.Equal("Personel H4-001", A<Control>(f, "lblCariUnvani").Text);
+                Assert.True(A<Control>(f, "cmbIzinTip").Focused, "odak Personel Kodu'ndan İzin Tipi'ne geçmedi");
+                // İzin Tipi Yıllık İzin kalır. Bilinmeyen proje kodu reddedilir: odak kutuda kalır.
+                A<TextBox>(f, "txtProjeKodu").Focus();
+                foreach (Keys k in new[] { Keys.X, Keys.Y, Keys.Z, Keys.Tab }) SecimTests.Tus(k);
+                Assert.True(A<Control>(f, "txtProjeKodu").Focused, "Proje Kodu XYZ'yi kabul etti");
+                // İzin Gidiş'e tıklanır: → → ↑ (ay bir ileri), Tab; dönüşte → → ↑ ↑, Tab; İzin Saat 8, Tab.
+                A<Control>(f, "dtmIzinGTarih").Focus();
+                foreach (Keys k in new[] { Keys.Right, Keys.Right, Keys.Up, Keys.Tab, Keys.Right, Keys.Right, Keys.Up, Keys.Up, Keys.Tab, Keys.D8, Keys.Tab })
+                    SecimTests.Tus(k);
+                Assert.Empty(GenelAEkran.Uyarilar(() => A<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet").PerformClick()));
             }
-            Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM te_izin_fis i INNER JOIN tb_cari c ON c.carino = i.carino WHERE c.cari_kodu = @k", "@k", "H4-001").IntX());
-            // Personel kartı açılınca gidilen izin günleri (3 + 2) görünür.
+            DataRow r = Assert.Single(new DataTableM(veri.sirket, "", "SELECT TOP 1 carino, izin_gidis, izin_donus, izin_saat FROM te_izin_fis ORDER BY arefno DESC").GetirDt().Rows.Cast<DataRow>());
+            Assert.Equal(carino, r["carino"].IntX());
+            Assert.Equal(gidis, r["izin_gidis"].DtmX().Date);
+            Assert.Equal(donus, r["izin_donus"].DtmX().Date);
+            Assert.Equal(8, r["izin_saat"].IntX());
+            // Personel kartı açılınca gidilen izin günleri görünür.
             using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
             using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
             {
                 GenelAEkran.Goster(f);
                 Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H4-001")));
-                Assert.Equal("5", A<Control>(f, "lblGidilen").Text);
+                Assert.Equal((donus - gidis).Days.ToString(), A<Control>(f, "lblGidilen").Text);
             }
         }
     

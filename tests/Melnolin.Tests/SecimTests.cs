@@ -206,16 +206,21 @@ namespace Melnolin.Tests
 
         /// <summary>
         /// Klavyeden basılan tuş: Mono onu programın klavye odağındaki pencereye verir (odak hiçbir pencerede değilse tuş
-        /// kaybolur); o pencerenin kuyruğuna konan tuş yazılan tuşun yolundan geçer (formun tuş önizlemesi, kısayolları).
+        /// kaybolur). Programın ileti döngüsündeki gibi önce odaktaki denetimin ön işlemesinden geçer (Tab ve oklar formun
+        /// odak geçişidir; Application.DoEvents bunu yapmaz); işlenmezse o pencerenin kuyruğuna konan tuş yazılan tuşun
+        /// yolundan geçer (yazılan harf, formun tuş önizlemesi, kısayolları).
         /// </summary>
-        private static void Tus(Keys tus)
+        internal static void Tus(Keys tus)
         {
             const BindingFlags sb = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
             Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
             IntPtr odak = (IntPtr)x.GetMethod("GetFocus", sb).Invoke(null, null);
             Assert.True(odak != IntPtr.Zero, tus + ": klavye odağı hiçbir pencerede değil, tuş kaybolur");
             MethodInfo koy = x.GetMethods(sb).First(m => m.Name == "PostMessage" && m.GetParameters()[0].ParameterType == typeof(IntPtr));
-            koy.Invoke(null, new object[] { odak, Enum.ToObject(koy.GetParameters()[1].ParameterType, 0x0100), (IntPtr)tus, IntPtr.Zero });
+            Message ileti = Message.Create(odak, 0x0100, (IntPtr)tus, IntPtr.Zero);
+            Control c = Control.FromHandle(odak);
+            if (c == null || c.PreProcessControlMessage(ref ileti) != PreProcessControlState.MessageProcessed)
+                koy.Invoke(null, new object[] { odak, Enum.ToObject(koy.GetParameters()[1].ParameterType, 0x0100), (IntPtr)tus, IntPtr.Zero });
             Application.DoEvents();
         }
 
