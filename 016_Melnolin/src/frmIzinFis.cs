@@ -166,7 +166,7 @@ namespace Melnolin
         /// </summary>
         private void Kodla(TextBoxX t, string key, Func<string, bool> ekle)
         {
-            t.ButtonCustomClick += (o, a) => { t.Focus(); fis.KodListe(key, txtProjeKodu.Text); };
+            t.ButtonCustomClick += (o, a) => { t.Focus(); fis.KodListe(key, txtProjeKodu.Text); fis.Bs.ResetBindings(false); };
             t.Validating += (o, a) =>
             {
                 if (ActiveControl == btnCikis || ActiveControl == btnYeni || !t.Modified) return;

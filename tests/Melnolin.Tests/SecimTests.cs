@@ -332,6 +332,25 @@ namespace Melnolin.Tests
             }
         }
 
+        [Fact]
+        public void IzinFisindePersonelF3IleSecilirFiseYazilir()
+        {
+            int carino = PersonelTests.Personeller(veri, "H9-001")[0];
+            using (var m = new Vallavex.frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<Melnolin.frmIzinFis>(m.EkranAc(190)))
+            {
+                GenelAEkran.Goster(f);
+                Tus(Keys.Tab);
+                Alan<TextBox>(f, "txtCariKodu").Focus();
+                var h = Kullanici<Melnolin.friPersonelSec>(p => SuzVeSec(p, "cari_kodu", "H9-001"));
+                Tus(Keys.F3);
+                Assert.Null(h());
+                Assert.Equal("Personel H9-001", Alan<Control>(f, "lblCariUnvani").Text);
+                Assert.Empty(GenelAEkran.Uyarilar(() => Alan<ButtonX>(f, "btnKaydet").PerformClick()));
+            }
+            Assert.Equal(carino, veri.sirket.GetirCmd("SELECT TOP 1 carino FROM te_izin_fis ORDER BY arefno DESC").IntX());
+        }
+
         // ------------------------------------------------------------------ P2 fiş seçimi
 
         [Fact]
