@@ -206,16 +206,21 @@ namespace Melnolin.Tests
 
         /// <summary>
         /// Klavyeden basılan tuş: Mono onu programın klavye odağındaki pencereye verir (odak hiçbir pencerede değilse tuş
-        /// kaybolur); o pencerenin kuyruğuna konan tuş yazılan tuşun yolundan geçer (formun tuş önizlemesi, kısayolları).
+        /// kaybolur). Programın ileti döngüsündeki gibi önce odaktaki denetimin ön işlemesinden geçer (Tab ve oklar formun
+        /// odak geçişidir; Application.DoEvents bunu yapmaz); işlenmezse o pencerenin kuyruğuna konan tuş yazılan tuşun
+        /// yolundan geçer (yazılan harf, formun tuş önizlemesi, kısayolları).
         /// </summary>
-        private static void Tus(Keys tus)
+        internal static void Tus(Keys tus)
         {
             const BindingFlags sb = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
             Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
             IntPtr odak = (IntPtr)x.GetMethod("GetFocus", sb).Invoke(null, null);
             Assert.True(odak != IntPtr.Zero, tus + ": klavye odağı hiçbir pencerede değil, tuş kaybolur");
             MethodInfo koy = x.GetMethods(sb).First(m => m.Name == "PostMessage" && m.GetParameters()[0].ParameterType == typeof(IntPtr));
-            koy.Invoke(null, new object[] { odak, Enum.ToObject(koy.GetParameters()[1].ParameterType, 0x0100), (IntPtr)tus, IntPtr.Zero });
+            Message ileti = Message.Create(odak, 0x0100, (IntPtr)tus, IntPtr.Zero);
+            Control c = Control.FromHandle(odak);
+            if (c == null || c.PreProcessControlMessage(ref ileti) != PreProcessControlState.MessageProcessed)
+                koy.Invoke(null, new object[] { odak, Enum.ToObject(koy.GetParameters()[1].ParameterType, 0x0100), (IntPtr)tus, IntPtr.Zero });
             Application.DoEvents();
         }
 
@@ -330,6 +335,25 @@ namespace Melnolin.Tests
                 }
                 finally { GenelAEkran.Uyarilar(() => f.Close()); f.Dispose(); }
             }
+        }
+
+        [Fact]
+        public void IzinFisindePersonelF3IleSecilirFiseYazilir()
+        {
+            int carino = PersonelTests.Personeller(veri, "H9-001")[0];
+            using (var m = new Vallavex.frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<Melnolin.frmIzinFis>(m.EkranAc(190)))
+            {
+                GenelAEkran.Goster(f);
+                Tus(Keys.Tab);
+                Alan<TextBox>(f, "txtCariKodu").Focus();
+                var h = Kullanici<Melnolin.friPersonelSec>(p => SuzVeSec(p, "cari_kodu", "H9-001"));
+                Tus(Keys.F3);
+                Assert.Null(h());
+                Assert.Equal("Personel H9-001", Alan<Control>(f, "lblCariUnvani").Text);
+                Assert.Empty(GenelAEkran.Uyarilar(() => Alan<ButtonX>(f, "btnKaydet").PerformClick()));
+            }
+            Assert.Equal(carino, veri.sirket.GetirCmd("SELECT TOP 1 carino FROM te_izin_fis ORDER BY arefno DESC").IntX());
         }
 
         // ------------------------------------------------------------------ P2 fiş seçimi
