@@ -39,3 +39,7 @@ WHERE mail_host IS NULL
 UPDATE tb_parametre SET sms_eadres = N'http://127.0.0.1:8092/panel/smsgonder1Npost.php', sms_kullanicino = N'1',
 	sms_kullanici = N'vallavex', sms_sifre = N'1234', sms_baslik = N'VALLAVEX'
 WHERE sms_eadres IS NULL
+{GO}
+-- Belge numarası (P.BelgeKayit): kayıtta fişin belge serisi ilerler (SeriBelgeNo), aynı belge numarası ikinci kez
+-- kaydedilmez (BelgeNoVar); yeni fiş fiş tipinin son seçilen serisi ve sıradaki numarasıyla açılır.
+UPDATE tb_parametre SET belge_kayit = 1 WHERE belge_kayit IS NULL

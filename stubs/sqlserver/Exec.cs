@@ -345,7 +345,7 @@ sealed partial class Session
         foreach (var sql in plan.Sql) n = NonQuery(sql, tx.Params);
         if (plan.Target != null && plan.Target.IdentityCol != null && s is InsertStatement && n > 0)
         {
-            LastIdentity = SQLitePCL.raw.sqlite3_last_insert_rowid(Db3);
+            LastIdentity = LastRowid;
             LastIdentityValue = (double)LastIdentity;
         }
         RowCount = n;

@@ -80,7 +80,7 @@ sealed partial class Session : IDisposable
 
     public void Dispose()
     {
-        try { if (TranCount > 0) ExecRaw("ROLLBACK"); } catch { }
+        try { if (TranCount > 0) EndTran("ROLLBACK"); } catch { }
         Conn.Dispose();
     }
 
@@ -134,7 +134,7 @@ sealed partial class Session : IDisposable
     /// <summary>sp_reset_connection: the login's database, default settings, no temp tables or cursors.</summary>
     public void Reset(bool keepTran)
     {
-        if (!keepTran && TranCount > 0) { try { ExecRaw("ROLLBACK"); } catch { } TranCount = 0; savepoints.Clear(); }
+        if (!keepTran && TranCount > 0) { try { EndTran("ROLLBACK"); } catch { } TranCount = 0; savepoints.Clear(); }
         noCount = fmtOnly = browse = false;
         cursors.Clear();
         var temps = new List<string>();
@@ -199,7 +199,7 @@ sealed partial class Session : IDisposable
         return new SqlError(num, msg);
     }
 
-    sqlite3_stmt Prepare(string sql, IEnumerable<string> prms)
+    sqlite3_stmt Prepare(string sql, IEnumerable<string> prms, Func<string, object> value = null)
     {
         int rc = raw.sqlite3_prepare_v2(Db3, sql, out sqlite3_stmt st);
         if (rc != raw.SQLITE_OK) { st?.Dispose(); throw SqliteError(sql); }
@@ -208,7 +208,7 @@ sealed partial class Session : IDisposable
             {
                 int idx = raw.sqlite3_bind_parameter_index(st, "@" + p);
                 if (idx <= 0) continue;
-                Bind(st, idx, ParamValue(p));
+                Bind(st, idx, (value ?? ParamValue)(p));
             }
         return st;
     }
@@ -253,15 +253,67 @@ sealed partial class Session : IDisposable
     public int NonQuery(string sql, IEnumerable<string> prms)
     {
         Log.Debug("exec: " + sql);
-        var st = Prepare(sql, prms);
+        var w = writer;
+        if (TranCount == 0 && w != null && w != this && w.Join(sql, prms, ParamValue, out int n, out LastRowid)) return n;
+        return Step(Prepare(sql, prms), sql, out LastRowid);
+    }
+
+    /// <summary>The rowid the last statement run by NonQuery inserted (on the connection that ran it).</summary>
+    public long LastRowid;
+
+    int Step(sqlite3_stmt st, string sql, out long rowid)
+    {
         try
         {
             int rc;
             while ((rc = raw.sqlite3_step(st)) == raw.SQLITE_ROW) { }
             if (rc != raw.SQLITE_DONE) throw SqliteError(sql);
+            rowid = raw.sqlite3_last_insert_rowid(Db3);
             return raw.sqlite3_changes(Db3);
         }
         finally { st.Dispose(); }
+    }
+
+    // SQL Server locks rows, SQLite the whole file: while one session's transaction holds the write lock, another
+    // session's write waits for it even where SQL Server lets it through. The program numbers a voucher on a connection
+    // of its own in the middle of saving it (Sirket.SeriBelgeNo from FaturaFisDs.FisKayit and its siblings) and waits
+    // for the answer, so that wait would end only in "database is locked". Such a write outside a transaction runs on
+    // the holder's connection, inside its transaction; if that is rolled back, the write is done again after it, so it
+    // stays as SQL Server keeps it. Until the holder commits, only the holder sees it.
+    static volatile Session writer;
+    readonly List<(string sql, Dictionary<string, object> values)> joined = new();
+
+    bool Join(string sql, IEnumerable<string> prms, Func<string, object> value, out int n, out long rowid)
+    {
+        n = 0; rowid = 0;
+        lock (joined)
+        {
+            if (writer != this || TranCount == 0) return false;
+            var values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            sqlite3_stmt st;
+            // A table this connection can't see (another session's temp table) leaves the write to its own session.
+            try { st = Prepare(sql, prms, p => values[p] = value(p)); } catch (SqlError) { return false; }
+            n = Step(st, sql, out rowid);
+            joined.Add((sql, values));
+            return true;
+        }
+    }
+
+    /// <summary>COMMIT or ROLLBACK of the whole transaction; after a rollback the writes of other sessions run in it
+    /// are done again.</summary>
+    void EndTran(string how)
+    {
+        lock (joined)
+        {
+            if (writer == this) writer = null;
+            try
+            {
+                ExecRaw(how);
+                if (how == "ROLLBACK")
+                    foreach (var (sql, values) in joined) Step(Prepare(sql, values.Keys, p => values[p]), sql, out _);
+            }
+            finally { joined.Clear(); }
+        }
     }
 
     /// <summary>Runs a query and types its columns: from the table definitions where a column comes
@@ -555,6 +607,7 @@ sealed partial class Session : IDisposable
             AttachAllForTransaction();
             // IMMEDIATE: the write lock is taken now, so a later write cannot fail on a stale snapshot.
             ExecRaw("BEGIN IMMEDIATE");
+            writer = this;
             long id = Interlocked.Increment(ref tranCounter);
             BitConverter.GetBytes(id).CopyTo(tranId, 0);
             Out?.EnvChangeBytes(8, tranId, Array.Empty<byte>());
@@ -568,7 +621,7 @@ sealed partial class Session : IDisposable
         TranCount--;
         if (TranCount == 0)
         {
-            ExecRaw("COMMIT");
+            EndTran("COMMIT");
             savepoints.Clear();
             Out?.EnvChangeBytes(9, Array.Empty<byte>(), tranId);
         }
@@ -584,7 +637,7 @@ sealed partial class Session : IDisposable
         }
         TranCount = 0;
         savepoints.Clear();
-        ExecRaw("ROLLBACK");
+        EndTran("ROLLBACK");
         Out?.EnvChangeBytes(10, Array.Empty<byte>(), tranId);
     }
 

@@ -252,31 +252,43 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 27: Belge Seri düğmesinin ekranında yeni satıra yazılan seri kaydedilir, Seç ile fişe gelir; fiş onunla kaydedilir.</summary>
+        /// <summary>Issue 27: Belge Seri düğmesinin ekranında yeni satıra yazılan seri kaydedilir, Seç ile fişe gelir; fiş onunla kaydedilir.
+        /// Issue 39: F5'le kaydedilen iki fatura serinin sıradaki numaralarını (…001, …002) alır; sonraki yeni fiş seriyle açılır.</summary>
         [Fact]
         public void BelgeSeriEkranindaYazilanSeriSecilirFisOnunlaKaydedilir()
         {
             FaturaEkran.Kartlar(veri.sirket, "CR-S27", "1111111127", ("STK-S27", "Kalem", 12, 20));
             using (var f = FaturaEkran.Ac(veri, 542))
             {
-                int fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
-                FaturaEkran.Baslik(f, "CR-S27");
-                GenelBEkran.Pencereler(() => FaturaEkran.T(f, "txtBelgeSeri").PerformButtonCustomClick(), d =>
+                var fisler = new List<int>();
+                for (int i = 1; i <= 3; i++)
                 {
-                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(d, "grsBelge");
-                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "uzunluk");
-                    CekirdekEkran.Yaz(g, "15", "belge_seri");
-                    CekirdekEkran.Yaz(g, "CSA", "belge_no");
-                    CekirdekEkran.Yaz(g, "CSA000000000000", "e_belge");
-                    CekirdekEkran.Yaz(g, "0", "uzunluk");
-                    GenelAEkran.Cagir(d, "btnKaydet_Click");
-                    GenelAEkran.Cagir(d, "btnSec_Click");
-                });
-                Assert.Equal("CSA", FaturaEkran.T(f, "txtBelgeSeri").Text);
-                Assert.Equal("CSA" + DateTime.Today.Year + "000000001", FaturaEkran.T(f, "txtBelgeNo").Text);
-                FaturaEkran.Satir(f, "STK-S27", 3);
-                Assert.Empty(FaturaEkran.Mesajlar(f));
-                Assert.Equal("CSA", veri.sirket.GetirCmd("SELECT belge_seri FROM tb_stok_fis WHERE tipi = 542 AND fisno = @f", "@f", fisno).StrX());
+                    // Kullanıcı Fiş No'dan Cari Kodu'na geçer.
+                    f.Activate(); FaturaEkran.T(f, "txtCariKodu").Focus(); Application.DoEvents();
+                    if (i < 3) FaturaEkran.Baslik(f, "CR-S27");
+                    if (i == 1)
+                        GenelBEkran.Pencereler(() => FaturaEkran.T(f, "txtBelgeSeri").PerformButtonCustomClick(), d =>
+                        {
+                            var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(d, "grsBelge");
+                            CekirdekEkran.Tikla(g, g.Rows.Count - 1, "uzunluk");
+                            CekirdekEkran.Yaz(g, "15", "belge_seri");
+                            CekirdekEkran.Yaz(g, "CEO", "belge_no");
+                            CekirdekEkran.Yaz(g, "CEO000000000000", "e_belge");
+                            CekirdekEkran.Yaz(g, "0", "uzunluk");
+                            GenelAEkran.Cagir(d, "btnKaydet_Click");
+                            GenelAEkran.Cagir(d, "btnSec_Click");
+                        });
+                    Assert.Equal("CEO", FaturaEkran.T(f, "txtBelgeSeri").Text);
+                    Assert.Equal("CEO" + DateTime.Today.Year + i.ToString("D9"), FaturaEkran.T(f, "txtBelgeNo").Text);
+                    if (i == 3) break;
+                    fisler.Add(FaturaEkran.T(f, "txtFisNo").Text.IntX());
+                    FaturaEkran.Satir(f, "STK-S27", 3);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => SecimTests.Tus(Keys.F5)));
+                    // Kayıttan sonra sıradaki fiş numarasında Enter: yeni fiş açılır.
+                    GenelAEkran.Cagir(f, "txtFisNo_Validating", FaturaEkran.T(f, "txtFisNo"), new CancelEventArgs());
+                }
+                Assert.Equal(new[] { "CEO|CEO" + DateTime.Today.Year + "000000001", "CEO|CEO" + DateTime.Today.Year + "000000002" },
+                    fisler.Select(n => veri.sirket.GetirCmd("SELECT belge_seri + N'|' + belge_no FROM tb_stok_fis WHERE tipi = 542 AND fisno = @f", "@f", n).StrX()));
             }
         }
 

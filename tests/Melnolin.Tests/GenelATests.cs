@@ -246,7 +246,8 @@ namespace Melnolin.Tests
                 var cmb = GenelAEkran.Alan<ComboBox>(f, "cmbFisTip");
                 cmb.SelectedValue = tip;
                 var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grsBelge");
-                Assert.Equal(0, g.RecordCount);
+                // Tipin kaydedilen satış fişleri (belge numarası kaydı açık) seri satırı bırakmış olabilir.
+                Assert.DoesNotContain(g.GetRows(), r => r.Cells["belge_seri"].Value.StrX().StartsWith("GN"));
                 // Yeni satır çizgisine yazılan seri; tipi ve posno'yu ekran verir.
                 CekirdekEkran.Tikla(g, g.Rows.Count - 1, "uzunluk");
                 CekirdekEkran.Yaz(g, "16", "belge_seri");
@@ -262,7 +263,7 @@ namespace Melnolin.Tests
             }
             SonBelgeTb geri = new SonBelgeTb(veri.sirket);
             geri.Getir(tip);
-            Assert.Equal(onek + "000000041", Assert.Single(geri.Rows.Cast<DataRow>())["belge_no"]);
+            Assert.Equal(new[] { onek + "000000041" }, geri.Rows.Cast<DataRow>().Where(r => r["belge_seri"].StrX().StartsWith("GN")).Select(r => r["belge_no"].StrX()));
             Assert.Equal(onek + "000000042", veri.sirket.SeriBelgeNo(FisTip.VallavexSatis, "GNA"));
         }
 

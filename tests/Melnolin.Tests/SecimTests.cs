@@ -208,7 +208,7 @@ namespace Melnolin.Tests
         /// Klavyeden basılan tuş: Mono onu programın klavye odağındaki pencereye verir (odak hiçbir pencerede değilse tuş
         /// kaybolur); o pencerenin kuyruğuna konan tuş yazılan tuşun yolundan geçer (formun tuş önizlemesi, kısayolları).
         /// </summary>
-        private static void Tus(Keys tus)
+        internal static void Tus(Keys tus)
         {
             const BindingFlags sb = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
             Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
