@@ -113,7 +113,7 @@ CREATE TABLE [dbo].[tb_sayim_fisdetay] (
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_sayim_bir') AND type in (N'U'))
 CREATE TABLE [dbo].[tb_sayim_bir] (
 	[arefno] bigint IDENTITY(1,1) NOT NULL,
-	[subeno] int NULL,
+	[subeno] int NOT NULL,
 	[tipi] smallint NOT NULL,
 	[fisno] int NOT NULL,
 	[carino] int NULL,
@@ -146,5 +146,14 @@ CREATE TABLE [dbo].[tb_sayim_bir] (
 	[net_toplam] float NULL,
 	[fis_aciklama] nvarchar(max) NULL,
 	[bag_sayim] nvarchar(max) NULL,
-	CONSTRAINT [PK_tb_sayim_bir] PRIMARY KEY ([arefno])
+	CONSTRAINT [PK_tb_sayim_bir] PRIMARY KEY ([subeno], [tipi], [fisno])
 )
+{GO}
+-- Anahtar SayimBirTb'deki gibi (subeno, tipi, fisno): fiş vw_sayim_bir'den (arefno'suz) okunup buraya yazılır. Anahtarı
+-- arefno olan eski tabloda anahtar değiştirilir.
+IF COLUMNPROPERTY(OBJECT_ID(N'tb_sayim_bir'), 'subeno', 'AllowsNull') = 1
+BEGIN
+ALTER TABLE [dbo].[tb_sayim_bir] DROP CONSTRAINT [PK_tb_sayim_bir]
+ALTER TABLE [dbo].[tb_sayim_bir] ALTER COLUMN [subeno] int NOT NULL
+ALTER TABLE [dbo].[tb_sayim_bir] ADD CONSTRAINT [PK_tb_sayim_bir] PRIMARY KEY ([subeno], [tipi], [fisno])
+END

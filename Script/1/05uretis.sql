@@ -5,7 +5,7 @@
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_uretis') AND type in (N'U'))
 CREATE TABLE [dbo].[tb_uretis] (
 	[arefno] bigint IDENTITY(1,1) NOT NULL,
-	[subeno] int NULL,
+	[subeno] int NOT NULL,
 	[tipi] smallint NOT NULL,
 	[fisno] int NOT NULL,
 	[carino] int NULL,
@@ -74,8 +74,17 @@ CREATE TABLE [dbo].[tb_uretis] (
 	[ekleme_tarih] datetime NULL,
 	[duzelten] smallint NULL,
 	[duzeltme_tarih] datetime NULL,
-	CONSTRAINT [PK_tb_uretis] PRIMARY KEY ([arefno])
+	CONSTRAINT [PK_tb_uretis] PRIMARY KEY ([subeno], [tipi], [fisno])
 )
+{GO}
+-- Anahtar UretisTb'deki gibi (subeno, tipi, fisno): fiş vw_uretis'ten (arefno'suz) okunup buraya yazılır. Anahtarı
+-- arefno olan eski tabloda anahtar değiştirilir.
+IF COLUMNPROPERTY(OBJECT_ID(N'tb_uretis'), 'subeno', 'AllowsNull') = 1
+BEGIN
+ALTER TABLE [dbo].[tb_uretis] DROP CONSTRAINT [PK_tb_uretis]
+ALTER TABLE [dbo].[tb_uretis] ALTER COLUMN [subeno] int NOT NULL
+ALTER TABLE [dbo].[tb_uretis] ADD CONSTRAINT [PK_tb_uretis] PRIMARY KEY ([subeno], [tipi], [fisno])
+END
 {GO}
 IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'tb_uretis_detay') AND type in (N'U'))
 CREATE TABLE [dbo].[tb_uretis_detay] (

@@ -150,7 +150,11 @@ namespace Melnolin.Tests
                     GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
                     Assert.Equal(new Dictionary<string, double> { { "A3B-ST1", 13 }, { "A3B-ST2", 2 } },
                         GenelAEkran.Alan<SayimBir>(f, "fis").BsDetay.List.Cast<DataRowView>().Where(r => r["stok_kodu"].StrX().StartsWith("A3B-")).ToDictionary(r => r["stok_kodu"].StrX(), r => r["miktar"].DblX()));
+                    // Açılan birleştirme fişi yeniden kaydedilip aktarılır: ileti yok, depo sayılanı tutar.
+                    var ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnAktar_Click", f, EventArgs.Empty), GenelFEkran.Evet);
+                    Assert.True(ileti.Count == 0, string.Join("\n", ileti));
                 }
+                Assert.Equal(13, StokFisTests.DepoMiktar(veri.sirket, "A3B-ST1", o.Depo1));
             }
         }
     }

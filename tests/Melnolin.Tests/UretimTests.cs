@@ -117,6 +117,28 @@ namespace Melnolin.Tests
         }
     
         [Fact]
+        public void KaydedilenUretimFisiNumarasiylaAcilipUretilir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                Recete(veri, o, "U5");
+                double urun = StokFisTests.DepoMiktar(veri.sirket, "U5-URUN", o.Depo1), un = StokFisTests.DepoMiktar(veri.sirket, "U5-UN", o.Depo1);
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmUretimIslemi>(m.EkranAc(668)))
+                {
+                    int fisno = Fis(f, P.ADepoKodu, P.ADepoKodu, "5*U5-URUN");
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                    // Kaydedilen fiş numarası yeniden yazılıp açılır, Üretim'e basılır.
+                    Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.FisNoGir(f, fisno)));
+                    Assert.Equal(1, A<Uretis>(f, "fis").BsDetay.Count);
+                    Assert.Empty(StokKartTests.Kaydet(f, "btnUret_Click"));
+                }
+                Assert.Equal(urun + 5, StokFisTests.DepoMiktar(veri.sirket, "U5-URUN", o.Depo1));
+                Assert.Equal(un - 10, StokFisTests.DepoMiktar(veri.sirket, "U5-UN", o.Depo1));
+            }
+        }
+
+        [Fact]
         public void ReceteRaporuUrunVeMalzemeleriListeler()
         {
             using (var o = new StokOrtam(veri.sirket)) Recete(veri, o, "U4");
