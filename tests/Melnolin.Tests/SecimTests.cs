@@ -326,12 +326,11 @@ namespace Melnolin.Tests
                     if (mkey != 466) return;
                     CekirdekEkran.Tikla(g, 0, "miktar");
                     CekirdekEkran.Yaz(g, "10", "stok_kodu");
-                    const string kalan = "SELECT t.kmiktar FROM vw_stok_dt t INNER JOIN tb_stok s ON s.stokno = t.stokno WHERE t.depono = @d AND s.stok_kodu = @k";
-                    double once = veri.sirket.GetirCmd(kalan, "@d", o.Depo1, "@k", "X33-001").DblX();
+                    double once = StokFisTests.DepoMiktar(veri.sirket, "X33-001", o.Depo1);
                     Assert.Empty(GenelAEkran.Uyarilar(() => Tus(Keys.F5)));
                     DataRow d = FaturaEkran.Oku(veri.sirket, "SELECT bfiyat, katsayi, gmiktar FROM tb_stok_fisdetay WHERE tipi = 466 AND fisno = @f", fisno).Rows[0];
                     Assert.Equal(fiyat + "|1|10", d["bfiyat"].DblX() + "|" + d["katsayi"].DblX() + "|" + d["gmiktar"].DblX());
-                    Assert.Equal(once + 10, veri.sirket.GetirCmd(kalan, "@d", o.Depo1, "@k", "X33-001").DblX());
+                    Assert.Equal(once + 10, StokFisTests.DepoMiktar(veri.sirket, "X33-001", o.Depo1));
                 }
                 finally { GenelAEkran.Uyarilar(() => f.Close()); f.Dispose(); }
             }
