@@ -147,6 +147,15 @@ namespace Melnolin.Tests
         {
             // Stok kodundan çıkınca fiş satırı kendisi ekler ve ızgarayı yeniden okur: geçilen hücre o satırda kalmalı.
             FaturaEkran.Kartlar(veri.sirket, "CR-C7S", "1111111177", ("STK-C7A", "Vida C7", 10, 20), ("STK-C7B", "Somun C7", 5, 10));
+            // Menüden (12301) otomatik kodla bir kart girilir; kart sıradaki kodu önerir.
+            string sonraki;
+            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
+            {
+                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBox>(k, "txtStokAdi"), "Kalem C7S");
+                Assert.Empty(StokKartTests.Kaydet(k));
+                sonraki = GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text;
+            }
             using (Form f = GenelBEkran.MenudenAc(veri, 466))
             {
                 GridEX g = GenelAEkran.Alan<GridEX>(f, "grdStok");
@@ -156,13 +165,23 @@ namespace Melnolin.Tests
                 depo.Focus();
                 depo.Text = "DP-CR-C7S";
                 // Kartı olmayan kod ilk satıra yazılıp Tab ile çıkılır: fişin kendi sorusuna Evet denince stok kartı o kodla açılır, satır eklenmez.
+                // Karta ad yazılıp kaydedilir (issue 45): menüdeki Stok Kartı yetkisiyle, stok kartlarının sıradaki koduyla; yazılan kod barkodu olur.
                 string kart = null;
                 GenelBEkran.Pencereler(() =>
                 {
                     CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
                     CekirdekEkran.Yaz(g, "YOK-C7S", null);
-                }, p => { if (p is frmStok k) kart = GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text; else if (kart == null) GenelFEkran.Evet(p); });
+                }, p =>
+                {
+                    if (!(p is frmStok k)) { if (kart == null) GenelFEkran.Evet(p); return; }
+                    kart = GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text;
+                    GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
+                    GenelAEkran.Yaz(GenelAEkran.Alan<TextBox>(k, "txtStokAdi"), "Silgi C7S");
+                    Assert.Empty(StokKartTests.Kaydet(k));
+                });
                 Assert.Equal("YOK-C7S", kart);
+                Assert.Equal(sonraki, veri.sirket.GetirCmd("SELECT s.stok_kodu FROM tb_stok s JOIN tb_barkod b ON b.refno = s.stokno WHERE s.stok_adi = N'Silgi C7S' AND b.barkodu = N'YOK-C7S'").StrX());
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", sonraki).IntX());
                 foreach (var (kod, miktar, fiyat) in new[] { ("STK-C7A", "3", "12"), ("STK-C7B", "2", "6") })
                 {
                     CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");

@@ -135,10 +135,10 @@ namespace Melnolin
             return s.TrimEnd(',');
         }
 
-        /// <summary>Kartı, menüsündeki kullanıcı yetkisiyle (mkey formun adıdır) açar.</summary>
+        /// <summary>Kartı, menüde aynı formu açan girişin (tb_menu.adi_eng formun adıdır) kullanıcı yetkisiyle açar.</summary>
         public static void KartAc(Sirket sirket, Form kart)
         {
-            kart.Tag = sirket.MYetki(kart.Name);
+            kart.Tag = sirket.MYetki(fn.StrX(sirket.GetirCmd("SELECT mkey FROM sistem..tb_menu WHERE adi_eng = @a", "@a", kart.Name)));
             kart.ShowDialog();
             kart.Dispose();
         }
@@ -208,13 +208,13 @@ namespace Melnolin
         }
 
         // Kod alanına çift tıklanınca o kodun kartı açılır (kart yoksa yeni kart olarak).
-        public static void CariTanit(Sirket sirket, object sender) { KartAc(sirket, "frmCari", sirket, new KartKey { kodu = Kod(sender) }); }
-        public static void StokTanit(Sirket sirket, object sender) { KartAc(sirket, "frmStok", sirket, new KartKey { kodu = Kod(sender) }); }
+        public static void CariTanit(Sirket sirket, object sender) { KartAc(sirket, "frmCari", sirket, new KartKey { tablo = Tablo.CariKart, kodu = Kod(sender) }); }
+        public static void StokTanit(Sirket sirket, object sender) { KartAc(sirket, "frmStok", sirket, new KartKey { tablo = Tablo.StokKart, kodu = Kod(sender) }); }
         public static void BankaTanit(Sirket sirket, object sender) { KartAc(sirket, "frmBanka", sirket); }
         public static void SaticiTanit(Sirket sirket, object sender) { KartAc(sirket, "frmSatici", sirket); }
         public static void KisiTanit(Sirket sirket, object sender) { KartAc(sirket, "frmKisi", sirket); }
         public static void KasaTanit(Sirket sirket, object sender) { KartAc(sirket, "frmKasa", sirket); }
-        public static void MusteriTanit(Sirket sirket, object sender) { KartAc(sirket, "frmMusteri", sirket, new KartKey { kodu = Kod(sender) }); }
+        public static void MusteriTanit(Sirket sirket, object sender) { KartAc(sirket, "frmMusteri", sirket, new KartKey { tablo = Tablo.MusteriKart, kodu = Kod(sender) }); }
         public static void DepoTanit(Sirket sirket, object sender) { KartAc(sirket, "frmDepo", sirket); }
     }
 }
