@@ -22,11 +22,17 @@ UPDATE tb_parametre SET cari_liste = 1 WHERE cari_liste IS NULL
 {GO}
 -- e-Belge: entegratör (stubs/entegrator) kurum koduyla bilet verir, kod firmanın vergi numarasıdır; gönderilen
 -- belgede gönderen firmanın vergi numarası ve unvanıdır. e-Fatura, cari kartında e-fatura mükellefi olan cariye
--- kesilir; e-arşiv, e-müstahsil ve gelen e-faturanın satırlarını faturaya alma kapalıdır.
+-- kesilir.
 UPDATE tb_parametre SET ws_firma_kodu = N'1111111111', ws_kullanici = N'vallavex', ws_sifre = N'1234',
-	efrm_vergi_no = N'1111111111', efrm_unvani = (SELECT tanim FROM sistem..tb_firma WHERE kodu = DB_NAME()),
-	earsiv_var = 0, emustahsil_var = 0, efatura_aktar = 0
+	efrm_vergi_no = N'1111111111', efrm_unvani = (SELECT tanim FROM sistem..tb_firma WHERE kodu = DB_NAME())
 WHERE ws_firma_kodu IS NULL
+{GO}
+-- e-Arşiv (P.EArsivVar), e-müstahsil (P.EMustahsilVar) ve gelen e-faturanın satırlarını faturaya alma (P.EFaturaAktar)
+-- açıktır: e-fatura mükellefi olmayan cariye kesilen satış faturası e-arşiv faturası olur (10603), müstahsil makbuzu
+-- e-müstahsil makbuzu olur, faturaya bağlanan gelen e-faturanın satırları da gelir; entegratör üçünü de sunar.
+-- Üçü de boş ya da eski kurulumdaki gibi 0 ise verilir.
+UPDATE tb_parametre SET earsiv_var = 1, emustahsil_var = 1, efatura_aktar = 1
+WHERE coalesce(earsiv_var, 0) = 0 AND coalesce(emustahsil_var, 0) = 0 AND coalesce(efatura_aktar, 0) = 0
 {GO}
 -- E-posta (rapor önizlemesinin E-posta düğmesi, aktarım programının MailGonder'i) bu makinedeki SMTP sunucusuna
 -- (stubs/smtp, 8025, SSL yok); gönderen firma adresi, rapor yöneticinin adresine gider.

@@ -74,20 +74,10 @@ namespace Melnolin.Tests
             Assert.Equal(40, Sayi(fa, "n:InvoiceTotals/n:PayableAmount/n:Amount", ns), 2);
 
             // e-arşiv: vergi numarası 11 haneli (TCKN) alıcı kişi olarak yazılır.
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
-            try
-            {
-                FaturaEkran.Kartlar(veri.sirket, "CR-S12B", "11111111110", ("STK-S12A", "Makas S12", 10, 20));
-                veri.sirket.UpdateCmd("UPDATE tb_cari SET tc_kimlikno = N'11111111110', yetkili = N'Ayşe', yetkili_tanim = N'Kaya' WHERE cari_kodu = @k", "@k", "CR-S12B");
-                FaturaEkran.Seri(veri.sirket, 542, "SXA", 0);
-                fisno = FaturaEkran.SatisGir(veri, "CR-S12B", "SXA", ("STK-S12A", 4));
-            }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            FaturaEkran.Kartlar(veri.sirket, "CR-S12B", "11111111110", ("STK-S12A", "Makas S12", 10, 20));
+            veri.sirket.UpdateCmd("UPDATE tb_cari SET tc_kimlikno = N'11111111110', yetkili = N'Ayşe', yetkili_tanim = N'Kaya' WHERE cari_kodu = @k", "@k", "CR-S12B");
+            FaturaEkran.Seri(veri.sirket, 542, "SXA", 0);
+            fisno = FaturaEkran.SatisGir(veri, "CR-S12B", "SXA", ("STK-S12A", 4));
             Assert.True(Fatura(Uuid(542, fisno), Dosya.EArsiv, out ft).Devam);
             x = Oku(Dosya.EArsiv, ft.DataRw["belge_no"], out ns);
             fa = x.SelectSingleNode("/n:Invoices/n:Invoice", ns);
@@ -152,21 +142,11 @@ namespace Melnolin.Tests
 
             // Müstahsil makbuzu (tip 521; e-müstahsil kullanan şirket): menüde satırı olmadığından irsaliye ekranı bu tiple,
             // irsaliye yetkisiyle açılır; üretici (TCKN) alıcı taraf olarak yazılır.
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET emustahsil_var = 1");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
-            try
-            {
-                FaturaEkran.Kartlar(veri.sirket, "CR-S12D", "22222222220", ("STK-S12E", "Buğday S12", 9, 0));
-                veri.sirket.UpdateCmd("UPDATE tb_cari SET tc_kimlikno = N'22222222220', yetkili = N'Ali', yetkili_tanim = N'Çiftçi' WHERE cari_kodu = @k", "@k", "CR-S12D");
-                FaturaEkran.Seri(veri.sirket, 521, "SXM", 1);
-                using (var f = GenelBEkran.Goster(new frmIrsaliyeFis(veri.sirket, new FisKey { tipi = FisTip.Mustahsil, yeni = true }) { Tag = veri.sirket.MYetki("502") }))
-                    fisno = IrsaliyeGir(f, "CR-S12D", "SXM", ("STK-S12E", 100), ("STK-S12E", 50));
-            }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET emustahsil_var = 0");
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            FaturaEkran.Kartlar(veri.sirket, "CR-S12D", "22222222220", ("STK-S12E", "Buğday S12", 9, 0));
+            veri.sirket.UpdateCmd("UPDATE tb_cari SET tc_kimlikno = N'22222222220', yetkili = N'Ali', yetkili_tanim = N'Çiftçi' WHERE cari_kodu = @k", "@k", "CR-S12D");
+            FaturaEkran.Seri(veri.sirket, 521, "SXM", 1);
+            using (var f = GenelBEkran.Goster(new frmIrsaliyeFis(veri.sirket, new FisKey { tipi = FisTip.Mustahsil, yeni = true }) { Tag = veri.sirket.MYetki("502") }))
+                fisno = IrsaliyeGir(f, "CR-S12D", "SXM", ("STK-S12E", 100), ("STK-S12E", 50));
             it = Irsaliye(521, fisno, out td, out an);
             sn = VelroVia.MelnolinDil.re.TxtMustahsil(it, td, Dosya.EMustahsil);
             Assert.True(sn.Devam, sn.Mesaj);

@@ -204,49 +204,39 @@ namespace Melnolin.Tests
         public void EArsivFaturalariGonderilirIptalVeRaporEdilir()
         {
             EBelge.Baslat();
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
-            try
+            FaturaEkran.Kartlar(veri.sirket, "CR-E2", "6666666666", ("STK-E2", "Silgi", 12, 20));
+            FaturaEkran.Seri(veri.sirket, 542, "EAR", 0);
+            int fa = FaturaEkran.SatisGir(veri, "CR-E2", "EAR", ("STK-E2", 3));
+            int fb = FaturaEkran.SatisGir(veri, "CR-E2", "EAR", ("STK-E2", 1));
+            string Uuid(int fisno) => veri.sirket.GetirCmd("SELECT e.uuid_no FROM tb_efatura_fis e, tb_stok_fis f WHERE f.efatura_arefno = e.arefno AND f.tipi = 542 AND f.fisno = @f", "@f", fisno).StrX();
+            DataRow Durum(string u) => FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE gel_gid = 2 AND arefno > @f AND uuid_no = '" + u + "'", 0).Rows[0];
+            string ua = Uuid(fa), ub = Uuid(fb);
+            using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
             {
-                FaturaEkran.Kartlar(veri.sirket, "CR-E2", "6666666666", ("STK-E2", "Silgi", 12, 20));
-                FaturaEkran.Seri(veri.sirket, 542, "EAR", 0);
-                int fa = FaturaEkran.SatisGir(veri, "CR-E2", "EAR", ("STK-E2", 3));
-                int fb = FaturaEkran.SatisGir(veri, "CR-E2", "EAR", ("STK-E2", 1));
-                string Uuid(int fisno) => veri.sirket.GetirCmd("SELECT e.uuid_no FROM tb_efatura_fis e, tb_stok_fis f WHERE f.efatura_arefno = e.arefno AND f.tipi = 542 AND f.fisno = @f", "@f", fisno).StrX();
-                DataRow Durum(string u) => FaturaEkran.Oku(veri.sirket, "SELECT * FROM tb_efatura_fis WHERE gel_gid = 2 AND arefno > @f AND uuid_no = '" + u + "'", 0).Rows[0];
-                string ua = Uuid(fa), ub = Uuid(fb);
-                using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
+                EBelge.Getir(f);
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdGrid");
+                var gib = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnGib");
+                foreach (string u in new[] { ua, ub })
                 {
-                    EBelge.Getir(f);
-                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdGrid");
-                    var gib = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnGib");
-                    foreach (string u in new[] { ua, ub })
-                    {
-                        GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == u);
-                        EBelge.Bas(f, () => f.btnGib_Click(gib, EventArgs.Empty));
-                        // Aynı gün: entegratöre ulaştı, GİB raporu bekleniyor.
-                        Assert.Equal((byte)GibEDurum.Bekliyor, Durum(u)["e_durum"].ByteX());
-                        Assert.Equal(60, Durum(u)["gib_kod"].IntX());
-                    }
-                    Assert.Contains("<InvoiceID>", File.ReadAllText(Path.Combine(EBelge.Veri, "belgeler", ua + ".xml")));
-
-                    GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == ub);
-                    EBelge.Bas(f, () => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnIptal").PerformClick());
-                    Assert.Equal((byte)GibEDurum.Iptal, Durum(ub)["e_durum"].ByteX());
-                    Assert.Contains("\"Iptal\":true", File.ReadAllText(Path.Combine(EBelge.Veri, "belgeler", ub + ".json")));
-
-                    // Ertesi gün: entegratörün günlük raporu ilk faturayı GİB'e bildirmiştir.
-                    string js = Path.Combine(EBelge.Veri, "belgeler", ua + ".json");
-                    File.WriteAllText(js, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(js), "\"Gonderim\":\"[^\"]*\"", "\"Gonderim\":\"" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-ddTHH:mm:ss") + "\""));
-                    EBelge.Bas(f, () => f.btnYenile_Click(null, EventArgs.Empty));
-                    Assert.Equal((byte)GibEDurum.Tamam, Durum(ua)["e_durum"].ByteX());
-                    Assert.Equal("RAPORLANDI", Durum(ua)["gib_bilgi"]);
+                    GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == u);
+                    EBelge.Bas(f, () => f.btnGib_Click(gib, EventArgs.Empty));
+                    // Aynı gün: entegratöre ulaştı, GİB raporu bekleniyor.
+                    Assert.Equal((byte)GibEDurum.Bekliyor, Durum(u)["e_durum"].ByteX());
+                    Assert.Equal(60, Durum(u)["gib_kod"].IntX());
                 }
-            }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
-                new P(veri.sirket).Getir(P.VallavexKullanici);
+                Assert.Contains("<InvoiceID>", File.ReadAllText(Path.Combine(EBelge.Veri, "belgeler", ua + ".xml")));
+
+                GenelAEkran.SatiraGit(g, v => v["uuid_no"].StrX() == ub);
+                EBelge.Bas(f, () => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnIptal").PerformClick());
+                Assert.Equal((byte)GibEDurum.Iptal, Durum(ub)["e_durum"].ByteX());
+                Assert.Contains("\"Iptal\":true", File.ReadAllText(Path.Combine(EBelge.Veri, "belgeler", ub + ".json")));
+
+                // Ertesi gün: entegratörün günlük raporu ilk faturayı GİB'e bildirmiştir.
+                string js = Path.Combine(EBelge.Veri, "belgeler", ua + ".json");
+                File.WriteAllText(js, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(js), "\"Gonderim\":\"[^\"]*\"", "\"Gonderim\":\"" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-ddTHH:mm:ss") + "\""));
+                EBelge.Bas(f, () => f.btnYenile_Click(null, EventArgs.Empty));
+                Assert.Equal((byte)GibEDurum.Tamam, Durum(ua)["e_durum"].ByteX());
+                Assert.Equal("RAPORLANDI", Durum(ua)["gib_bilgi"]);
             }
         }
     }
@@ -424,29 +414,19 @@ namespace Melnolin.Tests
             FaturaEkran.Kartlar(s, "CR-E5M", "33333333330", ("STK-E5M", "Arpa E5", 6, 0), ("STK-E5N", "Yulaf E5", 8, 0));
             s.UpdateCmd("UPDATE tb_cari SET tc_kimlikno = N'33333333330', yetkili = N'Veli', yetkili_tanim = N'Toprak' WHERE cari_kodu = N'CR-E5M'");
             FaturaEkran.Seri(s, 521, "EMM", 1);
-            s.UpdateCmd("UPDATE tb_parametre SET emustahsil_var = 1");
-            new P(s).Getir(P.VallavexKullanici);
             int fisno;
-            try
+            // Menüde satırı yok: irsaliye ekranı müstahsil tipiyle, irsaliye yetkisiyle açılır.
+            using (var f = GenelBEkran.Goster(new frmIrsaliyeFis(s, new FisKey { tipi = FisTip.Mustahsil, yeni = true }) { Tag = s.MYetki("502") }))
             {
-                // Menüde satırı yok: irsaliye ekranı müstahsil tipiyle, irsaliye yetkisiyle açılır.
-                using (var f = GenelBEkran.Goster(new frmIrsaliyeFis(s, new FisKey { tipi = FisTip.Mustahsil, yeni = true }) { Tag = s.MYetki("502") }))
-                {
-                    GenelAEkran.Cagir(f, "txtFisNo_Validating", FaturaEkran.T(f, "txtFisNo"), new CancelEventArgs());
-                    fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
-                    IrsaliyeEkran.Baslik(f, "CR-E5M");
-                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "EMM");
-                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EMM" + DateTime.Today.Year + fisno.ToString("D9"));
-                    IrsaliyeEkran.Satir(f, "STK-E5M", 200);
-                    IrsaliyeEkran.Satir(f, "STK-E5N", 40);
-                    List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
-                    Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
-                }
-            }
-            finally
-            {
-                s.UpdateCmd("UPDATE tb_parametre SET emustahsil_var = 0");
-                new P(s).Getir(P.VallavexKullanici);
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", FaturaEkran.T(f, "txtFisNo"), new CancelEventArgs());
+                fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                IrsaliyeEkran.Baslik(f, "CR-E5M");
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "EMM");
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EMM" + DateTime.Today.Year + fisno.ToString("D9"));
+                IrsaliyeEkran.Satir(f, "STK-E5M", 200);
+                IrsaliyeEkran.Satir(f, "STK-E5N", 40);
+                List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
+                Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
             }
             DataRow E() => FaturaEkran.Oku(s, "SELECT e.* FROM tb_efatura_fis e JOIN tb_stok_fis f ON f.efatura_arefno = e.arefno WHERE f.tipi = 521 AND f.fisno = @f", fisno).Rows[0];
             Assert.Equal((byte)GelGid.MUSTAHSIL, E()["gel_gid"].ByteX());

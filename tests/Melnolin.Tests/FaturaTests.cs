@@ -401,52 +401,42 @@ namespace Melnolin.Tests
             string uuid = Gelen("5550000021", "SAT2026000000021", ("STK-F2A", "Vida", 2, 5), ("8690000000021", "Yeni Pul", 4, 1.5), ("8690000000022", "Somun 8mm", 3, 4));
             using (var f = (fraEFaturaAlis)GenelBEkran.MenudenAc(veri, 10604))
                 EBelge.Bas(f, () => f.btnGib_Click(null, EventArgs.Empty));
-            s.UpdateCmd("UPDATE tb_parametre SET efatura_aktar = 1");
-            new P(s).Getir(P.VallavexKullanici);
-            try
+            int fisno;
+            using (var f = FaturaEkran.Ac(veri, 541))
             {
-                int fisno;
-                using (var f = FaturaEkran.Ac(veri, 541))
+                fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                FaturaEkran.Baslik(f, "CR-F2");
+                var acilan = GenelBEkran.Pencereler(() => FaturaEkran.T(f, "txtEFatura").PerformButtonCustomClick(), p =>
                 {
-                    fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
-                    FaturaEkran.Baslik(f, "CR-F2");
-                    var acilan = GenelBEkran.Pencereler(() => FaturaEkran.T(f, "txtEFatura").PerformButtonCustomClick(), p =>
+                    if (p is friEFaturaSec es) SecimTests.SuzVeSec(es, "fatura_no", "SAT2026000000021");
+                    else if (p is fraStokIslem si)
                     {
-                        if (p is friEFaturaSec es) SecimTests.SuzVeSec(es, "fatura_no", "SAT2026000000021");
-                        else if (p is fraStokIslem si)
-                        {
-                            var bs = GenelAEkran.Alan<BindingSource>(si, "bs");
-                            Assert.Equal(new[] { "8690000000021", "8690000000022" }, bs.Cast<LorveRio._IRStokTb>().Select(x => x.barkodu));
-                            // İlk satır yeni kart olur, ikincisi Seç ile var olan karta eşlenir (açılan seçim ekranı içeride yanıtlanır).
-                            void Bas(string d) => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(si, d).PerformClick();
-                            var ic = GenelBEkran.Pencereler(() => { Bas("btnKaydet"); Bas("btnSec"); Bas("btnKaydet"); },
-                                q =>
-                                {
-                                    if (!(q is friStokSec ss)) return;
-                                    // Seçim listesi, ekranın OnShown'u ızgarayı bağlayınca hazırdır.
-                                    for (int i = 0; i < 200 && GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(ss, "grdGrid").RecordCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
-                                    SecimTests.SuzVeSec(ss, "stok_kodu", "STK-F2C");
-                                });
-                            Assert.DoesNotContain(ic, a => a.StartsWith("frmMBox"));
-                            Assert.Equal(DialogResult.OK, si.DialogResult);
-                        }
-                    });
-                    Assert.DoesNotContain(acilan, a => a.StartsWith("frmMBox"));
-                    List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
-                    Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
-                }
-                string yeni = s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000021'").StrX();
-                Assert.Equal("STK-F2C", s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000022'"));
-                Assert.Equal("Yeni Pul", s.GetirCmd("SELECT rtrim(stok_adi) FROM tb_stok WHERE stok_kodu = @k", "@k", yeni));
-                DataTable d = FaturaEkran.Oku(s, "SELECT s.stok_kodu, d.miktar FROM tb_stok_fisdetay d JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 541 AND d.fisno = @f ORDER BY d.sirano", fisno);
-                Assert.Equal(new[] { "STK-F2A:2", yeni + ":4", "STK-F2C:3" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["miktar"].DblX()));
-                Assert.Equal(uuid, s.GetirCmd("SELECT e.uuid_no FROM tb_stok_fis f JOIN tb_efatura_fis e ON e.arefno = f.efatura_arefno WHERE f.tipi = 541 AND f.fisno = @f", "@f", fisno));
+                        var bs = GenelAEkran.Alan<BindingSource>(si, "bs");
+                        Assert.Equal(new[] { "8690000000021", "8690000000022" }, bs.Cast<LorveRio._IRStokTb>().Select(x => x.barkodu));
+                        // İlk satır yeni kart olur, ikincisi Seç ile var olan karta eşlenir (açılan seçim ekranı içeride yanıtlanır).
+                        void Bas(string d) => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(si, d).PerformClick();
+                        var ic = GenelBEkran.Pencereler(() => { Bas("btnKaydet"); Bas("btnSec"); Bas("btnKaydet"); },
+                            q =>
+                            {
+                                if (!(q is friStokSec ss)) return;
+                                // Seçim listesi, ekranın OnShown'u ızgarayı bağlayınca hazırdır.
+                                for (int i = 0; i < 200 && GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(ss, "grdGrid").RecordCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                                SecimTests.SuzVeSec(ss, "stok_kodu", "STK-F2C");
+                            });
+                        Assert.DoesNotContain(ic, a => a.StartsWith("frmMBox"));
+                        Assert.Equal(DialogResult.OK, si.DialogResult);
+                    }
+                });
+                Assert.DoesNotContain(acilan, a => a.StartsWith("frmMBox"));
+                List<string> uyari = FaturaEkran.Bas(f, "btnKaydet_Click");
+                Assert.True(uyari.Count == 0, string.Join(" / ", uyari));
             }
-            finally
-            {
-                s.UpdateCmd("UPDATE tb_parametre SET efatura_aktar = 0");
-                new P(s).Getir(P.VallavexKullanici);
-            }
+            string yeni = s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000021'").StrX();
+            Assert.Equal("STK-F2C", s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000022'"));
+            Assert.Equal("Yeni Pul", s.GetirCmd("SELECT rtrim(stok_adi) FROM tb_stok WHERE stok_kodu = @k", "@k", yeni));
+            DataTable d = FaturaEkran.Oku(s, "SELECT s.stok_kodu, d.miktar FROM tb_stok_fisdetay d JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 541 AND d.fisno = @f ORDER BY d.sirano", fisno);
+            Assert.Equal(new[] { "STK-F2A:2", yeni + ":4", "STK-F2C:3" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["miktar"].DblX()));
+            Assert.Equal(uuid, s.GetirCmd("SELECT e.uuid_no FROM tb_stok_fis f JOIN tb_efatura_fis e ON e.arefno = f.efatura_arefno WHERE f.tipi = 541 AND f.fisno = @f", "@f", fisno));
         }
     }
 }

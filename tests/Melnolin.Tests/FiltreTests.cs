@@ -154,63 +154,53 @@ namespace Melnolin.Tests
         public void EBelgeListeleriTarihVeCariAraligindakiFaturayiListeler()
         {
             EBelge.Baslat();
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
-            try
+            FaturaEkran.Kartlar(veri.sirket, "F20-EA", "2020202023", ("F20-ES", "Silgi", 12, 20));
+            FaturaEkran.Seri(veri.sirket, 542, "EFT", 0);
+            // E-fatura carileri (giden e-fatura durumu için) ve e-fatura serisi.
+            foreach (var (kod, vkn) in new[] { ("F20-EF", "2020202024"), ("F20-EG", "2020202025") })
             {
-                FaturaEkran.Kartlar(veri.sirket, "F20-EA", "2020202023", ("F20-ES", "Silgi", 12, 20));
-                FaturaEkran.Seri(veri.sirket, 542, "EFT", 0);
-                // E-fatura carileri (giden e-fatura durumu için) ve e-fatura serisi.
-                foreach (var (kod, vkn) in new[] { ("F20-EF", "2020202024"), ("F20-EG", "2020202025") })
+                FaturaEkran.Kartlar(veri.sirket, kod, vkn);
+                veri.sirket.UpdateCmd("UPDATE tb_cari SET e_fatura = 1, senaryo_fat = 1 WHERE cari_kodu = @k", "@k", kod);
+            }
+            FaturaEkran.Seri(veri.sirket, 542, "EFD", 1);
+            // Faturanın tarihi bugünden gün kadar önce ya da sonra.
+            int Gir(string cari, string seri, int gun)
+            {
+                using (var f = FaturaEkran.Ac(veri, 542))
                 {
-                    FaturaEkran.Kartlar(veri.sirket, kod, vkn);
-                    veri.sirket.UpdateCmd("UPDATE tb_cari SET e_fatura = 1, senaryo_fat = 1 WHERE cari_kodu = @k", "@k", kod);
-                }
-                FaturaEkran.Seri(veri.sirket, 542, "EFD", 1);
-                // Faturanın tarihi bugünden gün kadar önce ya da sonra.
-                int Gir(string cari, string seri, int gun)
-                {
-                    using (var f = FaturaEkran.Ac(veri, 542))
-                    {
-                        int no = FaturaEkran.T(f, "txtFisNo").Text.IntX();
-                        FaturaEkran.Baslik(f, cari);
-                        CekEkran.Deger(A<DateTimeInput>(f, "dtmFisTarih"), c => c.Value = DateTime.Today.AddDays(gun));
-                        GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), seri);
-                        GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), seri + DateTime.Today.Year + no.ToString("D9"));
-                        FaturaEkran.Satir(f, "F20-ES", 2);
-                        Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
-                        return no;
-                    }
-                }
-                int bugun = Gir("F20-EA", "EFT", 0), once = Gir("F20-EA", "EFT", -10);
-                int efBugun = Gir("F20-EF", "EFD", 0), efOnce = Gir("F20-EF", "EFD", -10), egBugun = Gir("F20-EG", "EFD", 0);
-                List<int> Fisler(Form f) => A<GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["fisno"].IntX()).ToList();
-                using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
-                {
-                    A<DateTimeInput>(f, "dtmFTarihI").Value = DateTime.Today.AddDays(-3);
-                    A<DateTimeInput>(f, "dtmFTarihS").Value = DateTime.Today;
-                    EBelge.Getir(f);
-                    var fisler = Fisler(f);
-                    Assert.Contains(bugun, fisler);
-                    Assert.DoesNotContain(once, fisler);
-                }
-                // E-fatura durumu (10602): fatura tarihi ve cari aralığı, Getir düğmesiyle.
-                using (var f = (fraEFaturaDurum)GenelBEkran.MenudenAc(veri, 10602))
-                {
-                    A<DateTimeInput>(f, "dtmFTarihI").Value = DateTime.Today.AddDays(-3);
-                    A<DateTimeInput>(f, "dtmFTarihS").Value = DateTime.Today;
-                    Aralik(f, "txtCari", "F20-EF", "F20-EF");
-                    var acilan = EBelge.Bas(f, () => A<ButtonX>(f, "btnGetir").PerformClick());
-                    var fisler = Fisler(f);
-                    Assert.True(fisler.Contains(efBugun), string.Join(" / ", acilan));
-                    Assert.DoesNotContain(efOnce, fisler);
-                    Assert.DoesNotContain(egBugun, fisler);
+                    int no = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                    FaturaEkran.Baslik(f, cari);
+                    CekEkran.Deger(A<DateTimeInput>(f, "dtmFisTarih"), c => c.Value = DateTime.Today.AddDays(gun));
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), seri);
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), seri + DateTime.Today.Year + no.ToString("D9"));
+                    FaturaEkran.Satir(f, "F20-ES", 2);
+                    Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+                    return no;
                 }
             }
-            finally
+            int bugun = Gir("F20-EA", "EFT", 0), once = Gir("F20-EA", "EFT", -10);
+            int efBugun = Gir("F20-EF", "EFD", 0), efOnce = Gir("F20-EF", "EFD", -10), egBugun = Gir("F20-EG", "EFD", 0);
+            List<int> Fisler(Form f) => A<GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["fisno"].IntX()).ToList();
+            using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
             {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
-                new P(veri.sirket).Getir(P.VallavexKullanici);
+                A<DateTimeInput>(f, "dtmFTarihI").Value = DateTime.Today.AddDays(-3);
+                A<DateTimeInput>(f, "dtmFTarihS").Value = DateTime.Today;
+                EBelge.Getir(f);
+                var fisler = Fisler(f);
+                Assert.Contains(bugun, fisler);
+                Assert.DoesNotContain(once, fisler);
+            }
+            // E-fatura durumu (10602): fatura tarihi ve cari aralığı, Getir düğmesiyle.
+            using (var f = (fraEFaturaDurum)GenelBEkran.MenudenAc(veri, 10602))
+            {
+                A<DateTimeInput>(f, "dtmFTarihI").Value = DateTime.Today.AddDays(-3);
+                A<DateTimeInput>(f, "dtmFTarihS").Value = DateTime.Today;
+                Aralik(f, "txtCari", "F20-EF", "F20-EF");
+                var acilan = EBelge.Bas(f, () => A<ButtonX>(f, "btnGetir").PerformClick());
+                var fisler = Fisler(f);
+                Assert.True(fisler.Contains(efBugun), string.Join(" / ", acilan));
+                Assert.DoesNotContain(efOnce, fisler);
+                Assert.DoesNotContain(egBugun, fisler);
             }
         }
 

@@ -236,20 +236,31 @@ namespace Melnolin.Tests
         [Fact]
         public void O11_MusteriKartiKaydedilirVeGeriOkunur()
         {
-            MusteriGir("M17A", "Ayşe", "Kaya");
-            MusteriGir("M17B", "Veli", "Demir");
-            foreach (var m in new[] { ("M17A", "Ayşe", "Ayşe Kaya"), ("M17B", "Veli", "Veli Demir") })
+            // e-arşiv kullanmayan şirket: müşteri kartı adressiz ve kimlik numarasız da kaydedilir (CariKartDs).
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            try
             {
-                CariRw c = new CariTb(veri.sirket).Getir(m.Item1, true);
-                Assert.Equal(m.Item3, c.CariUnvani);
-                using (Form f = PosEkran.MenudenAc(veri, 11703))
+                MusteriGir("M17A", "Ayşe", "Kaya");
+                MusteriGir("M17B", "Veli", "Demir");
+                foreach (var m in new[] { ("M17A", "Ayşe", "Ayşe Kaya"), ("M17B", "Veli", "Veli Demir") })
                 {
-                    var kod = GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu");
-                    kod.Text = m.Item1;
-                    GenelAEkran.Cagir(f, "txtCariKodu_Validating", kod, new CancelEventArgs());
-                    Assert.Equal(m.Item2, GenelAEkran.Alan<TextBoxX>(f, "txtAdi").Text);
-                    Assert.Equal((byte)CaKartTip.Musteri, fn.ByteX(new CariTb(veri.sirket).Getir(m.Item1, true)["kart_tip"]));
+                    CariRw c = new CariTb(veri.sirket).Getir(m.Item1, true);
+                    Assert.Equal(m.Item3, c.CariUnvani);
+                    using (Form f = PosEkran.MenudenAc(veri, 11703))
+                    {
+                        var kod = GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu");
+                        kod.Text = m.Item1;
+                        GenelAEkran.Cagir(f, "txtCariKodu_Validating", kod, new CancelEventArgs());
+                        Assert.Equal(m.Item2, GenelAEkran.Alan<TextBoxX>(f, "txtAdi").Text);
+                        Assert.Equal((byte)CaKartTip.Musteri, fn.ByteX(new CariTb(veri.sirket).Getir(m.Item1, true)["kart_tip"]));
+                    }
                 }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
+                new P(veri.sirket).Getir(P.VallavexKullanici);
             }
         }
 
@@ -412,78 +423,89 @@ namespace Melnolin.Tests
         [Fact]
         public void O8_MusteriSecimiYeniMusteriMusteriEkraniVeGarsonlar()
         {
-            veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno) " +
-                "SELECT coalesce(max(carino), 0) + 1, 0, N'O8-M1', N'Sekizinci Müşteri', 0, 0, 1, 0, 1 FROM tb_cari");
-            using (Form f = PosEkran.KasaAc(veri))
+            // e-arşiv kullanmayan şirket: vergi numarası olmayan müşteri uyarısız seçilir (FisDetay).
+            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
+            new P(veri.sirket).Getir(P.VallavexKullanici);
+            try
             {
-                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
-                // Müşteri seçimi: barkod kutusunda % ile müşteri kodu; müşteri fişe gelir.
-                Assert.Empty(PosEkran.Okut(f, "%O8-M1"));
-                Assert.Equal("Sekizinci Müşteri", fis.Cari.CariAdi);
-                // Müşteri listesi (Müşteri düğmesi; parametrenin listelediği kart tipleri, müşteri tipi 1):
-                // listeden seçilen müşteri fişe gelir.
-                object liste_r = veri.sirket.GetirCmd("SELECT cari_liste_r FROM tb_parametre");
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = 2");
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-                veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) " +
-                    "SELECT coalesce(max(carino), 0) + 1, 0, N'O8-M2', N'Listeden Müşteri', 0, 0, 1, 0, 1, N'1234567890' FROM tb_cari");
-                var liste = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnMusteri_Click"), p =>
+                veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno) " +
+                    "SELECT coalesce(max(carino), 0) + 1, 0, N'O8-M1', N'Sekizinci Müşteri', 0, 0, 1, 0, 1 FROM tb_cari");
+                using (Form f = PosEkran.KasaAc(veri))
                 {
-                    if (!(p is frmMusteriList)) return;
-                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(p, "grdMusteriSec");
-                    // Ekran imleci süzme satırında açar; kullanıcı müşterinin satırına iner.
-                    GenelAEkran.SatiraGit(g, v => fn.StrX(v["cari_kodu"]) == "O8-M2");
-                    g.Row = g.CurrentCell.RowIndex;
-                    Assert.Equal("1234567890", fn.StrX(g.GetValue("vergi_no")));
-                    GenelAEkran.Cagir(p, "btnSec_Click");
-                });
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = @l", "@l", liste_r);
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-                Assert.Equal("Listeden Müşteri", fis.Cari.CariAdi);
-
-                // Hızlı yeni müşteri: geçersiz kimlik numarası ekranın kendi iletisiyle döner; geçerli kart merkeze
-                // (ElmeFen, P.AktarimIp) kaydedilir, merkezin verdiği kodla kasanın cari kartlarına da yazılır.
-                Merkez merkez = Merkez.Ac(veri);
-                // Kasanın kartları merkezden gelir: merkezin kart numarası, sonradan kasaya yazılmış test kartlarının gerisinde kalmasın.
-                int son = veri.sirket.GetirCmd("SELECT max(carino) FROM tb_cari").IntX();
-                if (merkez.Getir("SELECT count(*) FROM tb_cari WHERE carino >= @n", "@n", son).IntX() == 0)
-                    merkez.Yaz("INSERT INTO tb_cari (carino, cari_kodu, cari_unvani) VALUES (@n, @k, @u)", "@n", son, "@k", "O8-KASA", "@u", "Kasadaki son kart");
-                using (var y = new frmMusteriYeni(veri.sirket))
-                {
-                    GenelAEkran.Goster(y);
-                    GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "12345";
-                    Assert.Equal(new[] { "Ox_Sarter" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(y, "btnKaydet_Click")));
-                    GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "10000000146";
-                    GenelAEkran.Alan<TextBoxX>(y, "txtCariUnvani").Text = "O8 Yeni Müşteri";
-                    GenelAEkran.Alan<Control>(y, "lblIl").Text = "ANKARA";
-                    GenelAEkran.Alan<Control>(y, "lblIlce").Text = "ÇANKAYA";
-                    var hata = GenelAEkran.Uyarilar(() =>
+                    EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                    // Müşteri seçimi: barkod kutusunda % ile müşteri kodu; müşteri fişe gelir.
+                    Assert.Empty(PosEkran.Okut(f, "%O8-M1"));
+                    Assert.Equal("Sekizinci Müşteri", fis.Cari.CariAdi);
+                    // Müşteri listesi (Müşteri düğmesi; parametrenin listelediği kart tipleri, müşteri tipi 1):
+                    // listeden seçilen müşteri fişe gelir.
+                    object liste_r = veri.sirket.GetirCmd("SELECT cari_liste_r FROM tb_parametre");
+                    veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = 2");
+                    new P(veri.sirket).Getir(P.VallavexKullanici);
+                    veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) " +
+                        "SELECT coalesce(max(carino), 0) + 1, 0, N'O8-M2', N'Listeden Müşteri', 0, 0, 1, 0, 1, N'1234567890' FROM tb_cari");
+                    var liste = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnMusteri_Click"), p =>
                     {
-                        GenelAEkran.Cagir(y, "btnKaydet_Click");
-                        for (int i = 0; i < 300 && y.DialogResult == DialogResult.None && Application.OpenForms.OfType<frmMBox>().Count() == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                        Application.DoEvents();
+                        if (!(p is frmMusteriList)) return;
+                        var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(p, "grdMusteriSec");
+                        // Ekran imleci süzme satırında açar; kullanıcı müşterinin satırına iner.
+                        GenelAEkran.SatiraGit(g, v => fn.StrX(v["cari_kodu"]) == "O8-M2");
+                        g.Row = g.CurrentCell.RowIndex;
+                        Assert.Equal("1234567890", fn.StrX(g.GetValue("vergi_no")));
+                        GenelAEkran.Cagir(p, "btnSec_Click");
                     });
-                    Assert.Empty(hata);
-                    Assert.Equal(DialogResult.OK, y.DialogResult);
+                    veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = @l", "@l", liste_r);
+                    new P(veri.sirket).Getir(P.VallavexKullanici);
+                    Assert.Equal("Listeden Müşteri", fis.Cari.CariAdi);
+
+                    // Hızlı yeni müşteri: geçersiz kimlik numarası ekranın kendi iletisiyle döner; geçerli kart merkeze
+                    // (ElmeFen, P.AktarimIp) kaydedilir, merkezin verdiği kodla kasanın cari kartlarına da yazılır.
+                    Merkez merkez = Merkez.Ac(veri);
+                    // Kasanın kartları merkezden gelir: merkezin kart numarası, sonradan kasaya yazılmış test kartlarının gerisinde kalmasın.
+                    int son = veri.sirket.GetirCmd("SELECT max(carino) FROM tb_cari").IntX();
+                    if (merkez.Getir("SELECT count(*) FROM tb_cari WHERE carino >= @n", "@n", son).IntX() == 0)
+                        merkez.Yaz("INSERT INTO tb_cari (carino, cari_kodu, cari_unvani) VALUES (@n, @k, @u)", "@n", son, "@k", "O8-KASA", "@u", "Kasadaki son kart");
+                    using (var y = new frmMusteriYeni(veri.sirket))
+                    {
+                        GenelAEkran.Goster(y);
+                        GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "12345";
+                        Assert.Equal(new[] { "Ox_Sarter" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(y, "btnKaydet_Click")));
+                        GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "10000000146";
+                        GenelAEkran.Alan<TextBoxX>(y, "txtCariUnvani").Text = "O8 Yeni Müşteri";
+                        GenelAEkran.Alan<Control>(y, "lblIl").Text = "ANKARA";
+                        GenelAEkran.Alan<Control>(y, "lblIlce").Text = "ÇANKAYA";
+                        var hata = GenelAEkran.Uyarilar(() =>
+                        {
+                            GenelAEkran.Cagir(y, "btnKaydet_Click");
+                            for (int i = 0; i < 300 && y.DialogResult == DialogResult.None && Application.OpenForms.OfType<frmMBox>().Count() == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                            Application.DoEvents();
+                        });
+                        Assert.Empty(hata);
+                        Assert.Equal(DialogResult.OK, y.DialogResult);
+                    }
+                    string kod = fn.StrX(merkez.Getir("SELECT cari_kodu FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'"));
+                    Assert.NotEqual("", kod);
+                    Assert.Equal("10000000146", fn.StrX(merkez.Getir("SELECT tc_kimlikno FROM tb_cari WHERE cari_kodu = @k", "@k", kod)));
+                    Assert.Equal(kod, fn.StrX(veri.sirket.GetirCmd("SELECT cari_kodu FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'")));
+                    // Müşteri ekranı (satış ekranının açtığı gibi, ona bağlı): toplam ve para üstü gösterilir.
+                    using (var m = new frmMustEkran(fis) { Toplam = 42.ToString("N2") })
+                    {
+                        m.Show(f); Application.DoEvents();
+                        m.Doldur();
+                        Assert.Equal((-42).ToString("N2"), GenelAEkran.Alan<Control>(m, "lblPUstu").Text);
+                    }
+                    // Garsonlar: satıcı kartları düğmelere gelir.
+                    veri.sirket.UpdateCmd("INSERT INTO tb_satici (saticino, satici_kodu, satici_adi, satici_soyadi, iptal, durum) SELECT coalesce(max(saticino), 0) + 1, N'O8-G', N'Garson', N'Sekiz', 0, 0 FROM tb_satici");
+                    using (var g = new frmGarsonlar(fis))
+                    {
+                        GenelAEkran.Goster(g);
+                        Assert.Contains(GenelAEkran.Alan<Control>(g, "pnlA").Controls.Cast<Control>(), c => c.Text.Contains("Garson Sekiz"));
+                    }
                 }
-                string kod = fn.StrX(merkez.Getir("SELECT cari_kodu FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'"));
-                Assert.NotEqual("", kod);
-                Assert.Equal("10000000146", fn.StrX(merkez.Getir("SELECT tc_kimlikno FROM tb_cari WHERE cari_kodu = @k", "@k", kod)));
-                Assert.Equal(kod, fn.StrX(veri.sirket.GetirCmd("SELECT cari_kodu FROM tb_cari WHERE cari_unvani = N'O8 Yeni Müşteri'")));
-                // Müşteri ekranı (satış ekranının açtığı gibi, ona bağlı): toplam ve para üstü gösterilir.
-                using (var m = new frmMustEkran(fis) { Toplam = 42.ToString("N2") })
-                {
-                    m.Show(f); Application.DoEvents();
-                    m.Doldur();
-                    Assert.Equal((-42).ToString("N2"), GenelAEkran.Alan<Control>(m, "lblPUstu").Text);
-                }
-                // Garsonlar: satıcı kartları düğmelere gelir.
-                veri.sirket.UpdateCmd("INSERT INTO tb_satici (saticino, satici_kodu, satici_adi, satici_soyadi, iptal, durum) SELECT coalesce(max(saticino), 0) + 1, N'O8-G', N'Garson', N'Sekiz', 0, 0 FROM tb_satici");
-                using (var g = new frmGarsonlar(fis))
-                {
-                    GenelAEkran.Goster(g);
-                    Assert.Contains(GenelAEkran.Alan<Control>(g, "pnlA").Controls.Cast<Control>(), c => c.Text.Contains("Garson Sekiz"));
-                }
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
+                new P(veri.sirket).Getir(P.VallavexKullanici);
             }
         }
 
