@@ -278,6 +278,52 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_ceksnt_islemdetay WHERE tipi = 303 AND fisno = @f", "@f", tahsil).IntX());
         }
 
+        /// <summary>Çek Seç (F9) çekleri seri no ve tutarıyla listeler; seçimden çıkarılan çek aktarılmaz.</summary>
+        [Fact]
+        public void CekSecListesiCekleriGosterirSecilmeyenAktarilmaz()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "K49-KS", "K49-A");
+            GenelFEkran.Kartlar(veri.sirket, "K49-KS", "K49-B");
+            CekEkran.CekGir(veri, 301, "K49-B", 20, 500, "K49-A123");
+            CekEkran.CekGir(veri, 301, "K49-B", 40, 250, "K49-B456");
+            using (var f = (frmCekIslemToplu)GenelBEkran.MenudenAc(veri, 303))
+            {
+                int fisno = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text.IntX();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                var ileti = new List<string>();
+                ileti.AddRange(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSec_Click"), p =>
+                {
+                    if (!(p is fraCekSecim s)) return;
+                    GenelAEkran.Alan<ComboTree>(s, "cmtCekDurum").SelectedValue = "CR";
+                    var kod = GenelAEkran.Alan<TextBoxX>(s, "txtKodu");
+                    kod.Text = "K49-A";
+                    GenelAEkran.Cagir(s, "txtKodu_Validating", s, new CancelEventArgs());
+                    GenelAEkran.Alan<TextBoxX>(s, "txtCariI").Text = "K49-B";
+                    GenelAEkran.Alan<TextBoxX>(s, "txtCariS").Text = "K49-B";
+                    kod.Focus();
+                    ileti.AddRange(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.F9)));
+                    var g = GenelAEkran.Alan<GridEX>(s, "grdGrid");
+                    var sutunlar = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.DataPropertyName).ToList();
+                    foreach (var k in new[] { "cari_kodu", "serino", "tutar", "vade_tarih" }) Assert.Contains(k, sutunlar);
+                    var satirlar = g.Rows.Cast<DataGridViewRow>().ToDictionary(r => r.Cells["serino"].FormattedValue.ToString());
+                    Assert.Equal(new[] { "K49-A123", "K49-B456" }, satirlar.Keys.OrderBy(k => k).ToArray());
+                    // Listelenince hepsi seçili gelir; kullanıcı yalnız B456'nın satırını seçer.
+                    Assert.Equal(2, g.SelectedItems.Count);
+                    g.ClearSelection();
+                    satirlar["K49-B456"].Selected = true;
+                    ileti.AddRange(GenelBEkran.Pencereler(() => s.btnAktar_Click(s, EventArgs.Empty)));
+                }));
+                Assert.DoesNotContain(ileti, i => i.StartsWith("frmMBox"));
+                Assert.Equal(new[] { "K49-B456" }, GenelAEkran.Alan<CekIslem>(f, "fis").BsDetay.List.Cast<DataRowView>().Select(r => r["serino"].StrX()).ToArray());
+                Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet));
+                const string kayit = " FROM tb_ceksnt_islemdetay i JOIN tb_ceksnt_fisdetay f ON f.ceksntno = i.ceksntno AND f.tipi = 301 WHERE i.tipi = 303 AND i.fisno = @f";
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*)" + kayit, "@f", fisno).IntX());
+                Assert.Equal("K49-B456 CR PR", veri.sirket.GetirCmd("SELECT f.serino + ' ' + i.drm_kodu + ' ' + i.onc_drm" + kayit, "@f", fisno).StrX());
+            }
+            Assert.Equal(1, Durumda("K49-A123", "PR"));
+            Assert.Equal(1, Durumda("K49-B456", "CR"));
+        }
+
         [Fact]
         public void YanlisKodVeAyniDurumdakiCekReddedilir()
         {

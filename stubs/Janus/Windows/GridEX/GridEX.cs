@@ -95,11 +95,22 @@ namespace Janus.Windows.GridEX
                 try { CurrentCell = null; }
                 finally { programmatic = false; }
             }
+            var oncekiListe = this.dataMember != (dataMember ?? "") ? BindingHelp.List(this.dataSource, this.dataMember) : null;
             this.dataSource = dataSource;
             this.dataMember = dataMember ?? "";
             inFilterRow = false;
             rowStyles.Clear();
             ApplyLayout();
+            // Columns taken from the fields of the data (no layout, none from the code) follow a new data member's
+            // fields: bound before its member, a DataSet gave the fields of its first table.
+            if (oncekiListe != null && rootTable.Columns.All(c => c.Implicit || fieldColumns.Contains(c))
+                && oncekiListe != BindingHelp.List(dataSource, this.dataMember))
+            {
+                building = true;
+                try { foreach (var c in fieldColumns) rootTable.Columns.Remove(c); }
+                finally { building = false; }
+                fieldColumns.Clear();
+            }
             fromFields = rootTable.Columns.All(c => c.Implicit);
             if (dataSource != null && fromFields) AddFieldColumns();
             // With no layout the tables come from the data: the root table is the bound DataSet
@@ -132,6 +143,7 @@ namespace Janus.Windows.GridEX
 
         private CurrencyManager watched;
         private bool fromFields;
+        private readonly HashSet<GridEXColumn> fieldColumns = new HashSet<GridEXColumn>();
 
         /// <summary>Fields the bound table gains after binding (a table read from a file) are shown while the code and
         /// the layout define no column, and bound to the columns that name them (Mono binds a column only as it is added).</summary>
@@ -157,7 +169,7 @@ namespace Janus.Windows.GridEX
         private void AddFieldColumns()
         {
             building = true;
-            try { foreach (var p in UnshownFields()) AddFieldColumn(p); }
+            try { foreach (var p in UnshownFields()) fieldColumns.Add(AddFieldColumn(p)); }
             finally { building = false; }
         }
 
