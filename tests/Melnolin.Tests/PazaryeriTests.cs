@@ -438,6 +438,38 @@ namespace Melnolin.Tests
                 Assert.Equal(new[] { 15, 20, 26, 27, 31, 35, 50 }, satirlar.Select(r => r["smarketno"].IntX()).OrderBy(x => x));
                 var tumu = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam");
                 PazaryeriEkranTests.Bekle(() => satirlar.All(r => r["durumS"].StrX() == "Kapat"));
+                // Izgara kodun doldurduğunu gösterir: pazaryeri, durumu (satırın düğmesi) ve cevabı; anahtarlar gizli.
+                var grid = GenelAEkran.Alan<GridEX>(m, "grxSMarket");
+                var gorunen = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+                Assert.Equal(new[] { "smarket", "durumS", "aciklama" }, gorunen.Select(c => c.Name));
+                var adlar = new Dictionary<int, string> { { 15, "Çiçek Sepeti" }, { 20, "Yemek Sepeti" }, { 26, "Getir Yemek" }, { 27, "Getir Çarşı" }, { 31, "Trendyol Yemek" }, { 35, "Migros Yemek" }, { 50, "Ticimax" } };
+                grid.ClearSelection();
+                Application.DoEvents();
+                var resim = new System.Drawing.Bitmap(grid.Width, grid.Height);
+                grid.DrawToBitmap(resim, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                foreach (DataGridViewRow r in grid.Rows)
+                {
+                    // Satırın ilk gösterilen hücresi pazaryerinin adıdır ve satır yazısının sığacağı yükseklikte çizilir.
+                    var ilk = r.Cells[gorunen[0].Index];
+                    Assert.Equal(adlar[((DataRowView)r.DataBoundItem)["smarketno"].IntX()], ilk.FormattedValue);
+                    var b = grid.GetCellDisplayRectangle(ilk.ColumnIndex, r.Index, false);
+                    var zemin = resim.GetPixel(b.Left + 2, b.Top + 2);
+                    int yazi = 0;
+                    for (int x = b.Left + 2; x < b.Right - 2; x++) for (int y = b.Top + 2; y < b.Bottom - 2; y++) if (resim.GetPixel(x, y) != zemin) yazi++;
+                    Assert.True(yazi > 20, ilk.FormattedValue + " satırı yazısız çizildi (" + r.Height + " piksel)");
+                }
+                // Getir Çarşı'nın Kapat düğmesine fareyle tıklanır (ızgaranın aldığı pencere iletileriyle): yalnız o mağaza kapanır.
+                var carsi = satirlar.Single(r => r["smarketno"].IntX() == (int)SMarketTip.GetirCarsi);
+                var d = grid.GetCellDisplayRectangle(grid.Columns["durumS"].Index, grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == carsi).Index, false);
+                foreach (int ileti in new[] { 0x201, 0x202 })
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(grid, new object[] { Message.Create(grid.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)((d.Y + d.Height / 2) << 16 | (d.X + 5))) });
+                PazaryeriEkranTests.Bekle(() => carsi["durumS"].StrX() == "AÇ");
+                Assert.Equal("AÇ", carsi["durumS"]);
+                Assert.False(Pazar.Panel("getircarsi", "").Value<bool>("acik"));
+                Assert.All(pazarlar.Where(p => p != "getircarsi"), p => Assert.True(Pazar.Panel(p, "").Value<bool>("acik")));
+                Assert.True(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
+                Assert.All(satirlar.Where(r => r != carsi), r => Assert.Equal("Kapat", r["durumS"]));
                 BarkodTests.Bas(tumu);
                 PazaryeriEkranTests.Bekle(() => satirlar.All(r => r["durumS"].StrX() == "AÇ"));
                 Assert.All(satirlar, r => Assert.Equal("", r["aciklama"]));

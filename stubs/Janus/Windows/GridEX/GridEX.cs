@@ -380,7 +380,8 @@ namespace Janus.Windows.GridEX
 
         /// <summary>The stand-in's own layout format: the design-time (or current) layout's LayoutString names the
         /// grid's columns, one a line, as "key", "key|caption" or "key|caption|width", in the order shown; a fourth part
-        /// "selector" makes the column the rows' selector (ActAsSelector, a check box bound to no field). It is taken
+        /// "selector" makes the column the rows' selector (ActAsSelector, a check box bound to no field), "button" the rows'
+        /// button (ButtonCell, showing its field's value; a click raises ColumnButtonClick). It is taken
         /// once, and only while the code has defined no column itself; the other fields stay in the field chooser.</summary>
         private void ApplyLayout()
         {
@@ -399,6 +400,7 @@ namespace Janus.Windows.GridEX
                     var c = new GridEXColumn(p[0]) { DataMember = p[0], Caption = p.Length > 1 && p[1].Length > 0 ? p[1] : p[0] };
                     if (p.Length > 2) c.Width = int.Parse(p[2]);
                     if (p.Length > 3 && p[3] == "selector") { c.ActAsSelector = true; c.DataMember = ""; c.BoundMode = ColumnBoundMode.Unbound; }
+                    if (p.Length > 3 && p[3] == "button") c.ButtonStyle = ButtonStyle.ButtonCell;
                     rootTable.Columns.Add(c);
                 }
             }
@@ -418,6 +420,9 @@ namespace Janus.Windows.GridEX
             RowFormatStyle.ApplyTo(row, Font);
             SelectedFormatStyle.ApplyTo(row, Font);
             RowsDefaultCellStyle = row;
+            // Rows are at least as high as the fonts they are drawn in, as the real grid's are: Mono draws a cell's text
+            // only where its whole line fits within the cell's grid line and margins (5 pixels); 22 is the base grid's own.
+            RowTemplate.Height = Math.Max(22, Math.Max((row.Font ?? Font).Height, (alt.Font ?? Font).Height) + 5);
         }
 
         public void LoadLayoutFile(System.IO.Stream stream) { }
