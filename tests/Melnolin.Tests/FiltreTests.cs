@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -116,6 +117,55 @@ namespace Melnolin.Tests
             // Çek tanımları raporu, cari aralığıyla.
             string tanim = Rapor(10413, f => Aralik(f, "txtCari", "F20-KA", "F20-KA"));
             Assert.True(tanim.Contains("F20-K1") && !tanim.Contains("F20-K4"), tanim);
+        }
+
+        /// <summary>
+        /// Başlıkta görünen düğmeler birbirine binmez (ekranın tasarımcısının yerleştirdikleri tabanınkilerin üstüne
+        /// düşmez); kullanıcı düğmeye gösterildiği yerin ortasından tıklar.
+        /// </summary>
+        private static void Tikla(Form f, string dugme)
+        {
+            Control p = A<Control>(f, "panelEx1");
+            var g = p.Controls.OfType<ButtonX>().Where(b => b.Visible).ToList();
+            foreach (var a in g)
+                foreach (var b in g)
+                    Assert.False(a != b && a.Bounds.IntersectsWith(b.Bounds), f.Name + ": " + a.Name + a.Bounds + " / " + b.Name + b.Bounds);
+            var d = A<ButtonX>(f, dugme);
+            Assert.Same(d, p.GetChildAtPoint(new Point(d.Left + d.Width / 2, d.Top + d.Height / 2)));
+            d.PerformClick();
+        }
+
+        [Fact]
+        public void CekSecimiVeEArsivinDugmeleriBirbirineBinmezGetirListeler()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-F48", "F48-KA");
+            CekIslemTests.Banka(veri.sirket, "F48-KN");
+            CekEkran.CekGir(veri, 301, "F48-KA", 20, 400, "F48-K1");
+            var listelenen = new List<string>();
+            // Bankaya çıkış fişinin çek seçimi: Çek Aktar, Rapor ve Çıkış tasarımcının yerinde; Getir görünür ve listeler.
+            using (var f = GenelBEkran.MenudenAc(veri, 303))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSec_Click"), p =>
+                {
+                    if (!(p is fraCekSecim s)) return;
+                    A<TextBoxX>(s, "txtKodu").Text = "F48-KN";
+                    GenelAEkran.Cagir(s, "txtKodu_Validating", s, new CancelEventArgs());
+                    Aralik(s, "txtCari", "F48-KA", "F48-KA");
+                    Assert.Empty(EBelge.Bas(s, () => Tikla(s, "btnGetir")));
+                    foreach (DataGridViewRow r in A<GridEX>(s, "grdGrid").Rows)
+                        if (r.DataBoundItem is DataRowView v) listelenen.Add(v["serino"].StrX());
+                });
+            }
+            Assert.Equal(new[] { "F48-K1" }, listelenen);
+            // E-arşiv (10603): ekranın kendi düğmeleri tabanın Getir'ini ve Çıkış'ını örtmez; Çıkış ekranı kapatır.
+            using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
+            {
+                Assert.Empty(EBelge.Bas(f, () => Tikla(f, "btnGetir")));
+                Assert.EndsWith("kayıt listelendi.", A<Control>(f, "lblIslem").Text);
+                Tikla(f, "btnCikis");
+                Assert.False(f.Visible);
+            }
         }
 
         [Fact]

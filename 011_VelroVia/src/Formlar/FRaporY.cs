@@ -93,7 +93,7 @@ namespace Melnolin
 
         private ButtonX Dugme(string ad, string yazi, string tus, string islem)
         {
-            ButtonX b = new ButtonX { Name = ad, Text = yazi, Dock = DockStyle.Right, Width = 56, ColorTable = eButtonColor.Office2007WithBackground };
+            ButtonX b = new ButtonX { Name = ad, Text = yazi, Width = 56, ColorTable = eButtonColor.Office2007WithBackground };
             bao.SetBalloonCaption(b, FormYardim.KisayolBaslik.Replace("%", tus));
             bao.SetBalloonText(b, FormYardim.KisayolYazi(islem).Replace("%", tus));
             return b;
@@ -109,6 +109,12 @@ namespace Melnolin
             rpr = new YeniAdoR(sirket, this);
             lblTasarim.Text = rpr.FrxAdi;
             pd.FormDil(this, Name, false);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            FormYardim.DugmeYerleri(panelEx1, btnFisTur, btnRapor, btnTasarla, btnYazdir, btnCikis);
+            base.OnLoad(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

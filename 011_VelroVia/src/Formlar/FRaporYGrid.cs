@@ -116,7 +116,7 @@ namespace Melnolin
 
         private ButtonX Dugme(string ad, string yazi, string tus, string islem)
         {
-            ButtonX b = new ButtonX { Name = ad, Text = yazi, Dock = DockStyle.Right, Width = 56, ColorTable = eButtonColor.Office2007WithBackground };
+            ButtonX b = new ButtonX { Name = ad, Text = yazi, Width = 56, ColorTable = eButtonColor.Office2007WithBackground };
             bao.SetBalloonCaption(b, FormYardim.KisayolBaslik.Replace("%", tus));
             bao.SetBalloonText(b, FormYardim.KisayolYazi(islem).Replace("%", tus));
             return b;
@@ -131,6 +131,12 @@ namespace Melnolin
             rpr = new YeniAdoR(sirket, this);
             pd.FormDil(this, Name, false);
             if (gridAyar) xms.GridDil(this, "");
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            FormYardim.DugmeYerleri(panelEx1, btnFisTur, btnGetir, btnExcel, btnRaporF, btnRapor, btnCikis);
+            base.OnLoad(e);
         }
 
         protected override void OnClosed(EventArgs e)

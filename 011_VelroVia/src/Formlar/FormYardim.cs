@@ -169,6 +169,28 @@ namespace Melnolin
         }
 
         /// <summary>
+        /// Başlık panelinin düğmelerinden ekranın tasarımcısının yerleştirdikleri verilen yerde sağa bağlı durur;
+        /// yerleştirilmeyenler (yeri boş kalanlar) sağa rıhtımlanır ve sağdan sola, panelde yerleştirilmiş denetimlere
+        /// değmedikleri ilk yere dizilir. Form yüklenirken, tasarımcının işinden sonra çağrılır.
+        /// </summary>
+        public static void DugmeYerleri(Control panel, params Control[] dugmeler)
+        {
+            foreach (Control b in dugmeler)
+                if (b.Location.IsEmpty) b.Dock = DockStyle.Right;
+                else b.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            var yerli = panel.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.None).ToDictionary(c => c, c => c.Bounds);
+            // Sonradan gösterilecekler de sayılır.
+            int g = dugmeler.Where(b => b.Dock == DockStyle.Right).Sum(b => b.Width), sag = panel.ClientSize.Width;
+            Func<Rectangle, bool> degen = r => r.Left < sag && r.Right > sag - g;
+            while (yerli.Values.Any(degen)) sag = yerli.Values.Where(degen).Min(r => r.Left);
+            if (sag == panel.ClientSize.Width) return;
+            // Rıhtımlılar boşluk (Padding) kadar içeri çekilir; boşluk sağa bağlı denetimleri de kaydıracağından onlar
+            // yerlerine yeniden konur.
+            panel.Padding = new Padding(0, 0, panel.ClientSize.Width - sag, 0);
+            foreach (var y in yerli) y.Key.Bounds = y.Value;
+        }
+
+        /// <summary>
         /// Tanım ve liste pencerelerinin düzeni: üstte başlık, işlem yazısı (lblIslem) ve düğmeler,
         /// altta ızgara; duzenle açıksa ızgarada satır eklenir, düzeltilir, silinir.
         /// </summary>

@@ -68,6 +68,8 @@ namespace Melnolin
             btnCikis = FormYardim.Dugme("btnCikis", "Çıkış", "ESC", "Çıkış");
             btnTumu = FormYardim.Dugme("btnTumu", "Tümü", "F9", "Tüm Kayıtları Görmek");
             btnSec = FormYardim.Dugme("btnSec", "Seç", "F10", "Seçmek");
+            // Yerlerini ekranın tasarımcısı ya da yüklenirken DugmeYerleri verir; tasarımcılar yerleştirdiklerine boy vermez.
+            foreach (ButtonX b in new[] { btnSec, btnTumu, btnCikis }) { b.Dock = DockStyle.None; b.Size = new Size(44, 58); }
             btiAnaliz = new ButtonItem("btiAnaliz") { Text = "Analiz" };
             btnTumu.SubItems.Add(btiAnaliz);
             panelEx3.Controls.Add(rlbBaslik);
@@ -105,6 +107,12 @@ namespace Melnolin
             }
             grdGrid.UpdateData();
             grdGrid.Focus();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            FormYardim.DugmeYerleri(panelEx3, btnSec, btnTumu, btnCikis);
+            base.OnLoad(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
