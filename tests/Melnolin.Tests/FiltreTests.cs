@@ -126,7 +126,8 @@ namespace Melnolin.Tests
         private static void Tikla(Form f, string dugme)
         {
             Control p = A<Control>(f, "panelEx1");
-            var g = p.Controls.OfType<ButtonX>().Where(b => b.Visible).ToList();
+            // Gösterilen düğme: ortası kendisinde olan (ekranın aynı yazılı düğmesinin arkasında kalan taban düğmesi sayılmaz).
+            var g = p.Controls.OfType<ButtonX>().Where(b => b.Visible && p.GetChildAtPoint(new Point(b.Left + b.Width / 2, b.Top + b.Height / 2)) == b).ToList();
             foreach (var a in g)
                 foreach (var b in g)
                     Assert.False(a != b && a.Bounds.IntersectsWith(b.Bounds), f.Name + ": " + a.Name + a.Bounds + " / " + b.Name + b.Bounds);
@@ -161,8 +162,10 @@ namespace Melnolin.Tests
             // E-arşiv (10603): ekranın kendi düğmeleri tabanın Getir'ini ve Çıkış'ını örtmez; Çıkış ekranı kapatır.
             using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
             {
-                Assert.Empty(EBelge.Bas(f, () => Tikla(f, "btnGetir")));
+                Assert.Empty(EBelge.Bas(f, () => Tikla(f, "btnGetirF")));
                 Assert.EndsWith("kayıt listelendi.", A<Control>(f, "lblIslem").Text);
+                // Tek Getir görünür: tabanınki ekranın kendi Getir'inin arkasındadır.
+                Assert.Single(A<Control>(f, "panelEx1").Controls.OfType<ButtonX>().Where(b => b.Text == "Getir" && A<Control>(f, "panelEx1").GetChildAtPoint(new Point(b.Left + b.Width / 2, b.Top + b.Height / 2)) == b));
                 Tikla(f, "btnCikis");
                 Assert.False(f.Visible);
             }

@@ -176,8 +176,13 @@ namespace Melnolin
         public static void DugmeYerleri(Control panel, params Control[] dugmeler)
         {
             foreach (Control b in dugmeler)
-                if (b.Location.IsEmpty) b.Dock = DockStyle.Right;
+            {
+                // Ekranın aynı yazılı kendi düğmesi tabanınkinin yerini tutar: tabanınki onun arkasında kalır (kısayolu çalışır).
+                Control e = b.Location.IsEmpty ? panel.Controls.Cast<Control>().FirstOrDefault(c => Array.IndexOf(dugmeler, c) < 0 && c.Text == b.Text && !c.Location.IsEmpty) : null;
+                if (e != null) { b.Bounds = e.Bounds; b.Anchor = e.Anchor; b.SendToBack(); }
+                else if (b.Location.IsEmpty) b.Dock = DockStyle.Right;
                 else b.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            }
             var yerli = panel.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.None).ToDictionary(c => c, c => c.Bounds);
             // Sonradan gösterilecekler de sayılır.
             int g = dugmeler.Where(b => b.Dock == DockStyle.Right).Sum(b => b.Width), sag = panel.ClientSize.Width;
