@@ -95,7 +95,8 @@ namespace Melnolin.Tests
             CekEkran.CekGir(veri, 301, "F20-KA", 20, 900, "F20-K3");
             CekEkran.CekGir(veri, 301, "F20-KB", 20, 400, "F20-K4");
             var listelenen = new List<string>();
-            // Bankaya çıkış fişinin çek seçimi: cari, vade (30 güne kadar) ve tutar (100-500) aralığı.
+            // Bankaya çıkış fişinin çek seçimi: cari, vade (30 güne kadar) ve tutar (100-500) aralığı. Çek Aktar, Rapor ve
+            // Çıkış tasarımcının yerinde; Getir görünür, gösterildiği yerden tıklanır.
             using (var f = GenelBEkran.MenudenAc(veri, 303))
             {
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
@@ -108,7 +109,7 @@ namespace Melnolin.Tests
                     A<DateTimeInput>(s, "dtmVTarihI").Value = DateTime.Today;
                     A<DateTimeInput>(s, "dtmVTarihS").Value = DateTime.Today.AddDays(30);
                     Aralik(s, "txtTutar", "100", "500");
-                    GenelBEkran.Pencereler(() => s.btnGetir_Click(s, EventArgs.Empty));
+                    Assert.Empty(EBelge.Bas(s, () => Tikla(s, "btnGetir")));
                     foreach (DataGridViewRow r in A<GridEX>(s, "grdGrid").Rows)
                         if (r.DataBoundItem is DataRowView v) listelenen.Add(v["serino"].StrX());
                 });
@@ -125,47 +126,33 @@ namespace Melnolin.Tests
         /// </summary>
         private static void Tikla(Form f, string dugme)
         {
-            Control p = A<Control>(f, "panelEx1");
-            // Gösterilen düğme: ortası kendisinde olan (ekranın aynı yazılı düğmesinin arkasında kalan taban düğmesi sayılmaz).
-            var g = p.Controls.OfType<ButtonX>().Where(b => b.Visible && p.GetChildAtPoint(new Point(b.Left + b.Width / 2, b.Top + b.Height / 2)) == b).ToList();
+            var g = Gosterilen(f);
             foreach (var a in g)
                 foreach (var b in g)
                     Assert.False(a != b && a.Bounds.IntersectsWith(b.Bounds), f.Name + ": " + a.Name + a.Bounds + " / " + b.Name + b.Bounds);
             var d = A<ButtonX>(f, dugme);
-            Assert.Same(d, p.GetChildAtPoint(new Point(d.Left + d.Width / 2, d.Top + d.Height / 2)));
+            Assert.Contains(d, g);
             d.PerformClick();
         }
 
-        [Fact]
-        public void CekSecimiVeEArsivinDugmeleriBirbirineBinmezGetirListeler()
+        /// <summary>Başlıkta gösterilen düğmeler: ortası kendisinde olanlar (ekranın aynı yazılı düğmesinin arkasında kalan
+        /// taban düğmesi sayılmaz).</summary>
+        private static List<ButtonX> Gosterilen(Form f)
         {
-            GenelFEkran.Kartlar(veri.sirket, "KS-F48", "F48-KA");
-            CekIslemTests.Banka(veri.sirket, "F48-KN");
-            CekEkran.CekGir(veri, 301, "F48-KA", 20, 400, "F48-K1");
-            var listelenen = new List<string>();
-            // Bankaya çıkış fişinin çek seçimi: Çek Aktar, Rapor ve Çıkış tasarımcının yerinde; Getir görünür ve listeler.
-            using (var f = GenelBEkran.MenudenAc(veri, 303))
-            {
-                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
-                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSec_Click"), p =>
-                {
-                    if (!(p is fraCekSecim s)) return;
-                    A<TextBoxX>(s, "txtKodu").Text = "F48-KN";
-                    GenelAEkran.Cagir(s, "txtKodu_Validating", s, new CancelEventArgs());
-                    Aralik(s, "txtCari", "F48-KA", "F48-KA");
-                    Assert.Empty(EBelge.Bas(s, () => Tikla(s, "btnGetir")));
-                    foreach (DataGridViewRow r in A<GridEX>(s, "grdGrid").Rows)
-                        if (r.DataBoundItem is DataRowView v) listelenen.Add(v["serino"].StrX());
-                });
-            }
-            Assert.Equal(new[] { "F48-K1" }, listelenen);
+            Control p = A<Control>(f, "panelEx1");
+            return p.Controls.OfType<ButtonX>().Where(b => b.Visible && p.GetChildAtPoint(new Point(b.Left + b.Width / 2, b.Top + b.Height / 2)) == b).ToList();
+        }
+
+        [Fact]
+        public void EArsivinDugmeleriBirbirineBinmezTekGetirListelerCikisKapatir()
+        {
             // E-arşiv (10603): ekranın kendi düğmeleri tabanın Getir'ini ve Çıkış'ını örtmez; Çıkış ekranı kapatır.
             using (var f = (fraEArsivSatis)GenelBEkran.MenudenAc(veri, 10603))
             {
                 Assert.Empty(EBelge.Bas(f, () => Tikla(f, "btnGetirF")));
                 Assert.EndsWith("kayıt listelendi.", A<Control>(f, "lblIslem").Text);
                 // Tek Getir görünür: tabanınki ekranın kendi Getir'inin arkasındadır.
-                Assert.Single(A<Control>(f, "panelEx1").Controls.OfType<ButtonX>().Where(b => b.Text == "Getir" && A<Control>(f, "panelEx1").GetChildAtPoint(new Point(b.Left + b.Width / 2, b.Top + b.Height / 2)) == b));
+                Assert.Single(Gosterilen(f), b => b.Text == "Getir");
                 Tikla(f, "btnCikis");
                 Assert.False(f.Visible);
             }
