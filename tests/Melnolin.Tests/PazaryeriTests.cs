@@ -462,8 +462,7 @@ namespace Melnolin.Tests
                 var carsi = satirlar.Single(r => r["smarketno"].IntX() == (int)SMarketTip.GetirCarsi);
                 var d = grid.GetCellDisplayRectangle(grid.Columns["durumS"].Index, grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == carsi).Index, false);
                 foreach (int ileti in new[] { 0x201, 0x202 })
-                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(grid, new object[] { Message.Create(grid.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)((d.Y + d.Height / 2) << 16 | (d.X + 5))) });
+                    GenelAEkran.Cagir(grid, "WndProc", Message.Create(grid.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)((d.Y + d.Height / 2) << 16 | (d.X + 5))));
                 PazaryeriEkranTests.Bekle(() => carsi["durumS"].StrX() == "AÇ");
                 Assert.Equal("AÇ", carsi["durumS"]);
                 Assert.False(Pazar.Panel("getircarsi", "").Value<bool>("acik"));
