@@ -608,7 +608,7 @@ namespace VelroVia
         gelirGiderPl = 920,
         Kisim_ = 921,
         KisiSecim = 922,
-        MalzemeTemel = 923,
+        MalzemeTemel = StokKart,
         PosParametresi = 924,
         recete = 925,
         Sec = 926,

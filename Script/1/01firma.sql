@@ -1056,7 +1056,6 @@ INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (916, 950, N'dtb Kisi', N
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (917, 950, N'durum C', N'durum C')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (920, 950, N'gelir Gider Pl', N'gelir Gider Pl')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (922, 950, N'Kisi Secim', N'Kisi Secim')
-INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (923, 950, N'Malzeme Temel', N'Malzeme Temel')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (924, 950, N'Pos Parametresi', N'Pos Parametresi')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (925, 950, N'recete', N'recete')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (926, 950, N'Sec', N'Sec')

@@ -398,6 +398,15 @@ namespace Melnolin.Tests
             s.UpdateCmd("UPDATE tb_stok SET kart_tip = @t WHERE stok_kodu = N'STK-F2C'", "@t", (byte)StokTip.Urun);
             if (s.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = N'8690000000020'").IntX() == 0)
                 s.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, birimno, oncelik) SELECT N'8690000000020', stokno, 13, aktif_birim, 1 FROM tb_stok WHERE stok_kodu = N'STK-F2A'");
+            // Issue 54: menüden (12301) otomatik kodla bir kart girilir; kart sıradaki kodu önerir.
+            string sonraki;
+            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
+            {
+                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBox>(k, "txtStokAdi"), "Kalem F2");
+                Assert.Empty(StokKartTests.Kaydet(k));
+                sonraki = GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text;
+            }
             string uuid = Gelen("5550000021", "SAT2026000000021", ("STK-F2A", "Vida", 2, 5), ("8690000000021", "Yeni Pul", 4, 1.5), ("8690000000022", "Somun 8mm", 3, 4));
             using (var f = (fraEFaturaAlis)GenelBEkran.MenudenAc(veri, 10604))
                 EBelge.Bas(f, () => f.btnGib_Click(null, EventArgs.Empty));
@@ -434,6 +443,11 @@ namespace Melnolin.Tests
             string yeni = s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000021'").StrX();
             Assert.Equal("STK-F2C", s.GetirCmd("SELECT s.stok_kodu FROM tb_barkod b JOIN tb_stok s ON s.stokno = b.refno WHERE b.barkodu = N'8690000000022'"));
             Assert.Equal("Yeni Pul", s.GetirCmd("SELECT rtrim(stok_adi) FROM tb_stok WHERE stok_kodu = @k", "@k", yeni));
+            // Yeni kart stok kartlarının sıradaki kodunu alır, başka kartta olmayan; 12301 ardından bir sonrakini önerir.
+            Assert.Equal(sonraki, yeni);
+            Assert.Equal(1, s.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", yeni).IntX());
+            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
+                Assert.Equal(yeni.KodArtir(8), GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text);
             DataTable d = FaturaEkran.Oku(s, "SELECT s.stok_kodu, d.miktar FROM tb_stok_fisdetay d JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 541 AND d.fisno = @f ORDER BY d.sirano", fisno);
             Assert.Equal(new[] { "STK-F2A:2", yeni + ":4", "STK-F2C:3" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"] + ":" + r["miktar"].DblX()));
             Assert.Equal(uuid, s.GetirCmd("SELECT e.uuid_no FROM tb_stok_fis f JOIN tb_efatura_fis e ON e.arefno = f.efatura_arefno WHERE f.tipi = 541 AND f.fisno = @f", "@f", fisno));
