@@ -49,3 +49,9 @@ WHERE sms_eadres IS NULL
 -- Belge numarası (P.BelgeKayit): kayıtta fişin belge serisi ilerler (SeriBelgeNo), aynı belge numarası ikinci kez
 -- kaydedilmez (BelgeNoVar); yeni fiş fiş tipinin son seçilen serisi ve sıradaki numarasıyla açılır.
 UPDATE tb_parametre SET belge_kayit = 1 WHERE belge_kayit IS NULL
+{GO}
+-- Yönetici (kullanıcı 1, yonetici) özel yetkilidir (tb_param.ozel, P.OzelYetki; satırı 01firma.sql açar, hiçbir ekran
+-- yazmaz): bölüm ve masalar (11704), mutfak yazıcı grupları (11705), web ana grupları (10813), sipariş alanları
+-- (10814) ve kategori özellik ve değerleri ekranları Kaydet'i (F5 de onunla kaydeder) yalnız özel yetkiliye gösterir. Özel
+-- yetkili fişin belge numarasını da değiştirebilir, girdiği kişi kartı onay beklemez. Diğer kullanıcılar olduğu gibi kalır.
+UPDATE tb_param SET ozel = 1 WHERE kullanicino = 1 AND ozel IS NULL

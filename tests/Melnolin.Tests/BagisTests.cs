@@ -96,15 +96,16 @@ namespace Melnolin.Tests
         [Fact]
         public void KisiKimlikKaydiylaGirilirYenidenAcilir()
         {
-            KisiGir(veri, "15015015086", "Fatma", "Öz", "D2-DOS1");
+            using (new Yetki("ozel", false)) KisiGir(veri, "15015015086", "Fatma", "Öz", "D2-DOS1");
             KisiGir(veri, "15015015154", "Hasan", "Can", "D2-DOS2");
             Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kimlik WHERE tc_kimlikno IN ('15015015086', '15015015154')").IntX());
             Assert.Equal("Can", veri.sirket.GetirCmd("SELECT soyadi FROM tb_kisi WHERE tc_kimlikno = '15015015154'").StrX());
-            // Özel yetkisi olmayanın girdiği kart onay bekler (pasif); onu yalnız özel yetkili açar.
+            // Özel yetkisi olmayanın (yöneticiden başka kullanıcının) girdiği kart onay bekler (pasif); onu yalnız özel
+            // yetkili (yönetici) açar.
             Assert.Equal(2, veri.sirket.GetirCmd("SELECT durum FROM tb_kisi WHERE tc_kimlikno = '15015015086'").IntX());
+            using (new Yetki("ozel", false))
             using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
                 Assert.Contains(KisiAc(f, "15015015086", "", ""), i => i.Contains("Engellendi"));
-            using (new Yetki("ozel", true))
             using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
             {
                 var ac = KisiAc(f, "15015015086", "", ""); Assert.True(ac.Count == 0, string.Join("\n", ac));
@@ -121,11 +122,11 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public BasvuruTests(Veri veri) { this.veri = veri; }
 
-        /// <summary>Onaylı (etkin) kişi kartı: özel yetkili kullanıcının girdiği kart.</summary>
+        /// <summary>Onaylı (etkin) kişi kartı: özel yetkili kullanıcının (yöneticinin) girdiği kart.</summary>
         internal static void Kisi(Veri veri, string tc, string adi)
         {
             if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_kisi WHERE tc_kimlikno = @t", "@t", tc).IntX() > 0) return;
-            using (new Yetki("ozel", true)) KisiKartTests.KisiGir(veri, tc, adi, "Başvuran", "");
+            KisiKartTests.KisiGir(veri, tc, adi, "Başvuran", "");
         }
 
         internal static int BasvuruGir(Veri veri, string tc, string neden, List<string> ileti = null)

@@ -124,7 +124,7 @@ namespace Melnolin.Tests
         /// Başlıkta görünen düğmeler birbirine binmez (ekranın tasarımcısının yerleştirdikleri tabanınkilerin üstüne
         /// düşmez); kullanıcı düğmeye gösterildiği yerin ortasından tıklar.
         /// </summary>
-        private static void Tikla(Form f, string dugme)
+        internal static void Tikla(Form f, string dugme)
         {
             var g = Gosterilen(f);
             foreach (var a in g)

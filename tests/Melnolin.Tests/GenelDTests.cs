@@ -85,7 +85,7 @@ namespace Melnolin.Tests
             Application.DoEvents();
         }
 
-        private static void Kaydet(Form f) { GenelBEkran.Cagir(f, "btnTumu_Click", GenelBEkran.Alan<ButtonX>(f, "btnKaydet"), EventArgs.Empty); }
+        private static void Kaydet(Form f) { FiltreTests.Tikla(f, "btnKaydet"); }
 
         [Fact]
         public void OzellikDegerKategoriyeVeStogaBaglanir()

@@ -83,9 +83,11 @@ namespace Melnolin.Tests
         {
             using (Form f = MenudenAc(veri, 11704))
             {
+                // Bölümün adı yeni satıra yazılır, Tab, F5 (başlıkta gösterilen Kaydet'in tuşu).
                 var gb = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdBolum");
-                GenelAEkran.YeniSatir(gb, "bolum_adi", bolum);
-                Assert.Empty(Kaydet(f));
+                CekirdekEkran.Tikla(gb, gb.Rows.Count - 1, "bolum_adi");
+                CekirdekEkran.Yaz(gb, bolum, null);
+                Assert.Empty(GenelAEkran.Uyarilar(() => SecimTests.Tus(Keys.F5)));
                 MasaEkle(Sekme(f, "tabBolum", "tbiBolumMasa", "grdBolumMasa"), bolum, ilk, son);
             }
             return veri.sirket.GetirCmd("SELECT bolumno FROM tb_bolum WHERE bolum_adi = @b", "@b", bolum).IntX();
@@ -99,8 +101,8 @@ namespace Melnolin.Tests
             return GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, izgara);
         }
 
-        public static List<string> Kaydet(Form f) =>
-            GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnTumu_Click", GenelAEkran.Alan<Control>(f, "btnKaydet"), EventArgs.Empty));
+        /// <summary>Tanım ekranının başlığında gösterilen Kaydet'e tıklanır (yalnız özel yetkiliye görünür).</summary>
+        public static List<string> Kaydet(Form f) => GenelAEkran.Uyarilar(() => FiltreTests.Tikla(f, "btnKaydet"));
 
         /// <summary>Masa sekmesinde bölümün satırında ilk ve son masa yazılıp "ekle" düğmesine basılır.</summary>
         public static void MasaEkle(Janus.Windows.GridEX.GridEX g, string bolum, int ilk, int son)
