@@ -19,7 +19,11 @@ namespace VelroVia
     public enum KayittaYaz : byte { [SValue("Hayır")] Hayir, [SValue("Evet Yazdır")] Yazdir, [SValue("Sor Yazdır")] SorYaz, [SValue("Kayıt")] Kayit, GoruntuleDesenYok = 4, Sor = 5 }
     public enum KdvTip : byte { [SValue("Dahil")] Dahil, [SValue("Hariç")] Haric, [SValue("Yok")] Yok, DEKONT = 4 }
     public enum KisiTip : byte { [SValue("Alt Kişi")] AltK, [SValue("Asıl Kişi")] AsilK }
-    public enum KosulTip : byte { [SValue("1.ye İskonto")] Iskonto, [SValue("2.ye İskonto")] Iskonto2, [SValue("Bedelsiz")] Bedelsiz, [SValue("Fiş Toplam")] FToplam, [SValue("Kupon Oran")] KOran, [SValue("Kupon Tutar")] KTutar, MiktarıNKatıKampanyalı = 6, StokMiktarıKampanyalı = 7, StokMiktarıUcretli = 8, StokMiktarıUcretsiz = 9 }
+    /// <summary>
+    /// The till's names (FisDetay.KampanyaSatirEkle) are other names of the campaign screen's kinds; they carry the kind's
+    /// text too, since a value's ToString may give either name.
+    /// </summary>
+    public enum KosulTip : byte { [SValue("1.ye İskonto")] Iskonto, [SValue("2.ye İskonto")] Iskonto2, [SValue("Bedelsiz")] Bedelsiz, [SValue("Fiş Toplam")] FToplam, [SValue("Kupon Oran")] KOran, [SValue("Kupon Tutar")] KTutar, [SValue("1.ye İskonto")] StokMiktarıKampanyalı = Iskonto, [SValue("2.ye İskonto")] StokMiktarıUcretsiz = Iskonto2, [SValue("Bedelsiz")] StokMiktarıUcretli = Bedelsiz, [SValue("Fiş Toplam")] MiktarıNKatıKampanyalı = FToplam }
     /// <summary>
     /// Tumu is pinned to 9, apart from the yes and no values at 0 and 1. This keeps a room between
     /// them.

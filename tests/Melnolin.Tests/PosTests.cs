@@ -925,5 +925,40 @@ namespace Melnolin.Tests
                 new P(veri.sirket).Getir(P.VallavexKullanici);
             }
         }
+
+        [Fact]
+        public void O1_KampanyaEkranindaGirilenIskontoKasadaOkutulanSatiraIslenir()
+        {
+            PosEkran.StokEkle(veri, "O1-KALEM", "8690170000127", 42.5, 10);
+            // 12307: kampanyalı stok ve koşul stoğu aynı kalem, "1.ye İskonto", miktar >= 1 iken %10.
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var k = Assert.IsType<Melnolin.frmStokKampanya>(m.EkranAc(12307)))
+            {
+                GenelAEkran.Goster(k);
+                // Kampanya kodu yazılıp ızgaraya geçilir (kutudan çıkış kampanyayı açar).
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(k, "grdStok");
+                GenelAEkran.Alan<TextBox>(k, "txtKampKodu").Text = "O1-KAMP";
+                g.Focus();
+                Assert.Empty(StokFisTests.SatirGir(k, "grdStok", "O1-KALEM"));
+                // Satırın koşul tipi ekranın verdiği "1.ye İskonto"; koşul stoğu, formül ve değer hücrelere yazılır.
+                Assert.Equal("1.ye İskonto", g.Rows[0].Cells["kosul_tip"].FormattedValue);
+                CekirdekEkran.Tikla(g, 0, "kosul_stok_kodu");
+                CekirdekEkran.Yaz(g, "O1-KALEM", "kosul_formul");
+                CekirdekEkran.Yaz(g, "miktar >= 1", "deger");
+                CekirdekEkran.Yaz(g, "10", null);
+                Assert.Empty(StokKartTests.Kaydet(k));
+            }
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(PosEkran.Okut(f, "8690170000127"));
+                var satir = (System.Data.DataRowView)fis.BsDetay.Current;
+                Assert.Equal(10, fn.DblX(satir["isk_1"]));
+                Assert.Equal(38.25, fn.DblX(satir["net_tutar"]), 2);
+                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                Assert.Equal(38.25, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).DblX(), 2);
+            }
+        }
     }
 }

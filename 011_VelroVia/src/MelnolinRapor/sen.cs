@@ -365,8 +365,9 @@ namespace VelroVia.MelnolinRapor
         public static Dictionary<byte, string> GetKosulTip()
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
+            // Each kind once: the till's names of the kinds are other names of the same values.
             foreach (KosulTip file in Enum.GetValues(typeof(KosulTip)))
-                fList.Add((byte)file, GetSValue(file));
+                fList[(byte)file] = GetSValue(file);
             return fList;
         }
 

@@ -327,6 +327,7 @@ namespace EvdeRo
             // The quantity is applied after the row is added, so totals are computed on a row that
             // already exists in the table.
             ArtirAzalt(dr, miktar, false, true);
+            KampanyaEkle();
             return ds;
         }
 
