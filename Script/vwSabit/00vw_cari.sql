@@ -1,4 +1,4 @@
--- Cari kartlar: kart, aktif adresi (tb_adres, tablo 101; adresi silinmiş kartta sirano 0, fiş adresinin varsayılanı), satıcısı, şubesi, bayisi, referansı, dövizi ve hareketlerden bakiyesi.
+-- Cari kartlar: kart, aktif adresi (tb_adres, tablo 101; adresi silinmiş kartta sirano 0, fiş adresinin varsayılanı), satıcısı, şubesi, bayisi, referansı, fiyat listesi, dövizi ve hareketlerden bakiyesi.
 -- CariTb.GetListe/Getir*, friCariSec, friMusteriSec, friPersonelSec, friBagisciSec, friBayiSec, friGelirGiderSec okur.
 CREATE VIEW [dbo].[vw_cari]
 AS
@@ -26,7 +26,7 @@ SELECT c.*,
 	coalesce(a.telefon_cep, a.telefon_is, a.telefon_ev) AS telefon,
 	c.grup_koduC AS grup_adiC, c.ozel_koduC AS ozel_adiC, c.rapor_grupC AS rapor_grup_adiC, c.ana_grupC AS ana_grup_adiC,
 	c.tali_grupC AS tali_grup_adiC, c.alt_grupC AS alt_grup_adiC,
-	CAST(NULL AS nvarchar(50)) AS flist_kodu, CAST(NULL AS nvarchar(100)) AS flist_adi,
+	fl.flist_kodu, fl.flist_adi,
 	CASE c.cinsiyet WHEN 1 THEN N'Erkek' WHEN 2 THEN N'Kadın' ELSE N'' END AS cinsiyeti,
 	d.doviz_kodu,
 	ue.kodu AS kullaniciE, ue.adi AS kullanici_adiE, ud.kodu AS kullaniciD, ud.adi AS kullanici_adiD
@@ -36,6 +36,7 @@ LEFT JOIN tb_satici s ON s.saticino = c.aktif_satici
 LEFT JOIN tb_sube sb ON sb.subeno = c.subeno
 LEFT JOIN tb_cari b ON b.carino = c.ust_carino
 LEFT JOIN tb_cari r ON r.carino = c.ref_carino
+LEFT JOIN tb_fiyat_list fl ON fl.arefno = c.flistno
 LEFT JOIN sistem..tb_doviz d ON d.dovizno = c.dovizno
 LEFT JOIN sistem..tb_kullanici ue ON ue.kullanicino = c.ekleyen
 LEFT JOIN sistem..tb_kullanici ud ON ud.kullanicino = c.duzelten

@@ -156,6 +156,40 @@ namespace Melnolin.Tests
             Assert.Equal(P.AktifKullanici, Say("SELECT duzelten FROM tb_cari WHERE cari_kodu = 'CR-C1M'"));
             Assert.Equal("Sözleşme", veri.sirket.GetirCmd("SELECT bilgi FROM te_arsiv a JOIN tb_cari c ON a.refno = c.carino AND a.tablo = 101 WHERE c.cari_kodu = 'CR-C1M'").StrX());
 
+            // Referans ve Fiyat Liste (kutuya kod yazılıp Tab'la çıkılır; bulunan kaydın numarası kutunun Tag'ine bağlı): 12305'te
+            // girilen listeyle kaydedilir, yeniden açılınca görünür; carinin satış faturası kalemin fiyatını listeden alır.
+            FaturaEkran.Kartlar(veri.sirket, "CR-C1F", "1111111151", ("STK-C1F", "Kalem", 42.5, 20));
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmStokFiyatListe>(m.EkranAc(12305)))
+            {
+                GenelAEkran.Goster(f);
+                StokFisTests.KutuGir(f, "txtFListKodu", "FL-C1");
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtFListAdi"), "Özel");
+                StokFiyatListeTests.Satirlar(f, GenelAEkran.Alan<FiyatList>(f, "flist").fds, ("STK-C1F", 40.0));
+            }
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                CariEkran.KodGir(f, "CR-C1F");
+                foreach (var (kutu, kod) in new[] { ("txtRefKodu", "CR-C1A"), ("txtFListKodu", "FL-C1") })
+                {
+                    TextBoxX t = CariEkran.Al<TextBoxX>(f, kutu);
+                    f.Activate(); t.Focus(); Application.DoEvents();
+                    t.Text = kod;
+                    Assert.Empty(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.Tab)));
+                }
+                Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet));
+            }
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                CariEkran.KodGir(f, "CR-C1F");
+                Assert.Equal("CR-C1A Deneme Abone FL-C1 Özel", string.Join(" ", new[] { "txtRefKodu", "lblRefAdiSoyadi", "txtFListKodu", "lblFListAdi" }.Select(k => CariEkran.Al<Control>(f, k).Text)));
+            }
+            Assert.Equal(Say("SELECT carino FROM tb_cari WHERE cari_kodu = 'CR-C1A'"), Say("SELECT ref_carino FROM tb_cari WHERE cari_kodu = 'CR-C1F'"));
+            Assert.Equal(Say("SELECT arefno FROM tb_fiyat_list WHERE flist_kodu = 'FL-C1'"), Say("SELECT flistno FROM tb_cari WHERE cari_kodu = 'CR-C1F'"));
+            FaturaEkran.Seri(veri.sirket, 542, "CFL", 0);
+            int fisno = FaturaEkran.SatisGir(veri, "CR-C1F", "CFL", ("STK-C1F", 1));
+            Assert.Equal(40.0, veri.sirket.GetirCmd("SELECT bfiyat FROM tb_stok_fisdetay WHERE tipi = 542 AND fisno = @f", "@f", fisno).DblX());
+
             // Silme: hareketsiz kart silinir, alt tabloları da gider.
             int carino = Say("SELECT carino FROM tb_cari WHERE cari_kodu = 'CR-C1B'");
             using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))

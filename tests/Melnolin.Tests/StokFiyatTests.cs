@@ -33,7 +33,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Listeye stok satırları girilir, satış fiyatları yazılır, kaydedilir.</summary>
-        private static void Satirlar(Form f, FiyatListDs ds, params (string kod, double fiyat)[] satir)
+        internal static void Satirlar(Form f, FiyatListDs ds, params (string kod, double fiyat)[] satir)
         {
             foreach (var (kod, fiyat) in satir)
             {

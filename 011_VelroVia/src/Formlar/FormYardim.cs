@@ -32,15 +32,19 @@ namespace Melnolin
         /// Kart ya da fiş temizlenince (bağlı listenin son satırı silinince) .NET bağlı denetimleri
         /// boşaltır; Mono'nun bağlaması onları son satırın değerlerinde bırakır. Formun denetimlerinin
         /// bağlamaları (var olanlar ve alt sınıfların OnShown'da kurdukları) izlenir; listesi boşalan
-        /// bağlamanın denetimi .NET'teki gibi boşaltılır.
+        /// bağlamanın denetimi .NET'teki gibi boşaltılır. Değişim olayı olmayan özellikler (OlaysizYazi) formun her doğrulamasının
+        /// sonunda yazılır.
         /// </summary>
         public static void BagIzle(Control kok)
         {
             var izlenen = new HashSet<CurrencyManager>();
+            var olaysiz = new List<Action>();
             Action<Binding> izle = b =>
             {
                 b.Parse += BosYazi;
                 KodYazisi(b);
+                Action yaz = OlaysizYazi(b);
+                if (yaz != null) olaysiz.Add(yaz);
                 if (!(b.BindingManagerBase is CurrencyManager cm) || !izlenen.Add(cm)) return;
                 EventHandler bos = (x, y) => { if (cm.Count == 0) foreach (Binding d in cm.Bindings) Bosalt(d); };
                 cm.ListChanged += (x, y) => bos(x, y);
@@ -56,6 +60,7 @@ namespace Melnolin
             {
                 foreach (Binding b in c.DataBindings) izle(b);
                 c.DataBindings.CollectionChanged += (o, a) => { if (a.Action == CollectionChangeAction.Add) izle((Binding)a.Element); };
+                c.Validated += (o, a) => olaysiz.ForEach(y => y());
                 foreach (Control x in c.Controls) bagla(x);
             };
             bagla(kok);
@@ -93,6 +98,30 @@ namespace Melnolin
                     b.WriteValue();
             }));
         }
+
+        /// <summary>
+        /// Değişim olayı olmayan özellik (kod kutusunun Tag'i: formun Validating'i bulduğu kaydın numarasını oraya koyar) .NET'te
+        /// olduğu gibi satıra yazılır: .NET'in bağlaması onu her EndCurrentEdit'te (kayıtta) yazar; Mono'nunki yalnız o denetim
+        /// doğrulanırken, formun kendi Validating'inden önce, eski değeriyle. Bağlamanın son verdiği ya da aldığı değerden başka
+        /// olan değer, formdaki her doğrulamanın sonunda (Validated; Kaydet'e basılınca etkin denetim önce doğrulanır) yazılır.
+        /// Denetimde değişmeyen değer yazılmaz: kodun satıra kendi yazdığını (Mono onu denetime getirmez) eski değer ezmez.
+        /// </summary>
+        private static Action OlaysizYazi(Binding b)
+        {
+            EventDescriptor ed = TypeDescriptor.GetEvents(b.Control).Find(b.PropertyName + "Changed", false);
+            PropertyDescriptor p = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);
+            if (ed?.EventType == typeof(EventHandler) || p == null || !b.FormattingEnabled) return null;
+            object son = p.GetValue(b.Control);
+            b.BindingComplete += (o, e) => son = p.GetValue(b.Control);
+            return () =>
+            {
+                if (!Ayni(p.GetValue(b.Control), son) && b.DataSourceUpdateMode != DataSourceUpdateMode.Never && b.IsBinding && b.BindingManagerBase.Position >= 0)
+                    b.WriteValue();
+            };
+        }
+
+        // Satırdan ve aramadan gelen türler ayrılabilir (5 ile 5L, null ile DBNull): yazıları aynıysa değer aynıdır.
+        private static bool Ayni(object a, object b) => Equals(a, b) || (a ?? "") is IConvertible && (b ?? "") is IConvertible && fn.StrX(a) == fn.StrX(b);
 
         private static void Bosalt(Binding b)
         {
