@@ -108,6 +108,7 @@ namespace Melnolin.Tests
         [InlineData("kullanici")]
         [InlineData("cari")]
         [InlineData("stok")]
+        [InlineData("sube")]
         public void KayitSecilirVeSonucDoner(string tur)
         {
             GenelLs ls = new GenelLs(veri.sirket);
@@ -191,6 +192,18 @@ namespace Melnolin.Tests
                     Assert.Equal(12.5, sec.Rows[0]["satis_fiyat"].DblX());
                     for (int i = 0; i < 100 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                     Assert.Empty(Application.OpenForms.OfType<FYukleniyor>());
+                    break;
+                }
+                case "sube":
+                {
+                    // Cari kartının Şube kutusunun seçimi: ilk firmanın merkez şubesi ana deposuyla listelenir.
+                    TextBoxX tx = new TextBoxX();
+                    var h = Kullanici<friSubeSec>(f => SuzVeSec(f, "sube_kodu", "MERKEZ"));
+                    SubeRw rw = ls.SubeListe(tx);
+                    Assert.Null(h());
+                    Assert.Equal("MERKEZ", tx.Text);
+                    Assert.Equal(0, tx.Tag);
+                    Assert.Equal("MERKEZ", rw.DepoKodu);
                     break;
                 }
                 case "kullanici":
