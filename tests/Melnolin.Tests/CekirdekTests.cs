@@ -26,13 +26,13 @@ namespace Melnolin.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Hücreye yazar, sonra verilen kolona geçer (Tab gibi: yazılan işlenir); kolon verilmezse Tab tuşuna basılır.</summary>
-        public static void Yaz(GridEX g, string yazi, string sonraki)
+        /// <summary>Hücreye yazar, sonra verilen kolona geçer (Tab gibi: yazılan işlenir); kolon verilmezse tuşa (Tab, Enter) basılır, ızgaranın kendi tuş işleyişinden (ProcessDialogKey).</summary>
+        public static void Yaz(GridEX g, string yazi, string sonraki, Keys tus = Keys.Tab)
         {
             g.BeginEdit(true);
             g.EditingControl.Text = yazi;
             g.NotifyCurrentCellDirty(true);
-            if (sonraki == null) typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
+            if (sonraki == null) typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { tus });
             else g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[sonraki];
             Application.DoEvents();
         }
@@ -182,6 +182,14 @@ namespace Melnolin.Tests
                 Assert.Equal("YOK-C7S", kart);
                 Assert.Equal(sonraki, veri.sirket.GetirCmd("SELECT s.stok_kodu FROM tb_stok s JOIN tb_barkod b ON b.refno = s.stokno WHERE s.stok_adi = N'Silgi C7S' AND b.barkodu = N'YOK-C7S'").StrX());
                 Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", sonraki).IntX());
+                // Kartı olmayan kod Enter'la bırakılır, soruya Hayır denir: fiş açık kalır, satır eklenmez (issue 52).
+                GenelBEkran.Pencereler(() =>
+                {
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                    CekirdekEkran.Yaz(g, "YOK-C7H", null, Keys.Enter);
+                }, p => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(p, "btnHayir").PerformClick());
+                Assert.True(f.Visible);
+                Assert.Empty(g.GetRows());
                 foreach (var (kod, miktar, fiyat) in new[] { ("STK-C7A", "3", "12"), ("STK-C7B", "2", "6") })
                 {
                     CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
@@ -193,6 +201,26 @@ namespace Melnolin.Tests
                 StokFisTests.FisNoGir(f, fisno);
                 Assert.Equal(new[] { "STK-C7A|3|12", "STK-C7B|2|6" },
                     g.GetRows().Select(r => r.Cells["stok_kodu"].Value + "|" + r.Cells["miktar"].Value.DblX() + "|" + r.Cells["bfiyat"].Value.DblX()));
+                GenelAEkran.Uyarilar(() => f.Close());
+            }
+        }
+
+        [Fact]
+        public void StokToplaIsaretliyseAyniKodYeniSatiraIkiKezYazilincaTekSatirOlur()
+        {
+            // Stok Topla işaretli: yeni satıra ikinci kez yazılan kod var olan satırın miktarını artırır (issue 53).
+            FaturaEkran.Kartlar(veri.sirket, "CR-C7S", "1111111177", ("STK-C7T", "Pul C7", 10, 20));
+            using (Form f = GenelBEkran.MenudenAc(veri, 466))
+            {
+                GridEX g = GenelAEkran.Alan<GridEX>(f, "grdStok");
+                GenelAEkran.Alan<CheckBoxX>(f, "chcSTopla").Checked = true;
+                for (int i = 0; i < 2; i++)
+                {
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                    CekirdekEkran.Yaz(g, "STK-C7T", null, Keys.Enter);
+                }
+                Assert.Equal(new[] { "STK-C7T|2" }, g.GetRows().Select(r => r.Cells["stok_kodu"].Value + "|" + r.Cells["miktar"].Value.DblX()));
+                Assert.Single(GenelAEkran.Alan<StokFis>(f, "fis").fds.FisDetayDat.Rows);
                 GenelAEkran.Uyarilar(() => f.Close());
             }
         }

@@ -575,9 +575,21 @@ namespace Janus.Windows.GridEX
             }
         }
 
-        public object GetValue(string columnKey) { var r = CurrentRow; return r == null ? null : ReadCell(r, rootTable.Columns.Find(columnKey), columnKey); }
-        public object GetValue(GridEXColumn column) { var r = CurrentRow; return r == null || column == null ? null : ReadCell(r, column, column.Key); }
+        public object GetValue(string columnKey) { var r = CurrentRow; return r == null ? null : Yazilan(r, rootTable.Columns.Find(columnKey), columnKey); }
+        public object GetValue(GridEXColumn column) { var r = CurrentRow; return r == null || column == null ? null : Yazilan(r, column, column.Key); }
         public object GetValue(int columnIndex) { return GetValue(rootTable.Columns[columnIndex]); }
+
+        /// <summary>The record being entered in the new-record row holds only what was typed or set in it, as the real
+        /// grid's new record: a field still at the value the record was added with (its default, an AutoIncrement line
+        /// number) reads empty, so a voucher's line adder sees a new line.</summary>
+        private object Yazilan(GridEXRow r, GridEXColumn column, string key)
+        {
+            object v = ReadCell(r, column, key);
+            var k = DataItemAt(r) as DataRowView;
+            if (k == null || k != yeniKayit || !k.IsNew) return v;
+            int i = k.Row.Table.Columns.IndexOf(column?.DataMember ?? key);
+            return i >= 0 && i < yeniIlk.Length && SameValue(v, yeniIlk[i]) ? DBNull.Value : v;
+        }
 
         public void SetValue(string columnKey, object value) { var r = CurrentRow; if (r != null) WriteCell(r, rootTable.Columns.Find(columnKey), columnKey, value); }
         public void SetValue(GridEXColumn column, object value) { var r = CurrentRow; if (r != null && column != null) WriteCell(r, column, column.Key, value); }
@@ -1015,7 +1027,6 @@ namespace Janus.Windows.GridEX
         // UpdatingCell decided, to be written once the base grid has committed the typed value.
         private object ilkDeger, sonDeger;
         private bool ayrildi, sonDegerVar, sonIptal;
-        private DataRowView bosKayit;
 
         /// <summary>Mono's grid commits the typed text with no parsing step, so UpdatingCell is raised here, before the
         /// commit; a value the handler changed, the first value when it cancels, or the value of a value-list text typed, is
@@ -1031,19 +1042,15 @@ namespace Janus.Windows.GridEX
             object value;
             if (!TryParse(e.FormattedValue, c, out value)) value = e.FormattedValue;
             var a = new UpdatingCellEventArgs(c, ilkDeger, value);
-            var m = Manager;
-            DataRowView yeni = BekleyenYeni;
-            int n = m == null ? 0 : m.Count;
-            bool bos = !rowDirty;
+            var yeni = BekleyenYeni;
             // While the handler runs, the rows it adds or moves to are not rows the user leaves.
             satirBirakiliyor = true;
             try { UpdatingCell?.Invoke(this, a); }
             finally { satirBirakiliyor = false; }
+            // A handler that adds the line itself leaves the edit in its line, the typed text staying out of it.
+            if (BosYeniBirak(e.ColumnIndex, yeni) && CurrentCell != null) { sonDegerVar = sonIptal = true; sonDeger = CurrentCell.Value; return; }
             // A handler that dropped the record being typed (a code with no card) leaves no cell to commit.
             if (CurrentCell == null) { e.Cancel = true; return; }
-            // A handler that adds the line itself (a voucher's code lookup) leaves the record the grid added for the
-            // new-record row blank: it goes once the edit has ended.
-            if (yeni != null && bos && !yeni.IsNew && m.Count > n) bosKayit = yeni;
             sonIptal = a.Cancel;
             sonDegerVar = a.Cancel || !SameValue(a.Value, c.HasValueList ? e.FormattedValue : value);
             sonDeger = a.Cancel ? ilkDeger : a.Value;
@@ -1079,10 +1086,6 @@ namespace Janus.Windows.GridEX
         {
             sonDegerVar = false;
             base.OnCellEndEdit(e);
-            var bos = bosKayit;
-            bosKayit = null;
-            if (bos != null && bos.Row.RowState == DataRowState.Added && !(CurrentCell != null && Rows[CurrentCell.RowIndex].DataBoundItem == bos))
-                bos.Row.Delete();
             var c = ColumnOf(e.ColumnIndex);
             if (c == null) return;
             hucreBitiyor = true;
@@ -1190,6 +1193,8 @@ namespace Janus.Windows.GridEX
             satirBirakiliyor = true;
             try { m.AddNew(); }
             finally { satirBirakiliyor = false; }
+            yeniKayit = BekleyenYeni;
+            yeniIlk = yeniKayit?.Row.ItemArray;
             if (CurrentCell == null || Rows[CurrentCell.RowIndex].IsNewRow) return true;
             addingRow = true;
             BeginEdit(true);
@@ -1197,12 +1202,37 @@ namespace Janus.Windows.GridEX
         }
 
         private CurrencyManager izlenen;
+        // The record added for the new-record row and the values it was added with; the record last added to the list.
+        private DataRowView yeniKayit;
+        private object[] yeniIlk;
+        private object eklenen;
+
+        /// <summary>The form's code that adds a line itself (a voucher's code lookup, the stock list's F3) while the record
+        /// added for the new-record row is being entered (once) lets that record into the list with nothing in it but the
+        /// cell being edited: it goes (the real grid's new record is not in the list until it is added), and the current
+        /// cell moves to the code's line.</summary>
+        private bool BosYeniBirak(int c, DataRowView once)
+        {
+            var k = yeniKayit;
+            var m = Manager;
+            string alan = c >= 0 && c < Columns.Count ? Columns[c].DataPropertyName : "";
+            if (k == null || k != once || k.IsNew || k.Row.RowState != DataRowState.Added || eklenen == null || eklenen == k || m == null
+                || k.Row.ItemArray.Where((v, i) => i >= yeniIlk.Length || k.Row.Table.Columns[i].ColumnName != alan && !SameValue(v, yeniIlk[i])).Any()) return false;
+            yeniKayit = null;
+            if (IsCurrentCellInEditMode) CancelEdit();
+            base.SetCurrentCellAddressCore(-1, -1, true, false, false);
+            k.Row.Delete();
+            int i = m.List.IndexOf(eklenen);
+            if (i >= 0 && i < Rows.Count && c >= 0) base.SetCurrentCellAddressCore(c, i, true, false, false);
+            return true;
+        }
 
         /// <summary>The list tells of a record added from the new-record row twice (when it is added and again when it is
         /// committed) and the base grid shows a row each time: the rows past the list's records go.</summary>
         private void EklenenFazlasi(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType != ListChangedType.ItemAdded || sender != Manager) return;
+            eklenen = e.NewIndex >= 0 && e.NewIndex < izlenen.Count ? izlenen.List[e.NewIndex] : null;
             for (int i = Rows.Count - 1; i >= izlenen.Count; i--) if (!Rows[i].IsNewRow) Rows.RemoveAt(i);
         }
 
@@ -1265,7 +1295,11 @@ namespace Janus.Windows.GridEX
             Keys k = (Keys)(int)m.WParam & Keys.KeyCode;
             if (m.Msg != 0x100 || !IsCurrentCellInEditMode || k < Keys.F1 || k > Keys.F24 || Parent == null) return base.ProcessKeyPreview(ref m);
             object[] a = { m };
-            return (bool)typeof(Control).GetMethod("ProcessKeyPreview", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Parent, a);
+            int c = CurrentCell.ColumnIndex;
+            var yeni = BekleyenYeni;
+            bool r = (bool)typeof(Control).GetMethod("ProcessKeyPreview", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Parent, a);
+            BosYeniBirak(c, yeni);
+            return r;
         }
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
@@ -1279,7 +1313,9 @@ namespace Janus.Windows.GridEX
             }
             if (e.KeyCode == Keys.Enter && EnterKeyBehavior != EnterKeyBehavior.None && CurrentCell != null && !e.Control && !e.Alt)
             {
-                if (IsCurrentCellInEditMode) EndEdit();
+                // An edit the form's code cancelled, or after which no cell is current (a refused code's record dropped,
+                // its quantity merged into a line), leaves the grid as the code left it.
+                if (IsCurrentCellInEditMode && !EndEdit() || CurrentCell == null) return true;
                 int col = CurrentCell.ColumnIndex, row = CurrentCell.RowIndex;
                 var next = Columns.GetNextColumn(Columns[col], DataGridViewElementStates.Visible, DataGridViewElementStates.None);
                 if (next != null) { CurrentCell = Rows[row].Cells[next.Index]; return true; }
