@@ -132,20 +132,11 @@ namespace Melnolin.Tests
             });
         }
 
-        /// <summary>Kullanıcının parametresinde restoran açılışıyla programın açtığı restoran ekranı; sonra parametre geri alınır.</summary>
+        /// <summary>Masaüstü menüsünden (POS / RESTORAN → Restoran, 11709) açılan restoran ekranı.</summary>
         public static void Restoran(Veri veri, Action<frmVallavexResYeniKT> is_)
         {
-            veri.sirket.UpdateCmd("UPDATE tb_param SET vallavex_resac = 1 WHERE kullanicino = @k", "@k", P.AktifKullanici);
-            new P(veri.sirket).Getir(P.VallavexKullanici);
-            try
-            {
-                using (Form f = KasaAc(veri)) is_(Assert.IsType<frmVallavexResYeniKT>(f));
-            }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_param SET vallavex_resac = 0 WHERE kullanicino = @k", "@k", P.AktifKullanici);
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            Baslat();
+            using (Form f = MenudenAc(veri, 11709)) is_(Assert.IsType<frmVallavexResYeniKT>(f));
         }
 
         /// <summary>Girişten sonra programın açtığı kasa ekranı.</summary>
