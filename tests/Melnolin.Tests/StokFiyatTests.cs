@@ -99,7 +99,8 @@ namespace Melnolin.Tests
         {
             TextBox t = A<TextBox>(f, "txtKampKodu");
             t.ReadOnly = false; t.Text = kodu;
-            GenelAEkran.Cagir(f, "txtFListKodu_Validating", t, new CancelEventArgs());
+            // Koddan ızgaraya geçilir (kutudan çıkış kampanyayı açar).
+            A<GridEX>(f, "grdStok").Focus();
         }
 
         [Fact]
@@ -122,6 +123,10 @@ namespace Melnolin.Tests
                         ds.KampDetayDat.Select("stok_kodu = '" + kod + "'")[0]["deger"] = deger;
                     }
                     Assert.Equal(2, ds.KampDetayDat.Rows.Count);
+                    // İkinci satırın koşul tipi hücresine ekranın listesindeki bir tip yazılır.
+                    GridEX g = A<GridEX>(f, "grdStok");
+                    CekirdekEkran.Tikla(g, 1, "kosul_tip");
+                    CekirdekEkran.Yaz(g, "2.ye İskonto", "deger");
                     Assert.Empty(StokKartTests.Kaydet(f));
                 }
                 using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
@@ -131,7 +136,8 @@ namespace Melnolin.Tests
                     KampKodu(f, "X4-KAMP");
                     Assert.Equal("Yaz indirimi", A<TextBox>(f, "txtKampAdi").Text);
                     KampanyaDs ds = A<Kampanya>(f, "kamp").kds;
-                    Assert.Equal(new[] { 10.0, 15.0 }, new[] { "X4-K01", "X4-K02" }.Select(k => ds.KampDetayDat.Select("stok_kodu = '" + k + "'")[0]["deger"].DblX()));
+                    Assert.Equal(new[] { "10|0", "15|1" }, new[] { "X4-K01", "X4-K02" }.Select(k => ds.KampDetayDat.Select("stok_kodu = '" + k + "'")[0])
+                        .Select(r => r["deger"].DblX() + "|" + r["kosul_tip"]));
                 }
             }
         }

@@ -227,7 +227,7 @@ namespace Janus.Windows.GridEX
                     DataGridViewColumn col;
                     if (c.IsCheckBox) col = new DataGridViewCheckBoxColumn();
                     else if (c.ButtonStyle == ButtonStyle.ButtonCell) col = new DataGridViewButtonColumn();
-                    else col = new DataGridViewTextBoxColumn();
+                    else col = new DataGridViewTextBoxColumn { CellTemplate = new ValueListCell() };
                     col.Name = c.Key;
                     col.Tag = c;
                     map[c] = col;
