@@ -266,11 +266,13 @@ namespace Melnolin.Tests
             var h = Kullanici<friCariSec>(f =>
             {
                 PropertyInfo fy = f.GetType().GetProperty("fy", BindingFlags.Instance | BindingFlags.NonPublic);
-                for (int i = 0; i < 200 && Application.OpenForms.OfType<FYukleniyor>().Any(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                // Kapat'ın kapattığı bekleme penceresi kendi iş parçacığında yok edilene dek beklenir (tutamacı gidince odak geri döner).
+                Func<object, bool> kapandi = y => y == null || (y is FYukleniyor w && w.DialogResult == DialogResult.Cancel && !w.IsHandleCreated);
+                for (int i = 0; i < 200 && !kapandi(fy.GetValue(f)); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 object ilk = fy.GetValue(f);
                 new System.Threading.Thread(f.BekleGoster).Start();
                 FYukleniyor.Kapat(() => (FYukleniyor)fy.GetValue(f));
-                for (int i = 0; i < 200 && (fy.GetValue(f) == ilk || Application.OpenForms.OfType<FYukleniyor>().Any()); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                for (int i = 0; i < 200 && (fy.GetValue(f) == ilk || !kapandi(fy.GetValue(f))); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 Application.DoEvents();
                 Tus(Keys.Escape);
                 Assert.Equal(DialogResult.Cancel, f.DialogResult);
