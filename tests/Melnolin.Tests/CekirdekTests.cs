@@ -148,14 +148,7 @@ namespace Melnolin.Tests
             // Stok kodundan çıkınca fiş satırı kendisi ekler ve ızgarayı yeniden okur: geçilen hücre o satırda kalmalı.
             FaturaEkran.Kartlar(veri.sirket, "CR-C7S", "1111111177", ("STK-C7A", "Vida C7", 10, 20), ("STK-C7B", "Somun C7", 5, 10));
             // Menüden (12301) otomatik kodla bir kart girilir; kart sıradaki kodu önerir.
-            string sonraki;
-            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
-            {
-                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
-                GenelAEkran.Yaz(GenelAEkran.Alan<TextBox>(k, "txtStokAdi"), "Kalem C7S");
-                Assert.Empty(StokKartTests.Kaydet(k));
-                sonraki = GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text;
-            }
+            string sonraki = StokKartTests.OtomatikKodlaGir(veri, "Kalem C7S");
             using (Form f = GenelBEkran.MenudenAc(veri, 466))
             {
                 GridEX g = GenelAEkran.Alan<GridEX>(f, "grdStok");

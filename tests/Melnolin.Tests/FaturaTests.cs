@@ -399,14 +399,7 @@ namespace Melnolin.Tests
             if (s.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = N'8690000000020'").IntX() == 0)
                 s.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, birimno, oncelik) SELECT N'8690000000020', stokno, 13, aktif_birim, 1 FROM tb_stok WHERE stok_kodu = N'STK-F2A'");
             // Issue 54: menüden (12301) otomatik kodla bir kart girilir; kart sıradaki kodu önerir.
-            string sonraki;
-            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
-            {
-                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
-                GenelAEkran.Yaz(GenelAEkran.Alan<TextBox>(k, "txtStokAdi"), "Kalem F2");
-                Assert.Empty(StokKartTests.Kaydet(k));
-                sonraki = GenelAEkran.Alan<TextBox>(k, "txtStokKodu").Text;
-            }
+            string sonraki = StokKartTests.OtomatikKodlaGir(veri, "Kalem F2");
             string uuid = Gelen("5550000021", "SAT2026000000021", ("STK-F2A", "Vida", 2, 5), ("8690000000021", "Yeni Pul", 4, 1.5), ("8690000000022", "Somun 8mm", 3, 4));
             using (var f = (fraEFaturaAlis)GenelBEkran.MenudenAc(veri, 10604))
                 EBelge.Bas(f, () => f.btnGib_Click(null, EventArgs.Empty));

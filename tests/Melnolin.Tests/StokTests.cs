@@ -91,6 +91,18 @@ namespace Melnolin.Tests
 
         internal static StokKart Kart(Form f) => A<StokKart>(f, "kart");
 
+        /// <summary>Menüden (12301) otomatik kodla bir kart girilir; kaydedilince kartın önerdiği sıradaki kod döner.</summary>
+        internal static string OtomatikKodlaGir(Veri veri, string adi)
+        {
+            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
+            {
+                A<TextBox>(k, "txtStokAdi").Focus();
+                GenelAEkran.Yaz(A<TextBox>(k, "txtStokAdi"), adi);
+                Assert.Empty(Kaydet(k));
+                return A<TextBox>(k, "txtStokKodu").Text;
+            }
+        }
+
         [Fact]
         public void StokKartiGirilirKaydedilirYenidenOkunur()
         {

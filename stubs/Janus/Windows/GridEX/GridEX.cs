@@ -691,8 +691,8 @@ namespace Janus.Windows.GridEX
             if (!map.TryGetValue(column, out col)) return false;
             if (column.HasValueList)
             {
-                string text = Convert.ToString(formatted);
-                foreach (var it in column.ValueList) if (it.Text == text) { value = it.Value; return true; }
+                var it = column.ValueList.ItemOf(formatted);
+                if (it != null) { value = it.Value; return true; }
             }
             var type = col.ValueType ?? typeof(string);
             if (formatted is string str)

@@ -49,6 +49,8 @@ namespace Janus.Windows.GridEX
             return BindingHelp.List(dataSource, null);
         }
 
+        internal GridEXValueListItem ItemOf(object text) => Find(i => i.Text == Convert.ToString(text));
+
         internal string TextOf(object value)
         {
             foreach (var i in this) if (GridEX.SameValue(i.Value, value)) return i.Text;

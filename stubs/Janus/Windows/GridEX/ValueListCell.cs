@@ -1,5 +1,4 @@
 // Stand-in for the Janus Windows controls library, which no package registry serves; written from the project's calls.
-using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -11,7 +10,7 @@ namespace Janus.Windows.GridEX
     {
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            var i = (OwningColumn?.Tag as GridEXColumn)?.ValueList.Find(x => x.Text == Convert.ToString(formattedValue));
+            var i = (OwningColumn?.Tag as GridEXColumn)?.ValueList.ItemOf(formattedValue);
             return i != null ? i.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
