@@ -189,7 +189,8 @@ public enum FisTip : short
     MuhTediye = 853,
     SPK = 854,
     ServisSatisi = 855,
-    SF = 856,
+    /// <summary>The till's sale receipt, opened after each paid or held one (YeniFis): the POS sale.</summary>
+    SF = PosSatis,
     IrsSFaturasi = 857,
     IrsSPerakende = 858,
     Deger = 859,

@@ -389,7 +389,8 @@ namespace Melnolin.Tests
                     GenelAEkran.Cagir(fg, "OnKeyUp", new KeyEventArgs(Keys.Return));
                     Assert.Contains("O7-A ürünü", GenelAEkran.Alan<Control>(fg, "lblStok").Text);
                     Assert.Contains(10.ToString("N2"), GenelAEkran.Alan<Control>(fg, "lblStok").Text);
-                    Assert.Equal(17.ToString("N1"), GenelAEkran.Alan<Control>(fg, "lblDepoMik").Text);
+                    // Açık fişin 3 adedi depodan ödenince düşer.
+                    Assert.Equal(20.ToString("N1"), GenelAEkran.Alan<Control>(fg, "lblDepoMik").Text);
                     yeni.Text = "8690170009999";
                     GenelAEkran.Cagir(fg, "OnKeyUp", new KeyEventArgs(Keys.Return));
                     Assert.Contains("Tanımsız Barkod", GenelAEkran.Alan<Control>(fg, "lblStok").Text);
@@ -951,6 +952,23 @@ namespace Melnolin.Tests
                 int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
                 Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
                 Assert.Equal(38.25, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).DblX(), 2);
+            }
+        }
+
+        /// <summary>Açık fişin satırları depo miktarına bir kez sayılır: giriş fişiyle gelen 2 adet tek fişe okutulup ödenir, sonraki fiş reddeder.</summary>
+        [Fact]
+        public void O1_DepodakiIkiAdetOkutulurOdenirUcuncusuEksiStok()
+        {
+            PosEkran.StokEkle(veri, "O1-63", "8690170000639", 5, 2);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(PosEkran.Okut(f, "8690170000639"));
+                Assert.Empty(PosEkran.Okut(f, "8690170000639"));
+                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                Assert.Equal(2, veri.sirket.GetirCmd("SELECT sum(miktar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0 AND kayit = 1", "@f", fisno, "@t", tipi).DblX());
+                Assert.Equal(new[] { "EksiStok" }, PosEkran.Okut(f, "8690170000639"));
             }
         }
     }
