@@ -971,5 +971,38 @@ namespace Melnolin.Tests
                 Assert.Equal(new[] { "EksiStok" }, PosEkran.Okut(f, "8690170000639"));
             }
         }
+
+        /// <summary>BEKLET: fiş beklemeye alınır (düğme yanıp söner), başka satış ödenir, boş fişte BEKLET bekleyen fişi geri getirir, o da ödenir.</summary>
+        [Fact]
+        public void O1_BekletilenFisBaskaSatistanSonraGeriGelirOdenir()
+        {
+            PosEkran.StokEkle(veri, "O1-66A", "8690170000660", 9, 5);
+            PosEkran.StokEkle(veri, "O1-66B", "8690170000677", 4, 5);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                var beklet = GenelAEkran.Alan<Control>(f, "btnBeklet");
+                Assert.True(beklet.Visible && beklet.Enabled);
+                Assert.Empty(PosEkran.Okut(f, "8690170000660"));
+                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(beklet, "OnClick", EventArgs.Empty)));
+                // Ekranın zamanlayıcısı bekleyen satırları sayar: sayı varken BEKLET yanıp söner.
+                DateTime son = DateTime.Now.AddSeconds(10);
+                while (fn.IntX(beklet.Tag) == 0 && DateTime.Now < son) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.True(fn.IntX(beklet.Tag) > 0);
+                Assert.Empty(PosEkran.Okut(f, "8690170000677"));
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                // Geri gelen fişin peşin müşterisinin vergi numarası yok: e-arşiv kullanan şirkette kodun kendi uyarısı.
+                Assert.Equal(new[] { "Uyari" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(beklet, "OnClick", EventArgs.Empty)));
+                var grd = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdPosFis");
+                Assert.Equal(1, grd.RecordCount);
+                Assert.Equal("O1-66A", fn.StrX(((System.Data.DataRowView)fis.BsDetay.Current)["stok_kodu"]));
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                string sql = "SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND kayit = 1 AND dr_tip = ";
+                Assert.Equal(9, veri.sirket.GetirCmd(sql + "0", "@t", tipi, "@f", fisno).DblX(), 2);
+                Assert.Equal(9, veri.sirket.GetirCmd(sql + "10", "@t", tipi, "@f", fisno).DblX(), 2);
+                Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip in (2, 3)", "@t", tipi, "@f", fisno).IntX());
+            }
+        }
     }
 }

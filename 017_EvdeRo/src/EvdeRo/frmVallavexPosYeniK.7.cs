@@ -71,6 +71,10 @@ namespace EvdeRo
             }
             else
             {
+                // The newest of today's held receipts (BekletGetir lists them newest first) comes back.
+                var bf = fis.BekletGetir(DateTime.Today);
+                if (bf.Count == 0) return;
+                fis.FKey.tipi = bf[0].Tipi; fis.FKey.fisno = bf[0].Fisno;
                 fis.BekletFisGetir();
                 CariGoster(new Sonuc());
                 ABilgiGoster(true);
