@@ -394,21 +394,10 @@ namespace VelroVia
         [SValue("Devam Et")] DevamEt = 0,
         [SValue("Uyar ve Devam Et")] UyariDevam,
         [SValue("İşlem Yapma")] IslemYapma,
-        Engel = 3,
-        Uyari = 4,
-        ArisVar = 5,
-        Durdur = 6,
-        ER = 7,
-        Esik = 8,
-        Hata = 9,
-        Limit = 10,
-        RiskAsilamaz = 11,
-        RiskAsiliyor = 12,
-        RiskVar = 13,
-        UyariH_RiskVar = 14,
-        UyariY_RiskVar = 15,
-        VadeAsiliyor = 16,
-        YA = 17,
+        // Names the risk checks read RiskVar's answer with: those that ask and go on are
+        // UyariDevam, those that stop the slip are IslemYapma.
+        Uyari = UyariDevam, ArisVar = UyariDevam, Limit = UyariDevam, RiskVar = UyariDevam, RiskAsiliyor = UyariDevam, UyariY_RiskVar = UyariDevam, YA = UyariDevam,
+        Engel = IslemYapma, Durdur = IslemYapma, ER = IslemYapma, Esik = IslemYapma, Hata = IslemYapma, RiskAsilamaz = IslemYapma, UyariH_RiskVar = IslemYapma, VadeAsiliyor = IslemYapma,
     }
 
     public enum SaatYer : byte

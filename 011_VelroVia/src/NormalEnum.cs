@@ -545,7 +545,8 @@ namespace VelroVia
         [SValue("Kupon")] Kupon,
         [SValue("Bank Pos")] BPos,
         [SValue("Kredi")] Kredi,
-        B = 7,
+        // The bank picker's kind: GetListe lists every bank for Genel.
+        B = Genel,
         KrediKarti = 8,
         PosBanka = 9,
         PosNaklen = 10,
@@ -587,30 +588,13 @@ namespace VelroVia
         [SValue("Müşteri Ekran")] Musteri,
         [SValue("Çift Satır Ekran")] CiftEkran,
         [SValue("Tek Satır Ekran")] TekEkran,
-        Display = 4,
-        MicroTouch = 5,
-        POS = 6,
-        Standart = 7,
-        Telefon = 8,
-        Aciklama = 9,
-        Ana = 10,
-        AnaEkran = 11,
-        Bagli = 12,
-        EkranYazi = 13,
-        EsasUcret = 14,
-        Evet = 15,
-        Formu_Kullan = 16,
-        Ingenico = 17,
-        Kampanyalar = 18,
-        MusEkran = 19,
-        MustEkran = 20,
-        MusteriEkran = 21,
-        No = 22,
-        OKC = 23,
-        Satislar = 24,
-        Second_Monitor = 25,
-        VfdPos = 26,
-        Yes = 27,
+        // The tills' names: the customer screen form (frmMustEkran) is Musteri, its fallback on
+        // one screen Yok; two text lines (fn.EkranYazdir(string, string)) go to the two-line
+        // display, an amount with its kind (fn.EkranYazdir(double, ESatirTip)) to the one-line one.
+        Second_Monitor = Musteri, Yes = Musteri, MicroTouch = Musteri, VfdPos = Musteri, Ana = Musteri, Bagli = Musteri,
+        Formu_Kullan = Yok, No = Yok,
+        EkranYazi = CiftEkran, AnaEkran = CiftEkran, POS = CiftEkran, Telefon = CiftEkran, Aciklama = CiftEkran, Satislar = CiftEkran, MusteriEkran = CiftEkran, Evet = CiftEkran,
+        MustEkran = TekEkran, MusEkran = TekEkran, Display = TekEkran, Standart = TekEkran, EsasUcret = TekEkran, Kampanyalar = TekEkran, Ingenico = TekEkran, OKC = TekEkran,
     }
     public enum AkilliIslem : byte
     {
@@ -620,20 +604,18 @@ namespace VelroVia
         [SValue("Verifon MX915")] Verifon,
         [SValue("Beko 300TR")] Beko,
         [SValue("Inpos M530")] Inpos5,
-        İngenico = 6,
-        W55_Verifone = 7,
-        Verifone = 8,
+        // The tills' names of a device they drive through that device's own calls: Inpos (InposBaglan,
+        // InposZYaz), the Verifone terminal (EcrInterface "VERIFONE", VerifonBaglan/VerifonMali), Beko
+        // (its Arcelik GMP3 link, BekoMali).
+        İngenico = Inpos, EarsivFatura = Inpos,
+        W55_Verifone = Verifon, Verifone = Verifon, VerifonEft = Verifon, VeriPOS = Verifon,
+        Arcelik = Beko, BekoEft = Beko,
         Akakce = 9,
         AkilliYaz = 10,
-        Arcelik = 11,
-        BekoEft = 12,
-        EarsivFatura = 13,
         Fis_Java = 14,
         Hermes = 15,
         Hugin = 16,
         Temsa = 17,
-        VerifonEft = 18,
-        VeriPOS = 19,
     }
     /// <summary>
     /// The numbers follow declaration order. Inserting a member renumbers the transfer modes after
@@ -646,7 +628,8 @@ namespace VelroVia
         [SValue("Sayıma Göre Cari Stokları Düzelt")] CariStok,
         [SValue("Sadece Sayılan Stokları Düzelt")] FisStok,
         [SValue("Sayılan Stokları Kalana EKLE")] StokEkle,
-        SifirlaMenuStok = 5,
+        // SayimAktar's name of Sifirla: it skips the items without book stock, as SayimFisDs does.
+        SifirlaMenuStok = Sifirla,
     }
     /// <summary>
     /// Numbering starts at 1, so 0 matches none of the rate kinds.
@@ -698,11 +681,10 @@ namespace VelroVia
     {
         [SValue("Kısım Yaz")] Kisim,
         [SValue("Adını Yaz")] Adi,
-        EksiStokIle = 2,
-        Ortak = 3,
+        // Inpos, Verifone and Beko printing name their one line a department (kısım) so.
+        EksiStokIle = Kisim, Ortak = Kisim, YzRaporda = Kisim,
         EtPosYaz = 4,
         Limit = 5,
-        YzRaporda = 6,
     }
     /// <summary>
     /// Borc is 0 and Alacak is 1. The numbers matter where the value is stored as a flag.
@@ -938,8 +920,9 @@ namespace VelroVia
         [SValue("Kilitli")] Kilitli,
         [SValue("Pasif")] Pasif,
         [SValue("Tümü")] Tumu = 99,
-        Normal = 100,
-        Açık = 101,
+        // An account or a marketplace product in use.
+        Normal = Aktif,
+        Açık = Aktif,
     }
     public enum EkstraTip : byte
     {
@@ -961,10 +944,11 @@ namespace VelroVia
     {
         [SValue("HAYIR")] Hayir,
         [SValue("Evet")] Evet,
-        varsayılan = 2,
-        Acik = 3,
-        Esit = 4,
-        Form_Acik_Belge_Onaysiz = 5,
+        // Settings read as yes under these names, as other screens read them with Evet.
+        varsayılan = Evet,
+        Acik = Evet,
+        Esit = Evet,
+        Form_Acik_Belge_Onaysiz = Evet,
     }
     /// <summary>
     /// The numbers follow declaration order. Append new kinds after HataliIslem.

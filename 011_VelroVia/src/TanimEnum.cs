@@ -113,8 +113,10 @@ namespace VelroVia
     public enum FiyatOncelik : byte
     {
         [SValue("Cari Kart")] Yok, [SValue("Barkod Birim")] Barkod, [SValue("Fiyat Birim")] Fiyat,
-        Birim = 3,
-        BarkodluAlis_BirimFiyat = 4,
+        // The label screens' names: they fill the unit columns (birim_i, sfiyat_i) the label
+        // report makes for Fiyat.
+        Birim = Fiyat,
+        BarkodluAlis_BirimFiyat = Fiyat,
     }
     public enum FiyatHesap : byte
     {
@@ -211,8 +213,8 @@ namespace VelroVia
         NaviHata = 22,
         OnayHata = 23,
         Tipsiz = 24,
-        // 9 is the "TÜMÜ" entry of sen.GetEDurum, so no status takes it.
-        Iptal = 25,
+        // The e-archive's cancelled documents.
+        Iptal = IRed,
     }
     /// <summary>
     /// For this enum and the other Gib enums below, the caption text is the code string itself, not

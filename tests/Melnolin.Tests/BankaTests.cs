@@ -137,6 +137,54 @@ namespace Melnolin.Tests
             finally { PosAyar(eski); }
         }
 
+        private static List<string> Secenekler(ComboBox c) => c.Items.Cast<object>().Select(c.GetItemText).ToList();
+
+        /// <summary>
+        /// Cari kartın Risk Kontrol'ü ve banka kartının Hesap Tipi yalnız adı olan seçenekleri sunar;
+        /// banka kartında "Satış Pos" seçilerek kaydedilen banka satış ekranının kart ödemesinde çıkar.
+        /// </summary>
+        [Fact]
+        public void SecenekListeleriAdliVeSatisPosBankasiKartOdemesindeCikar()
+        {
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+                Assert.Equal(new[] { "Devam Et", "Uyar ve Devam Et", "İşlem Yapma" }, Secenekler(A<ComboBoxEx>(f, "cmbRiskKontrol")));
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            {
+                var tip = A<ComboBoxEx>(f, "cmbHesapTip");
+                Assert.Equal(new[] { "Genel", "Ticari", "Şahıs", "Satış Pos", "Kupon", "Bank Pos", "Kredi" }, Secenekler(tip));
+                KodGir(f, "BN-B8P");
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtBankaAdi"), "B8 Satış Pos");
+                tip.SelectedIndex = tip.FindStringExact("Satış Pos");
+                foreach (Binding b in tip.DataBindings) b.WriteValue();
+                Assert.Empty(Bas(f, "btnKaydet_Click"));
+            }
+            int bankano = Oku("SELECT bankano FROM tb_banka WHERE banka_kodu = 'BN-B8P'").IntX();
+            PosEkran.StokEkle(veri, "B8-A", "8690170000882", 15, 5);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                Assert.Empty(PosEkran.Okut(f, "8690170000882"));
+                EvdeRo.FisDetay fis = ((EvdeRo.frmVallavexPosYeniK)f).fis;
+                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                Assert.True((bool)GenelAEkran.Cagir(f, "FisKontrol", OdemeIslem.FisPesin));
+                var o = new EvdeRo.frmOdeme(fis, OdemeIslem.FisPesin, null);
+                var odeme = A<TextBoxX>(o, "txtOdeme");
+                o.ActiveControl = odeme;
+                DialogResult sonuc = DialogResult.None;
+                GenelBEkran.Pencereler(() => sonuc = o.ShowDialog(f), p =>
+                {
+                    if (p != o) return;
+                    // Kart ödemesi: Satış Pos bankası ödeme ekranının bankaları arasındadır.
+                    A<DevComponents.DotNetBar.ItemPanel>(o, "itmHizli").Items.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == "B8 Satış Pos").RaiseClick();
+                    odeme.Text = "15"; GenelAEkran.Cagir(o, "btnEkle_Click");
+                    GenelAEkran.Cagir(o, "btnGirisR_Click");
+                });
+                Assert.Equal(DialogResult.OK, sonuc);
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "FisOdemeKayit", OdemeIslem.FisPesin)));
+                Assert.Equal(15, Oku("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 10 AND bankano = @b",
+                    "@t", tipi, "@f", fisno, "@b", bankano).DblX());
+            }
+        }
+
         private void PosAyar(object kartTip)
         {
             veri.sirket.UpdateCmd("UPDATE tb_pos SET kart_tip = @k WHERE posno = @p", "@k", kartTip ?? DBNull.Value, "@p", P.AktifPos);

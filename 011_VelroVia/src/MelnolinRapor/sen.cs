@@ -157,19 +157,30 @@ namespace VelroVia.MelnolinRapor
 
         /// <summary>
         /// Returns the Value of the first SValue attribute on the enum member, or null when there
-        /// is none. A combined or undefined value has no matching field, so fi is null and the call
-        /// throws.
+        /// is none. A value with a second name (X = Y) gives the text of the name that has one,
+        /// since ToString may give either name. A combined or undefined value has no matching
+        /// field, so fi is null and the call throws.
         /// </summary>
         public static string GetSValue(this Enum value)
         {
             string result = null;
-            FieldInfo fi = value.GetType().GetField(value.ToString());
+            FieldInfo fi = value.GetType().GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(f => value.Equals(f.GetValue(null)) && f.IsDefined(typeof(SValue), false)) ?? value.GetType().GetField(value.ToString());
             SValue[] attributes = fi.GetCustomAttributes(typeof(SValue), false) as SValue[];
             if (attributes.Length > 0)
             {
                 result = attributes[0].Value;
             }
             return result;
+        }
+
+        /// <summary>
+        /// Adds a member that has a text, each value once: members added for names callers use
+        /// carry no text and are no choice, and a second name of a value is the same choice.
+        /// </summary>
+        private static void Ekle(Dictionary<byte, string> fList, Enum file)
+        {
+            string s = GetSValue(file);
+            if (s != null) fList[Convert.ToByte(file)] = s;
         }
 
         /// <summary>
@@ -181,7 +192,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (AktifKur file in Enum.GetValues(typeof(AktifKur)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -197,7 +208,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (RiskKontrol file in Enum.GetValues(typeof(RiskKontrol)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -253,7 +264,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (BankTip file in Enum.GetValues(typeof(BankTip)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -316,9 +327,8 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             fList.Add((byte)9, "TÜMÜ");
-            // Aynı değerin (HAZIR = Olustu gibi) ikinci adı listeye ikinci kez girmez.
             foreach (GibEDurum file in Enum.GetValues(typeof(GibEDurum)))
-                fList[(byte)file] = GetSValue(file);
+                Ekle(fList, file);
             return fList;
         }
 
@@ -358,7 +368,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (SMarketTip file in Enum.GetValues(typeof(SMarketTip)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -393,7 +403,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (AktarimTip file in Enum.GetValues(typeof(AktarimTip)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -401,7 +411,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (Maliyet file in Enum.GetValues(typeof(Maliyet)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -444,7 +454,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (SFiyatSec file in Enum.GetValues(typeof(SFiyatSec)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -452,7 +462,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (YetkiOncelik file in Enum.GetValues(typeof(YetkiOncelik)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -460,7 +470,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (EkranOncelik file in Enum.GetValues(typeof(EkranOncelik)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -468,7 +478,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (TeraziTip file in Enum.GetValues(typeof(TeraziTip)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -476,7 +486,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (FiyatOncelik file in Enum.GetValues(typeof(FiyatOncelik)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -494,7 +504,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (AkilliIslem file in Enum.GetValues(typeof(AkilliIslem)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -502,7 +512,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (AkilliYazTip file in Enum.GetValues(typeof(AkilliYazTip)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -510,7 +520,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (EYazilim file in Enum.GetValues(typeof(EYazilim)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -534,7 +544,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (EH file in Enum.GetValues(typeof(EH)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -655,7 +665,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (Durum file in Enum.GetValues(typeof(Durum)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
