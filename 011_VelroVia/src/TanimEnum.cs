@@ -16,7 +16,7 @@ namespace VelroVia
     /// The captions carry the user-facing meaning: print, ask before printing, or save only. The
     /// numeric order is implicit from zero.
     /// </summary>
-    public enum KayittaYaz : byte { [SValue("Hayır")] Hayir, [SValue("Evet Yazdır")] Yazdir, [SValue("Sor Yazdır")] SorYaz, [SValue("Kayıt")] Kayit, GoruntuleDesenYok = 4, Sor = 5 }
+    public enum KayittaYaz : byte { [SValue("Hayır")] Hayir, [SValue("Evet Yazdır")] Yazdir, [SValue("Sor Yazdır")] SorYaz, [SValue("Kayıt")] Kayit, GoruntuleDesenYok = 4, Sor = SorYaz }
     public enum KdvTip : byte { [SValue("Dahil")] Dahil, [SValue("Hariç")] Haric, [SValue("Yok")] Yok, DEKONT = 4 }
     public enum KisiTip : byte { [SValue("Alt Kişi")] AltK, [SValue("Asıl Kişi")] AsilK }
     /// <summary>

@@ -240,7 +240,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (IslemTur file in Enum.GetValues(typeof(IslemTur)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -272,7 +272,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (GibSenaryoF file in Enum.GetValues(typeof(GibSenaryoF)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
         public static Dictionary<byte, string> GetGibSenaryoA()
@@ -352,7 +352,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (KdvTip file in Enum.GetValues(typeof(KdvTip)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -494,7 +494,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (KayittaYaz file in Enum.GetValues(typeof(KayittaYaz)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
@@ -657,7 +657,7 @@ namespace VelroVia.MelnolinRapor
         {
             Dictionary<byte, string> fList = new Dictionary<byte, string>();
             foreach (IhbarTip file in Enum.GetValues(typeof(IhbarTip)))
-                fList.Add((byte)file, GetSValue(file));
+                Ekle(fList, file);
             return fList;
         }
 
