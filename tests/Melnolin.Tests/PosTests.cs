@@ -702,26 +702,38 @@ namespace Melnolin.Tests
                 Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
             }
             int fisno;
+            double nakit = veri.sirket.GetirCmd("SELECT sum(nakit) FROM ve_kasa_teslim WHERE ekleyen = @k AND tarih = @t", "@k", P.AktifKullanici, "@t", DateTime.Today).DblX();
+            Assert.True(nakit >= 30);
             using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
             {
-                GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
                 fisno = fn.IntX(GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text);
-                // Kasiyer kodu: günün POS tahsilatı (30 nakit) ve kasa gelir; kasiyer 25 teslim eder.
-                GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text = "yonetici";
-                Assert.True(GenelAEkran.Alan<ParaTeslim>(t, "fis").KullaniciKontrol("yonetici"), "kontrol");
-                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar"), "25");
+                // Kasiyer kodu yazılıp Tab (issue 65): kaydetmeden önce günün nakdi (POS'un 30'u dahil) ve firmanın kasası görünür.
+                TextBoxX kul = GenelAEkran.Alan<TextBoxX>(t, "txtKullanici"), kasa = GenelAEkran.Alan<TextBoxX>(t, "txtKasaKodu");
+                t.Activate(); kul.Focus(); Application.DoEvents();
+                kul.Text = "yonetici";
+                SecimTests.Tus(Keys.Tab);
+                Assert.Equal(nakit.ToString("N2"), GenelAEkran.Alan<Control>(t, "lblNakit").Text);
+                Assert.Equal(veri.sirket.GetirCmd("SELECT kasa_kodu FROM tb_kasa WHERE kasano = @k", "@k", P.GKasaNo).StrX(), kasa.Text);
+                // Teslim Kasa'dan geçilir (bağlı Tag'i satıra yazılır), kasiyer 5,50 eksik teslim eder: fark görünür.
+                kasa.Focus(); Application.DoEvents();
+                SecimTests.Tus(Keys.Tab);
+                TextBoxX tutar = GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar");
+                Assert.True(tutar.Focused);
+                tutar.Text = (nakit - 5.5).ToString();
+                SecimTests.Tus(Keys.Tab);
+                Assert.Equal(5.5.ToString("N2"), GenelAEkran.Alan<Control>(t, "lblFark").Text);
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtAciklama"), "O13 teslim");
                 Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(t, "btnKaydet_Click")));
             }
             Assert.True(fisno > 0);
-            Assert.True(veri.sirket.GetirCmd("SELECT nakit_toplam FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).DblX() >= 30);
-            Assert.Equal(P.GKasaNo, veri.sirket.GetirCmd("SELECT kasano FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).IntX());
+            Assert.Equal(nakit, veri.sirket.GetirCmd("SELECT nakit_toplam FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).DblX());
+            Assert.Equal(P.GKasaNo, veri.sirket.GetirCmd("SELECT coalesce(kasano, -1) FROM te_teslim_fis WHERE fisno = @f", "@f", fisno).IntX());
             using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
             {
                 GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text = fisno.ToString();
                 GenelAEkran.Cagir(t, "txtFisNo_Validating", GenelAEkran.Alan<TextBoxX>(t, "txtFisNo"), new CancelEventArgs());
                 Assert.Equal("O13 teslim", GenelAEkran.Alan<TextBoxX>(t, "txtAciklama").Text);
-                Assert.Equal(25, fn.DblX(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar").Text));
+                Assert.Equal(nakit - 5.5, fn.DblX(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar").Text), 2);
                 Assert.Equal("yonetici", GenelAEkran.Alan<TextBoxX>(t, "txtKullanici").Text);
             }
         }

@@ -438,6 +438,22 @@ namespace Melnolin.Tests
             }
         }
 
+        [Fact]
+        public void GirisFisindeCariKoduTabIleBirakilincaUnvaniGorunur()
+        {
+            // Fişin kodu bulup satıra yazdığı ünvan, kod kutusundan Tab'la çıkılınca hemen görünür (issue 65).
+            GenelFEkran.Kartlar(veri.sirket, "KS-X65", "CR-X65");
+            using (Form f = GenelBEkran.MenudenAc(veri, (short)FisTip.StokGiris))
+            {
+                TextBox t = A<TextBox>(f, "txtCariKodu");
+                f.Activate(); t.Focus(); Application.DoEvents();
+                t.Text = "CR-X65";
+                SecimTests.Tus(Keys.Tab);
+                Assert.Equal("Deneme Ticaret CR-X65", A<Control>(f, "lblCariUnvan").Text);
+                GenelAEkran.Uyarilar(() => f.Close());
+            }
+        }
+
         /// <summary>Depo transferi: çıkış deposundan giriş deposuna; aynı depo iki yanda olamaz.</summary>
         [Fact]
         public void TransferFisiMiktariDepodanDepoyaTasir()

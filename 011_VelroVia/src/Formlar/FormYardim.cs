@@ -39,15 +39,35 @@ namespace Melnolin
         {
             var izlenen = new HashSet<CurrencyManager>();
             var olaysiz = new List<Action>();
+            // Her bağlamanın denetimle son alıp verdiği satır değeri.
+            var son = new Dictionary<Binding, object>();
             Action<Binding> izle = b =>
             {
                 b.Parse += BosYazi;
+                son[b] = SatirDegeri(b);
+                b.BindingComplete += (o, e) => son[b] = SatirDegeri(b);
                 KodYazisi(b);
                 Action yaz = OlaysizYazi(b);
                 if (yaz != null) olaysiz.Add(yaz);
                 if (!(b.BindingManagerBase is CurrencyManager cm) || !izlenen.Add(cm)) return;
                 EventHandler bos = (x, y) => { if (cm.Count == 0) foreach (Binding d in cm.Bindings) Bosalt(d); };
-                cm.ListChanged += (x, y) => bos(x, y);
+                // Mono'nun CurrencyManager'ı satırın değişimini (ItemChanged) denetimlere yalnız kendi düzenlemesi sürerken getirir:
+                // ilk satıra geçerken başlattığı düzenleme ilk EndCurrentEdit'te (kutunun Validating'indeki Bs.EndEdit()) biter ve
+                // yeniden başlamaz; kodun sonra satıra yazdığı hiçbir denetime gelmez (ResetCurrentItem'la da), ve doğrulanan Tag
+                // kutusu denetimde kalan eski değeri satıra geri yazar. .NET'inki her değişimi getirir: Mono'nunkinin getirmediği
+                // (ItemChanged olayı olmadan bildirilen) değişim burada, satırda değeri değişen bağlamalara getirilir. Öbürlerine
+                // getirilmez: .NET'te bağlama yazarken satırı düzenlemeye alır, değişim kodun EndEdit'ine dek bildirilmez; Mono'da
+                // her yazışta bildirilir ve henüz yazılmamış denetimi (yazılan ad kutusu, Tag'den sonra yazılacak Text) ezerdi.
+                bool getirdi = false;
+                cm.ItemChanged += (x, y) => getirdi = y.Index >= 0;
+                cm.ListChanged += (x, y) =>
+                {
+                    if (y.ListChangedType == ListChangedType.ItemChanged && !getirdi && y.NewIndex == cm.Position)
+                        foreach (Binding d in cm.Bindings)
+                            if (d.ControlUpdateMode != ControlUpdateMode.Never && !(son.TryGetValue(d, out object s) && Equals(s, SatirDegeri(d)))) d.ReadValue();
+                    getirdi = false;
+                    bos(x, y);
+                };
                 // Mono'nun DataView'i tablosundan silinen satırları ve temizlenen tabloyu (kaydedilen fişin
                 // satırları) her zaman bildirmez: tablonun kendi olayları da izlenir.
                 DataView dv = (cm.List is BindingSource bs ? bs.List : cm.List) as DataView;
@@ -104,7 +124,7 @@ namespace Melnolin
         /// olduğu gibi satıra yazılır: .NET'in bağlaması onu her EndCurrentEdit'te (kayıtta) yazar; Mono'nunki yalnız o denetim
         /// doğrulanırken, formun kendi Validating'inden önce, eski değeriyle. Bağlamanın son verdiği ya da aldığı değerden başka
         /// olan değer, formdaki her doğrulamanın sonunda (Validated; Kaydet'e basılınca etkin denetim önce doğrulanır) yazılır.
-        /// Denetimde değişmeyen değer yazılmaz: kodun satıra kendi yazdığını (Mono onu denetime getirmez) eski değer ezmez.
+        /// Denetimde değişmeyen değer yazılmaz: kodun satıra kendi yazdığını eski değer ezmez.
         /// </summary>
         private static Action OlaysizYazi(Binding b)
         {
@@ -122,6 +142,13 @@ namespace Melnolin
 
         // Satırdan ve aramadan gelen türler ayrılabilir (5 ile 5L, null ile DBNull): yazıları aynıysa değer aynıdır.
         private static bool Ayni(object a, object b) => Equals(a, b) || (a ?? "") is IConvertible && (b ?? "") is IConvertible && fn.StrX(a) == fn.StrX(b);
+
+        private static object SatirDegeri(Binding b)
+        {
+            BindingManagerBase m = b.BindingManagerBase;
+            if (m == null || m.Count == 0 || m.Position < 0) return null;
+            return TypeDescriptor.GetProperties(m.Current).Find(b.BindingMemberInfo.BindingField, true)?.GetValue(m.Current);
+        }
 
         private static void Bosalt(Binding b)
         {
