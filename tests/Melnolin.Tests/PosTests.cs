@@ -953,5 +953,73 @@ namespace Melnolin.Tests
                 Assert.Equal(38.25, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).DblX(), 2);
             }
         }
+
+        /// <summary>
+        /// Kullanıcının gösterilen tuşa tıklaması: tuş formun o noktasında görünen denetimdir (örtülmemiş), sol fare tuşu
+        /// onun üstünde basılıp bırakılır (pencerenin kendi fare iletileri).
+        /// </summary>
+        private static void TusaTikla(Form f, string tus)
+        {
+            var d = GenelAEkran.Alan<Control>(f, tus);
+            Assert.True(d.Visible && d.Enabled, tus + " gösterilmiyor");
+            var orta = d.PointToScreen(new System.Drawing.Point(d.Width / 2, d.Height / 2));
+            Control c = f;
+            for (Control ic; (ic = c.GetChildAtPoint(c.PointToClient(orta), GetChildAtPointSkip.Invisible)) != null; ) c = ic;
+            Assert.Same(d, c);
+            const System.Reflection.BindingFlags sb = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+            var koy = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethods(sb).First(m => m.Name == "PostMessage" && m.GetParameters()[0].ParameterType == typeof(IntPtr));
+            var konum = (IntPtr)((d.Height / 2 << 16) | d.Width / 2);
+            foreach (var (ileti, tuslar) in new[] { (0x0201, 1), (0x0202, 0) })
+                koy.Invoke(null, new object[] { d.Handle, Enum.ToObject(koy.GetParameters()[1].ParameterType, ileti), (IntPtr)tuslar, konum });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void O1_TusTakimindaRakamTusuSatirinMiktariniVerir()
+        {
+            // Satış ekranının yuvarlak tuşları: 4, kasiyerin yazdığı * ve okuttuğu barkod, yeşil onay tuşu (Enter).
+            PosEkran.StokEkle(veri, "O1-TUS", "8690170000646", 2.5, 10);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                var barkod = GenelAEkran.Alan<TextBoxX>(f, "txtBarkod");
+                f.Activate(); barkod.Focus(); Application.DoEvents();
+                TusaTikla(f, "btiDort");
+                Assert.Equal("4", barkod.Text);
+                barkod.AppendText("*8690170000646");
+                Assert.Empty(GenelAEkran.Uyarilar(() => TusaTikla(f, "btnGirisR")));
+                var satir = (System.Data.DataRowView)fis.BsDetay.Current;
+                Assert.Equal(4, fn.DblX(satir["miktar"]));
+                Assert.Equal(10, fn.DblX(satir["net_tutar"]), 2);
+            }
+        }
+
+        [Fact]
+        public void O6_VadeliOdemeEkleVeOnayTusuylaMusteriyeKaydedilir()
+        {
+            // Müşteri seçilir, ürün okutulur; VADELİ, ödeme ekranında EKLE ve yeşil onay tuşu: fiş müşteriye kaydedilir.
+            int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino), 0) + 1 FROM tb_cari").IntX();
+            veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) VALUES (@c, 0, @k, N'Vadeli Müşteri', 0, 0, 1, 0, 1, N'1234567890')",
+                "@c", carino, "@k", "O6-V" + carino);
+            PosEkran.StokEkle(veri, "O6-V", "8690170000660", 9, 10);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(PosEkran.Okut(f, "%O6-V" + carino));
+                Assert.Empty(PosEkran.Okut(f, "8690170000660"));
+                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                var acilan = GenelBEkran.Pencereler(() => TusaTikla(f, "btnVadeli"), p =>
+                {
+                    if (!(p is frmOdeme)) return;
+                    TusaTikla(p, "btnEkle");
+                    TusaTikla(p, "btnGirisR");
+                });
+                Assert.Contains(acilan, a => a.StartsWith("frmOdeme"));
+                for (int i = 0; i < 200 && veri.sirket.GetirCmd("SELECT count(*) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t", "@f", fisno, "@t", tipi).IntX() == 0; i++)
+                { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Equal(9, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0 AND carino = @c",
+                    "@f", fisno, "@t", tipi, "@c", carino).DblX(), 2);
+            }
+        }
     }
 }

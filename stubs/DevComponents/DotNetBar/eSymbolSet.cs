@@ -8,6 +8,8 @@ namespace DevComponents.DotNetBar
 {
     public enum eSymbolSet
     {
+        /// <summary>Font Awesome, the default.</summary>
+        Awesome,
         Material
     }
 }
