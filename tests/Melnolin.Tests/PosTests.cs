@@ -122,14 +122,23 @@ namespace Melnolin.Tests
             return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(satis, "btnMasalar_Click"), m =>
             {
                 if (!(m is frmMasalarF)) return;
-                var b = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == bolum);
-                GenelAEkran.Cagir(m, "btnBolum_Click", b, EventArgs.Empty);
-                var t = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmM").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => ((VelroVia.MelnolinRapor.TMasa)i.Tag).MKodu == masa);
-                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(m, "btnMasa_Click", t, EventArgs.Empty), r =>
+                KaroTikla(m, i => i.Text == bolum);
+                GenelBEkran.Pencereler(() => KaroTikla(m, i => i.Tag is VelroVia.MelnolinRapor.TMasa t && t.MKodu == masa), r =>
                 {
                     if (r is frmMasaRezerve) GenelAEkran.Cagir(r, "btnTamam_Click", GenelAEkran.Alan<object>(r, dugme), EventArgs.Empty);
                 });
             });
+        }
+
+        /// <summary>Ekranda gösterilen karoya (karo panelinde karonun çizildiği düğme) tıklanır.</summary>
+        public static void KaroTikla(Control ekran, Func<DevComponents.DotNetBar.BaseItem, bool> karo)
+        {
+            Application.DoEvents();
+            Func<Control, IEnumerable<Control>> hepsi = null;
+            hepsi = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(hepsi(x)));
+            var d = hepsi(ekran).OfType<Button>().First(b => b.Tag is DevComponents.DotNetBar.BaseItem i && karo(i));
+            Assert.True(d.Visible && d.Width > 0 && d.Height > 0);
+            d.PerformClick();
         }
 
         /// <summary>Masaüstü menüsünden (POS / RESTORAN → Restoran, 11709) açılan restoran ekranı.</summary>
@@ -281,6 +290,26 @@ namespace Melnolin.Tests
                 // Satılanlar deponun miktarından düşer.
                 Assert.Equal(9, veri.sirket.GetirCmd("SELECT sum(kmiktar) FROM vw_stok_dt_sip WHERE stokno = @s", "@s", a).DblX());
                 Assert.Equal(24.5, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).DblX(), 2);
+            }
+        }
+
+        [Fact]
+        public void O1_MenuGrubuVeUrunKarosunaBasilincaSatirEklenir()
+        {
+            // Kasanın listelediği türde (eklenti 1) bir stok grubu; hızlı menüdeki kalem o grupta.
+            int s = PosEkran.StokEkle(veri, "O1-KALEMK", "8690170000189", 9.5, 10);
+            veri.sirket.UpdateCmd("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama, eklenti) VALUES (0, 0, @t, @s, N'O1MG', N'O1 Kırtasiye', N'1')",
+                "@t", (short)FisTip.StokGrup, "@s", s);
+            veri.sirket.UpdateCmd("UPDATE tb_stok SET grup_koduS = N'O1MG', hizli_menu = 1 WHERE stokno = @s", "@s", s);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                // Kasiyer grubun karosuna, sonra gösterilen kalemin karosuna basar.
+                PosEkran.KaroTikla(f, i => i.Text == "O1 Kırtasiye");
+                PosEkran.KaroTikla(f, i => "8690170000189".Equals(i.Tag));
+                var satir = (System.Data.DataRowView)((frmVallavexPosYeniK)f).fis.BsDetay.Current;
+                Assert.Equal(1, GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdPosFis").RecordCount);
+                Assert.Equal(s, fn.IntX(satir["stokno"]));
+                Assert.Equal(9.5, fn.DblX(satir["bfiyat"]));
             }
         }
 
@@ -656,14 +685,13 @@ namespace Melnolin.Tests
                 using (var m = new frmMasalarF(r.fis))
                 {
                     m.Show(r); Application.DoEvents();
-                    var b = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == "O3 Bahçe");
-                    GenelAEkran.Cagir(m, "btnBolum_Click", b, EventArgs.Empty);
-                    Func<int, DevComponents.DotNetBar.BaseItem> masa = k => GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmM").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => ((VelroVia.MelnolinRapor.TMasa)i.Tag).MKodu == k);
+                    PosEkran.KaroTikla(m, i => i.Text == "O3 Bahçe");
+                    Action<int> masa = k => PosEkran.KaroTikla(m, i => i.Tag is VelroVia.MelnolinRapor.TMasa t && t.MKodu == k);
                     var aktar = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnAktar");
                     GenelAEkran.Cagir(aktar, "OnClick", EventArgs.Empty);
                     Assert.True(aktar.Checked);
-                    GenelAEkran.Cagir(m, "btnMasa_Click", masa(1), EventArgs.Empty);
-                    GenelAEkran.Cagir(m, "btnMasa_Click", masa(3), EventArgs.Empty);
+                    masa(1);
+                    masa(3);
                     // Kapanan ekran masaları yenileyen sayaçlarını durdurur (yalnız atılan ekranınki sonraki testlerde çalışırdı).
                     m.Close();
                 }
@@ -797,15 +825,13 @@ namespace Melnolin.Tests
                 veri.sirket.ArayanKayit("5550004004");
                 var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(r, "btnArayan_Click"), p =>
                 {
+                    // Arayanın karosuna tıklanır, onaylanır: aramalar ekranı arayanın paketini açar.
                     if (p is frmAramalarF)
-                    {
-                        var t = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(p, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>()
-                            .First(i => ((VelroVia.MelnolinRapor.TArayan)i.Tag).Telefon == "5550004004");
-                        // Arayan seçilir, onaylanır: aramalar ekranı arayanın paketini açar.
-                        GenelAEkran.Cagir(p, "YeniPaketAc", t.Tag);
-                    }
-                    else if (p is frmMBox) p.DialogResult = DialogResult.OK;
-                    else if (p is frmAramaAc) GenelAEkran.Cagir(p, "btnTamam_Click");
+                        GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, i => i.Tag is VelroVia.MelnolinRapor.TArayan a && a.Telefon == "5550004004"), o =>
+                        {
+                            if (o is frmMBox) o.DialogResult = DialogResult.OK;
+                            else if (o is frmAramaAc) GenelAEkran.Cagir(o, "btnTamam_Click");
+                        });
                 });
                 Assert.True(r.fis.FKey.arefno > 0, string.Join(";", acilan));
                 Assert.Empty(PosEkran.Okut(r, "8690170000042"));
@@ -818,11 +844,10 @@ namespace Melnolin.Tests
                 // Paket panosu (Paketler düğmesi): ürün eklenen paket listede; mutfağa yazılınca hazırlanıyor,
                 // panoda gönder ile yola çıkar (listede kalır); yolu güncellenmemiş seçimle kapatma panonun iletisiyle döner.
                 Func<PaketTip> durum = () => (PaketTip)veri.sirket.GetirCmd("SELECT islem FROM te_arayan WHERE arefno = @a", "@a", arefno).IntX();
-                Func<frmPaketlerF, DevComponents.DotNetBar.BaseItem> karo = p => GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(p, "itmB").SubItems
-                    .Cast<DevComponents.DotNetBar.BaseItem>().SingleOrDefault(i => ((VelroVia.MelnolinRapor.TPaket)i.Tag).Arefno == arefno);
+                Func<DevComponents.DotNetBar.BaseItem, bool> karo = i => i.Tag is VelroVia.MelnolinRapor.TPaket k && k.Arefno == arefno;
                 Assert.Equal(PaketTip.UrunEklendi, durum());
                 // Panoda paket seçilir: sipariş ekrana geri gelir.
-                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(r, "btnPaketler_Click"), p => { if (p is frmPaketlerF pf) GenelAEkran.Cagir(pf, "btnPaket_Click", karo(pf), EventArgs.Empty); });
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(r, "btnPaketler_Click"), p => { if (p is frmPaketlerF pf) PosEkran.KaroTikla(pf, karo); });
                 Assert.Equal(arefno, r.fis.FKey.arefno);
                 GenelBEkran.Pencereler(() => r.btnSiparisYaz_Click(null, EventArgs.Empty), GenelFEkran.Evet);
                 Assert.Equal(PaketTip.Hazirlaniyor, durum());
@@ -831,9 +856,9 @@ namespace Melnolin.Tests
                 {
                     if (!(p is frmPaketlerF pf)) return;
                     GenelAEkran.Cagir(GenelAEkran.Alan<Control>(pf, "btnGonder"), "OnClick", EventArgs.Empty);
-                    GenelAEkran.Cagir(pf, "btnPaket_Click", karo(pf), EventArgs.Empty);
+                    PosEkran.KaroTikla(pf, karo);
                     Assert.Equal(PaketTip.Odeme, durum());
-                    Assert.NotNull(karo(pf));
+                    Assert.Single(GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(pf, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>(), i => karo(i));
                     kapat = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(pf, "btnPaketKapat"), "OnClick", EventArgs.Empty));
                 });
                 Assert.Equal(new[] { "Bilgi" }, kapat);

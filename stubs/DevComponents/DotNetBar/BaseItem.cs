@@ -32,12 +32,14 @@ namespace DevComponents.DotNetBar
 
         public event EventHandler Click;
 
-        /// <summary>Raises Click, and the holding panel's ItemClick, as a user's click on the item does.</summary>
+        /// <summary>Raises Click, and the holding panel's ItemClick (also through a container), as a user's click on the item does.</summary>
         public void RaiseClick()
         {
             if (!enabled) return;
             OnClick(EventArgs.Empty);
-            (Parent as ItemPanel)?.OnItemClick(this);
+            object p = Parent;
+            while (p is BaseItem b) p = b.Parent;
+            (p as ItemPanel)?.OnItemClick(this);
         }
         protected virtual void OnClick(EventArgs e) { Click?.Invoke(this, e); }
         public virtual void Refresh() { OnChanged(); }
