@@ -114,7 +114,7 @@ namespace DevComponents.DotNetBar
             // A container refilled one sub-item at a time is drawn again once, after the change.
             if (sender is ItemContainer)
             {
-                if (!pending && IsHandleCreated) { pending = true; BeginInvoke((Action)(() => { pending = false; RecalcLayout(); })); }
+                if (!pending && IsHandleCreated) { pending = true; BeginInvoke((Action)(() => { pending = false; if (!IsDisposed) RecalcLayout(); })); }
                 return;
             }
             var it = (BaseItem)sender;
