@@ -1089,12 +1089,12 @@ namespace Melnolin.Tests
             int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino), 0) + 1 FROM tb_cari").IntX();
             veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) VALUES (@c, 0, @k, N'Vadeli Müşteri', 0, 0, 1, 0, 1, N'1234567890')",
                 "@c", carino, "@k", "O6-V" + carino);
-            PosEkran.StokEkle(veri, "O6-V", "8690170000660", 9, 10);
+            PosEkran.StokEkle(veri, "O6-V", "8690170000683", 9, 10);
             using (Form f = PosEkran.KasaAc(veri))
             {
                 EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
                 Assert.Empty(PosEkran.Okut(f, "%O6-V" + carino));
-                Assert.Empty(PosEkran.Okut(f, "8690170000660"));
+                Assert.Empty(PosEkran.Okut(f, "8690170000683"));
                 int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
                 var acilan = GenelBEkran.Pencereler(() => TusaTikla(f, "btnVadeli"), p =>
                 {
