@@ -55,3 +55,7 @@ UPDATE tb_parametre SET belge_kayit = 1 WHERE belge_kayit IS NULL
 -- (10814) ve kategori özellik ve değerleri ekranları Kaydet'i (F5 de onunla kaydeder) yalnız özel yetkiliye gösterir. Özel
 -- yetkili fişin belge numarasını da değiştirebilir, girdiği kişi kartı onay beklemez. Diğer kullanıcılar olduğu gibi kalır.
 UPDATE tb_param SET ozel = 1 WHERE kullanicino = 1 AND ozel IS NULL
+{GO}
+-- Miktar girişi (P.MiktarGir) açıktır: restoran ekranının Masalar düğmesi (masalar penceresi) ve kasaların Miktar
+-- düğmesi (btnMiktarG) yalnız onunla açık ve yazılıdır; hiçbir ekran yazmaz. Boşsa verilir.
+UPDATE tb_parametre SET miktar_gir = 1 WHERE miktar_gir IS NULL

@@ -17,8 +17,8 @@ UPDATE tb_yetki SET xml_data = REPLACE(CAST(xml_data AS nvarchar(max)), N'</Grid
 	N'<grsBirim><birim_kodu Text="birim_kodu" /><birim_adi Text="birim_adi" /><katsayi Text="katsayi" /><katsayi2 Text="katsayi2" /><oncelik Text="oncelik" /><birimno Text="birimno" /></grsBirim>' +
 	N'<grsFiyat><fiyat_kodu Text="fiyat_kodu" /><fiyat Text="fiyat" /><birim_kodu Text="birim_kodu" /><doviz_kodu Text="doviz_kodu" /><oncelik Text="oncelik" /><fiyat_tip_adi Text="fiyat_tip_adi" /><fiyat_tip Text="fiyat_tip" /><fiyatno Text="fiyatno" /><birimno Text="birimno" /><dovizno Text="dovizno" /></grsFiyat>' +
 	N'<grsKdv><kdv_orn Text="kdv_orn" /><matrah Text="matrah" /><tutar Text="tutar" /><adet Text="adet" /></grsKdv>' +
-	N'<grsIscilik><iscilik_kod Text="iscilik_kod" /><iscilik_adi Text="iscilik_adi" /><cari_kodu Text="cari_kodu" /><cari_unvani Text="cari_unvani" /><birim_fiyat Text="birim_fiyat" /><carino Text="carino" /></grsIscilik>' +
-	N'<grsIsEmri><iscilik_kod Text="iscilik_kod" /><iscilik_adi Text="iscilik_adi" /><cari_kodu Text="cari_kodu" /><cari_unvani Text="cari_unvani" /><carino Text="carino" /></grsIsEmri>' +
+	N'<grsIscilik><iscilik_kod Text="iscilik_kod" /><iscilik_adi Text="iscilik_adi" /><cari_kodu Text="cari_kodu" /><cari_unvani Text="cari_unvani" /><birim_fiyat Text="birim_fiyat" /><carino Text="carino" /><sil Text="sil" BtnStyle="2" BtnText="sil" /></grsIscilik>' +
+	N'<grsIsEmri><iscilik_kod Text="iscilik_kod" /><iscilik_adi Text="iscilik_adi" /><cari_kodu Text="cari_kodu" /><cari_unvani Text="cari_unvani" /><carino Text="carino" /><sil Text="sil" BtnStyle="2" BtnText="sil" /></grsIsEmri>' +
 	N'<grsFiyatlar><tarih Text="tarih" /><fis_aciklama Text="fis_aciklama" /><fisno Text="fisno" /><belge_no Text="belge_no" /><carino Text="carino" /><bfiyat Text="bfiyat" /></grsFiyatlar>' +
 	N'</Grids>')
 WHERE kullanicino = 0 AND firmano = 0 AND CAST(xml_data AS nvarchar(max)) NOT LIKE N'%<grsAdres>%'

@@ -115,6 +115,47 @@ namespace Melnolin.Tests
         }
     }
 
+    /// <summary>015 D2: kişi kartına dosya eklenir ve kart yeniden açılınca dosya geri alınır, dosya ızgarasının gösterilen düğmeleriyle.</summary>
+    [Collection("veri")]
+    public class KisiDosyaTests
+    {
+        private readonly Veri veri;
+        public KisiDosyaTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>Satırın gösterilen düğmesine tıklanır; açılan dosya penceresine yol yazılıp onaylanır.</summary>
+        private static void Dugme(GridEX g, int satir, string dugme, string yol) =>
+            GenelBEkran.Pencereler(() => CekirdekEkran.Bas(g, satir, dugme), d => GenelDResimTests.DosyaYaz(d, yol));
+
+        [Fact]
+        public void KisiKartinaDosyaEklenirYenidenAcilir()
+        {
+            string yol = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "d2-kimlik.txt"), geri = yol + ".geri";
+            System.IO.File.WriteAllText(yol, "Kimlik fotokopisi D2");
+            System.IO.File.Delete(geri);
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiKartTests.KisiAc(f, "15015015222", "Zeynep", "Dosyalı");
+                // Dosya ızgarasının yeni satırına açıklama yazılır, satırın Yükle düğmesiyle dosya seçilir; kart kaydedilir.
+                var g = GenelAEkran.Alan<GridEX>(f, "grsDosya");
+                int satir = g.Rows.Count - 1;
+                CekirdekEkran.Tikla(g, satir, "bilgi");
+                CekirdekEkran.Yaz(g, "Kimlik", "yukle");
+                Dugme(g, satir, "yukle", yol);
+                var ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click", f, EventArgs.Empty), GenelFEkran.Evet);
+                Assert.True(ileti.Count == 0, string.Join("\n", ileti));
+            }
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiKartTests.KisiAc(f, "15015015222", "", "");
+                // Yeniden açılan kartın dosyası, satırının Kaydet düğmesiyle diske yazılır.
+                var g = GenelAEkran.Alan<GridEX>(f, "grsDosya");
+                Assert.Equal("d2-kimlik.txt", g.GetRows().Single().Cells["dosya_adi"].Value.StrX());
+                Dugme(g, 0, "kaydet", geri);
+                Assert.Equal("Kimlik fotokopisi D2", System.IO.File.ReadAllText(geri));
+            }
+        }
+    }
+
     /// <summary>015 D3: menüden yardım başvurusu; kişinin kimlik numarasıyla girilir, kaydedilir, yeniden açılır.</summary>
     [Collection("veri")]
     public class BasvuruTests

@@ -26,6 +26,15 @@ namespace Melnolin.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Hücreye fareyle tıklanır, ızgaranın aldığı pencere iletileriyle (düğme hücresine basılması böyle gelir).</summary>
+        public static void Bas(GridEX g, int satir, string kolon)
+        {
+            var d = g.GetCellDisplayRectangle(g.Columns[kolon].Index, satir, false);
+            foreach (int ileti in new[] { 0x201, 0x202 })
+                GenelAEkran.Cagir(g, "WndProc", Message.Create(g.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)((d.Y + d.Height / 2) << 16 | (d.X + 5))));
+            Application.DoEvents();
+        }
+
         /// <summary>Hücreye yazar, sonra verilen kolona geçer (Tab gibi: yazılan işlenir); kolon verilmezse tuşa (Tab, Enter) basılır, ızgaranın kendi tuş işleyişinden (ProcessDialogKey).</summary>
         public static void Yaz(GridEX g, string yazi, string sonraki, Keys tus = Keys.Tab)
         {

@@ -63,7 +63,7 @@ namespace Melnolin.Tests
             List<Control> hepsi = Kontroller(d).ToList();
             Control ad = hepsi.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
             ad.Text = dosya;
-            hepsi.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            hepsi.OfType<Button>().First(b => b == d.AcceptButton).PerformClick();
         }
 
         private static IEnumerable<Control> Kontroller(Control c)

@@ -70,14 +70,6 @@ namespace Melnolin.Tests
             return GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtBarkod_KeyDown", t, new KeyEventArgs(Keys.Enter)));
         }
 
-        /// <summary>Izgaranın sütun düğmesine basılması (düğme sütunu ızgara düzeninden gelir).</summary>
-        public static void SutunDugmesi(Janus.Windows.GridEX.GridEX g, string sutun)
-        {
-            var d = (Janus.Windows.GridEX.ColumnActionEventHandler)typeof(Janus.Windows.GridEX.GridEX)
-                .GetField("ColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(g);
-            d?.Invoke(g, new Janus.Windows.GridEX.ColumnActionEventArgs(new Janus.Windows.GridEX.GridEXColumn(sutun)));
-        }
-
         /// <summary>Bölüm ve masalar ekranında (menü 11704) bir bölüm kaydedilir; masaları, masa sekmesinde ilk..son numaralarla eklenir.</summary>
         public static int BolumMasaEkle(Veri veri, string bolum, int ilk, int son)
         {
@@ -104,13 +96,16 @@ namespace Melnolin.Tests
         /// <summary>Tanım ekranının başlığında gösterilen Kaydet'e tıklanır (yalnız özel yetkiliye görünür).</summary>
         public static List<string> Kaydet(Form f) => GenelAEkran.Uyarilar(() => FiltreTests.Tikla(f, "btnKaydet"));
 
-        /// <summary>Masa sekmesinde bölümün satırında ilk ve son masa yazılıp "ekle" düğmesine basılır.</summary>
+        /// <summary>Masa sekmesinde bölümün satırında ilk ve son masa hücrelerine yazılıp satırın gösterilen "ekle" düğmesine tıklanır.</summary>
         public static void MasaEkle(Janus.Windows.GridEX.GridEX g, string bolum, int ilk, int son)
         {
             GenelAEkran.SatiraGit(g, v => fn.StrX(v["bolum_adi"]) == bolum);
-            g.SetValue("masa_ilk", ilk);
-            g.SetValue("masa_son", son);
-            SutunDugmesi(g, "ekle");
+            int satir = g.CurrentCell.RowIndex;
+            CekirdekEkran.Tikla(g, satir, "masa_ilk");
+            CekirdekEkran.Yaz(g, ilk.ToString(), "masa_son");
+            CekirdekEkran.Yaz(g, son.ToString(), "ekle");
+            Assert.Equal("Ekle", g.Rows[satir].Cells["ekle"].FormattedValue);
+            CekirdekEkran.Bas(g, satir, "ekle");
         }
 
         /// <summary>
@@ -119,7 +114,7 @@ namespace Melnolin.Tests
         /// </summary>
         public static List<string> MasaSec(Form satis, string bolum, int masa, string dugme = "btnMasaAc")
         {
-            return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(satis, "btnMasalar_Click"), m =>
+            return GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(satis, "btnMasalar").PerformClick(), m =>
             {
                 if (!(m is frmMasalarF)) return;
                 var b = GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(m, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(i => i.Text == bolum);
@@ -136,7 +131,10 @@ namespace Melnolin.Tests
         public static void Restoran(Veri veri, Action<frmVallavexResYeniKT> is_)
         {
             Baslat();
-            using (Form f = MenudenAc(veri, 11709)) is_(Assert.IsType<frmVallavexResYeniKT>(f));
+            // Ekran açılırken masalar penceresini kendisi açar: kullanıcı onu kapatır.
+            Form f = null;
+            GenelBEkran.Pencereler(() => f = MenudenAc(veri, 11709));
+            using (f) is_(Assert.IsType<frmVallavexResYeniKT>(f));
         }
 
         /// <summary>Girişten sonra programın açtığı kasa ekranı.</summary>
@@ -591,7 +589,8 @@ namespace Melnolin.Tests
                 Assert.Equal(1, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", masano).IntX());
                 GenelAEkran.Alan<Control>(f, "btnAdisyon").Tag = true;
                 GenelBEkran.Pencereler(() => r.btnAdisyon_Click(null, EventArgs.Empty), GenelFEkran.Evet);
-                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                // Hesap kapanınca masalar penceresi yeniden açılır.
+                Assert.StartsWith("VallavexRES Masalar", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click"))));
                 Assert.Equal(70, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 0 AND kayit = 1", "@t", tipi, "@f", fisno).DblX());
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT m_durum FROM tb_masa WHERE masano = @m", "@m", masano).IntX());
             });
@@ -636,7 +635,7 @@ namespace Melnolin.Tests
                 Assert.Equal(new[] { aref[0] + " 60", aref[0] + ";" + aref[1] + " 15" }, oku("SELECT arefno_b, odeme_b FROM tg_menu_odeme").Rows.Cast<System.Data.DataRow>()
                     .Select(x => x["arefno_b"] + " " + Newtonsoft.Json.JsonConvert.DeserializeObject<List<VelroVia.MelnolinRapor.TOdeme>>(fn.StrX(x["odeme_b"])).Sum(o => o.Tutar)));
                 // Hesap kapanınca fiş kaydı menü ödemelerini okur: kasa ödeme satırı.
-                GenelAEkran.Cagir(r, "btnNakit_Click");
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(r, "btnNakit_Click"));
                 Assert.Equal(75, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = @p AND tipi = @t AND fisno = @f AND dr_tip = 10 AND kasano IS NOT NULL", "@p", fk.posno, "@t", fk.tipi, "@f", fk.fisno).DblX());
             });
         }

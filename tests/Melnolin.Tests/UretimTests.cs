@@ -93,6 +93,34 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Reçetenin işçilik satırı, satırın gösterilen Sil düğmesiyle silinir.</summary>
+        [Fact]
+        public void ReceteIscilikSatiriSilDugmesiyleSilinir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "U5-URUN", "U5-UN");
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmReceteFis>(m.EkranAc(60)))
+                {
+                    GenelAEkran.Goster(f);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX())));
+                    StokFisTests.KutuGir(f, "txtReceteKodu", "U5-URUN");
+                    Assert.Empty(StokFisTests.SatirGir(f, "grdStok", "2*U5-UN"));
+                    A<DevComponents.DotNetBar.SuperTabControl>(f, "pgcFis").SelectedTab = A<DevComponents.DotNetBar.SuperTabItem>(f, "tbiIscilik");
+                    Application.DoEvents();
+                    GridEX g = A<GridEX>(f, "grsIscilik");
+                    // İşçilik satırları ızgarada girilmiş gibi (odak ızgarada): ikisi eklenir, ilkinin Sil düğmesine basılır.
+                    g.Focus();
+                    Application.DoEvents();
+                    GenelAEkran.YeniSatir(g, "iscilik_kod", "U5-KES", "iscilik_adi", "Kesim", "carino", 1, "birim_fiyat", 4.0);
+                    GenelAEkran.YeniSatir(g, "iscilik_kod", "U5-PIS", "iscilik_adi", "Pişirme", "carino", 1, "birim_fiyat", 6.0);
+                    CekirdekEkran.Bas(g, 0, "sil");
+                    Assert.Equal(new[] { "U5-PIS" }, g.GetRows().Select(r => r.Cells["iscilik_kod"].Value.StrX()));
+                }
+            }
+        }
+
         [Fact]
         public void UretimIslemiReceteMalzemeleriniMiktarKadarCikarirUrunuGirer()
         {

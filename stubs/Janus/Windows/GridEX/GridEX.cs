@@ -393,7 +393,8 @@ namespace Janus.Windows.GridEX
         /// <summary>The stand-in's own layout format: the design-time (or current) layout's LayoutString names the
         /// grid's columns, one a line, as "key", "key|caption" or "key|caption|width", in the order shown; a fourth part
         /// "selector" makes the column the rows' selector (ActAsSelector, a check box bound to no field), "button" the rows'
-        /// button (ButtonCell, showing its field's value; a click raises ColumnButtonClick). It is taken
+        /// button (ButtonCell, showing its field's value, or its caption where the key names no field; a click raises
+        /// ColumnButtonClick). It is taken
         /// once, and only while the code has defined no column itself; the other fields stay in the field chooser.</summary>
         private void ApplyLayout()
         {
@@ -412,7 +413,7 @@ namespace Janus.Windows.GridEX
                     var c = new GridEXColumn(p[0]) { DataMember = p[0], Caption = p.Length > 1 && p[1].Length > 0 ? p[1] : p[0] };
                     if (p.Length > 2) c.Width = int.Parse(p[2]);
                     if (p.Length > 3 && p[3] == "selector") { c.ActAsSelector = true; c.DataMember = ""; c.BoundMode = ColumnBoundMode.Unbound; }
-                    if (p.Length > 3 && p[3] == "button") c.ButtonStyle = ButtonStyle.ButtonCell;
+                    if (p.Length > 3 && p[3] == "button") { c.ButtonStyle = ButtonStyle.ButtonCell; c.ButtonText = c.Caption; }
                     rootTable.Columns.Add(c);
                 }
             }
