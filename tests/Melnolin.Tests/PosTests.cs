@@ -120,7 +120,7 @@ namespace Melnolin.Tests
                 KaroTikla(m, i => i.Text == bolum);
                 GenelBEkran.Pencereler(() => KaroTikla(m, i => i.Tag is VelroVia.MelnolinRapor.TMasa t && t.MKodu == masa), r =>
                 {
-                    if (r is frmMasaRezerve) GenelAEkran.Cagir(r, "btnTamam_Click", GenelAEkran.Alan<object>(r, dugme), EventArgs.Empty);
+                    if (r is frmMasaRezerve) GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(r, dugme).PerformClick();
                 });
             });
         }

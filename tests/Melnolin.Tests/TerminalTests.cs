@@ -397,7 +397,7 @@ namespace Melnolin.Tests
         {
             Hedef("INSERT INTO CARI_Tanitim (Personel_ID, Barkod, Adi, Vergi_Dairesi, Vergi_No) VALUES (1301, 'CB13', 'Terminal Müşterisi', 'Merkez', '1234567890')");
             Hedef("INSERT INTO STOK_Birimler (Stok_PID, Birim_No, Birim, Oran) VALUES (1313, 2, 'ADET', 1)");
-            veri.sirket.UpdateCmd("INSERT INTO tb_banka (bankano, banka_kodu, banka_adi, hesap_no, iptal) VALUES (1313, 'BNK13', 'Terminal Bankası', 'TR1313', 0)");
+            veri.sirket.UpdateCmd("INSERT INTO tb_banka (subeno, bankano, banka_kodu, banka_adi, hesap_no, iptal) VALUES (0, 1313, 'BNK13', 'Terminal Bankası', 'TR1313', 0)");
             veri.sirket.UpdateCmd("INSERT INTO tb_el_cihaz (cihaz, adi_soyadi, ambar, satici, proje_no, kasano, bankano) VALUES ('T13-M', 'Aktar Araç', 'D13', 'S13', '3', 1, 1313)");
             Fis("satis", 1, new object[] { 2, 50.0, 10.0 }, new object[] { 0, 50.0, 0.0 });   // miktarsız satır aktarılmaz
             Fis("satis", 2, new object[] { 1, 30.0, 0.0 });
