@@ -268,7 +268,7 @@ public enum FisTip : short
     SevkIrsaliyesi = 929,
     SFP = 930,
     SI = 931,
-    StokGrup = 932,
+    StokGrup = (short)StokTanim.GrupKodu,
     Tahsil = 933,
     TopSatisIade = 934,
     TopSatisIadeFatura = 935,

@@ -50,7 +50,7 @@ namespace Melnolin.Tests
                 "@s", stokno, "@k", kodu, "@a", kodu + " ürünü");
             veri.sirket.UpdateCmd("INSERT INTO tb_stok_birim (stokno, birimno, katsayi, katsayi2) VALUES (@s, 17, 1, 1)", "@s", stokno);
             veri.sirket.UpdateCmd("INSERT INTO tb_stok_fiyat (stokno, fiyatno, fiyat, fiyat_tip, birimno) VALUES (@s, 1, @f, 1, 17)", "@s", stokno, "@f", fiyat);
-            veri.sirket.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip) VALUES (@b, @s, 0)", "@b", barkodu, "@s", stokno);
+            veri.sirket.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, birimno) VALUES (@b, @s, 0, 17)", "@b", barkodu, "@s", stokno);
             if (giris > 0)
             {
                 // Kasanın deposuna bir stok giriş fişi.
@@ -296,11 +296,44 @@ namespace Melnolin.Tests
         [Fact]
         public void O1_MenuGrubuVeUrunKarosunaBasilincaSatirEklenir()
         {
-            // Kasanın listelediği türde (eklenti 1) bir stok grubu; hızlı menüdeki kalem o grupta.
+            // Kasanın listelediği türde (eklenti 1) bir stok grubu stok kartında Grup Kodu'nun seçiminden (Ekle) girilir,
+            // kalem o gruba ve hızlı menüye konur.
             int s = PosEkran.StokEkle(veri, "O1-KALEMK", "8690170000189", 9.5, 10);
-            veri.sirket.UpdateCmd("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama, eklenti) VALUES (0, 0, @t, @s, N'O1MG', N'O1 Kırtasiye', N'1')",
-                "@t", (short)FisTip.StokGrup, "@s", s);
-            veri.sirket.UpdateCmd("UPDATE tb_stok SET grup_koduS = N'O1MG', hizli_menu = 1 WHERE stokno = @s", "@s", s);
+            using (new StokOrtam(veri.sirket))
+            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
+            {
+                StokKartTests.KodGir(k, "O1-KALEMK");
+                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
+                GenelBEkran.Pencereler(() => GenelAEkran.Alan<TextBoxX>(k, "txtGrupKod1").PerformButtonCustomClick(), l =>
+                {
+                    Application.DoEvents();
+                    GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(Assert.IsType<frmGenelListe>(l), "btnEkle").PerformClick(), p =>
+                    {
+                        var t = Assert.IsType<frmGenelKayit>(p);
+                        Application.DoEvents();
+                        CekirdekEkran.Tikla(t.grdGenelX, t.grdGenelX.Rows.Count - 1, "refkodu");
+                        CekirdekEkran.Yaz(t.grdGenelX, "O1MG", "aciklama");
+                        CekirdekEkran.Yaz(t.grdGenelX, "O1 Kırtasiye", "eklenti");
+                        CekirdekEkran.Yaz(t.grdGenelX, "1", "refkodu");
+                        GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(t, "btnKaydet").PerformClick();
+                        Assert.Equal(DialogResult.OK, t.DialogResult);
+                    });
+                    GenelAEkran.SatiraGit(GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), v => fn.StrX(v["refkodu"]) == "O1MG");
+                    GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(l, "btnSec").PerformClick();
+                });
+                Assert.Equal("O1 Kırtasiye", GenelAEkran.Alan<DevComponents.DotNetBar.LabelX>(k, "lblGrupAdi1").Text);
+                // Diğer sekmesinde Hızlı Menü kutusu işaretlenir, ilk sekmenin ad kutusuna dönülür.
+                var sekme = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(k, "tabStok");
+                sekme.SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(k, "tbiDiger");
+                Application.DoEvents();
+                var hizli = GenelAEkran.Alan<CheckBoxX>(k, "chcHizliMenu");
+                hizli.Focus();
+                hizli.Checked = true;
+                sekme.SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(k, "tbiStok");
+                Application.DoEvents();
+                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
+                Assert.Empty(StokKartTests.Kaydet(k));
+            }
             using (Form f = PosEkran.KasaAc(veri))
             {
                 // Kasiyer grubun karosuna, sonra gösterilen kalemin karosuna basar.
