@@ -185,8 +185,9 @@ namespace VelroVia.MelnolinRapor
 
         /// <summary>
         /// This and the Get* methods below map each enum member's byte value to its SValue text.
-        /// Two members with the same value make Add throw on the duplicate key. Values above 255
-        /// are truncated by the cast.
+        /// Those that list through Ekle leave out members without text and give a value once; in
+        /// the others two members with the same value make Add throw on the duplicate key, and
+        /// values above 255 are truncated by the cast.
         /// </summary>
         public static Dictionary<byte, string> GetAktifKur()
         {
