@@ -66,7 +66,7 @@ namespace Melnolin.Tests
             hepsi.OfType<Button>().First(b => b == d.AcceptButton).PerformClick();
         }
 
-        private static IEnumerable<Control> Kontroller(Control c)
+        internal static IEnumerable<Control> Kontroller(Control c)
         {
             foreach (Control x in c.Controls) { yield return x; foreach (Control y in Kontroller(x)) yield return y; }
         }

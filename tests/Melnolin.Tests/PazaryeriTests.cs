@@ -460,9 +460,7 @@ namespace Melnolin.Tests
                 }
                 // Getir Çarşı'nın Kapat düğmesine fareyle tıklanır (ızgaranın aldığı pencere iletileriyle): yalnız o mağaza kapanır.
                 var carsi = satirlar.Single(r => r["smarketno"].IntX() == (int)SMarketTip.GetirCarsi);
-                var d = grid.GetCellDisplayRectangle(grid.Columns["durumS"].Index, grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == carsi).Index, false);
-                foreach (int ileti in new[] { 0x201, 0x202 })
-                    GenelAEkran.Cagir(grid, "WndProc", Message.Create(grid.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)((d.Y + d.Height / 2) << 16 | (d.X + 5))));
+                CekirdekEkran.Bas(grid, grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == carsi).Index, "durumS");
                 PazaryeriEkranTests.Bekle(() => carsi["durumS"].StrX() == "AÇ");
                 Assert.Equal("AÇ", carsi["durumS"]);
                 Assert.False(Pazar.Panel("getircarsi", "").Value<bool>("acik"));

@@ -129,9 +129,7 @@ namespace Melnolin.Tests
         public static void KaroTikla(Control ekran, Func<DevComponents.DotNetBar.BaseItem, bool> karo)
         {
             Application.DoEvents();
-            Func<Control, IEnumerable<Control>> hepsi = null;
-            hepsi = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(hepsi(x)));
-            var d = hepsi(ekran).OfType<Button>().First(b => b.Tag is DevComponents.DotNetBar.BaseItem i && karo(i));
+            var d = GenelDResimTests.Kontroller(ekran).OfType<Button>().First(b => b.Tag is DevComponents.DotNetBar.BaseItem i && karo(i));
             Assert.True(d.Visible && d.Width > 0 && d.Height > 0);
             d.PerformClick();
         }
