@@ -719,20 +719,24 @@ namespace VelroVia
         yeni = Ekle,
     }
 
+    /// <summary>
+    /// A user's till rights (tb_param urun_ipt_y, rapor_y, iptal_y, cikis_y ...): YetkiliSec allows at once,
+    /// Yetkili after a user whose right is Yetkili confirms (FisDetay.Yetkili), Yok refuses.
+    /// </summary>
     public enum YetkiOncelik : byte
     {
         [SValue("Yok")] Yok = 0, [SValue("Yetkili")] Yetkili, [SValue("Yetkili Seç")] YetkiliSec,
-        Evet = 3,
-        Hayır = 4,
-        KullaniciYetkisine = 5,
-        SatisElemaniYetkili = 6,
-        Authorized = 7,
-        Hep = 8,
-        Kalem = 9,
-        Normal = 10,
-        Sor = 11,
-        Sorar = 12,
-        Yes = 13,
+        Evet = YetkiliSec,
+        Hayır = Yok,
+        KullaniciYetkisine = Yetkili,
+        SatisElemaniYetkili = YetkiliSec,
+        Authorized = Yetkili,
+        Hep = YetkiliSec,
+        Kalem = Yetkili,
+        Normal = Yetkili,
+        Sor = YetkiliSec,
+        Sorar = Yetkili,
+        Yes = YetkiliSec,
     }
 
     /// <summary>

@@ -56,6 +56,13 @@ UPDATE tb_parametre SET belge_kayit = 1 WHERE belge_kayit IS NULL
 -- yetkili fişin belge numarasını da değiştirebilir, girdiği kişi kartı onay beklemez. Diğer kullanıcılar olduğu gibi kalır.
 UPDATE tb_param SET ozel = 1 WHERE kullanicino = 1 AND ozel IS NULL
 {GO}
+-- Yöneticinin kasa yetkileri (tb_param; P.UrunIptY, IptalY, RaporY, CikisY; merkezden aktarımla gelir, hiçbir ekran
+-- yazmaz): ürün ve satır iptali, işlem iptali, kasa kapanış raporu ve restoran ekranından çıkış sormadan yapılır
+-- (2 = YetkiOncelik.YetkiliSec; 1 = Yetkili onayıyla, 0 = yok). Yalnız boş olanlar verilir; diğer kullanıcılar olduğu gibi kalır.
+UPDATE tb_param SET urun_ipt_y = coalesce(urun_ipt_y, 2), iptal_y = coalesce(iptal_y, 2), rapor_y = coalesce(rapor_y, 2),
+	cikis_y = coalesce(cikis_y, 2)
+WHERE kullanicino = 1
+{GO}
 -- Miktar girişi (P.MiktarGir) açıktır: restoran ekranının Masalar düğmesi (masalar penceresi) ve kasaların Miktar
 -- düğmesi (btnMiktarG) yalnız onunla açık ve yazılıdır; hiçbir ekran yazmaz. Boşsa verilir.
 UPDATE tb_parametre SET miktar_gir = 1 WHERE miktar_gir IS NULL
