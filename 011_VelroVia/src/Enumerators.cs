@@ -96,7 +96,8 @@ namespace VelroVia
         local_YORUM = 37,
         Pano = 38,
         PDFYazdir = 39,
-        Posnet = 40,
+        // The tills' document menu (items "… Tasarla") opens the chosen receipt design.
+        Posnet = Tasarla,
         PrintDialog = 41,
         RPrinter58 = 42,
         RPrinter80 = 43,

@@ -11,7 +11,7 @@ namespace FastReport
 {
     /// <summary>
     /// The plain rendering: each band's texts as lines, data bands once per row, groups split where their condition changes,
-    /// "[source.column]" and "[parameter]" filled in. A design with no texts lists the registered data as it is.
+    /// "[source.column]", "[parameter]" and "[total]" filled in. A design with no texts lists the registered data as it is.
     /// </summary>
     internal class Renderer
     {
@@ -20,6 +20,7 @@ namespace FastReport
 
         private readonly Report report;
         private readonly Dictionary<string, DataRow> rows = new Dictionary<string, DataRow>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, double> totals = new Dictionary<string, double>(StringComparer.OrdinalIgnoreCase);
         private readonly List<List<string>> pages = new List<List<string>>();
         private List<string> lines;
 
@@ -97,6 +98,12 @@ namespace FastReport
             foreach (DataRow row in dataRows)
             {
                 rows[source] = row;
+                // The dictionary's totals (Total) evaluated on this band add up their expression over its rows.
+                foreach (Base total in report.Dictionary.Children.Where(t => t.TypeName == "Total" && t.Get("Evaluator") == data.Name))
+                {
+                    double.TryParse(Fill(total.Get("Expression")), NumberStyles.Float, CultureInfo.CurrentCulture, out double value);
+                    totals[total.Name] = (totals.TryGetValue(total.Name, out double sum) ? sum : 0) + value;
+                }
                 Texts(data);
                 foreach (BandBase child in children.Where(b => b.TypeName != "DataHeaderBand" && b.TypeName != "DataFooterBand"))
                     Band(child);
@@ -148,6 +155,8 @@ namespace FastReport
                 if (dot > 0 && rows.TryGetValue(name.Substring(0, dot), out DataRow row) && row != null
                     && row.Table.Columns.Contains(name.Substring(dot + 1)))
                     return Convert.ToString(row[name.Substring(dot + 1)], CultureInfo.CurrentCulture);
+                if (totals.TryGetValue(name, out double total))
+                    return Convert.ToString(total, CultureInfo.CurrentCulture);
                 var parameter = report.Dictionary.Parameters.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
                 if (parameter != null)
                     return Convert.ToString(parameter.Value, CultureInfo.CurrentCulture);

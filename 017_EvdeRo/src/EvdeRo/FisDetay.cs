@@ -761,8 +761,9 @@ namespace EvdeRo
                 string s = (Cari.CariNo == P.PesinCarino || Cari.GrupC == "perakende") ? AktifBelge.Perakende_Fatura.ToString() : (Cari.EFatura ? AktifBelge.Perakende_EFatura.ToString() : (P.EArsivVar ? AktifBelge.Perakende_EArsiv.ToString() : (Cari.AktifBelge == AktifBelge.Perakende_MusaitPOSEFatura ? AktifBelge.Perakende_Fatura.ToString() : Cari.AktifBelge.ToString())));
 
                 // Template name is the receipt type plus the document type, with "V" added for
-                // account sales.
-                string frxDesenAdi = fds.FK.tipi + "_" + s + (oi == OdemeIslem.VeresiyeCariSec ? "V" : "");
+                // account sales. The type is named by its first-declared member (PosSatis for 761):
+                // Mono's ToString of a value with several names gives any one of them.
+                string frxDesenAdi = Array.Find(typeof(FisTip).GetFields(), f => f.IsStatic && fds.FK.tipi.Equals(f.GetValue(null))).Name + "_" + s + (oi == OdemeIslem.VeresiyeCariSec ? "V" : "");
 
                 FisSYazdir(fds.FK, ptype, frxDesenAdi);
             }
