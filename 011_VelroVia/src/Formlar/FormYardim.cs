@@ -237,7 +237,8 @@ namespace Melnolin
                 Control e = b.Location.IsEmpty ? panel.Controls.Cast<Control>().FirstOrDefault(c => Array.IndexOf(dugmeler, c) < 0 && c.Text == b.Text && !c.Location.IsEmpty) : null;
                 if (e != null) { b.Bounds = e.Bounds; b.Anchor = e.Anchor; b.SendToBack(); }
                 else if (b.Location.IsEmpty) b.Dock = DockStyle.Right;
-                else b.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                // Yerleştirilen düğme panelin rıhtımlı başlığının (ekranın öne aldığı) üstünde durur.
+                else { b.Anchor = AnchorStyles.Top | AnchorStyles.Right; b.BringToFront(); }
             }
             var yerli = panel.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.None).ToDictionary(c => c, c => c.Bounds);
             // Sonradan gösterilecekler de sayılır.
