@@ -181,7 +181,7 @@ namespace Melnolin
             {
                 // Any failure while creating the card or saving is shown with message and stack
                 // trace, and the method returns false.
-                new frmMBox(F.Hata, B.Tamam, M.Bilgi, "@1", "; Msg:" + e.Message + "; Stck:" + e.StackTrace).ShowDialog();
+                new frmMBox(F.Hata, B.Tamam, M.KayitHata, "@1", "; Msg:" + e.Message + "; Stck:" + e.StackTrace).ShowDialog();
             }
             return ok;
         }

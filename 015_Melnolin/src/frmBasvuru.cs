@@ -303,7 +303,7 @@ namespace Melnolin
             }
             else if (!e.Cancel && fis.BasvuruKontrol(txtTCKimlikNo))
             {
-                e.Cancel = new frmMBox(F.SoruYok, B.EvetHayir, M.Text, "@1", fis.Kisi_r.Adisoyadi, "@2", "Başvuru").ShowDialog() != DialogResult.Yes;
+                e.Cancel = new frmMBox(F.SoruYok, B.EvetHayir, M.YeniBasvuru, "@1", fis.Kisi_r.Adisoyadi, "@2", "Başvuru").ShowDialog() != DialogResult.Yes;
             }
         }
 

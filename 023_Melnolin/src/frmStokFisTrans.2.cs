@@ -188,7 +188,7 @@ namespace Melnolin
             // voucher can be copied into a new key with the same branch and type.
             if (!sirket.MYetki((MenuYetki)this.Tag, fKey.yeni == true ? YetkiSec.Yeni : YetkiSec.Degistir)) return;
 
-            if (new frmMBox(F.KapatmadanTutmetkarar, B.Devam, M.Bilgi).ShowDialog() == DialogResult.Yes)
+            if (new frmMBox(F.KapatmadanTutmetkarar, B.Devam, M.S_KopyaFis).ShowDialog() == DialogResult.Yes)
             {
                 if (!fKey.yeni && sirket.FisKopyala(fKey, new FisKey() { subeno = fKey.subeno, tipi = fKey.tipi }))
                     this.YeniFis();

@@ -100,7 +100,7 @@ namespace Melnolin
                             c["iscilik_kod"].Value = t.Refkodu;
                             c["iscilik_adi"].Value = t.Aciklama;
                         }
-                        else new frmMBox(F.Uyari, B.Tamam, M.KayitBulunamadi, new object[] { "@1", "İşçilik Kod" }).ShowDialog();
+                        else new frmMBox(F.Uyari, B.Tamam, M.KayitYok, new object[] { "@1", "İşçilik Kod" }).ShowDialog();
                         // The edit is rejected when the code is not found, so the cell keeps its
                         // previous value.
                         a.Cancel = t == null;
@@ -114,7 +114,7 @@ namespace Melnolin
                             c["cari_kodu"].Value = d.CariKodu;
                             c["cari_unvani"].Value = d.CariUnvani;
                         }
-                        else new frmMBox(F.Uyari, B.Tamam, M.KayitBulunamadi, new object[] { "@1", "Cari Kodu" }).ShowDialog();
+                        else new frmMBox(F.Uyari, B.Tamam, M.KayitYok, new object[] { "@1", "Cari Kodu" }).ShowDialog();
                         a.Cancel = d == null;
                     }
                     AltBilgi();

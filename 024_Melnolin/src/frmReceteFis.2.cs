@@ -135,8 +135,8 @@ namespace Melnolin
                 {
                     // For an unknown code, Yes opens the stock definition prefilled with that
                     // code.
-                    if (barkodu && new frmMBox(F.Recete, B.BarkodBilinmiyor, M.Kapat, "@1", e.Value.StrX(), "@2", "Barkod").ShowDialog() == System.Windows.Forms.DialogResult.Yes) GStokTanit(kod);
-                    else if (!barkodu && new frmMBox(F.Recete, B.Bilinmiyor, M.Kapat, "@1", kod.StrX(), "@2", "Stok").ShowDialog() == System.Windows.Forms.DialogResult.Yes) GStokTanit(kod);
+                    if (barkodu && new frmMBox(F.Recete, B.BarkodBilinmiyor, M.S_YeniKod, "@1", e.Value.StrX(), "@2", "Barkod").ShowDialog() == System.Windows.Forms.DialogResult.Yes) GStokTanit(kod);
+                    else if (!barkodu && new frmMBox(F.Recete, B.Bilinmiyor, M.S_YeniKod, "@1", kod.StrX(), "@2", "Stok").ShowDialog() == System.Windows.Forms.DialogResult.Yes) GStokTanit(kod);
                 }
 
                 // The typed text is dropped when the stock is unknown or the scan was fully

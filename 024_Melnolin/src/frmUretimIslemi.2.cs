@@ -130,8 +130,8 @@ namespace Melnolin
                 // The code matched nothing, so the user is offered the stock definition screen.
                 if (snc == RwKayit.Bos) //Barkod hitap etmiyor!!
                 {
-                    if (lBarkodu && new frmMBox(F.A21, B.Yok2, M.Stok, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes) GStokTanit();
-                    else if (! lBarkodu && new frmMBox(F.A21, B.A16, M.Stok, "@1", fn.StrX(barKodu), "@2", "Stok").ShowDialog() == DialogResult.Yes) GStokTanit();
+                    if (lBarkodu && new frmMBox(F.A21, B.Yok2, M.S_YeniKod, "@1", fn.StrX(e.Value), "@2", "Barkod").ShowDialog() == DialogResult.Yes) GStokTanit();
+                    else if (! lBarkodu && new frmMBox(F.A21, B.A16, M.S_YeniKod, "@1", fn.StrX(barKodu), "@2", "Stok").ShowDialog() == DialogResult.Yes) GStokTanit();
                 }
                 // The cell edit is always discarded here. On Kayit the grid was already refetched
                 // above, so lines added by SatirEkle stay visible.

@@ -105,7 +105,7 @@ namespace Melnolin.Tests
             Assert.Equal(2, veri.sirket.GetirCmd("SELECT durum FROM tb_kisi WHERE tc_kimlikno = '15015015086'").IntX());
             using (new Yetki("ozel", false))
             using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
-                Assert.Contains(KisiAc(f, "15015015086", "", ""), i => i.Contains("Engellendi"));
+                Assert.Contains(KisiAc(f, "15015015086", "", ""), i => i.Contains("Kişi Onay") && i.Contains("kullanıcı yetkisi geçersiz"));
             using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
             {
                 var ac = KisiAc(f, "15015015086", "", ""); Assert.True(ac.Count == 0, string.Join("\n", ac));
@@ -204,7 +204,7 @@ namespace Melnolin.Tests
             // Kişi kartı olmayan numarayla başvuru kaydedilmez, kodun iletisi gelir.
             var ileti = new List<string>();
             int b3 = BasvuruGir(veri, "15015016212", "Kişisiz D3", ileti);
-            Assert.True(ileti.Any(i => i.Contains("KodYok")), string.Join("\n", ileti));
+            Assert.True(ileti.Any(i => i.Contains("15015016212") && i.Contains("bilgisi geçersiz")), string.Join("\n", ileti));
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_basvuru WHERE b_nedeni = @n", "@n", "Kişisiz D3").IntX());
         }
     }
@@ -289,7 +289,7 @@ namespace Melnolin.Tests
                 using (var f = (frmOStokFis)GenelBEkran.MenudenAc(veri, 807))
                 {
                     StokFisTests.FisNoGir(f, GenelAEkran.Alan<TextBox>(f, "txtFisNo").Text.IntX());
-                    Assert.Contains("BasvurunoYanlis", string.Join("|", GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtBasvuruno", "999999"))));
+                    Assert.Contains("Başvurunun kişisi geçerli kişi olmalı", string.Join("|", GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtBasvuruno", "999999"))));
                 }
             }
         }

@@ -51,11 +51,11 @@ namespace Melnolin.Tests
                 // Hatalı sorgu: ekranın kendi iletisi gelir.
                 sql.Text = "SELECT stok_kodu FROM tb_yok_l2";
                 List<string> ileti = GenelBEkran.Pencereler(() => { Bas(CariEkran.Al<DevComponents.DotNetBar.ButtonX>(f, "btnSQL")); Bekle(f); });
-                Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("Baslik2Mesaj1"));
+                Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("SQL sorgu") && i.Contains("işlemi geçersiz"));
                 // Etiket tablosu (barkodu, sirano) anahtarlıdır: sirano vermeyen sorgu da ekranın iletisiyle döner.
                 sql.Text = "SELECT stok_kodu, stok_adi, barkodu FROM vw_stok_barkod WHERE stok_kodu LIKE 'BK-L2%'";
                 ileti = GenelBEkran.Pencereler(() => { Bas(CariEkran.Al<DevComponents.DotNetBar.ButtonX>(f, "btnSQL")); Bekle(f); });
-                Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("Baslik2Mesaj1"));
+                Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("SQL sorgu") && i.Contains("işlemi geçersiz"));
                 sql.Text = "SELECT stok_kodu, stok_adi, barkodu, (0)sirano FROM vw_stok_barkod WHERE stok_kodu LIKE 'BK-L2%'";
                 // Çalıştır: sorgu ızgarayı doldurur ve etiketler yazıcıya gönderilir (yazıcı penceresi kapatılır).
                 GenelBEkran.Pencereler(() => { Bas(CariEkran.Al<DevComponents.DotNetBar.ButtonX>(f, "btnSQL")); Bekle(f); });

@@ -215,7 +215,7 @@ namespace Melnolin.Tests
             {
                 CariEkran.KodGir(f, "CR-C1H");
                 List<string> ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnIptal_Click"), GenelFEkran.Evet);
-                Assert.Contains(ileti, i => i.Contains("IlgiliHareketlerVar"));
+                Assert.Contains(ileti, i => i.Contains("CR-C1H") && i.Contains("işlem gördüğü için iptal işlemi yapılamıyor"));
                 // Yeni kart açılıp kod girilmeden kaydedilirse kartın kendi iletisi gelir, kayıt olmaz.
                 GenelAEkran.Cagir(f, "btnYeni_Click");
                 CariEkran.Al<TextBoxX>(f, "txtCariKodu").Text = "";
@@ -248,7 +248,7 @@ namespace Melnolin.Tests
                 Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtTCKimlikNo_Validating", tc, e)));
                 Assert.False(e.Cancel);
                 tc.Text = "10000000482";
-                Assert.Contains(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtTCKimlikNo_Validating", tc, e)), i => i.Contains("KimlikVar"));
+                Assert.Contains(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtTCKimlikNo_Validating", tc, e)), i => i.Contains("Kimlikno:10000000482") && i.Contains("bilgisi bulunamadı"));
                 Assert.True(e.Cancel);
                 tc.Text = "10000000350";
                 GenelAEkran.Yaz(tc, "10000000350");
@@ -488,7 +488,7 @@ namespace Melnolin.Tests
                 no = CariEkran.Al<TextBoxX>(f, "txtFisNo");
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", no, new CancelEventArgs());
                 int once = veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari_fisdetay").IntX();
-                Assert.Contains(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet), i => i.Contains("Secilmeli"));
+                Assert.Contains(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet), i => i.Contains("Kayıt işlemi için") && i.Contains("bilgisi bulunamadı"));
                 Assert.Equal(once, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari_fisdetay").IntX());
             }
         }

@@ -107,7 +107,7 @@ namespace Melnolin.Tests
                 Assert.All(satir, r => Assert.Equal(0, r.Cells["entegre"].Value.IntX()));
                 g.ClearSelection();
                 foreach (var r in satir) g.Rows[r.RowIndex].Selected = true;
-                Assert.Equal(new[] { "Aktarim" }, Aktar(f));
+                Assert.Contains("ObraniaAktar", Assert.Single(Aktar(f)));
             }
             finally { if (!f.IsDisposed) { f.Close(); f.Dispose(); } }
 
@@ -137,7 +137,7 @@ namespace Melnolin.Tests
                 foreach (int n in new[] { 81601, 81602 }) g.Rows[Satir(g, n).RowIndex].Selected = true;
                 GenelAEkran.Alan<DevComponents.DotNetBar.Controls.ComboBoxEx>(f, "cmbTopluAktar").SelectedIndex = (int)EH.Evet;
                 GenelAEkran.Alan<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmLogoTarih").Value = aktarim;
-                Assert.Equal(new[] { "Aktarim" }, Aktar(f));
+                Assert.Contains("ObraniaAktar", Assert.Single(Aktar(f)));
             }
             finally { if (!f.IsDisposed) { f.Close(); f.Dispose(); } }
 

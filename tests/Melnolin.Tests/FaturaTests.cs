@@ -239,11 +239,11 @@ namespace Melnolin.Tests
             {
                 int fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
                 // Satırsız fiş: "fiş boş" iletisi.
-                Assert.Contains(FaturaEkran.Mesajlar(f), m => m == "FisBos");
+                Assert.Contains(FaturaEkran.Mesajlar(f), m => m.Contains("Fatura") && m.Contains("bilgisi bulunamadı"));
                 FaturaEkran.Baslik(f, "CR-F1K");
                 GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "YOK");
                 FaturaEkran.Satir(f, "STK-F1K", 5);
-                Assert.Contains(FaturaEkran.Mesajlar(f), m => m == "Sorun1");
+                Assert.Contains(FaturaEkran.Mesajlar(f), m => m.Contains("Belge Seri") && m.Contains("bilgisi geçersiz"));
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok_fis WHERE tipi = 542 AND fisno = @f", "@f", fisno).IntX());
                 // Kayıtlı seriyle kaydedilir.
                 GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "SFK");

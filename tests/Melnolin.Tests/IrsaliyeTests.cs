@@ -138,7 +138,7 @@ namespace Melnolin.Tests
             {
                 int fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
                 IrsaliyeEkran.Baslik(f, "CR-W1B");
-                Assert.Contains(FaturaEkran.Mesajlar(f), m => m == "_0_kayıt_için_boş");
+                Assert.Contains(FaturaEkran.Mesajlar(f), m => m.Contains("İrsaliye") && m.Contains("bilgisi bulunamadı"));
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok_fis WHERE tipi = 502 AND fisno = @f", "@f", fisno).IntX());
             }
         }
@@ -274,7 +274,7 @@ namespace Melnolin.Tests
             {
                 IrsaliyeEkran.Baslik(f, "CR-W2C");
                 // Eksi stoğa izin yok: depoda olmayan miktar çıkılamaz, kodun iletisi gelir.
-                Assert.Contains("Mesaj59", IrsaliyeEkran.Satir(f, "STK-W2C", 5));
+                Assert.Contains(IrsaliyeEkran.Satir(f, "STK-W2C", 5), m => m.Contains("Depodaki kalan Stok miktarı değerinden fazladır"));
             }
         }
     }

@@ -724,7 +724,7 @@ namespace Melnolin.Tests
                 Assert.Equal(180.0, dt.Select("fisno = " + fisno).Single()["net_toplam"].DblX());
                 GenelAEkran.SatiraGit(grid, v => v["fisno"].IntX() == fisno);
                 uyari = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnAktar_Click", null, EventArgs.Empty));
-                Assert.Contains("X19", uyari);
+                Assert.Contains(uyari, u => u.Contains("işlem(ler)i tamamlanmıştır"));
                 Assert.False(f.Visible);
             }
             Assert.Equal(2, Pazar.Oku(veri, "SELECT count(*) FROM te_fis_detay WHERE fisno= @f AND tipi= @t AND entegre= 1", "@f", fisno, "@t", (short)FisTip.PosASiparis).IntX());

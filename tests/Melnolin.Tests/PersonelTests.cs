@@ -74,11 +74,11 @@ namespace Melnolin.Tests
                     GenelAEkran.Goster(f);
                     // Elle: H2-001 girer, tekrar girmeye çalışır (kodun iletisi), çıkar.
                     Assert.Empty(Okut(f, "H2-001", true));
-                    Assert.Equal(new[] { "ReferansBulunamadi" }, Okut(f, "H2-001", true));
+                    Assert.Contains("H2-001'# barkod bilgisi £'Giriş'# işlemi için geçersiz", Assert.Single(Okut(f, "H2-001", true)));
                     Assert.Empty(Okut(f, "H2-001", false));
                     // Girişsiz çıkış ve tanımsız kod: kodun iletileri.
-                    Assert.Equal(new[] { "ReferansBulunamadi" }, Okut(f, "H2-002", false));
-                    Assert.Equal(new[] { "TelefonHatali" }, Okut(f, "H2-YOK", true));
+                    Assert.Contains("H2-002'# barkod bilgisi £'Çıkış'# işlemi için geçersiz", Assert.Single(Okut(f, "H2-002", false)));
+                    Assert.Contains("H2-YOK'#; £'Barkod'# bilgisi geçersiz", Assert.Single(Okut(f, "H2-YOK", true)));
                     // Cihazdan: seçilen günün kayıtları alınır.
                     A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarih").Value = gun;
                     Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnVeriAl_Click", f, EventArgs.Empty)));

@@ -198,7 +198,7 @@ namespace Melnolin.Tests
                 Assert.True(fn.IntX(GenelAEkran.Alan<DevComponents.DotNetBar.LabelX>(f, "lblNo").Text) > 1);
                 // Açık olmayan bir sunucuya bağlantı: kartın kendi bağlantı uyarısı.
                 GenelAEkran.Alan<TextBoxX>(f, "txtBaglanti").Text = "Data Source=127.0.0.1,1;Initial Catalog=vallavex;User ID=sa;Password=x;Connect Timeout=1";
-                Assert.Equal(new[] { "IslemHata" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtBaglanti_Leave")));
+                Assert.Contains("Bağlantı'# işlemi geçersiz", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "txtBaglanti_Leave"))));
             }
         }
 
@@ -273,8 +273,8 @@ namespace Melnolin.Tests
                 Assert.Empty(PosEkran.Okut(f, "8690170000011"));
                 Assert.Empty(PosEkran.Okut(f, "3*8690170000028"));
                 // Kartı olmayan barkod ve deposunda olmayan ürün: satış ekranının kendi uyarıları.
-                Assert.Equal(new[] { "kayit_bulunamadi" }, PosEkran.Okut(f, "8690179999999"));
-                Assert.Equal(new[] { "EksiStok" }, PosEkran.Okut(f, "8690170000035"));
+                Assert.Contains("8690179999999'#; £'Menü'# bilgisi bulunamadı", Assert.Single(PosEkran.Okut(f, "8690179999999")));
+                Assert.Contains("8690170000035'# £'O1-C ürünü'# stok depo miktarı yetersiz", Assert.Single(PosEkran.Okut(f, "8690170000035")));
                 var grd = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdPosFis");
                 Assert.Equal(2, grd.RecordCount);
                 EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
@@ -376,7 +376,7 @@ namespace Melnolin.Tests
                 });
                 Assert.Equal(DialogResult.OK, sonuc);
                 Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "FisOdemeKayit", OdemeIslem.FisPesin)));
-                Assert.Equal(new[] { "para_gonder" }, odemede);
+                Assert.Contains("paraüstü geçersiz", Assert.Single(odemede));
                 Assert.Equal(8, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 10 AND kasano IS NOT NULL", "@t", tipi, "@f", fisno).DblX());
                 Assert.Equal(12, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND dr_tip = 10 AND bankano = @b", "@t", tipi, "@f", fisno, "@b", bankano).DblX());
             }
@@ -412,7 +412,7 @@ namespace Melnolin.Tests
                     using (var r = new frpKasaKapanis(veri.sirket, fis))
                     {
                         GenelAEkran.Goster(r);
-                        Assert.Equal(new[] { "GunSonu" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(GenelAEkran.Alan<Button>(r, "btnXRapor"), "OnClick", EventArgs.Empty)));
+                        Assert.Contains("Günlük £'X'# Raporu", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(GenelAEkran.Alan<Button>(r, "btnXRapor"), "OnClick", EventArgs.Empty))));
                         int z0 = 0;
                         var z = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(GenelAEkran.Alan<Button>(r, "btnZRapor"), "OnClick", EventArgs.Empty), o => { if (o is frmMBox && z0++ == 0) o.DialogResult = DialogResult.Yes; });
                         Assert.Equal(2, z.Count);
@@ -420,7 +420,7 @@ namespace Melnolin.Tests
                     Assert.Equal("Kilitli", fis.InposTusKilit(true));
                     Assert.Equal("Kilit Yok", fis.InposTusKilit(false));
                     // Aynı fiş ikinci kez gönderilemez: yazar kasa hatası iletisi.
-                    Assert.Equal(new[] { "YazarKasa_hatasi" }, GenelAEkran.Uyarilar(() => Assert.False(fis.InposYazdir(OdemeIslem.Nakit))));
+                    Assert.Contains("Yazarkasa işleminde", Assert.Single(GenelAEkran.Uyarilar(() => Assert.False(fis.InposYazdir(OdemeIslem.Nakit)))));
                 }
             }
             finally
@@ -520,7 +520,7 @@ namespace Melnolin.Tests
                     {
                         GenelAEkran.Goster(y);
                         GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "12345";
-                        Assert.Equal(new[] { "Ox_Sarter" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(y, "btnKaydet_Click")));
+                        Assert.Contains("12345'#; £'TC.Kimlikno'# bilgisi geçersiz", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(y, "btnKaydet_Click"))));
                         GenelAEkran.Alan<TextBoxX>(y, "txtTCKNo").Text = "10000000146";
                         GenelAEkran.Alan<TextBoxX>(y, "txtCariUnvani").Text = "O8 Yeni Müşteri";
                         GenelAEkran.Alan<Control>(y, "lblIl").Text = "ANKARA";
@@ -570,7 +570,7 @@ namespace Melnolin.Tests
             using (Form f = PosEkran.MenudenAc(veri, 11704))
             {
                 // Değişiklik yokken kaydetmek: ekranın kendi iletisi.
-                Assert.Equal(new[] { "Kayit_Yapilamadi" }, PosEkran.Kaydet(f));
+                Assert.Contains("Bölüm Masa", Assert.Single(PosEkran.Kaydet(f)));
                 var gb = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdBolum");
                 GenelAEkran.YeniSatir(gb, "bolum_adi", "O12 Bahçe");
                 GenelAEkran.YeniSatir(gb, "bolum_adi", "O12 Salon");
@@ -743,9 +743,9 @@ namespace Melnolin.Tests
                 {
                     GenelAEkran.Goster(a);
                     var kaydet = GenelAEkran.Alan<Button>(a, "btnKaydet");
-                    Assert.Equal(new[] { "Kart_Hatali" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(kaydet, "OnClick", EventArgs.Empty)));
+                    Assert.Contains("Kart geçerli olmalıdır", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(kaydet, "OnClick", EventArgs.Empty))));
                     GenelAEkran.Alan<TextBoxX>(a, "txtKartNo").Text = "5";
-                    Assert.Equal(new[] { "masa_kullanimda" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(kaydet, "OnClick", EventArgs.Empty)));
+                    Assert.Contains("Nolu Masa şuan kullanımdadır", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(kaydet, "OnClick", EventArgs.Empty))));
                 }
             });
         }
@@ -814,7 +814,7 @@ namespace Melnolin.Tests
                 GenelAEkran.Alan<TextBoxX>(k, "txtPosI").Text = "POS01";
                 GenelAEkran.Alan<TextBoxX>(k, "txtPosS").Text = "POS01";
                 var yenile = GenelAEkran.Alan<Control>(k, "btnYenile");
-                Assert.Equal(new[] { "SirketBaglanilmadi" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(yenile, "OnClick", EventArgs.Empty)));
+                Assert.Contains("POS01 nolu kasa'# bağlantı işlemi yapılamadı", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(yenile, "OnClick", EventArgs.Empty))));
                 veri.sirket.UpdateCmd("UPDATE tb_pos SET baglanti = @b WHERE posno = 1", "@b", veri.sirket.Baglanti);
                 try
                 {
@@ -904,7 +904,7 @@ namespace Melnolin.Tests
                     Assert.Single(GenelAEkran.Alan<DevComponents.DotNetBar.ItemContainer>(pf, "itmB").SubItems.Cast<DevComponents.DotNetBar.BaseItem>(), i => karo(i));
                     kapat = GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(pf, "btnPaketKapat"), "OnClick", EventArgs.Empty));
                 });
-                Assert.Equal(new[] { "Bilgi" }, kapat);
+                Assert.Contains("Sipariş Kapat'# işlemi geçersiz", Assert.Single(kapat));
                 Assert.Equal(PaketTip.Odeme, durum());
             });
         }
@@ -973,7 +973,7 @@ namespace Melnolin.Tests
                     });
                     // Yanlış şifre: yetki ekranının kendi iletisi, satır iptal edilmez.
                     sil("o7sef", "1");
-                    Assert.Equal(new[] { "GirilenSifrePosUserFarkli" }, ileti);
+                    Assert.Contains("Girilen şifre ile", Assert.Single(ileti));
                     Assert.Equal(0, fn.IntX(((System.Data.DataRowView)fis.BsDetay.Current)["dr_tip"]));
                     sil("o7sef", "7777");
                     Assert.Equal(sef, frmYetkiGir.Kullanicino);
@@ -1035,7 +1035,7 @@ namespace Melnolin.Tests
                 int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
                 Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
                 Assert.Equal(2, veri.sirket.GetirCmd("SELECT sum(miktar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0 AND kayit = 1", "@f", fisno, "@t", tipi).DblX());
-                Assert.Equal(new[] { "EksiStok" }, PosEkran.Okut(f, "8690170000639"));
+                Assert.Contains("stok depo miktarı yetersiz", Assert.Single(PosEkran.Okut(f, "8690170000639")));
             }
         }
 
@@ -1060,7 +1060,7 @@ namespace Melnolin.Tests
                 Assert.Empty(PosEkran.Okut(f, "8690170000677"));
                 Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
                 // Geri gelen fişin peşin müşterisinin vergi numarası yok: e-arşiv kullanan şirkette kodun kendi uyarısı.
-                Assert.Equal(new[] { "Uyari" }, GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(beklet, "OnClick", EventArgs.Empty)));
+                Assert.Contains("VKNo veya TC.Kimlikno'# bilgisi geçersiz", Assert.Single(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(beklet, "OnClick", EventArgs.Empty))));
                 var grd = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdPosFis");
                 Assert.Equal(1, grd.RecordCount);
                 Assert.Equal("O1-66A", fn.StrX(((System.Data.DataRowView)fis.BsDetay.Current)["stok_kodu"]));

@@ -193,10 +193,10 @@ namespace Melnolin.Tests
             {
                 int fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
                 SiparisEkran.Baslik(f, "CR-A5K");
-                Assert.Contains(FaturaEkran.Mesajlar(f), m => m == "BosKayit");
+                Assert.Contains(FaturaEkran.Mesajlar(f), m => m.Contains("Sipariş Fiş") && m.Contains("bilgisi bulunamadı"));
                 var ileti = new List<string>();
                 GenelBEkran.Pencereler(() => SiparisEkran.Satir(f, "YOK-A5K", 2), p => { if (p is frmMBox) ileti.Add(GenelAEkran.Alan<Sonuc>(p, "s").Mesaj); });
-                Assert.Equal(new[] { "Soru" }, ileti);
+                Assert.Contains("YOK-A5K'# Kodlu £'Stok'# Kaydı Bulunamadı", Assert.Single(ileti));
                 var fis = GenelAEkran.Alan<SiparisFis>(f, "fis");
                 Assert.Equal(0, fis.BsDetay.Count);
                 SiparisEkran.Satir(f, "STK-A5K", 2);

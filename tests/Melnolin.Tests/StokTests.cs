@@ -289,12 +289,12 @@ namespace Melnolin.Tests
                 {
                     bool bagli = StokKart.InternetVar();
                     List<string> u = GenelAEkran.Uyarilar(() => { KodGir(f, "X1-020"); Bekle(); });
-                    if (bagli) Assert.Equal(new[] { "BsvStr_Message2" }, u); else Assert.Empty(u);
+                    if (bagli) Assert.Contains("Stok barkod'# işlemi geçersiz", Assert.Single(u)); else Assert.Empty(u);
                     A<CheckBox>(f, "chcOKod").Checked = false;
                     A<TextBox>(f, "txtStokKodu").Text = "X1-020";
                     GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Pirinç 1 kg");
                     u = GenelAEkran.Uyarilar(() => { GenelAEkran.Cagir(f, "KartKayit"); Bekle(); });
-                    if (bagli) Assert.Equal(new[] { "BsvStr_Message" }, u); else Assert.Empty(u);
+                    if (bagli) Assert.Contains("Gönderi İşleminde", Assert.Single(u)); else Assert.Empty(u);
                 }
                 finally { web.Checked = false; }
             }
@@ -415,7 +415,7 @@ namespace Melnolin.Tests
                     KutuGir(f, "txtDepoKodu", P.ADepoKodu);
                     A<CheckBox>(f, "chcDMiktar").Checked = true;
                     // Depodakinden çok çıkış: kodun kendi iletisi.
-                    Assert.Equal(new[] { "StokMiktarYetersiz" }, SatirGir(f, "grdStok", "50*X2-002"));
+                    Assert.Contains("Depodaki kalan Stok miktarı değerinden fazladır", Assert.Single(SatirGir(f, "grdStok", "50*X2-002")));
                     GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnYeni_Click"));
                     Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX())));
                     KutuGir(f, "txtDepoKodu", P.ADepoKodu);
@@ -545,7 +545,7 @@ namespace Melnolin.Tests
                 Assert.Empty(StokKartTests.Kaydet(f, "btnIptal_Click"));
                 // Kodsuz kayıt: kodun kendi iletisi.
                 A<TextBox>(f, "txtDepoKodu").Text = "";
-                Assert.Equal(new[] { "KART_YOK" }, StokKartTests.Kaydet(f));
+                Assert.Contains("Depo Kart'# bilgisi bulunamadı", Assert.Single(StokKartTests.Kaydet(f)));
             }
             Assert.Equal("Merkez Ana Depo", veri.sirket.GetirCmd("SELECT depo_adi FROM tb_depo WHERE depo_kodu = @k", "@k", "X3-A").StrX());
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_depo WHERE depo_kodu = @k", "@k", "X3-B").IntX());

@@ -89,7 +89,7 @@ namespace Melnolin.Tests
                 Assert.Equal(3.0, r["miktar"].DblX());
                 // Satırsız fiş: kodun kendi iletisi.
                 GenelAEkran.Cagir(f, "btnYeni_Click");
-                Assert.Equal(new[] { "AciklamaBosKayit" }, StokKartTests.Kaydet(f));
+                Assert.Contains("Üretim Fiş'# bilgisi bulunamadı", Assert.Single(StokKartTests.Kaydet(f)));
             }
         }
 

@@ -640,7 +640,7 @@ namespace EvdeRo
 		{
 			CrhRw = new CariTb(sirket).Getir(P.PesinCarino);
 			if (CrhRw == null)
-				new frmMBox(F.Hata, B.Uyari, M.UCrKodu, "@1", P.PesinCarino,
+				new frmMBox(F.Hata, B.Uyari, M.Gecersiz, "@1", P.PesinCarino,
 					"@2", "Peşin CariNo").ShowDialog();
 			else
 				CariAktar(PCari);

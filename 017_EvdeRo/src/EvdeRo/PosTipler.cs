@@ -82,11 +82,11 @@ namespace EvdeRo
         public const B TamamUyari = B.TamamUyari;
     }
 
-    /// <summary>Messages by their number in M.</summary>
+    /// <summary>Messages of the payment menu's checks: change below zero or above a card total, no payment, balance short.</summary>
     public static class EMesaj
     {
-        public const M C_97 = (M)97;
-        public const M C_115 = (M)115;
-        public const M C_130 = (M)130;
+        public const M C_97 = M.M62;
+        public const M C_115 = M.GecersizPUstu;
+        public const M C_130 = M.KayitYok;
     }
 }

@@ -89,11 +89,11 @@ namespace EvdeRo
                             // for the next timer tick.
                             PaketEkle();
                         }
-                        else new frmMBox(F.SC, B.Tamam, M.Uyari, "@1", "Sipariş Kapat", "@2", "Siparişin kapatılabilmesi için Kurye yola çıkmış olmalı. ("+paket.SMarket+")", "").ShowDialog();
+                        else new frmMBox(F.SC, B.Tamam, M.GecersizIslem, "@1", "Sipariş Kapat", "@2", "Siparişin kapatılabilmesi için Kurye yola çıkmış olmalı. ("+paket.SMarket+")", "").ShowDialog();
                     }
                     else
                     {
-                        new frmMBox(F.SC, B.Tamam, M.Uyari, "@1", "Sipariş Teslim", "@2", "Siparişin teslim edilebilmesi için en az 5 Dakika geçmesi gerekiyor. ("+paket.SMarket+")", "").ShowDialog();
+                        new frmMBox(F.SC, B.Tamam, M.GecersizIslem, "@1", "Sipariş Teslim", "@2", "Siparişin teslim edilebilmesi için en az 5 Dakika geçmesi gerekiyor. ("+paket.SMarket+")", "").ShowDialog();
                     }
                 }
             };
@@ -187,7 +187,7 @@ namespace EvdeRo
                     }
                     else
                     {
-                        new frmMBox(F.SC, B.Tamam, M.Uyari, "@1", "Siparişi Gönderme", "@2", "Siparişin gönderilebilmesi için en az 5 Dakika geçmesi gerekiyor. ("+p.SMarket +")", "").ShowDialog();
+                        new frmMBox(F.SC, B.Tamam, M.GecersizIslem, "@1", "Siparişi Gönderme", "@2", "Siparişin gönderilebilmesi için en az 5 Dakika geçmesi gerekiyor. ("+p.SMarket +")", "").ShowDialog();
                     }
                 }
                 else if ((!p.ETicaret) && (p.Islem != PaketTip.Teslim))

@@ -387,7 +387,7 @@ namespace EvdeRo
                     };
                     axArama.OnError += (o, a) =>
                     {
-                        new frmMBox(F.Hata, B.Tamam, M.Hata_Olustu, "@1", $"{a.errorCode}", "@1", a.errorStr).ShowDialog();
+                        new frmMBox(F.Hata, B.Tamam, M.Hata_Olustu, "@1", $"{a.errorCode}", "@2", a.errorStr).ShowDialog();
                     };
                     try
                     {

@@ -67,7 +67,7 @@ namespace EvdeRo
                 {
                     "@1",
                     arg.errorCode,
-                    "@1",
+                    "@2",
                     arg.errorStr
                 }).ShowDialog();
             };

@@ -345,7 +345,7 @@ namespace EvdeRo
                     };
                 axArama.OnError += (o, a) =>
                     {
-                        new frmMBox(F.Arayan, B.Tamam, M.Sorun_Yaşıyorum__Stack_Eklendi, "@1", a.errorCode, "@1", a.errorStr).ShowDialog();
+                        new frmMBox(F.Arayan, B.Tamam, M.Sorun_Yaşıyorum__Stack_Eklendi, "@1", a.errorCode, "@2", a.errorStr).ShowDialog();
                     };
                 // A failed caller ID device connection is reported with its message and stack, and
                 // the form stays open without caller ID.
