@@ -795,7 +795,8 @@ namespace Janus.Windows.GridEX
         {
             if (IsCurrentCellInEditMode) EndEdit();
             // The new-record row becomes a record only when the user typed in it and AddingRecord lets it in; while a
-            // cell's edit ends (CellEdited), a record not yet let in stays in its row for the user to go on typing.
+            // cell's edit ends (CellEdited) or the grid loses the focus, a record not yet let in stays in its row for the user
+            // to go on typing.
             if (BekleyenYeni != null && (!rowDirty || YeniReddedildi())) { if (!hucreBitiyor) { CancelCurrentEdit(); rowDirty = false; } return; }
             try { Manager?.EndCurrentEdit(); } catch { }
         }
@@ -1095,6 +1096,18 @@ namespace Janus.Windows.GridEX
         }
 
         private bool hucreBitiyor;
+
+        /// <summary>The grid loses the focus (a click on the form's Kaydet) with a row typed or edited: the row is committed
+        /// as UpdateData does; a record typed in the new-record row that AddingRecord refuses, or one with nothing typed, stays
+        /// in its row uncommitted.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (IsCurrentCellInEditMode && !EndEdit()) return;
+            hucreBitiyor = true;
+            try { UpdateData(); }
+            finally { hucreBitiyor = false; }
+        }
 
         protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
         {
