@@ -187,7 +187,8 @@ public enum FisTip : short
     MuhMahsup = 851,
     MuhTahsil = 852,
     MuhTediye = 853,
-    SPK = 854,
+    /// <summary>The restaurant order: the POS sale, the type the tables' list (Sirket.masalar), the callers and the posting read.</summary>
+    SPK = PosSatis,
     ServisSatisi = 855,
     /// <summary>The till's sale receipt, opened after each paid or held one (YeniFis): the POS sale.</summary>
     SF = PosSatis,

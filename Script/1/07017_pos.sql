@@ -251,7 +251,7 @@ UPDATE tb_parametre SET odeme_islem = 15 WHERE odeme_islem IS NULL
 UPDATE tb_parametre SET aktarim_ip = N'http://127.0.0.1' WHERE coalesce(aktarim_ip, N'') = N''
 {GO}
 IF NOT EXISTS (SELECT * FROM tb_pos_seri)
-INSERT INTO tb_pos_seri (posno, tipi, fis_seri) SELECT posno, t.tipi, N'A' FROM tb_pos CROSS JOIN (SELECT 761 AS tipi UNION ALL SELECT 856 UNION ALL SELECT 854 UNION ALL SELECT 878 UNION ALL SELECT 701 UNION ALL SELECT 702 UNION ALL SELECT 703) t WHERE posno = 1
+INSERT INTO tb_pos_seri (posno, tipi, fis_seri) SELECT posno, t.tipi, N'A' FROM tb_pos CROSS JOIN (SELECT 761 AS tipi UNION ALL SELECT 856 UNION ALL SELECT 878 UNION ALL SELECT 701 UNION ALL SELECT 702 UNION ALL SELECT 703) t WHERE posno = 1
 {GO}
 -- Kasada müşteri seçilmeyen satışlar peşin cariye yazılır (tb_parametre.pesin_carino); ilk kurulumda
 -- bir peşin satış carisi gelir, cari kartının yeni karta verdiği gibi şubesi ve MERKEZ adresiyle.

@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EvdeRo;
+using VelroVia;
+using VelroVia.Fonksiyon;
+using Xunit;
+
+namespace Melnolin.Tests
+{
+    /// <summary>Restoran ekranında masa siparişi: mutfağa sipariş, adisyon, masalar ekranındaki masa karosu (017).</summary>
+    [Collection("veri")]
+    public class RestoranSiparisTests
+    {
+        private readonly Veri veri;
+        public RestoranSiparisTests(Veri veri) { this.veri = veri; }
+
+        /// <summary>İki testin masaları tek bölümde: kasa ekranı ilk altı bölümü listeler (diğer testlerin bölümleri de orada).</summary>
+        private void Salon()
+        {
+            if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_bolum WHERE bolum_adi = N'R73 Salon'").IntX() == 0)
+                PosEkran.BolumMasaEkle(veri, "R73 Salon", 1, 2);
+        }
+
+        /// <summary>Karosu masalar ekranında gösterilen masa (bölümü seçilmiş).</summary>
+        private static DevComponents.DotNetBar.BaseItem Karo(Form masalar, string bolum, int masa)
+        {
+            PosEkran.KaroTikla(masalar, i => i.Text == bolum);
+            return GenelDResimTests.Kontroller(masalar).OfType<Button>().Select(b => b.Tag).OfType<DevComponents.DotNetBar.BaseItem>()
+                .First(i => i.Tag is VelroVia.MelnolinRapor.TMasa t && t.MKodu == masa);
+        }
+
+        [Fact]
+        public void O2_SiparisMutfakYazicisinaGiderAdisyonSormadanYazilir()
+        {
+            Salon();
+            int stokno = PosEkran.StokEkle(veri, "R73-KALEM", "8690170007301", 42.5, 10);
+            // Stok kartındaki grup kodu; yazıcılar ve grupları (menü 11705) ekranda girilir: mutfak yazıcısına bu grup, bir de adisyon yazıcısı.
+            int refno = veri.sirket.GetirCmd("SELECT coalesce(max(refno), 0) + 1 FROM tb_tanim").IntX();
+            veri.sirket.UpdateCmd("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama) VALUES (0, 0, @t, @r, N'R73G', N'Yazılar')", "@t", (int)StokTanim.Grup, "@r", refno);
+            veri.sirket.UpdateCmd("UPDATE tb_stok SET grup_koduS = N'R73G' WHERE stokno = @s", "@s", stokno);
+            using (Form f = PosEkran.MenudenAc(veri, 11705))
+            {
+                var gy = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdYazici");
+                GenelAEkran.YeniSatir(gy, "yazici_adi", "R73 Mutfak", "adisyon", 0);
+                GenelAEkran.YeniSatir(gy, "yazici_adi", "R73 Kasa", "adisyon", 1);
+                Assert.Empty(PosEkran.Kaydet(f));
+                short mutfak = (short)veri.sirket.GetirCmd("SELECT yazicino FROM tb_yazici WHERE yazici_adi = N'R73 Mutfak'").IntX();
+                GenelAEkran.YeniSatir(PosEkran.Sekme(f, "tabYazici", "tbiYaziciGrup", "grdYaziciGrup"), "yazicino", mutfak, "grup_koduS", "R73G");
+                Assert.Empty(PosEkran.Kaydet(f));
+            }
+            PosEkran.Restoran(veri, r =>
+            {
+                PosEkran.MasaSec(r, "R73 Salon", 1);
+                Assert.Empty(PosEkran.Okut(r, "8690170007301"));
+                var fk = r.fis.FKey;
+                // Mutfak yazıcısının tasarımı, kodun kurduğu adla, Makbuz'un okuduğu klasörde.
+                foreach (string ek in new[] { "_Siparis", "_SiparisIpt", "_Adisyon", "_AdisyonPaket" })
+                    Assert.True(File.Exists(veri.sirket.AnaDizin + veri.sirket.TMakbuz + @"VallavexPos\" + fk.tipi + ek + ".frx"), fk.tipi + ek);
+                // SİPARİŞ YAZDIR: satır mutfağa yazılmış olur; ekran masalara döner. Düğme tasarımda kapalı gelir ve onu
+                // açan kod yok: tıklama düğmenin kendi olayıyla verilir.
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(r, "btnSiparisYaz"), "OnClick", EventArgs.Empty));
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT sip_yaz FROM te_fis_detay WHERE posno = @p AND tipi = @t AND fisno = @f AND stokno = @s", "@p", fk.posno, "@t", fk.tipi, "@f", fk.fisno, "@s", stokno).IntX());
+                // Masa 1'e dönülür, ADİSYON: gönderilmemiş sipariş sorusu yok; masa adisyonu yazılmış olur.
+                PosEkran.MasaSec(r, "R73 Salon", 1);
+                Assert.Equal(fk.fisno, r.fis.FKey.fisno);
+                var acilan = GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(r, "btnAdisyon").PerformClick());
+                Assert.DoesNotContain(acilan, a => a.StartsWith("frmMBox"));
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT ads_yaz FROM tb_masa WHERE masano = @m", "@m", r.fis.Masa.MNo).IntX());
+            });
+        }
+
+        [Fact]
+        public void O3_MasaKarosuAcikSiparisinTutariniVeSuresiniGosterir()
+        {
+            Salon();
+            PosEkran.StokEkle(veri, "R73-DEFTER", "8690170007318", 42.5, 10);
+            PosEkran.Restoran(veri, r =>
+            {
+                PosEkran.MasaSec(r, "R73 Salon", 2);
+                Assert.Empty(PosEkran.Okut(r, "8690170007318"));
+                string yazi = null;
+                GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(r, "btnMasalar").PerformClick(), m =>
+                {
+                    if (m is frmMasalarF) yazi = Karo(m, "R73 Salon", 2).Text;
+                });
+                Assert.Contains("Tutar: <b>" + fn.r5 + 42.5.ToString("N" + P.KurusHane), yazi);
+                // İlk satırdan bu yana geçen dakika.
+                Assert.Contains(" , " + fn.r9 + "0" + fn.rs, yazi);
+            });
+        }
+    }
+}
