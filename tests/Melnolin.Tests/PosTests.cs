@@ -299,36 +299,19 @@ namespace Melnolin.Tests
             using (Form k = GenelBEkran.MenudenAc(veri, 12301))
             {
                 StokKartTests.KodGir(k, "O1-KALEMK");
-                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
-                GenelBEkran.Pencereler(() => GenelAEkran.Alan<TextBoxX>(k, "txtGrupKod1").PerformButtonCustomClick(), l =>
+                StokKartTests.GrupGir(k, "O1MG", "O1 Kırtasiye", "1", () =>
                 {
+                    // Diğer sekmesinde Hızlı Menü kutusu işaretlenir, ilk sekmenin ad kutusuna dönülür.
+                    var sekme = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(k, "tabStok");
+                    sekme.SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(k, "tbiDiger");
                     Application.DoEvents();
-                    GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(Assert.IsType<frmGenelListe>(l), "btnEkle").PerformClick(), p =>
-                    {
-                        var t = Assert.IsType<frmGenelKayit>(p);
-                        Application.DoEvents();
-                        CekirdekEkran.Tikla(t.grdGenelX, t.grdGenelX.Rows.Count - 1, "refkodu");
-                        CekirdekEkran.Yaz(t.grdGenelX, "O1MG", "aciklama");
-                        CekirdekEkran.Yaz(t.grdGenelX, "O1 Kırtasiye", "eklenti");
-                        CekirdekEkran.Yaz(t.grdGenelX, "1", "refkodu");
-                        GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(t, "btnKaydet").PerformClick();
-                        Assert.Equal(DialogResult.OK, t.DialogResult);
-                    });
-                    GenelAEkran.SatiraGit(GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), v => fn.StrX(v["refkodu"]) == "O1MG");
-                    GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(l, "btnSec").PerformClick();
+                    var hizli = GenelAEkran.Alan<CheckBoxX>(k, "chcHizliMenu");
+                    hizli.Focus();
+                    hizli.Checked = true;
+                    sekme.SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(k, "tbiStok");
+                    Application.DoEvents();
+                    GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
                 });
-                Assert.Equal("O1 Kırtasiye", GenelAEkran.Alan<DevComponents.DotNetBar.LabelX>(k, "lblGrupAdi1").Text);
-                // Diğer sekmesinde Hızlı Menü kutusu işaretlenir, ilk sekmenin ad kutusuna dönülür.
-                var sekme = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(k, "tabStok");
-                sekme.SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(k, "tbiDiger");
-                Application.DoEvents();
-                var hizli = GenelAEkran.Alan<CheckBoxX>(k, "chcHizliMenu");
-                hizli.Focus();
-                hizli.Checked = true;
-                sekme.SelectedTab = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabItem>(k, "tbiStok");
-                Application.DoEvents();
-                GenelAEkran.Alan<TextBox>(k, "txtStokAdi").Focus();
-                Assert.Empty(StokKartTests.Kaydet(k));
             }
             using (Form f = PosEkran.KasaAc(veri))
             {

@@ -36,10 +36,14 @@ namespace Melnolin.Tests
         {
             Salon();
             int stokno = PosEkran.StokEkle(veri, "R73-KALEM", "8690170007301", 42.5, 10);
-            // Stok kartındaki grup kodu; yazıcılar ve grupları (menü 11705) ekranda girilir: mutfak yazıcısına bu grup, bir de adisyon yazıcısı.
-            int refno = veri.sirket.GetirCmd("SELECT coalesce(max(refno), 0) + 1 FROM tb_tanim").IntX();
-            veri.sirket.UpdateCmd("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama) VALUES (0, 0, @t, @r, N'R73G', N'Yazılar')", "@t", (int)StokTanim.Grup, "@r", refno);
-            veri.sirket.UpdateCmd("UPDATE tb_stok SET grup_koduS = N'R73G' WHERE stokno = @s", "@s", stokno);
+            // Stok kartında Grup Kod 1'in seçiminden (Ekle) girilen grup; yazıcılar ve grupları (menü 11705) ekranda girilir:
+            // mutfak yazıcısına bu grup, bir de adisyon yazıcısı.
+            using (new StokOrtam(veri.sirket))
+            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
+            {
+                StokKartTests.KodGir(k, "R73-KALEM");
+                StokKartTests.GrupGir(k, "R73G", "Yazılar");
+            }
             using (Form f = PosEkran.MenudenAc(veri, 11705))
             {
                 var gy = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdYazici");
@@ -58,9 +62,10 @@ namespace Melnolin.Tests
                 // Mutfak yazıcısının tasarımı, kodun kurduğu adla, Makbuz'un okuduğu klasörde.
                 foreach (string ek in new[] { "_Siparis", "_SiparisIpt", "_Adisyon", "_AdisyonPaket" })
                     Assert.True(File.Exists(veri.sirket.AnaDizin + veri.sirket.TMakbuz + @"VallavexPos\" + fk.tipi + ek + ".frx"), fk.tipi + ek);
-                // SİPARİŞ YAZDIR: satır mutfağa yazılmış olur; ekran masalara döner. Düğme tasarımda kapalı gelir ve onu
-                // açan kod yok: tıklama düğmenin kendi olayıyla verilir.
-                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(r, "btnSiparisYaz"), "OnClick", EventArgs.Empty));
+                // SİPARİŞ YAZDIR (gönderilmemiş satır varken açık): satır mutfağa yazılmış olur; ekran masalara döner.
+                var siparis = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(r, "btnSiparisYaz");
+                Assert.True(siparis.Visible && siparis.Enabled);
+                GenelBEkran.Pencereler(() => siparis.PerformClick());
                 Assert.Equal(1, veri.sirket.GetirCmd("SELECT sip_yaz FROM te_fis_detay WHERE posno = @p AND tipi = @t AND fisno = @f AND stokno = @s", "@p", fk.posno, "@t", fk.tipi, "@f", fk.fisno, "@s", stokno).IntX());
                 // Masa 1'e dönülür, ADİSYON: gönderilmemiş sipariş sorusu yok; masa adisyonu yazılmış olur.
                 PosEkran.MasaSec(r, "R73 Salon", 1);

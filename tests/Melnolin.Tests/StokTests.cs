@@ -89,6 +89,39 @@ namespace Melnolin.Tests
         /// <summary>Kayıt düğmesi; kodun açtığı iletiler döner.</summary>
         internal static List<string> Kaydet(Form f, string dugme = "btnKaydet_Click") => GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, dugme));
 
+        /// <summary>
+        /// Açık kartın Grup Kod 1 seçiminden (Ekle) bir grup girilip seçilir (eklenti verilirse o da yazılır) ve kart kaydedilir.
+        /// </summary>
+        internal static void GrupGir(Form k, string kodu, string adi, string eklenti = null, System.Action kayittanOnce = null)
+        {
+            A<TextBox>(k, "txtStokAdi").Focus();
+            GenelBEkran.Pencereler(() => A<DevComponents.DotNetBar.Controls.TextBoxX>(k, "txtGrupKod1").PerformButtonCustomClick(), l =>
+            {
+                Application.DoEvents();
+                GenelBEkran.Pencereler(() => A<DevComponents.DotNetBar.ButtonX>(Assert.IsType<frmGenelListe>(l), "btnEkle").PerformClick(), p =>
+                {
+                    var t = Assert.IsType<frmGenelKayit>(p);
+                    Application.DoEvents();
+                    CekirdekEkran.Tikla(t.grdGenelX, t.grdGenelX.Rows.Count - 1, "refkodu");
+                    CekirdekEkran.Yaz(t.grdGenelX, kodu, "aciklama");
+                    if (eklenti != null)
+                    {
+                        CekirdekEkran.Yaz(t.grdGenelX, adi, "eklenti");
+                        CekirdekEkran.Yaz(t.grdGenelX, eklenti, "refkodu");
+                    }
+                    else
+                        CekirdekEkran.Yaz(t.grdGenelX, adi, "refkodu");
+                    A<DevComponents.DotNetBar.ButtonX>(t, "btnKaydet").PerformClick();
+                    Assert.Equal(DialogResult.OK, t.DialogResult);
+                });
+                GenelAEkran.SatiraGit(A<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), v => fn.StrX(v["refkodu"]) == kodu);
+                A<DevComponents.DotNetBar.ButtonX>(l, "btnSec").PerformClick();
+            });
+            Assert.Equal(adi, A<DevComponents.DotNetBar.LabelX>(k, "lblGrupAdi1").Text);
+            kayittanOnce?.Invoke();
+            Assert.Empty(Kaydet(k));
+        }
+
         internal static StokKart Kart(Form f) => A<StokKart>(f, "kart");
 
         /// <summary>Menüden (12301) otomatik kodla bir kart girilir; kaydedilince kartın önerdiği sıradaki kod döner.</summary>

@@ -29,24 +29,7 @@ namespace Melnolin.Tests
             using (Form k = GenelBEkran.MenudenAc(veri, 12301))
             {
                 StokKartTests.KodGir(k, "T74-KALEM");
-                A<TextBox>(k, "txtStokAdi").Focus();
-                GenelBEkran.Pencereler(() => A<TextBoxX>(k, "txtGrupKod1").PerformButtonCustomClick(), l =>
-                {
-                    Application.DoEvents();
-                    GenelBEkran.Pencereler(() => A<ButtonX>(Assert.IsType<frmGenelListe>(l), "btnEkle").PerformClick(), p =>
-                    {
-                        var t = Assert.IsType<frmGenelKayit>(p);
-                        Application.DoEvents();
-                        CekirdekEkran.Tikla(t.grdGenelX, t.grdGenelX.Rows.Count - 1, "refkodu");
-                        CekirdekEkran.Yaz(t.grdGenelX, "T74G", "aciklama");
-                        CekirdekEkran.Yaz(t.grdGenelX, "T74 Kırtasiye", "refkodu");
-                        A<ButtonX>(t, "btnKaydet").PerformClick();
-                    });
-                    GenelAEkran.SatiraGit(A<GridEX>(l, "grdGenelLX"), v => fn.StrX(v["refkodu"]) == "T74G");
-                    A<ButtonX>(l, "btnSec").PerformClick();
-                });
-                Assert.Equal("T74 Kırtasiye", A<LabelX>(k, "lblGrupAdi1").Text);
-                Assert.Empty(StokKartTests.Kaydet(k));
+                StokKartTests.GrupGir(k, "T74G", "T74 Kırtasiye");
             }
             int kalem = StokRaporTests.FisGir(veri, FisTip.StokGiris, "DP-CR-T74", "3*T74-KALEM");
             StokRaporTests.FisGir(veri, FisTip.StokGiris, "DP-CR-T74", "5*T74-MUREK");

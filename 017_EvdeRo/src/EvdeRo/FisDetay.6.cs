@@ -459,7 +459,7 @@ namespace EvdeRo
                         frx.Makbuz(ytip, new Form(), false);
                     }
                 }
-                // Only the USB print path marks the bill as printed.
+                // Only the print to the bill printers (Usb, the print path) marks the bill as printed.
                 if (ytip == Yazici.Usb)
                 {
                     if (Masa.MNo > 0)

@@ -74,6 +74,9 @@ namespace EvdeRo
             }
 
             VersiyonGoster(IslemTipSec());
+            // The kitchen print buttons are enabled while the order has unsent or cancelled lines, as the delivery window's is.
+            btnSiparisYaz.Enabled = fis.YeniSiparis();
+            btnIptalYaz.Enabled = fis.IptalSiparis();
         }
 
         internal void CariGoster(Sonuc S)
