@@ -387,24 +387,24 @@ namespace EvdeRo
 
         private void txtGrupKod1_ButtonCustomClick(object sender, EventArgs e)
         {
-            this.kart.GD.GSecTanit((short)0, (TextBoxX)null, Fonksiyon.fn.IntsX((object)CariTanim.Grup5), this.txtGrupKod1, this.lblGrupAdi1);
+            this.kart.GD.GSecTanit((short)0, (TextBoxX)null, Fonksiyon.fn.IntsX((object)CariTanim.GrupKodu), this.txtGrupKod1, this.lblGrupAdi1);
         }
 
         private void txtGrupKod1_Validating(object sender, CancelEventArgs e)
         {
-            this.kart.GD.GKontrol((short)0, (TextBoxX)null, Fonksiyon.fn.IntsX((object)CariTanim.Grup5), this.txtGrupKod1, this.lblGrupAdi1);
+            this.kart.GD.GKontrol((short)0, (TextBoxX)null, Fonksiyon.fn.IntsX((object)CariTanim.GrupKodu), this.txtGrupKod1, this.lblGrupAdi1);
         }
 
         private void txtGrupKod2_ButtonCustomClick(object sender, EventArgs e)
         {
             // Group 2 is chosen within the value of group 1 (Grup5), so group 1 should be filled
             // first; the other groups have no parent.
-            this.kart.GD.GSecTanit(Fonksiyon.fn.IntsX((object)CariTanim.Grup5), this.txtGrupKod1, Fonksiyon.fn.IntsX((object)CariTanim.Grup6), this.txtGrupKod2, this.lblGrupAdi2);
+            this.kart.GD.GSecTanit(Fonksiyon.fn.IntsX((object)CariTanim.GrupKodu), this.txtGrupKod1, Fonksiyon.fn.IntsX((object)CariTanim.Grup6), this.txtGrupKod2, this.lblGrupAdi2);
         }
 
         private void txtGrupKod2_Validating(object sender, CancelEventArgs e)
         {
-            this.kart.GD.GKontrol(Fonksiyon.fn.IntsX((object)CariTanim.Grup5), this.txtGrupKod1, Fonksiyon.fn.IntsX((object)CariTanim.Grup6), this.txtGrupKod2, this.lblGrupAdi2);
+            this.kart.GD.GKontrol(Fonksiyon.fn.IntsX((object)CariTanim.GrupKodu), this.txtGrupKod1, Fonksiyon.fn.IntsX((object)CariTanim.Grup6), this.txtGrupKod2, this.lblGrupAdi2);
         }
 
         private void txtGrupKod3_ButtonCustomClick(object sender, EventArgs e)
