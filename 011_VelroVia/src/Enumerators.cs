@@ -73,7 +73,7 @@ namespace VelroVia
         Etiket = 14,
         Iptal = 15,
         Mutfak = Yazdir,
-        TEK = 17,
+        TEK = Yazdir,
         A4 = 18,
         AdetBas = 19,
         kendisi = 20,
