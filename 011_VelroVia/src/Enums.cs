@@ -211,7 +211,8 @@ public enum FisTip : short
     /// <summary>The restaurant order (table or delivery): its lines and the table/caller rows it is kept on share the type.</summary>
     Masa = SPK,
     MusteriIadeFat = 873,
-    NKasaG = 874,
+    /// <summary>The till's cash in (KASA GİRİŞ): posted as a cash collection.</summary>
+    NKasaG = PosParaAl,
     ODEME = 875,
     ODEV = 876,
     ParekendeSatisFat = 877,
@@ -227,8 +228,10 @@ public enum FisTip : short
     STOK_IADEIRSALIYE = 887,
     TAHSILAT = 888,
     ToptanSatis = 889,
-    AF = 890,
-    AI = 891,
+    /// <summary>The till's purchase (ALIŞ).</summary>
+    AF = PosAlis,
+    /// <summary>The till's purchase return (ALIŞ İADE).</summary>
+    AI = PosAIade,
     ARSIVEKSTRE = EvrakArsiv,
     BankaTahsil = 893,
     Borc = 894,
@@ -254,23 +257,29 @@ public enum FisTip : short
     IrsSiparisIptal = 914,
     MALZEME_SARF = 915,
     Müşteri = 916,
-    NKasaC = 917,
+    /// <summary>The till's cash out (KASA ÇIKIŞ): posted as a cash payment.</summary>
+    NKasaC = PosParaVer,
     Null = 918,
     PersonelFatura = 919,
     PosACikis = 920,
     RESTORAN_SATIS_ODEME = 921,
-    Satis = 922,
+    /// <summary>The cash-box dialog's (frmOdemePara) paying-out kind: the till's cash out.</summary>
+    Satis = PosParaVer,
     SatisSipFisi = 923,
     SatisYurt = 924,
-    SayF = 925,
+    /// <summary>The till's count (SAYIM).</summary>
+    SayF = PosSayim,
     SayimSayimFisForm = SayimFis,
     SenetPortfoy = 927,
     SenetTahsil = 928,
     SevkIrsaliyesi = 929,
-    SFP = 930,
-    SI = 931,
+    /// <summary>The till's collection from a customer (TAHSİLAT).</summary>
+    SFP = PosTahsilat,
+    /// <summary>The till's sale return (SATIŞ İADE).</summary>
+    SI = PosSIade,
     StokGrup = (short)StokTanim.GrupKodu,
-    Tahsil = 933,
+    /// <summary>The cash-box dialog's (frmOdemePara) collecting kind: the till's cash in.</summary>
+    Tahsil = PosParaAl,
     TopSatisIade = 934,
     TopSatisIadeFatura = 935,
     TopSatisIadeIrsaliye = 936,

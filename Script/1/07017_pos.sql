@@ -239,8 +239,8 @@ CREATE TABLE [dbo].[tg_menu_odeme] (
 {GO}
 -- İlk kasanın çalışması için: satış ekranları firma parametresinde POS satışı açık değilse "yetkiniz
 -- yok" deyip kapanır; ilk kurulumda açık gelir. Fiş açılırken kasanın o fiş tipindeki belge serisi
--- okunur (tb_pos_seri): ilk kasa (1) perakende satış, satış fişi, restoran (masa, paket, hızlı) fişleri
--- için A serisiyle gelir.
+-- okunur (tb_pos_seri): ilk kasa (1) perakende satış, satış iade, alış, alış iade, sayım, tahsilat, kasa
+-- giriş, kasa çıkış, restoran (masa, paket, hızlı) fişleri için A serisiyle gelir.
 UPDATE tb_parametre SET vallavex_satis = 1 WHERE vallavex_satis IS NULL
 {GO}
 -- Ödeme düğmeleri parametredeki bayraklarla açılır (odeme_islem: 1 nakit, 2 kredi kartı, 4 peşin,
@@ -251,7 +251,7 @@ UPDATE tb_parametre SET odeme_islem = 15 WHERE odeme_islem IS NULL
 UPDATE tb_parametre SET aktarim_ip = N'http://127.0.0.1' WHERE coalesce(aktarim_ip, N'') = N''
 {GO}
 IF NOT EXISTS (SELECT * FROM tb_pos_seri)
-INSERT INTO tb_pos_seri (posno, tipi, fis_seri) SELECT posno, t.tipi, N'A' FROM tb_pos CROSS JOIN (SELECT 761 AS tipi UNION ALL SELECT 856 UNION ALL SELECT 878 UNION ALL SELECT 701 UNION ALL SELECT 702 UNION ALL SELECT 703) t WHERE posno = 1
+INSERT INTO tb_pos_seri (posno, tipi, fis_seri) SELECT posno, t.tipi, N'A' FROM tb_pos CROSS JOIN (SELECT 761 AS tipi UNION ALL SELECT 762 UNION ALL SELECT 771 UNION ALL SELECT 772 UNION ALL SELECT 773 UNION ALL SELECT 770 UNION ALL SELECT 778 UNION ALL SELECT 779 UNION ALL SELECT 878 UNION ALL SELECT 701 UNION ALL SELECT 702 UNION ALL SELECT 703) t WHERE posno = 1
 {GO}
 -- Kasada müşteri seçilmeyen satışlar peşin cariye yazılır (tb_parametre.pesin_carino); ilk kurulumda
 -- bir peşin satış carisi gelir, cari kartının yeni karta verdiği gibi şubesi ve MERKEZ adresiyle.
