@@ -82,5 +82,46 @@ namespace Melnolin.Tests
                     "@t", tipi, "@f", fisno, "@k", P.AktifKasa).DblX(), 2);
             }
         }
+
+        [Fact]
+        public void O6_TahsilatMusteriSecilerekKaydedilir()
+        {
+            int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino), 0) + 1 FROM tb_cari").IntX();
+            string kod = "PFT-T" + carino;
+            veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno) VALUES (@c, 0, @k, N'Tahsilat Müşterisi', 0, 0, 0, 0, 1)",
+                "@c", carino, "@k", kod);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                int fisno = 0; short tipi = 0; bool secildi = false;
+                var uyari = new List<string>();
+                // Tahsilat ekranı açılınca müşteri seçimini kendisi açar: kasiyer müşteriyi seçer; sonra tutar, EKLE, yeşil onay.
+                var zaman = new Timer { Interval = 50 };
+                zaman.Tick += (o, a) =>
+                {
+                    foreach (Form p in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal).ToList())
+                        if (p is frmMBox) { uyari.Add(GenelAEkran.Alan<Sonuc>(p, "s").Mesaj); p.Close(); }
+                        else if (p is friMusteriSec && !secildi)
+                        {
+                            secildi = true;
+                            GenelAEkran.SatiraGit(GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(p, "grdGrid"), v => fn.StrX(v["cari_kodu"]) == kod);
+                            GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(p, "btnSec").PerformClick();
+                        }
+                        else if (p is frmOdemeTahsil && secildi && fisno == 0 && !Application.OpenForms.OfType<friMusteriSec>().Any())
+                        {
+                            fisno = fis.FKey.fisno; tipi = (short)fis.FKey.tipi;
+                            GenelAEkran.Alan<TextBoxX>(p, "txtOdeme").Text = "30";
+                            GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(p, "btnEkle").PerformClick();
+                            GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(p, "btnGirisR").PerformClick();
+                        }
+                };
+                zaman.Start();
+                try { YeniIslem(f, "TAHSİLAT"); } finally { zaman.Stop(); zaman.Dispose(); }
+                Assert.Empty(uyari);
+                // Müşterinin 30'u kasanın kasasına alınmış, fiş kapanmış.
+                Assert.Equal(30, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f AND kayit = 1 AND carino = @c AND kasano = @k",
+                    "@t", tipi, "@f", fisno, "@c", carino, "@k", P.AktifKasa).DblX(), 2);
+            }
+        }
     }
 }
