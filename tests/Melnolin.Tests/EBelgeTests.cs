@@ -370,7 +370,7 @@ namespace Melnolin.Tests
                 IrsaliyeEkran.Satir(f, "STK-E5B", 12);
                 GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EIR" + DateTime.Today.Year + fisno.ToString("D9"));
                 // e-irsaliyede şoför adı ve telefonu zorunludur: kodun iletisi gelir, fiş yazılmaz.
-                Assert.Contains(FaturaEkran.Mesajlar(f), m => m.StartsWith("e_irsaliye_açık"));
+                Assert.Contains(FaturaEkran.Mesajlar(f), m => m.Contains("Şoför Adı"));
                 // Şoför bilgileri ödeme sayfasının GİB kutusunda girilir.
                 GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(f, "pgcFis").SelectedPanel = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControlPanel>(f, "pgvOdeme");
                 Application.DoEvents();

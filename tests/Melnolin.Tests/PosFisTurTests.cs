@@ -59,6 +59,26 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void O4_SayimKaydedilirDepoMiktariniDegistirmez()
+        {
+            int stokno = PosEkran.StokEkle(veri, "PFT-SAYIM", "8690170007042", 42.5, 18);
+            // Sayım alış fiyatıyla okutulur: kartın 2 numaralı (ALIŞ) fiyatı.
+            veri.sirket.UpdateCmd("INSERT INTO tb_stok_fiyat (stokno, fiyatno, fiyat, fiyat_tip, birimno) VALUES (@s, 2, 30, 0, 17)", "@s", stokno);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(GenelAEkran.Uyarilar(() => YeniIslem(f, "SAYIM")));
+                Assert.Empty(PosEkran.Okut(f, "8690170007042"));
+                Assert.Empty(PosEkran.Okut(f, "8690170007042"));
+                int fisno = fis.FKey.fisno;
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnNakit").PerformClick()));
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT min(kayit) FROM te_fis_detay WHERE posno = 1 AND tipi = @t AND fisno = @f", "@t", FisTip.PosSayim, "@f", fisno).IntX());
+                // Sayılan miktar depodan çıkmaz: sayım aktarılınca sayım fişi olur.
+                Assert.Equal(18.ToString("N1"), DepoMiktar(f, "8690170007042"));
+            }
+        }
+
+        [Fact]
         public void O6_KasaGirisKaydedilirAcikKalmaz()
         {
             using (Form f = PosEkran.KasaAc(veri))
