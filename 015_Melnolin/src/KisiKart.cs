@@ -329,16 +329,16 @@ namespace Melnolin
             frm.cmbBabaDrm.ValueMember = "Key";
             // Lists defined per company bind refno as the stored value and aciklama as the shown
             // text.
-            frm.cmtSGKDrm.DataSource = kds.sirket.tanim((short)AdresT.SGKDrm);
+            frm.cmtSGKDrm.DataSource = kds.sirket.tanim((short)KisiTanim.SGKDurumu);
             frm.cmtSGKDrm.DisplayMembers = "aciklama";
             frm.cmtSGKDrm.ValueMember = "refno";
-            frm.cmtSaglikDrm.DataSource = kds.sirket.tanim((short)AdresT.SaglikDrm);
+            frm.cmtSaglikDrm.DataSource = kds.sirket.tanim((short)KisiTanim.SaglikDurumu);
             frm.cmtSaglikDrm.DisplayMembers = "aciklama";
             frm.cmtSaglikDrm.ValueMember = "refno";
-            frm.cmtYakinlik.DataSource = kds.sirket.tanim((short)AdresT.Yakinlik);
+            frm.cmtYakinlik.DataSource = kds.sirket.tanim((short)KisiTanim.Yakinlik);
             frm.cmtYakinlik.DisplayMembers = "aciklama";
             frm.cmtYakinlik.ValueMember = "refno";
-            frm.cmtKayitDrm.DataSource = kds.sirket.tanim((short)AdresT.KayitDrm);
+            frm.cmtKayitDrm.DataSource = kds.sirket.tanim((short)KisiTanim.SicilDurumu);
             frm.cmtKayitDrm.DisplayMembers = "aciklama";
             frm.cmtKayitDrm.ValueMember = "refno";
             frm.cmtVergiDaire.DataSource = kds.sirket.tanim((short)AdresT.VergiDaire);
@@ -346,10 +346,10 @@ namespace Melnolin
             frm.cmtVergiDaire.ValueMember = "refno";
 
 
-            frm.cmtOkulDrm.DataSource = kds.sirket.tanim((short)AdresT.OkulDrm);
+            frm.cmtOkulDrm.DataSource = kds.sirket.tanim((short)KisiTanim.OkulDurumu);
             frm.cmtOkulDrm.DisplayMembers = "aciklama";
             frm.cmtOkulDrm.ValueMember = "refno";
-            frm.cmtEgitimDvm.DataSource = kds.sirket.tanim((short)AdresT.EgitimDvm);
+            frm.cmtEgitimDvm.DataSource = kds.sirket.tanim((short)KisiTanim.DvmEgitimDurumu);
             frm.cmtEgitimDvm.DisplayMembers = "aciklama";
             frm.cmtEgitimDvm.ValueMember = "refno";
             frm.cmtMedeniHal.DataSource = kds.sirket.tanim((short)AdresT.MedeniHal);

@@ -113,6 +113,29 @@ namespace Melnolin.Tests
                 Assert.Equal("D2-DOS1", GenelAEkran.Alan<TextBoxX>(f, "txtDosya").Text);
             }
         }
+
+        [Fact]
+        public void SgkDurumuSecimdenGirilirKartYenidenAcilincaGosterilir()
+        {
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiAc(f, "15015015222", "Ayşe", "Kaya");
+                var sgk = GenelAEkran.Alan<ComboTree>(f, "cmtSGKDrm");
+                // SGK durumu kutusunun * düğmesi: tanım listesinde Ekle ile yazılır, Seç ile seçilir.
+                var sekme = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(f, "tabCari");
+                sekme.SelectedTab = sekme.Tabs.OfType<DevComponents.DotNetBar.SuperTabItem>().First(t => t.AttachedControl.Contains(sgk));
+                Application.DoEvents();
+                GenelBEkran.Pencereler(() => sgk.Controls.OfType<Button>().Single().PerformClick(), l => StokKartTests.TanimEkleSec(l, "D2SGK", "Emekli"));
+                Assert.Equal("Emekli", sgk.Text);
+                var ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click", f, EventArgs.Empty), GenelFEkran.Evet);
+                Assert.True(ileti.Count == 0, string.Join("\n", ileti));
+            }
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiAc(f, "15015015222", "", "");
+                Assert.Equal("Emekli", GenelAEkran.Alan<ComboTree>(f, "cmtSGKDrm").Text);
+            }
+        }
     }
 
     /// <summary>015 D2: kişi kartına dosya eklenir ve kart yeniden açılınca dosya geri alınır, dosya ızgarasının gösterilen düğmeleriyle.</summary>

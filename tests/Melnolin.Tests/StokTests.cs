@@ -89,34 +89,37 @@ namespace Melnolin.Tests
         /// <summary>Kayıt düğmesi; kodun açtığı iletiler döner.</summary>
         internal static List<string> Kaydet(Form f, string dugme = "btnKaydet_Click") => GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, dugme));
 
+        /// <summary>Açılan tanım listesinde (frmGenelListe) Ekle ile bir tanım yazılıp kaydedilir ve Seç ile seçilir.</summary>
+        internal static void TanimEkleSec(Form l, string kodu, string adi, string eklenti = null)
+        {
+            Application.DoEvents();
+            GenelBEkran.Pencereler(() => A<DevComponents.DotNetBar.ButtonX>(Assert.IsType<frmGenelListe>(l), "btnEkle").PerformClick(), p =>
+            {
+                var t = Assert.IsType<frmGenelKayit>(p);
+                Application.DoEvents();
+                CekirdekEkran.Tikla(t.grdGenelX, t.grdGenelX.Rows.Count - 1, "refkodu");
+                CekirdekEkran.Yaz(t.grdGenelX, kodu, "aciklama");
+                if (eklenti != null)
+                {
+                    CekirdekEkran.Yaz(t.grdGenelX, adi, "eklenti");
+                    CekirdekEkran.Yaz(t.grdGenelX, eklenti, "refkodu");
+                }
+                else
+                    CekirdekEkran.Yaz(t.grdGenelX, adi, "refkodu");
+                A<DevComponents.DotNetBar.ButtonX>(t, "btnKaydet").PerformClick();
+                Assert.Equal(DialogResult.OK, t.DialogResult);
+            });
+            GenelAEkran.SatiraGit(A<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), v => fn.StrX(v["refkodu"]) == kodu);
+            A<DevComponents.DotNetBar.ButtonX>(l, "btnSec").PerformClick();
+        }
+
         /// <summary>
         /// Açık kartın Grup Kod 1 seçiminden (Ekle) bir grup girilip seçilir (eklenti verilirse o da yazılır) ve kart kaydedilir.
         /// </summary>
         internal static void GrupGir(Form k, string kodu, string adi, string eklenti = null, System.Action kayittanOnce = null)
         {
             A<TextBox>(k, "txtStokAdi").Focus();
-            GenelBEkran.Pencereler(() => A<DevComponents.DotNetBar.Controls.TextBoxX>(k, "txtGrupKod1").PerformButtonCustomClick(), l =>
-            {
-                Application.DoEvents();
-                GenelBEkran.Pencereler(() => A<DevComponents.DotNetBar.ButtonX>(Assert.IsType<frmGenelListe>(l), "btnEkle").PerformClick(), p =>
-                {
-                    var t = Assert.IsType<frmGenelKayit>(p);
-                    Application.DoEvents();
-                    CekirdekEkran.Tikla(t.grdGenelX, t.grdGenelX.Rows.Count - 1, "refkodu");
-                    CekirdekEkran.Yaz(t.grdGenelX, kodu, "aciklama");
-                    if (eklenti != null)
-                    {
-                        CekirdekEkran.Yaz(t.grdGenelX, adi, "eklenti");
-                        CekirdekEkran.Yaz(t.grdGenelX, eklenti, "refkodu");
-                    }
-                    else
-                        CekirdekEkran.Yaz(t.grdGenelX, adi, "refkodu");
-                    A<DevComponents.DotNetBar.ButtonX>(t, "btnKaydet").PerformClick();
-                    Assert.Equal(DialogResult.OK, t.DialogResult);
-                });
-                GenelAEkran.SatiraGit(A<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), v => fn.StrX(v["refkodu"]) == kodu);
-                A<DevComponents.DotNetBar.ButtonX>(l, "btnSec").PerformClick();
-            });
+            GenelBEkran.Pencereler(() => A<DevComponents.DotNetBar.Controls.TextBoxX>(k, "txtGrupKod1").PerformButtonCustomClick(), l => TanimEkleSec(l, kodu, adi, eklenti));
             Assert.Equal(adi, A<DevComponents.DotNetBar.LabelX>(k, "lblGrupAdi1").Text);
             kayittanOnce?.Invoke();
             Assert.Empty(Kaydet(k));
