@@ -30,8 +30,14 @@ namespace Melnolin.Tests
         public static void Bas(GridEX g, int satir, string kolon)
         {
             var d = g.GetCellDisplayRectangle(g.Columns[kolon].Index, satir, false);
+            Bas(g, d.X + 5, d.Y + d.Height / 2);
+        }
+
+        /// <summary>Denetimin (x, y) noktasına fareyle tıklanır, denetimin penceresinin aldığı iletilerle.</summary>
+        public static void Bas(Control c, int x, int y)
+        {
             foreach (int ileti in new[] { 0x201, 0x202 })
-                GenelAEkran.Cagir(g, "WndProc", Message.Create(g.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)((d.Y + d.Height / 2) << 16 | (d.X + 5))));
+                GenelAEkran.Cagir(c, "WndProc", Message.Create(c.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)(y << 16 | x)));
             Application.DoEvents();
         }
 

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Janus.Windows.GridEX;
@@ -27,12 +26,7 @@ namespace Melnolin.Tests
                 // Başlıkta gösterilen Kaydet'e, düğmenin penceresinin aldığı fare iletileriyle tıklanır (odak düğmeye geçer).
                 var d = GenelAEkran.Alan<ButtonX>(f, "btnKaydet");
                 Assert.True(d.Visible);
-                Assert.Empty(GenelAEkran.Uyarilar(() =>
-                {
-                    foreach (int ileti in new[] { 0x201, 0x202 })
-                        GenelAEkran.Cagir(d, "WndProc", Message.Create(d.Handle, ileti, (IntPtr)(ileti == 0x201 ? 1 : 0), (IntPtr)(d.Height / 2 << 16 | d.Width / 2)));
-                    Application.DoEvents();
-                }));
+                Assert.Empty(GenelAEkran.Uyarilar(() => CekirdekEkran.Bas(d, d.Width / 2, d.Height / 2)));
             }
             Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_bolum WHERE bolum_adi = N'Salon'").IntX());
         }
