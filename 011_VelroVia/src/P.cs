@@ -43,6 +43,9 @@ namespace VelroVia {
         private static DataRow R;
         private static DataRow ps;
         private static byte[] _aktarim;
+
+        /// <summary>The loaded parameter row, which the properties read and Kayit saves; the POS parameters screen (PosParametreDt) writes into it.</summary>
+        public static DataRow Satir => R;
         
         public void Kayit(Iptal iptal) {
             SqlTransaction tr = null;
@@ -973,14 +976,11 @@ namespace VelroVia {
         public static string FirmaWeb {
             get => R["efrm_web"].StrX();
         }
-        // Pos parametreleri ekranı (txtBanka, txtIbanNo) yazar; kasanın banka hesap bilgisi okur.
         public static string Banka {
             get => R["efrm_banka"].StrX();
-            set => R["efrm_banka"] = value;
         }
         public static string IbanNo {
             get => R["efrm_iban_no"].StrX();
-            set => R["efrm_iban_no"] = value;
         }
         public static string VergiDaire {
             get => R["efrm_vergi_daire"].StrX();

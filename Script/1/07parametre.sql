@@ -1,5 +1,5 @@
--- İlk firmanın, işlerinin okuduğu ve hiçbir ekranın yazmadığı parametreleri (tb_parametre) ve etkin değerlerin
--- gösterdiği tanımlar. Tanımlar sıradan kayıtlardır: tanım ekranları listeler ve değiştirir.
+-- İlk firmanın, işlerinin okuduğu parametrelerinin (tb_parametre) ilk değerleri (pos parametreleri ekranı, 11702,
+-- gösterdiklerini değiştirir) ve etkin değerlerin gösterdiği tanımlar. Tanımlar sıradan kayıtlardır: tanım ekranları listeler ve değiştirir.
 -- Yeni stok kartı etkin birimle, etkin alış ve satış fiyatıyla başlar (StokKart.StokGetir); fişler etkin depo ve
 -- kasayla açılır, kasiyer teslim fişi etkin kasayı okur (ParaTeslim). Depo 0 ve kasa 0 şube 0 gibi merkezdir.
 IF NOT EXISTS (SELECT * FROM tb_birim)
@@ -64,5 +64,6 @@ UPDATE tb_param SET urun_ipt_y = coalesce(urun_ipt_y, 2), iptal_y = coalesce(ipt
 WHERE kullanicino = 1
 {GO}
 -- Miktar girişi (P.MiktarGir) açıktır: restoran ekranının Masalar düğmesi (masalar penceresi) ve kasaların Miktar
--- düğmesi (btnMiktarG) yalnız onunla açık ve yazılıdır; hiçbir ekran yazmaz. Boşsa verilir.
+-- düğmesi (btnMiktarG) yalnız onunla açık ve yazılıdır; pos parametreleri ekranının (11702) Miktar Düzelt kutusu değiştirir.
+-- Boşsa verilir.
 UPDATE tb_parametre SET miktar_gir = 1 WHERE miktar_gir IS NULL

@@ -33,14 +33,14 @@ namespace Melnolin.Tests
         [Fact]
         public void O7_O8_KisayolFisOzetVeBankaHesapBilgisi()
         {
-            object banka = veri.sirket.GetirCmd("SELECT efrm_banka FROM tb_parametre"), iban = veri.sirket.GetirCmd("SELECT efrm_iban_no FROM tb_parametre");
-            // Banka ve IBAN pos parametreleri ekranında (menü 11702) girilir.
+            // Banka ve IBAN pos parametreleri ekranında (menü 11702) girilir; öncekiler sonra geri yazılır.
+            string banka, iban;
             using (Form p = PosEkran.MenudenAc(veri, 11702))
             {
-                GenelAEkran.Alan<TextBoxX>(p, "txtBanka").Text = "O8 Bankası";
-                GenelAEkran.Alan<TextBoxX>(p, "txtIbanNo").Text = "TR170001000200030004000500";
-                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(p, "btnKaydet_Click")));
+                banka = GenelAEkran.Alan<TextBoxX>(p, "txtBanka").Text;
+                iban = GenelAEkran.Alan<TextBoxX>(p, "txtIbanNo").Text;
             }
+            PosEkran.Parametre(veri, "txtBanka", "O8 Bankası", "txtIbanNo", "TR170001000200030004000500");
             PosEkran.StokEkle(veri, "O7-K", "8690170000776", 10, 10);
             try
             {
@@ -66,11 +66,7 @@ namespace Melnolin.Tests
                 PosEkran.Restoran(veri, r => Kisayol(r, "11", p => { if (p is frmBankaBilgi b) okunan = new[] { GenelAEkran.Alan<TextBoxX>(b, "txtBanka").Text }; }));
                 Assert.Equal(new[] { "O8 Bankası" }, okunan);
             }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET efrm_banka = @b, efrm_iban_no = @i", "@b", banka, "@i", iban);
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            finally { PosEkran.Parametre(veri, "txtBanka", banka, "txtIbanNo", iban); }
         }
 
         [Fact]

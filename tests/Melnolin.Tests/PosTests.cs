@@ -40,6 +40,48 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>
+        /// Pos parametreleri ekranında (menü 11702) kullanıcının girdikleri (kutu, değer çiftleri): kutunun sekmesine
+        /// geçilir, seçim kutusunda gösterilen seçenek seçilir ya da kutuya yazılır; gösterilen Kaydet'e tıklanır.
+        /// </summary>
+        public static void Parametre(Veri veri, params string[] kutuDeger)
+        {
+            using (Form f = MenudenAc(veri, 11702))
+            {
+                for (int i = 0; i < kutuDeger.Length; i += 2) ParametreGir(f, kutuDeger[i], kutuDeger[i + 1]);
+                // Kaydet'e tıklayan kullanıcının odağı kutudan düğmeye geçer.
+                f.ActiveControl = GenelAEkran.Alan<Control>(f, "btnKaydet");
+                Assert.Empty(Kaydet(f));
+            }
+        }
+
+        /// <summary>
+        /// 11702'de kutunun sekmesine geçilir; seçim kutusunda gösterilen seçenek seçilir, seçenek panelinde yazısı verilen
+        /// seçeneğe tıklanır (işareti değişir), öbür kutulara yazılır.
+        /// </summary>
+        public static Control ParametreGir(Form f, string kutu, string deger)
+        {
+            var c = GenelAEkran.Alan<Control>(f, kutu);
+            for (Control p = c; p != null; p = p.Parent)
+                if (p is DevComponents.DotNetBar.SuperTabControlPanel s) ((DevComponents.DotNetBar.SuperTabControl)s.Parent).SelectedTab = s.TabItem;
+            Application.DoEvents();
+            Assert.True(c.Visible && c.Enabled, kutu);
+            if (c is ComboBox cb)
+            {
+                int i = cb.FindStringExact(deger);
+                Assert.True(i >= 0, kutu + ": " + deger);
+                cb.SelectedIndex = i;
+            }
+            else if (c is DevComponents.DotNetBar.ItemPanel)
+            {
+                var d = GenelDResimTests.Kontroller(c).OfType<CheckBox>().Single(k => ((DevComponents.DotNetBar.BaseItem)k.Tag).Text == deger);
+                f.ActiveControl = d;
+                GenelAEkran.Cagir(d, "OnClick", EventArgs.Empty);
+            }
+            else c.Text = deger;
+            return c;
+        }
+
         /// <summary>Satılacak bir stok kartı: barkodu ve 1 numaralı satış fiyatıyla.</summary>
         public static int StokEkle(Veri veri, string kodu, string barkodu, double fiyat, double giris = 0)
         {
@@ -205,15 +247,88 @@ namespace Melnolin.Tests
         [Fact]
         public void O10_PosParametreleriKaydedilirVeGeriOkunur()
         {
+            // Adı özelliğinin adından başka olan kutular da (cmtMiktarG P.MiktarGir'dir, cmtCallerID P.CallerId) kaydedilir;
+            // listeler yalnız adı olan seçenekleri sunar.
             using (Form f = PosEkran.MenudenAc(veri, 11702))
             {
                 Assert.IsType<frmPosParametre>(f);
-                GenelAEkran.Alan<TextBoxX>(f, "txtBekleme").Text = "45000";
-                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnKaydet_Click")));
+                var yaz = (ComboBox)PosEkran.ParametreGir(f, "cmbKayittaYaz", "Evet Yazdır");
+                Assert.DoesNotContain(yaz.Items.Cast<object>(), o => yaz.GetItemText(o).Trim().Length == 0);
+                PosEkran.ParametreGir(f, "txtBekleme", "45000");
+                PosEkran.ParametreGir(f, "cmtMiktarG", "HAYIR");
+                PosEkran.ParametreGir(f, "cmtCallerID", "Evet");
+                Assert.Empty(PosEkran.Kaydet(f));
             }
-            Assert.Equal(45000, P.Bekleme);
+            try
+            {
+                Assert.Equal(45000, P.Bekleme);
+                Assert.Equal("1 0 1", veri.sirket.GetirCmd("SELECT str(kayitta_yaz, 1) + ' ' + str(miktar_gir, 1) + ' ' + str(caller_id, 1) FROM tb_parametre").StrX());
+                using (Form f = PosEkran.MenudenAc(veri, 11702))
+                    Assert.Equal(new[] { "45000", "Evet Yazdır", "HAYIR", "Evet" },
+                        new[] { "txtBekleme", "cmbKayittaYaz", "cmtMiktarG", "cmtCallerID" }.Select(k => GenelAEkran.Alan<Control>(f, k).Text));
+            }
+            finally { PosEkran.Parametre(veri, "txtBekleme", "60000", "cmbKayittaYaz", "Hayır", "cmtMiktarG", "Evet", "cmtCallerID", "HAYIR"); }
+        }
+
+        [Fact]
+        public void O10_StokListeEvetKasaninStokListesiniAcar()
+        {
+            PosEkran.Parametre(veri, "cmtStokListe", "Evet");
+            try
+            {
+                using (Form f = PosEkran.KasaAc(veri))
+                    Assert.True(GenelAEkran.Alan<Control>(f, "btnStok").Enabled);
+            }
+            finally { PosEkran.Parametre(veri, "cmtStokListe", "HAYIR"); }
+        }
+
+        [Fact]
+        public void O10_IndirimYetkisiUrunIndiriminiGosterirSatirIndirimiKaydedilir()
+        {
+            PosEkran.StokEkle(veri, "O10-I", "8690170001018", 10, 10);
+            PosEkran.Parametre(veri, "cmtIndirimG", "Evet");
+            try
+            {
+                using (Form f = PosEkran.KasaAc(veri))
+                {
+                    EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                    Assert.Empty(PosEkran.Okut(f, "8690170001018"));
+                    int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                    var acilan = GenelBEkran.Pencereler(() => TusaTikla(f, "btnIndirim"), p =>
+                    {
+                        if (!(p is frmBilgiGir)) return;
+                        GenelAEkran.Alan<Control>(p, "txtBilgi").Text = "10";
+                        GenelAEkran.Cagir(p, "btnTamam_Click");
+                    });
+                    Assert.Contains(acilan, a => a.StartsWith("frmBilgiGir"));
+                    Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnNakit_Click")));
+                    Assert.Equal("10 9", veri.sirket.GetirCmd("SELECT str(isk_1, 2) + ' ' + str(net_tutar, 1) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).StrX());
+                }
+            }
+            finally { PosEkran.Parametre(veri, "cmtIndirimG", "HAYIR"); }
+        }
+
+        [Fact]
+        public void O10_CekDurumuDurumListesindenSecilirKaydedilir()
+        {
+            // Çek/Snt sekmesinde müşteri çekinin durum kutusunun * düğmesi çek durumlarını listeler; seçilen kaydedilir.
             using (Form f = PosEkran.MenudenAc(veri, 11702))
-                Assert.Equal("45000", GenelAEkran.Alan<TextBoxX>(f, "txtBekleme").Text);
+            {
+                var kutu = (TextBoxX)PosEkran.ParametreGir(f, "txtCekMDurum", "PR");
+                var acilan = GenelBEkran.Pencereler(() => kutu.Controls.OfType<Button>().Single(b => b.Visible).PerformClick(), p =>
+                {
+                    if (!(p is Melnolin.friDurumCSec)) return;
+                    var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(p, "grdGrid");
+                    GenelAEkran.SatiraGit(g, v => fn.StrX(v["drm_kodu"]) == "BT");
+                    g.Row = g.CurrentCell.RowIndex;
+                    GenelAEkran.Cagir(p, "btnSec_Click");
+                });
+                Assert.Contains(acilan, a => a.StartsWith("friDurumCSec"));
+                Assert.Equal("BT", kutu.Text);
+                Assert.Empty(PosEkran.Kaydet(f));
+            }
+            try { Assert.Equal("BT", P.CekMDurum); }
+            finally { PosEkran.Parametre(veri, "txtCekMDurum", "PR"); }
         }
     
         /// <summary>Müşteri kartı (menü 11703): kod yazılıp çıkılır, ad ve soyad yazılır, kaydedilir.</summary>
@@ -235,8 +350,7 @@ namespace Melnolin.Tests
         public void O11_MusteriKartiKaydedilirVeGeriOkunur()
         {
             // e-arşiv kullanmayan şirket: müşteri kartı adressiz ve kimlik numarasız da kaydedilir (CariKartDs).
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            PosEkran.Parametre(veri, "cmbEArsiv", "HAYIR");
             try
             {
                 MusteriGir("M17A", "Ayşe", "Kaya");
@@ -255,11 +369,7 @@ namespace Melnolin.Tests
                     }
                 }
             }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            finally { PosEkran.Parametre(veri, "cmbEArsiv", "Evet"); }
         }
 
         [Fact]
@@ -459,8 +569,7 @@ namespace Melnolin.Tests
         public void O8_MusteriSecimiYeniMusteriMusteriEkraniVeGarsonlar()
         {
             // e-arşiv kullanmayan şirket: vergi numarası olmayan müşteri uyarısız seçilir (FisDetay).
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 0");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            PosEkran.Parametre(veri, "cmbEArsiv", "HAYIR");
             try
             {
                 veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno) " +
@@ -473,9 +582,8 @@ namespace Melnolin.Tests
                     Assert.Equal("Sekizinci Müşteri", fis.Cari.CariAdi);
                     // Müşteri listesi (Müşteri düğmesi; parametrenin listelediği kart tipleri, müşteri tipi 1):
                     // listeden seçilen müşteri fişe gelir.
-                    object liste_r = veri.sirket.GetirCmd("SELECT cari_liste_r FROM tb_parametre");
-                    veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = 2");
-                    new P(veri.sirket).Getir(P.VallavexKullanici);
+                    // 11702'nin VallavexPos Müşteri panelinde müşteri kartları da işaretlenir.
+                    PosEkran.Parametre(veri, "itmCariSecR", "Musteri");
                     veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) " +
                         "SELECT coalesce(max(carino), 0) + 1, 0, N'O8-M2', N'Listeden Müşteri', 0, 0, 1, 0, 1, N'1234567890' FROM tb_cari");
                     var liste = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnMusteri_Click"), p =>
@@ -488,8 +596,7 @@ namespace Melnolin.Tests
                         Assert.Equal("1234567890", fn.StrX(g.GetValue("vergi_no")));
                         GenelAEkran.Cagir(p, "btnSec_Click");
                     });
-                    veri.sirket.UpdateCmd("UPDATE tb_parametre SET cari_liste_r = @l", "@l", liste_r);
-                    new P(veri.sirket).Getir(P.VallavexKullanici);
+                    PosEkran.Parametre(veri, "itmCariSecR", "Musteri");
                     Assert.Equal("Listeden Müşteri", fis.Cari.CariAdi);
 
                     // Hızlı yeni müşteri: geçersiz kimlik numarası ekranın kendi iletisiyle döner; geçerli kart merkeze
@@ -537,11 +644,7 @@ namespace Melnolin.Tests
                     }
                 }
             }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET earsiv_var = 1");
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            finally { PosEkran.Parametre(veri, "cmbEArsiv", "Evet"); }
         }
 
         [Fact]
@@ -894,10 +997,8 @@ namespace Melnolin.Tests
             [Fact]
         public void O7_FiyatDegistirSatisEkranindanVeriGirisKutusuyla()
         {
-            // Kullanıcı parametresi "Fiyat Değiştir": satış ekranının fiyat düğmesi satırın fiyatını veri giriş kutusuyla değiştirir.
-            object eski = veri.sirket.GetirCmd("SELECT sfiyat_sec FROM tb_parametre");
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sfiyat_sec = @s", "@s", (byte)SFiyatSec.FDegistir);
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            // Pos parametresi (11702) Satış Fiyat Seç "Fiyat Değiştir": satış ekranının fiyat düğmesi satırın fiyatını veri giriş kutusuyla değiştirir.
+            PosEkran.Parametre(veri, "cmbSFiyatSec", "Fiyat Değiştir");
             PosEkran.StokEkle(veri, "O7-F", "8690170000714", 5, 10);
             try
             {
@@ -920,11 +1021,7 @@ namespace Melnolin.Tests
                     Assert.Equal(16, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0", "@f", fisno, "@t", tipi).DblX(), 2);
                 }
             }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET sfiyat_sec = @s", "@s", eski);
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            finally { PosEkran.Parametre(veri, "cmbSFiyatSec", "Yok"); }
         }
 
         [Fact]

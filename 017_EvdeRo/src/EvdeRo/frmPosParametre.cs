@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using VelroVia;
+using VelroVia.MelnolinRapor;
 using static VelroVia.Fonksiyon.fn;
 
 namespace EvdeRo
@@ -26,9 +27,6 @@ namespace EvdeRo
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            // The data object is built here rather than in the constructor, so it exists before
-            // the handlers below that use it can fire.
-            pdt = new PosParametreDt(sirket, this);
 
             Dictionary<string, string> a = new Dictionary<string, string>();
             PrinterSettings prntr = new PrinterSettings();
@@ -47,6 +45,10 @@ namespace EvdeRo
             cmtHYazici.DataSource = a.ToList();
             cmtHYazici.DisplayMembers = "Key";
             cmtHYazici.ValueMember = "Key";
+
+            // The data object is built once the printer list is there, so it shows the saved
+            // printer, and before the Kaydet handler below that uses it.
+            pdt = new PosParametreDt(sirket, this);
 
             btnCikis.Click += btnCikis_Click;
             btnKaydet.Click += btnKaydet_Click;
@@ -74,10 +76,11 @@ namespace EvdeRo
 
             txtDosyaYolG.ButtonCustomClick += txtDosyaYol_ButtonCustomClick;
 
-            // Each panel's first item selects all; the payment panel lists the payment kinds whose
-            // flags the sale screens read (OdemeIslem 0-3).
-            foreach (ItemPanel ip in new[] { itmAktar, itmIslem, itmIslemRes, itmOdeme, itmCariSec, itmCariSecR }) ip.AddItem("TÜMÜ");
-            foreach (OdemeIslem o in new[] { OdemeIslem.Nakit, OdemeIslem.KKart, OdemeIslem.Pesin, OdemeIslem.Vadeli }) itmOdeme.AddItem(VelroVia.MelnolinRapor.sen.GetSValue(o));
+            // Each panel lists its choices, the first (TÜMÜ) selecting all: the transfer jobs, the
+            // tills' operations, the payment kinds (OdemeIslem 0-3) and the account kinds listed.
+            foreach (var p in new[] { (itmAktar, sen.VallavexAktar()), (itmIslem, sen.VallavexIslem()), (itmIslemRes, sen.VallavexIslemRes()),
+                (itmOdeme, sen.VallavexOdeme()), (itmCariSec, sen.CariSec()), (itmCariSecR, sen.CariSec()) })
+                foreach (ItemInfo i in p.Item2) p.Item1.AddItem(i.Adi);
 
             itmAktar.Items[0].Click += itmAktarTumu_Click;
             itmAktar.Leave += itmAktar_Leave;
@@ -111,18 +114,22 @@ namespace EvdeRo
 
         private void txtSntFDurum_ButtonCustomClick(object sender, EventArgs e)
         {
+            ((TextBoxX)sender).Text = ls.DurumListe(FisTip.SenetFirma);
         }
 
         private void txtSntMDurum_ButtonCustomClick(object sender, EventArgs e)
         {
+            ((TextBoxX)sender).Text = ls.DurumListe(FisTip.SenetMusteri);
         }
 
         private void txtCekFDurum_ButtonCustomClick(object sender, EventArgs e)
         {
+            ((TextBoxX)sender).Text = ls.DurumListe(FisTip.CekFirma);
         }
 
         private void txtCekMDurum_ButtonCustomClick(object sender, EventArgs e)
         {
+            ((TextBoxX)sender).Text = ls.DurumListe(FisTip.CekMusteri);
         }
 
         private void txtKurulKabul_ButtonCustomClick(object sender, EventArgs e)
