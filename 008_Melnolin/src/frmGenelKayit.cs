@@ -25,6 +25,8 @@ namespace Melnolin
             btnCikis = FormYardim.Dugme("btnCikis", "Çıkış", "ESC", "Çıkış");
             btnKaydet = FormYardim.Dugme("btnKaydet", "Kaydet", "F5", "Kayıt");
             grdGenelX = FormYardim.Duzen(this, "grdGenelX", sirket.TanimAdi(tip, true), true, out lblIslem, btnKaydet, btnCikis);
+            // Izgaranın düzeni: tanımın alanları, satırın resmini yükleyen ve satırı silen düğmeler.
+            grdGenelX.DesignTimeLayout = new GridEXLayout { LayoutString = "refkodu|Kodu|90\naciklama|Açıklama|180\ngrup|Grup|40\ngg_tip|Gelir/Gider Tipi|50\neklenti|Eklenti|60\nrefdevir|Devir Kodu|60\nyukle|Yükle|50|button\nsil|Sil|30|button" };
             Name = "frmGenelKayit";
             _anaTip = anaTip;
             _anaNo = anaNo;

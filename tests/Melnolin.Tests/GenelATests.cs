@@ -99,18 +99,27 @@ namespace Melnolin.Tests
         public void ProjeKoduKaydedilirMenudekiListedenResmiyleSecilir()
         {
             byte[] resim = { 137, 80, 78, 71, 1, 2, 3 };
-            using (var k = new frmGenelKayit(veri.sirket, 0, 0, (short)GenelTanim.ProjeKodu, true))
-            {
-                GenelAEkran.Goster(k);
-                GenelAEkran.YeniSatir(k.grdGenelX, "refkodu", "PRJ-G5", "aciklama", "Bina Projesi", "resim", resim);
-                GenelAEkran.Cagir(k, "btnKaydet_Click");
-                Assert.Equal(DialogResult.OK, k.DialogResult);
-            }
-
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "g5-proje.png");
+            System.IO.File.WriteAllBytes(dosya, resim);
             using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
             using (var l = Assert.IsType<frmGenelListe>(m.EkranAc(10804)))
             {
                 GenelAEkran.Goster(l);
+                // LİSTE'nin Ekle'si kayıt ekranını açar: yeni satıra kod ve açıklama yazılır, satırın Resim Yükle düğmesiyle
+                // resim dosyası seçilir, Kaydet'e basılır.
+                DialogResult sonuc = DialogResult.None;
+                GenelBEkran.Pencereler(() => FiltreTests.Tikla(l, "btnEkle"), k =>
+                {
+                    var g = ((frmGenelKayit)k).grdGenelX;
+                    int satir = g.Rows.Count - 1;
+                    CekirdekEkran.Tikla(g, satir, "refkodu");
+                    CekirdekEkran.Yaz(g, "PRJ-G5", "aciklama");
+                    CekirdekEkran.Yaz(g, "Bina Projesi", "yukle");
+                    GenelBEkran.Pencereler(() => CekirdekEkran.Bas(g, satir, "yukle"), d => GenelDResimTests.DosyaYaz(d, dosya));
+                    GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(k, "btnKaydet").PerformClick();
+                    sonuc = k.DialogResult;
+                });
+                Assert.Equal(DialogResult.OK, sonuc);
                 GenelAEkran.SatiraGit(GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdGenelLX"), v => v["refkodu"].StrX() == "PRJ-G5");
                 GenelAEkran.Cagir(l, "btnSec_Click");
                 Assert.Equal(DialogResult.OK, l.DialogResult);

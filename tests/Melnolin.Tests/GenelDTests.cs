@@ -146,11 +146,11 @@ namespace Melnolin.Tests
             using (Form f = GenelBEkran.MenudenAc(veri, 10814))
             {
                 GridEX g = GenelBEkran.Alan<GridEX>(f, "grdSiparisAlan");
-                GenelBEkran.SatirEkle(g, "siparis_tutar", 75.0);
-                g.Row = g.RecordCount - 1;
-                g.Col = g.RootTable.Columns["aciklama"].Index;
-                // aciklama sütununun düğmesi (F4) adres grubu listesini açar; seçilen grup satıra yazılır.
-                GenelBEkran.Pencereler(() => GenelBEkran.Cagir(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.F4)), l =>
+                int satir = g.Rows.Count - 1;
+                CekirdekEkran.Tikla(g, satir, "siparis_tutar");
+                CekirdekEkran.Yaz(g, "75", "aciklama");
+                // Satırın gösterilen aciklama düğmesi adres grubu listesini açar; seçilen grup satıra yazılır.
+                GenelBEkran.Pencereler(() => CekirdekEkran.Bas(g, satir, "aciklama"), l =>
                 {
                     if (!(l is freAdresGList)) return;
                     GridEX lg = GenelBEkran.Alan<GridEX>(l, "grdAdresGX");

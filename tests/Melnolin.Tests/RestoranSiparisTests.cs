@@ -51,8 +51,17 @@ namespace Melnolin.Tests
                 GenelAEkran.YeniSatir(gy, "yazici_adi", "R73 Kasa", "adisyon", 1);
                 Assert.Empty(PosEkran.Kaydet(f));
                 short mutfak = (short)veri.sirket.GetirCmd("SELECT yazicino FROM tb_yazici WHERE yazici_adi = N'R73 Mutfak'").IntX();
-                GenelAEkran.YeniSatir(PosEkran.Sekme(f, "tabYazici", "tbiYaziciGrup", "grdYaziciGrup"), "yazicino", mutfak, "grup_koduS", "R73G");
-                Assert.Empty(PosEkran.Kaydet(f));
+                // Yazıcı Grup Ekle sekmesinin yeni satırında yazıcı seçilir, grup kodu yazılır (kod stok grubunda aranır).
+                var gg = PosEkran.Sekme(f, "tabYazici", "tbiYaziciGrup", "grdYaziciGrup");
+                int satir = gg.Rows.Count - 1;
+                CekirdekEkran.Tikla(gg, satir, "yazicino");
+                CekirdekEkran.Yaz(gg, "R73 Mutfak", "grup_koduS");
+                CekirdekEkran.Yaz(gg, "R73G", "grup_adiS");
+                Assert.Equal("Yazılar", gg.GetValue("grup_adiS"));
+                // Başlıkta gösterilen Kaydet'e fareyle tıklanır (odak düğmeye geçer, ızgara satırı işler).
+                var d = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet");
+                Assert.Empty(GenelAEkran.Uyarilar(() => CekirdekEkran.Bas(d, d.Width / 2, d.Height / 2)));
+                Assert.Equal("R73G", veri.sirket.GetirCmd("SELECT grup_koduS FROM tb_yazici_grup WHERE yazicino = @y", "@y", mutfak).StrX());
             }
             PosEkran.Restoran(veri, r =>
             {

@@ -394,7 +394,7 @@ namespace Janus.Windows.GridEX
         /// grid's columns, one a line, as "key", "key|caption" or "key|caption|width", in the order shown; a fourth part
         /// "selector" makes the column the rows' selector (ActAsSelector, a check box bound to no field), "button" the rows'
         /// button (ButtonCell, showing its field's value, or its caption where the key names no field; a click raises
-        /// ColumnButtonClick). It is taken
+        /// ColumnButtonClick), "ellipsis" a typed column with a button at each cell's right end (Ellipsis). It is taken
         /// once, and only while the code has defined no column itself; the other fields stay in the field chooser.</summary>
         private void ApplyLayout()
         {
@@ -414,6 +414,7 @@ namespace Janus.Windows.GridEX
                     if (p.Length > 2) c.Width = int.Parse(p[2]);
                     if (p.Length > 3 && p[3] == "selector") { c.ActAsSelector = true; c.DataMember = ""; c.BoundMode = ColumnBoundMode.Unbound; }
                     if (p.Length > 3 && p[3] == "button") { c.ButtonStyle = ButtonStyle.ButtonCell; c.ButtonText = c.Caption; }
+                    if (p.Length > 3 && p[3] == "ellipsis") c.ButtonStyle = ButtonStyle.Ellipsis;
                     rootTable.Columns.Add(c);
                 }
             }
@@ -585,6 +586,8 @@ namespace Janus.Windows.GridEX
         /// number) reads empty, so a voucher's line adder sees a new line.</summary>
         private object Yazilan(GridEXRow r, GridEXColumn column, string key)
         {
+            // While UpdatingCell is raised, the edited column reads the value being committed, as the real grid's GetValue.
+            if (guncellenen != null && column == guncellenen.Column && r.RowType != RowType.FilterRow) return guncellenen.Value;
             object v = ReadCell(r, column, key);
             var k = DataItemAt(r) as DataRowView;
             if (k == null || k != yeniKayit || !k.IsNew) return v;
@@ -1020,9 +1023,18 @@ namespace Janus.Windows.GridEX
             if (UpdatingCell == null) return;
             object initial = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             var a = new UpdatingCellEventArgs(c, initial, e.Value);
-            UpdatingCell(this, a);
+            Guncelle(a);
             e.Value = a.Cancel ? initial : a.Value;
             e.ParsingApplied = true;
+        }
+
+        private UpdatingCellEventArgs guncellenen;
+
+        private void Guncelle(UpdatingCellEventArgs a)
+        {
+            guncellenen = a;
+            try { UpdatingCell?.Invoke(this, a); }
+            finally { guncellenen = null; }
         }
 
         // The value the cell held when its edit began; whether the typed text went through OnCellParsing; what
@@ -1047,7 +1059,7 @@ namespace Janus.Windows.GridEX
             var yeni = BekleyenYeni;
             // While the handler runs, the rows it adds or moves to are not rows the user leaves.
             satirBirakiliyor = true;
-            try { UpdatingCell?.Invoke(this, a); }
+            try { Guncelle(a); }
             finally { satirBirakiliyor = false; }
             // A handler that adds the line itself leaves the edit in its line, the typed text staying out of it.
             if (BosYeniBirak(e.ColumnIndex, yeni) && CurrentCell != null) { sonDegerVar = sonIptal = true; sonDeger = CurrentCell.Value; return; }
@@ -1318,8 +1330,8 @@ namespace Janus.Windows.GridEX
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            // F4 presses the current column's button. The layouts that put buttons on data columns are not shipped,
-            // so every column answers; the handlers pick their column by key.
+            // F4 presses the current column's button, as a key beside the shown buttons: every column answers (the
+            // handlers pick their column by key).
             if (e.KeyCode == Keys.F4 && CurrentCell != null)
             {
                 var c = ColumnOf(CurrentCell.ColumnIndex);
