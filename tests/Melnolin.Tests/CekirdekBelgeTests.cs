@@ -238,8 +238,7 @@ namespace Melnolin.Tests
         {
             string data = Path.Combine(Path.GetTempPath(), "vallavex-smtp-s11-" + Guid.NewGuid().ToString("N"));
             string port = Merkez.Sunucu("smtp", data);
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET mail_port = @p", "@p", short.Parse(port));
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            PosEkran.Parametre(veri, "txtMailPort", port);
             using (var y = CekirdekMakbuzFrzTests.KasaYazdir(veri, "KS-S11M", "CR-S11M", "Aidat S11", 75, "KasaFis.frx", out _))
             {
                 // Önizleme penceresinin E-posta düğmesine basılır.

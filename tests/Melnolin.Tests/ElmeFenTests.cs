@@ -224,9 +224,8 @@ namespace Melnolin.Tests
             string sifre = P.SmsSifre;
             File.WriteAllText(data + "/hesap.txt", $"kno={P.SmsKullanicino}\nkulad={P.SmsKullanici}\nsifre={sifre}\nbakiye=5\n");
             string adres = "http://127.0.0.1:" + Merkez.Sunucu("sms", data);
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_eadres = @a, sms_sifre = @s", new object[] { "@a", adres + "/panel/smsgonder1Npost.php", "@s", "yanlis" });
+            PosEkran.Parametre(veri, "txtSmseAdres", adres + "/panel/smsgonder1Npost.php", "txtSmsSifre", "yanlis");
             VelroVia.MelnolinDil.re.SetVallavex("sms", "bakiye_adres", adres + "/panel/kullanicibilgipost.php");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
             veri.sirket.UpdateCmd("DELETE FROM tb_sms_giden", null);
             foreach (string tel in new[] { "05550000001", "05550000002" })
                 veri.sirket.UpdateCmd("INSERT INTO tb_sms_giden (tipi, fisno, aciklama, ceptel, aktarim, sms, ekleme_tarih) VALUES (101, 1, N'Tahsilat & teşekkür', @t, 0, 1, @d)", new object[] { "@t", tel, "@d", DateTime.Now });
@@ -235,8 +234,7 @@ namespace Melnolin.Tests
             Assert.False(File.Exists(data + "/giden.txt"));
             Assert.Equal(2, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms_giden WHERE aktarim = 0").IntX());
 
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET sms_sifre = @s", new object[] { "@s", sifre });
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            PosEkran.Parametre(veri, "txtSmsSifre", sifre);
             a.SmsGonder();
             string[] giden = File.ReadAllLines(data + "/giden.txt");
             Assert.Equal(2, giden.Length);

@@ -17,9 +17,8 @@ namespace Melnolin.Tests
 
         private void Ayar(string port, bool ssl)
         {
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET mail_port = @p, mail_baslik = N'Vallavex', mail_ssl = @s",
-                "@p", short.Parse(port), "@s", ssl ? 1 : 0);
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            // Pos parametreleri ekranında (11702) girilir.
+            PosEkran.Parametre(veri, "txtMailPort", port, "txtMailBaslik", "Vallavex", "cmtMailSSL", ssl ? "Evet" : "HAYIR");
         }
 
         private int Bekleyen() => veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms_giden WHERE aktarim = 0 AND sms = 0").IntX();

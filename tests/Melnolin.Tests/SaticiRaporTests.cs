@@ -89,9 +89,8 @@ namespace Melnolin.Tests
         [Fact]
         public void PrimTahsilataVadeGununeGoreHesaplanir()
         {
-            // Prim dilimleri (parametre ekranının yazdığı alanlar): vadeden 0-30 gün önce/içinde %2, 31-60 gün %1.
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET prim1_ilk = 0, prim1_son = 30, prim1_orn = 2, prim2_ilk = 31, prim2_son = 60, prim2_orn = 1");
-            new P(veri.sirket).Getir(P.VallavexKullanici);
+            // Prim dilimleri (pos parametreleri ekranının, 11702, Stok sekmesinde girilir): vadeden 0-30 gün önce/içinde %2, 31-60 gün %1.
+            PosEkran.Parametre(veri, "txtPrim1Ilk", "0", "txtPrim1Son", "30", "txtPrim1", "2", "txtPrim2Ilk", "31", "txtPrim2Son", "60", "txtPrim2", "1");
             SaticiKartTests.SaticiGir(veri, "A2P-S", "Pelin", 2);
             FaturaEkran.Kartlar(veri.sirket, "CR-A2P", "2222222223", ("STK-A2P", "Şeker", 25, 10));
             int fisno = Fatura("CR-A2P", "A2P-S", ("STK-A2P", 8));
