@@ -67,3 +67,9 @@ WHERE kullanicino = 1
 -- düğmesi (btnMiktarG) yalnız onunla açık ve yazılıdır; pos parametreleri ekranının (11702) Miktar Düzelt kutusu değiştirir.
 -- Boşsa verilir.
 UPDATE tb_parametre SET miktar_gir = 1 WHERE miktar_gir IS NULL
+{GO}
+-- Kasaların yeni müşteri (P.YeniMusteri: müşteri listesinin YENİ MÜŞTERİ'si, 07 kısayolu) ve yeni stok (P.YeniStok: 06
+-- kısayolu) girişi açıktır, faturaya dönen vadeli kasa satışı da e-belge olur (P.VadeliEFatura); pos parametreleri
+-- ekranında (11702) bunlar için kutu yoktur. Boşsa verilir.
+UPDATE tb_parametre SET yeni_cari = coalesce(yeni_cari, 1), yeni_stok = coalesce(yeni_stok, 1),
+	vadeli_efatura = coalesce(vadeli_efatura, 1)

@@ -75,46 +75,37 @@ namespace Melnolin.Tests
             foreach (var v in new[] { ("O8VD1", "O8 Çankaya", "ANKARA"), ("O8VD2", "O8 Kadıköy", "İSTANBUL") })
                 if (veri.sirket.GetirCmd("SELECT count(*) FROM sistem..te_vergi_daire WHERE kodu = @k", "@k", v.Item1).IntX() == 0)
                     veri.sirket.UpdateCmd("INSERT INTO sistem..te_vergi_daire (kodu, adi, ili) VALUES (@k, @a, @i)", "@k", v.Item1, "@a", v.Item2, "@i", v.Item3);
-            object yeni = veri.sirket.GetirCmd("SELECT yeni_cari FROM tb_parametre");
-            veri.sirket.UpdateCmd("UPDATE tb_parametre SET yeni_cari = @e", "@e", (byte)EH.Evet);
-            new P(veri.sirket).Getir(P.VallavexKullanici);
-            try
+            string daire = null; object kodu = null; bool yeniAcik = false;
+            using (Form f = PosEkran.KasaAc(veri))
             {
-                string daire = null; object kodu = null;
-                using (Form f = PosEkran.KasaAc(veri))
+                // Müşteri düğmesi → listede Yeni → yeni müşteri ekranında vergi dairesi düğmesi → listeden seçim.
+                // Her ekran bir öncekinin içinde kalıcı açılır: her biri kendi beklemesiyle ele alınır.
+                var acilan = new List<string>();
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnMusteri_Click", null, EventArgs.Empty), p =>
                 {
-                    // Müşteri düğmesi → listede Yeni → yeni müşteri ekranında vergi dairesi düğmesi → listeden seçim.
-                    // Her ekran bir öncekinin içinde kalıcı açılır: her biri kendi beklemesiyle ele alınır.
-                    var acilan = new List<string>();
-                    GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnMusteri_Click", null, EventArgs.Empty), p =>
+                    if (!(p is frmMusteriList)) return;
+                    yeniAcik = GenelAEkran.Alan<Control>(p, "btnYeni").Enabled;
+                    acilan.AddRange(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(p, "btnYeni"), "OnClick", EventArgs.Empty), y =>
                     {
-                        if (!(p is frmMusteriList)) return;
-                        acilan.AddRange(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(GenelAEkran.Alan<Control>(p, "btnYeni"), "OnClick", EventArgs.Empty), y =>
+                        if (!(y is frmMusteriYeni)) return;
+                        acilan.AddRange(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnVDaire_Click", null, EventArgs.Empty), l =>
                         {
-                            if (!(y is frmMusteriYeni)) return;
-                            acilan.AddRange(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnVDaire_Click", null, EventArgs.Empty), l =>
-                            {
-                                if (!(l is frmVDaireList)) return;
-                                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdVDaireSec");
-                                // Ekran süzme satırında açar; kullanıcı dairenin satırına iner.
-                                GenelAEkran.SatiraGit(g, v => fn.StrX(v["kodu"]) == "O8VD2");
-                                g.Row = g.CurrentCell.RowIndex;
-                                GenelAEkran.Cagir(l, "btnSec_Click", null, EventArgs.Empty);
-                            }));
-                            daire = GenelAEkran.Alan<TextBoxX>(y, "txtVDaire").Text;
-                            kodu = GenelAEkran.Alan<TextBoxX>(y, "txtVDaire").Tag;
+                            if (!(l is frmVDaireList)) return;
+                            var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(l, "grdVDaireSec");
+                            // Ekran süzme satırında açar; kullanıcı dairenin satırına iner.
+                            GenelAEkran.SatiraGit(g, v => fn.StrX(v["kodu"]) == "O8VD2");
+                            g.Row = g.CurrentCell.RowIndex;
+                            GenelAEkran.Cagir(l, "btnSec_Click", null, EventArgs.Empty);
                         }));
-                    });
-                    Assert.Contains(acilan, a => a.StartsWith("frmVDaireList"));
-                }
-                Assert.Equal("O8 Kadıköy", daire);
-                Assert.Equal("O8VD2", kodu);
+                        daire = GenelAEkran.Alan<TextBoxX>(y, "txtVDaire").Text;
+                        kodu = GenelAEkran.Alan<TextBoxX>(y, "txtVDaire").Tag;
+                    }));
+                });
+                Assert.Contains(acilan, a => a.StartsWith("frmVDaireList"));
             }
-            finally
-            {
-                veri.sirket.UpdateCmd("UPDATE tb_parametre SET yeni_cari = @e", "@e", yeni);
-                new P(veri.sirket).Getir(P.VallavexKullanici);
-            }
+            Assert.True(yeniAcik);
+            Assert.Equal("O8 Kadıköy", daire);
+            Assert.Equal("O8VD2", kodu);
         }
     }
 }
