@@ -158,7 +158,6 @@ namespace Vallavex
             { 60, s => new Melnolin.frmReceteFis(s, new FisKey { tipi = FisTip.ReceteFis, yeni = true }) },
             { 667, s => new Melnolin.frmUretimIsEmri(s, new FisKey { tipi = FisTip.UretimIsEmri, yeni = true }) },
             { 668, s => new Melnolin.frmUretimIslemi(s, new FisKey { tipi = FisTip.UretimIslemi, yeni = true }) },
-            { 12401, s => new Melnolin.frmReceteFisY(s, new FisKey { tipi = FisTip.ReceteFis, yeni = true }) },
             { 12411, s => new Melnolin.frpUretimRecete(s) },
             { 12201, s => new Melnolin.fraSiparisAktar(s) },
             { 12202, s => new Melnolin.fraStokAktar(s) },

@@ -101,6 +101,11 @@ namespace Melnolin
             f.lblGrupAdi3.DataBindings.Add("Text", Bs, "rapor_grup_adiC", true);
             f.txtGrupKod4.DataBindings.Add("Text", Bs, "ana_grupC", true);
             f.lblGrupAdi4.DataBindings.Add("Text", Bs, "ana_grup_adiC", true);
+            f.txtGrupKod5.DataBindings.Add("Text", Bs, "tali_grupC", true);
+            f.lblGrupAdi5.DataBindings.Add("Text", Bs, "tali_grup_adiC", true);
+            f.txtGrupKod6.DataBindings.Add("Text", Bs, "alt_grupC", true);
+            f.lblGrupAdi6.DataBindings.Add("Text", Bs, "alt_grup_adiC", true);
+            f.cmtSatisFiyat.DataBindings.Add("SelectedValue", Bs, "satis_fiyatno", true);
 
             // These fields bind to the address source rather than the main card source, so they
             // follow the current address row, not the card row.

@@ -54,6 +54,8 @@ namespace Melnolin
             txtSms.ButtonCustomClick += txtSms_ButtonCustomClick;
             txtVade.TextChanged += txtVade_TextChanged; dtmVadeTarih.Leave += dtmVadeTarih_Leave;
             cmbKdvDurum.Leave += txtAltToplam_Leave; cmbIskDurum.Leave += txtAltToplam_Leave; txtYuvarlama.Leave += txtAltToplam_Leave;
+            foreach (TextBoxX t in new[] { txtIskOranG1, txtIskOranG2, txtIskOranG3, txtIskOranG4, txtIskOranG5, txtIskTutarG1, txtIskTutarG2, txtIskTutarG3, txtIskTutarG4, txtIskTutarG5 })
+                t.Leave += txtAltToplam_Leave;
             pgcFis.SelectedTabChanged += pgcFis_SelectedTabChanged;
             if (fKey.fisno > 0) { txtFisNo.Text = fKey.fisno.StrX(); txtFisNo_Validating(txtFisNo, new System.ComponentModel.CancelEventArgs()); }
             else YeniFis();

@@ -120,3 +120,7 @@ CREATE TABLE [dbo].[tb_barkod] (
 {GO}
 -- Cari kartın resmi (ICariRw.Resim) bayt dizisidir; CariTb ile kaydedilebilmesi için.
 ALTER TABLE [dbo].[tb_cari] ALTER COLUMN [resim] varbinary(max) NULL
+{GO}
+-- Stok kartının Renk/Beden sekmesindeki Model NO'su (StokKart txtModelNo, IStokRw.ModelNo).
+IF COL_LENGTH('tb_stok', 'model_no') IS NULL
+ALTER TABLE [dbo].[tb_stok] ADD [model_no] nvarchar(100) NULL

@@ -171,7 +171,6 @@ INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, sevi
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (2, 640, 1132, 641, N'Sayım Fişi', N'frmSayimFis', NULL, NULL, 1, 1)
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (2, 640, 1133, 642, N'Sayım Birleştirme Fişi', N'frmSayimBir', NULL, NULL, 1, 2)
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (2, 660, 1134, 60, N'Reçete Fişi', N'frmReceteFis', NULL, NULL, 1, 1)
-INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (1, 660, 1135, 12401, N'Reçete Fişi (Yeni)', N'frmReceteFisY', NULL, NULL, 1, 2)
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (2, 660, 1136, 667, N'Üretim İş Emri', N'frmUretimIsEmri', NULL, NULL, 1, 3)
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (2, 660, 1137, 668, N'Üretim İşlemi', N'frmUretimIslemi', NULL, NULL, 1, 4)
 INSERT INTO tb_mno (tipi, mno_ana, mno, mkey, adi, adi_eng, adi_rus, resim, seviye, sira) VALUES (3, 660, 1138, 12411, N'Reçete Raporu', N'frpUretimRecete', NULL, NULL, 1, 5)

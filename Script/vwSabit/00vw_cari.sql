@@ -1,4 +1,5 @@
--- Cari kartlar: kart, aktif adresi (tb_adres, tablo 101; adresi silinmiş kartta sirano 0, fiş adresinin varsayılanı), satıcısı, şubesi, bayisi, referansı, fiyat listesi, dövizi ve hareketlerden bakiyesi.
+-- Cari kartlar: kart, aktif adresi (tb_adres, tablo 101; adresi silinmiş kartta sirano 0, fiş adresinin varsayılanı), satıcısı, şubesi, bayisi, referansı, fiyat listesi, dövizi ve hareketlerden bakiyesi;
+-- grup kodlarının (CariTanim 102-107; 2. grup 1.'nin altında) ve görev/eğitim tanımlarının (AdresTanim.Gorev 26, Egitim 27) kod ve adları.
 -- CariTb.GetListe/Getir*, friCariSec, friMusteriSec, friPersonelSec, friBagisciSec, friBayiSec, friGelirGiderSec okur.
 CREATE VIEW [dbo].[vw_cari]
 AS
@@ -24,8 +25,9 @@ SELECT c.*,
 	a.cadde, a.sokak, a.site, a.binano, a.posta_kodu, a.eposta, a.web, a.adres1, a.adres2,
 	a.aitno_is AS aitlik_is, a.aitno_cep AS aitlik_cep, a.aitno_ev AS aitlik_ev, a.aitno_faks AS aitlik_faks,
 	coalesce(a.telefon_cep, a.telefon_is, a.telefon_ev) AS telefon,
-	c.grup_koduC AS grup_adiC, c.ozel_koduC AS ozel_adiC, c.rapor_grupC AS rapor_grup_adiC, c.ana_grupC AS ana_grup_adiC,
-	c.tali_grupC AS tali_grup_adiC, c.alt_grupC AS alt_grup_adiC,
+	g1.refno AS grupno, g1.aciklama AS grup_adiC, g2.refno AS ozelno, g2.aciklama AS ozel_adiC, g3.aciklama AS rapor_grup_adiC, g4.aciklama AS ana_grup_adiC,
+	g5.aciklama AS tali_grup_adiC, g6.aciklama AS alt_grup_adiC,
+	tg.refkodu AS gorev_kodu, tg.aciklama AS gorev, te.refkodu AS egitim_kodu, te.aciklama AS egitim,
 	fl.flist_kodu, fl.flist_adi,
 	CASE c.cinsiyet WHEN 1 THEN N'Erkek' WHEN 2 THEN N'Kadın' ELSE N'' END AS cinsiyeti,
 	d.doviz_kodu,
@@ -37,6 +39,14 @@ LEFT JOIN tb_sube sb ON sb.subeno = c.subeno
 LEFT JOIN tb_cari b ON b.carino = c.ust_carino
 LEFT JOIN tb_cari r ON r.carino = c.ref_carino
 LEFT JOIN tb_fiyat_list fl ON fl.arefno = c.flistno
+LEFT JOIN tb_tanim g1 ON g1.reftip_ana = 0 AND g1.refno_ana = 0 AND g1.reftip = 102 AND g1.refkodu = c.grup_koduC
+LEFT JOIN tb_tanim g2 ON g2.reftip_ana = 102 AND g2.refno_ana = g1.refno AND g2.reftip = 103 AND g2.refkodu = c.ozel_koduC
+LEFT JOIN tb_tanim g3 ON g3.reftip_ana = 0 AND g3.refno_ana = 0 AND g3.reftip = 104 AND g3.refkodu = c.rapor_grupC
+LEFT JOIN tb_tanim g4 ON g4.reftip_ana = 0 AND g4.refno_ana = 0 AND g4.reftip = 105 AND g4.refkodu = c.ana_grupC
+LEFT JOIN tb_tanim g5 ON g5.reftip_ana = 0 AND g5.refno_ana = 0 AND g5.reftip = 106 AND g5.refkodu = c.tali_grupC
+LEFT JOIN tb_tanim g6 ON g6.reftip_ana = 0 AND g6.refno_ana = 0 AND g6.reftip = 107 AND g6.refkodu = c.alt_grupC
+LEFT JOIN tb_tanim tg ON tg.reftip_ana = 0 AND tg.refno_ana = 0 AND tg.reftip = 26 AND tg.refno = c.gorevno
+LEFT JOIN tb_tanim te ON te.reftip_ana = 0 AND te.refno_ana = 0 AND te.reftip = 27 AND te.refno = c.egitimno
 LEFT JOIN sistem..tb_doviz d ON d.dovizno = c.dovizno
 LEFT JOIN sistem..tb_kullanici ue ON ue.kullanicino = c.ekleyen
 LEFT JOIN sistem..tb_kullanici ud ON ud.kullanicino = c.duzelten

@@ -102,6 +102,38 @@ namespace Melnolin.Tests
             Assert.Equal(0, Oku("SELECT count(*) FROM tb_banka WHERE banka_kodu = @k", "@k", "BN-B1B").IntX());
         }
 
+        /// <summary>Kutunun sekmesi açılıp kutuya girilir; verilirse * düğmesinin listesinde Ekle ile yazılıp seçilir; Tab'la çıkılır.</summary>
+        private static void KutuSec(Form f, string kutu, string kodu, string adi = null)
+        {
+            var t = A<TextBoxX>(f, kutu);
+            var s = A<DevComponents.DotNetBar.SuperTabControl>(f, "tabBanka");
+            s.SelectedTab = s.Tabs.OfType<DevComponents.DotNetBar.SuperTabItem>().FirstOrDefault(i => i.AttachedControl.Contains(t)) ?? s.SelectedTab;
+            f.Activate(); t.Focus(); Application.DoEvents();
+            if (adi == null) t.Text = kodu;
+            else GenelBEkran.Pencereler(() => t.PerformButtonCustomClick(), l => StokKartTests.TanimEkleSec(l, kodu, adi));
+            f.Activate(); t.Focus(); Application.DoEvents();
+            Assert.Empty(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.Tab)));
+        }
+
+        /// <summary>Issue 84: ülke ve il seçimle girilir, kart kaydedilir; yeniden açılınca il kodu ve adı görünür.</summary>
+        [Fact]
+        public void IlSecilirKaydedilirYenidenAcilincaGorunur()
+        {
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            {
+                KutuSec(f, "txtBankaKodu", "BN-B84");
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtBankaAdi"), "Ziraat Konya");
+                KutuSec(f, "txtUlke", "TR84", "Türkiye");
+                KutuSec(f, "txtIl", "42", "Konya");
+                Assert.Empty(Bas(f, "btnKaydet_Click"));
+            }
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            {
+                KutuSec(f, "txtBankaKodu", "BN-B84");
+                Assert.Equal("TR84 Türkiye 42 Konya", string.Join(" ", new[] { "txtUlke", "lblUlkeAdi", "txtIl", "lblIlAdi" }.Select(k => A<Control>(f, k).Text)));
+            }
+        }
+
         [Fact]
         public void HareketGorenBankaKartiSilinmez()
         {

@@ -304,6 +304,30 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-011").IntX());
         }
 
+        /// <summary>Issue 84: Renk/ Beden sekmesinde Model NO yazılıp kart kaydedilir; kart yeniden açılınca görünür.</summary>
+        [Fact]
+        public void ModelNoKaydedilirYenidenAcilincaGorunur()
+        {
+            using (new StokOrtam(veri.sirket))
+            {
+                using (Form f = GenelBEkran.MenudenAc(veri, 12301))
+                {
+                    KodGir(f, "X1-084");
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Gömlek");
+                    TextBox t = A<TextBox>(f, "txtModelNo");
+                    A<DevComponents.DotNetBar.SuperTabControl>(f, "tabStok").SelectedTab = A<DevComponents.DotNetBar.SuperTabItem>(f, "tbiTablo");
+                    Application.DoEvents();
+                    GenelAEkran.Yaz(t, "M1");
+                    Assert.Empty(Kaydet(f));
+                }
+                using (Form f = GenelBEkran.MenudenAc(veri, 12301))
+                {
+                    KodGir(f, "X1-084");
+                    Assert.Equal("Gömlek M1", A<TextBox>(f, "txtStokAdi").Text + " " + A<TextBox>(f, "txtModelNo").Text);
+                }
+            }
+        }
+
         /// <summary>
         /// Merkez stok servisi (P.AktarimIp) bu makinede, cevap vermeyen bir kapıda: bilinmeyen kod web'den sorulur,
         /// yeni kart kaydedilince web'e yazılır; ikisinde de kodun kendi hata iletisi gelir, kart yerelde kaydedilir.
@@ -490,6 +514,39 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Issue 84: %10 genel iskonto yazılıp Kaydet'e basılır; satırlar ve net toplam iskontolu kaydedilir.</summary>
+        [Fact]
+        public void GenelIskontoSatirlaraVeNetToplamaIsler()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                Kartlar(veri, o, "X2-084");
+                using (Form f = GenelBEkran.MenudenAc(veri, (short)FisTip.StokGiris))
+                {
+                    int fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
+                    FisNoGir(f, fisno);
+                    KutuGir(f, "txtDepoKodu", P.ADepoKodu);
+                    Assert.Empty(SatirGir(f, "grdStok", "10*X2-084"));
+                    GridEX g = A<GridEX>(f, "grdStok");
+                    CekirdekEkran.Tikla(g, 0, "bfiyat");
+                    CekirdekEkran.Yaz(g, "5", "miktar");
+                    Assert.Equal(50.0, A<StokFis>(f, "fis").fds.FisDetayDat.Rows[0]["net_tutar"].DblX());
+                    // Genel iskonto kutusu kendi sekmesinde (Genel) yazılır, Tab'la çıkılır.
+                    TextBox t = A<TextBox>(f, "txtIskOranG1");
+                    var s = A<DevComponents.DotNetBar.SuperTabControl>(f, "pgcFis");
+                    s.SelectedTab = s.Tabs.OfType<DevComponents.DotNetBar.SuperTabItem>().First(i => i.AttachedControl.Contains(t));
+                    f.Activate(); t.Focus(); Application.DoEvents();
+                    t.Text = "10";
+                    SecimTests.Tus(Keys.Tab);
+                    // Gösterilen Kaydet'e fare iletileriyle tıklanır (odak düğmeye geçer).
+                    var d = A<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet");
+                    Assert.Empty(GenelAEkran.Uyarilar(() => CekirdekEkran.Bas(d, d.Width / 2, d.Height / 2)));
+                    Assert.Equal(45.0, veri.sirket.GetirCmd("SELECT net_toplam FROM tb_stok_fis WHERE tipi = 466 AND fisno = @f", "@f", fisno).DblX(), 2);
+                    Assert.Equal(45.0, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM tb_stok_fisdetay WHERE tipi = 466 AND fisno = @f", "@f", fisno).DblX(), 2);
+                }
+            }
+        }
+
         /// <summary>Depo transferi: çıkış deposundan giriş deposuna; aynı depo iki yanda olamaz.</summary>
         [Fact]
         public void TransferFisiMiktariDepodanDepoyaTasir()
@@ -574,6 +631,10 @@ namespace Melnolin.Tests
                 GenelAEkran.Goster(f);
                 StokFisTests.KutuGir(f, "txtDepoKodu", "X3-A");
                 Assert.Equal("Ana Depo", A<TextBox>(f, "txtDepoAdi").Text);
+                // Kartı ekleyen kullanıcının adı (vw_depo).
+                string adi = veri.sirket.GetirCmd("SELECT adi FROM sistem..tb_kullanici WHERE kullanicino = @k", "@k", P.AktifKullanici).StrX();
+                Assert.NotEqual("", adi);
+                Assert.Equal(adi, A<Control>(f, "lblEkleyen").Text);
                 GenelAEkran.Yaz(A<TextBox>(f, "txtDepoAdi"), "Merkez Ana Depo");
                 Assert.Empty(StokKartTests.Kaydet(f));
                 StokFisTests.KutuGir(f, "txtDepoKodu", "X3-B");
@@ -674,6 +735,32 @@ namespace Melnolin.Tests
                 Assert.Contains(StokKartTests.Kaydet(f), u => u.Contains("Cari Kart"));
             }
             Assert.Equal((int)CaKartTip.Personel, veri.sirket.GetirCmd("SELECT kart_tip FROM tb_cari WHERE cari_kodu = @k", "@k", "H1-001").IntX());
+        }
+
+        /// <summary>Issue 84: Grup Kod 6 seçimle girilir, Satış Fiyat listeden seçilir; kart yeniden açılınca ikisi de görünür.</summary>
+        [Fact]
+        public void AltinciGrupVeSatisFiyatiKaydedilirYenidenAcilincaGorunur()
+        {
+            using (Form f = GenelBEkran.MenudenAc(veri, 11601))
+            {
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H1-084")));
+                GenelAEkran.Yaz(A<TextBox>(f, "txtIsyeri"), "Personel H1-084");
+                var g6 = A<DevComponents.DotNetBar.Controls.TextBoxX>(f, "txtGrupKod6");
+                g6.Focus();
+                GenelBEkran.Pencereler(() => g6.PerformButtonCustomClick(), l => StokKartTests.TanimEkleSec(l, "PG84", "Saha Ekibi"));
+                var fiyat = A<ComboBox>(f, "cmtSatisFiyat");
+                fiyat.Focus();
+                fiyat.SelectedIndex = fiyat.FindStringExact(veri.sirket.GetirCmd("SELECT fiyat_kodu FROM tb_fiyat WHERE fiyatno = @f", "@f", P.AktifAfiyat).StrX());
+                foreach (Binding b in fiyat.DataBindings) b.WriteValue();
+                Assert.Empty(StokKartTests.Kaydet(f));
+            }
+            Assert.Equal("PG84/" + P.AktifAfiyat, veri.sirket.GetirCmd("SELECT alt_grupC + '/' + cast(satis_fiyatno AS nvarchar(5)) FROM tb_cari WHERE cari_kodu = @k", "@k", "H1-084").StrX());
+            using (Form f = GenelBEkran.MenudenAc(veri, 11601))
+            {
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H1-084")));
+                Assert.Equal("PG84 Saha Ekibi", A<Control>(f, "txtGrupKod6").Text + " " + A<Control>(f, "lblGrupAdi6").Text);
+                Assert.Equal(P.AktifAfiyat, A<ComboBox>(f, "cmtSatisFiyat").SelectedValue.IntX());
+            }
         }
     }
 }

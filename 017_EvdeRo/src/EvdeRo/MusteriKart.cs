@@ -94,8 +94,8 @@ namespace EvdeRo
             f.lblGrupAdi4.DataBindings.Add("Text", Bs, "ana_grup_adiC", true);
             f.txtGrupKod5.DataBindings.Add("Text", Bs, "tali_grupC", true);
             f.lblGrupAdi5.DataBindings.Add("Text", Bs, "tali_grup_adiC", true);
-            f.txtGrupKod6.DataBindings.Add("Text", Bs, "tali_grupC", true);
-            f.lblGrupAdi6.DataBindings.Add("Text", Bs, "tali_grup_adiC", true);
+            f.txtGrupKod6.DataBindings.Add("Text", Bs, "alt_grupC", true);
+            f.lblGrupAdi6.DataBindings.Add("Text", Bs, "alt_grup_adiC", true);
             f.txtSatisOdm.DataBindings.Add("Text", Bs, "satis_odm", true);
             f.cmbRiskKontrol.DataBindings.Add("SelectedValue", Bs, "risk_kontrol", true);
             // The decimal places follow P.KurusHane. A value of 2 gives the format "N2".
