@@ -72,10 +72,12 @@ namespace VelroVia
         Siparis_Say = 88,
         StokAdi = 89,
         StokAktif = 90,
-        StokAlisFiyat = 91,
+        // StokAlisFiyat, StokFiyat: the agent's web-shop price push (Aktar.6) reads the purchase and sales price changes that
+        // the stock card and the vouchers queue.
+        StokAlisFiyat = StokAFiyatD,
         StokEkle = 92,
         StokFisYenile = 93,
-        StokFiyat = 94,
+        StokFiyat = StokSFiyatD,
         StokMiktar = 95,
         ArsivIptal = 96,
         Banka_Fisi_Sildi = 97,
@@ -283,7 +285,8 @@ namespace VelroVia
         Renk,
         [SValue("Kategori")]
         Kategori = 60,
-        Model = 61,
+        /// <summary>The account card's vehicle brand box (CariKart.TanimGAktar writes the marka columns).</summary>
+        Model = Marka,
         ACCinsi = ACinsi,
         ACMarka = Marka,
         ACRenk = Renk,

@@ -328,11 +328,11 @@ namespace Melnolin
                 // StokKontrol can rewrite barkod and katsayi through ref, and SatirEkle then
                 // receives the adjusted values.
                 RwKayit re = fis.StokKontrol(stok_kodu, BarkodIle, ref barkod, ref katsayi);
-                if (re == RwKayit.Yok || re == RwKayit.TekliYok)
+                if (re == RwKayit.Kayit || re == RwKayit.TekliYok)
                 {
                     re = fis.SatirEkle(stok_kodu, BarkodIle, barkod, katsayi, true, false);
-                    // Yok means a new row was added, so the grid is refetched to show it.
-                    if (re == RwKayit.Yok) grdStok.Refetch();
+                    // Kayit means a new row was added, so the grid is refetched to show it.
+                    if (re == RwKayit.Kayit) grdStok.Refetch();
                     if (re == RwKayit.TekliYok)
                         e.Value = "";
                     else if (BarkodIle && fn.Tartili(stok_kodu))
@@ -343,7 +343,8 @@ namespace Melnolin
                     GStokTanit();
                 else if (!BarkodIle && re == RwKayit.Fazla && new frmMBox(F.IslemOnay, B.EvetHayir, M.X_stok_iceren_kayit_listesini_gormek_istermisiniz, "@1", barkod, "@2", "Stok").ShowDialog() == DialogResult.Yes)
                     GStokTanit();
-                // The edit is cancelled when several matches exist or the single lookup failed.
+                // The edit is cancelled when the code was not found (Fazla) or its quantity went
+                // onto an existing line (TekliYok).
                 // The current edit is always discarded, because SatirEkle has already written the
                 // row.
                 e.Cancel = re == RwKayit.Fazla || re == RwKayit.TekliYok;

@@ -28,14 +28,13 @@ namespace Melnolin
         // StokKontrol may rewrite stokTamKod (full code) and stokDOrani, which start as the
         // entered code and 1.00 so they hold sane values if left untouched.
         var fbilgi = fis.StokKontrol(stokKodu, barkod, ref stokTamKod, ref stokDOrani);
-        // Both a clean match and a warning still add the line; only Yok and other results skip
-        // SatirEkle.
+        // A found code (Basarili) adds the line; only Yok and other results skip SatirEkle.
         if (fbilgi == RwKayit.Basarili || fbilgi == RwKayit.Uyari)
         {
           fbilgi = fis.SatirEkle(stokKodu, barkod, stokTamKod, stokDOrani, chcSTopla.Checked, chcDMiktar.Checked);
           if(fbilgi == RwKayit.Basarili) grdStok.Refetch();
-          // After a warning the cell is blanked; otherwise a weighed barcode is replaced by the
-          // full code StokKontrol resolved.
+          // After Uyari (the quantity went onto an existing line) the cell is blanked; otherwise a
+          // weighed barcode is replaced by the full code StokKontrol resolved.
           if (fbilgi == RwKayit.Uyari) e.Value = "";
           else if (barkod && fn.Tartili(stokKodu)) e.Value = stokTamKod;
           // Keeps the cursor in the barcode column so the next item can be scanned straight away.

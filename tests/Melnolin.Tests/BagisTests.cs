@@ -177,6 +177,33 @@ namespace Melnolin.Tests
                 Assert.Equal("Kimlik fotokopisi D2", System.IO.File.ReadAllText(geri));
             }
         }
+
+        /// <summary>Issue 82: dosyası olan kişi kartı İptal ile silinince dosyası da silinir.</summary>
+        [Fact]
+        public void DosyaliKisiKartiSilininceDosyasiKalmaz()
+        {
+            string yol = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "d82-kimlik.txt");
+            System.IO.File.WriteAllText(yol, "Kimlik D82");
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiKartTests.KisiAc(f, "15015015840", "Selim", "Silinen");
+                var g = GenelAEkran.Alan<GridEX>(f, "grsDosya");
+                int satir = g.Rows.Count - 1;
+                CekirdekEkran.Tikla(g, satir, "bilgi");
+                CekirdekEkran.Yaz(g, "Kimlik", "yukle");
+                Dugme(g, satir, "yukle", yol);
+                Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click", f, EventArgs.Empty), GenelFEkran.Evet));
+            }
+            int kisino = veri.sirket.GetirCmd("SELECT kisino FROM tb_kisi WHERE tc_kimlikno = '15015015840'").IntX();
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM te_arsiv WHERE refno = @r AND dosya_adi = 'd82-kimlik.txt'", "@r", kisino).IntX());
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiKartTests.KisiAc(f, "15015015840", "", "");
+                Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnIptal").PerformClick(), GenelFEkran.Evet));
+            }
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_kisi WHERE kisino = @r", "@r", kisino).IntX());
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM te_arsiv WHERE refno = @r AND dosya_adi = 'd82-kimlik.txt'", "@r", kisino).IntX());
+        }
     }
 
     /// <summary>015 D3: menüden yardım başvurusu; kişinin kimlik numarasıyla girilir, kaydedilir, yeniden açılır.</summary>

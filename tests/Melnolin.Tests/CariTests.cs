@@ -105,6 +105,37 @@ namespace Melnolin.Tests
 
         private int Say(string sql, params object[] p) => veri.sirket.GetirCmd(sql, p).IntX();
 
+        /// <summary>Issue 82: plakanın Marka kutusunun * düğmesiyle bir marka girilip seçilir; kart kaydedilince plaka markasıyla okunur.</summary>
+        [Fact]
+        public void PlakaMarkasiSecimdenGirilirKaydedilir()
+        {
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                Assert.Empty(CariEkran.KodGir(f, "CR-M82"));
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtCariUnvani"), "Plakalı Müşteri");
+                GenelAEkran.YeniSatir(CariEkran.Al<GridEX>(f, "grsPlaka"), "plaka", "42M8201", "satildi", (byte)0);
+                GenelBEkran.Pencereler(() => CariEkran.Al<TextBoxX>(f, "txtMarka").PerformButtonCustomClick(), l =>
+                {
+                    var liste = Assert.IsType<frmKategoriLst>(l);
+                    Application.DoEvents();
+                    GenelBEkran.Pencereler(() => GenelAEkran.Alan<ButtonX>(liste, "btnEkle").PerformClick(), k =>
+                    {
+                        GridEX g = Assert.IsType<frmKategoriKyt>(k).grdTanimGX;
+                        Application.DoEvents();
+                        CekirdekEkran.Tikla(g, g.Rows.Count - 1, "kodu");
+                        CekirdekEkran.Yaz(g, "FRD82", "aciklama");
+                        CekirdekEkran.Yaz(g, "Ford", "kodu");
+                        GenelAEkran.Alan<ButtonX>(k, "btnKaydet").PerformClick();
+                    });
+                    GenelAEkran.SatiraGit(liste.grdTanimGX, v => v["kodu"].StrX() == "FRD82");
+                    GenelAEkran.Alan<ButtonX>(liste, "btnSec").PerformClick();
+                });
+                Assert.Equal("FRD82", CariEkran.Al<TextBoxX>(f, "txtMarka").Text);
+                Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet));
+            }
+            Assert.Equal("FRD82|Ford", veri.sirket.GetirCmd("SELECT p.marka + '|' + k.aciklama FROM te_cari_plaka p JOIN te_kategori k ON k.arefno = p.marka_ref WHERE p.plaka = '42M8201'").StrX());
+        }
+
         [Fact]
         public void KartTurleriyleGirilirAcilipOkunurDuzeltilirSilinir()
         {

@@ -586,19 +586,45 @@ namespace Melnolin.Tests
             Assert.Equal(30.0, urunler.Single(u => (string)u["barkod"] == "22101").Value<double>("stok"));
         }
 
+        /// <summary>Issue 82: internette satılan stoğun kartında (12302) değiştirilen satış ve alış fiyatı aktarıcının Ticimax turunda pazaryerine gider.</summary>
         [Fact]
-        public void AktariciKasaninFiyatDegisikliginiTicimaxaGonderir()
+        public void StokKartindaDegisenFiyatAktaricidaTicimaxaGider()
         {
-            int stok = Pazar.Stok(veri, "PZY-FIN", "22111", "Fincan");
             Pazar.Panel("ticimax", "/urun", new { barkod = "22111", ad = "Fincan", fiyat = 90, alis_fiyat = 40, stok = 6 });
-            foreach (var (islem, deger) in new[] { (IslemTip.StokFiyat, 85.5), (IslemTip.StokAlisFiyat, 42.0) })
-                veri.sirket.UpdateCmd("INSERT INTO te_islem (posno, tarih, islem, isrefno, isdeger, onay) VALUES (@p, @t, @i, @r, @d, 0)",
-                    new object[] { "@p", P.AktifPos, "@t", DateTime.Today, "@i", (byte)islem, "@r", stok, "@d", deger });
-            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            using (var o = new StokOrtam(veri.sirket))
+            using (Form f = GenelBEkran.MenudenAc(veri, 12302))
+            {
+                void Yaz(params (string kutu, string yazi)[] kutular)
+                {
+                    foreach (var (kutu, yazi) in kutular)
+                    {
+                        TextBox t = GenelAEkran.Alan<TextBox>(f, kutu);
+                        t.Focus();
+                        t.Text = yazi;
+                        GenelAEkran.Cagir(t, "OnLeave", EventArgs.Empty);
+                    }
+                }
+                StokKartTests.KodGir(f, "PZY-FIN");
+                GenelAEkran.Alan<TextBox>(f, "txtStokAdi").Focus();
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBox>(f, "txtStokAdi"), "Fincan");
+                Yaz(("txtBarkodu", "22111"), ("txtAlisFiyat", "40"), ("txtSatisFiyat", "90"));
+                var internet = GenelAEkran.Alan<CheckBox>(f, "chcInternet");
+                internet.Focus();
+                CekirdekEkran.Bas(internet, 5, internet.Height / 2);
+                Assert.True(internet.Checked);
+                Assert.Empty(StokKartTests.Kaydet(f));
+                // Kart koduyla yeniden açılır, iki fiyatı değiştirilip kaydedilir.
+                StokKartTests.KodGir(f, "PZY-FIN");
+                Yaz(("txtAlisFiyat", "42"), ("txtSatisFiyat", 85.5.ToString()));
+                Assert.Empty(StokKartTests.Kaydet(f));
+            }
+            // Aktarıcı kendi programında pencere bağlamı olmadan koşar (bu iş parçacığında ekran açıldı).
+            System.Threading.Tasks.Task.Run(() => new Aktar(veri.sirket).Aktar_SMarket()).Wait();
             var u = Pazar.Panel("ticimax", "").Value<JArray>("urunler").Single(x => (string)x["barkod"] == "22111");
             Assert.Equal(85.5, (double)u["fiyat"]);
             Assert.Equal(42.0, (double)u["alis_fiyat"]);
-            Assert.Equal(0, Pazar.Oku(veri, "SELECT count(*) FROM te_islem WHERE isrefno= @r AND onay= 0 AND islem in (@a, @b)", "@r", stok, "@a", (byte)IslemTip.StokFiyat, "@b", (byte)IslemTip.StokAlisFiyat).IntX());
+            Assert.Equal(0, Pazar.Oku(veri, "SELECT count(*) FROM te_islem i JOIN tb_stok s ON s.stokno = i.isrefno WHERE s.stok_kodu = N'PZY-FIN' AND i.onay = 0 AND i.islem in (@a, @b)",
+                "@a", (byte)IslemTip.StokFiyat, "@b", (byte)IslemTip.StokAlisFiyat).IntX());
         }
     }
 

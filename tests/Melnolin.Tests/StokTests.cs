@@ -490,6 +490,46 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Issue 82: devir fişinin (461) yeni satırına yazılan stok kodu satırı kartla doldurur, fiş kaydedilir.</summary>
+        [Fact]
+        public void DevirFisineKodYazilanSatirDolarKaydedilir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-X82", "1111111182", ("STK-X82", "Kalem X82", 10, 20));
+            int fisno;
+            using (Form f = GenelBEkran.MenudenAc(veri, 461))
+            {
+                GridEX g = A<GridEX>(f, "grdStok");
+                fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
+                var depo = A<TextBox>(f, "txtDepoKodu");
+                depo.Focus();
+                depo.Text = "DP-CR-X82";
+                CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                CekirdekEkran.Yaz(g, "STK-X82", null, Keys.Enter);
+                Assert.Equal(new[] { "STK-X82|Kalem X82" }, g.GetRows().Select(r => r.Cells["stok_kodu"].Value + "|" + r.Cells["stok_adi"].Value));
+                Assert.Empty(GenelAEkran.Uyarilar(() => A<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet").PerformClick()));
+                GenelAEkran.Uyarilar(() => f.Close());
+            }
+            Assert.Equal("STK-X82", veri.sirket.GetirCmd("SELECT s.stok_kodu FROM tb_stok_fisdetay d JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 461 AND d.fisno = @f", "@f", fisno).StrX());
+        }
+
+        /// <summary>Issue 82: fiyat değişim fişinin (12304) yeni satırına yazılan, kartı olmayan kod sorulur; satır eklenmez.</summary>
+        [Fact]
+        public void FiyatDegisimFisineBilinmeyenKodYazilincaSorulur()
+        {
+            using (Form f = GenelBEkran.MenudenAc(veri, 12304))
+            {
+                GridEX g = A<GridEX>(f, "grdStok");
+                var ileti = GenelBEkran.Pencereler(() =>
+                {
+                    CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
+                    CekirdekEkran.Yaz(g, "YOK-X82", null, Keys.Enter);
+                });
+                Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("YOK-X82"));
+                Assert.Empty(g.GetRows());
+                GenelAEkran.Uyarilar(() => f.Close());
+            }
+        }
+
         /// <summary>Depo transferi: çıkış deposundan giriş deposuna; aynı depo iki yanda olamaz.</summary>
         [Fact]
         public void TransferFisiMiktariDepodanDepoyaTasir()
