@@ -333,12 +333,12 @@ namespace Melnolin
         Yazici YTip(Object sender)
         {
             // Maps each analysis or label button to a printer type. Buttons not listed fall back
-            // to Analiz.
-            if (sender == btnAnaliz || sender == btnEtiket) return Yazici.Analiz;
+            // to the screen (the plain button's), as on the account card.
+            if (sender == btnAnaliz || sender == btnEtiket) return Yazici.Ekran;
             else if (sender == btnAnalizT || sender == btnEtiketT) return Yazici.Rapor;
             else if (sender == btnAnalizS || sender == btnEtiketS) return Yazici.Session;
-            else if (sender == btnAnalizY || sender == btnEtiketY) return Yazici.Etiket;
-            else return Yazici.Analiz;
+            else if (sender == btnAnalizY || sender == btnEtiketY) return Yazici.Yazdir;
+            else return Yazici.Ekran;
         }
 
         private void chcKod_CheckedChanged(object sender, EventArgs e)

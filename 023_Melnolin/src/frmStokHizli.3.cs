@@ -539,7 +539,7 @@ public partial class frmStokHizli : KartOfficeFormX
 
     /// <summary>
     /// Each printer kind has an analysis and a label button; any other sender, including btnKaydet
-    /// and the F5 path, prints to the label printer.
+    /// and the F5 path, shows the label as the plain buttons do.
     /// </summary>
     private Yazici YTip(object sender)
     {

@@ -9,6 +9,8 @@ sealed partial class Session
 {
     List<Result> capture;
     SqlError caught;
+    /// <summary>The running values of a row-by-row SELECT @v = … (__accget, __accset).</summary>
+    public object[] Acc;
 
     public Flow RunList(IList<TSqlStatement> list)
     {
@@ -246,17 +248,20 @@ sealed partial class Session
         var qs = sel.QueryExpression as QuerySpecification;
         if (qs != null && qs.SelectElements.Count > 0 && qs.SelectElements.All(x => x is SelectSetVariable))
         {
+            // A variable that the list reads while it is assigned (SELECT @s = coalesce(@s + ',', '') + name ...) takes
+            // the rows in turn, each row reading the value the row before left, as SQL Server does.
+            var sets = qs.SelectElements.Cast<SelectSetVariable>().ToList();
+            var reads = new VarRefs();
+            foreach (var v in sets) v.Expression.Accept(reads);
+            bool rowByRow = sets.All(v => v.AssignmentKind == AssignmentKind.Equals) && sets.Any(v => reads.Names.Contains(v.Variable.Name));
+            if (rowByRow) Acc = sets.Select(v => Current.Vars.TryGetValue(v.Variable.Name, out var x) ? x.Value : null).ToArray();
             var tx = new Tx(this);
-            string sql = tx.SelectAssign(sel, qs);
+            string sql = rowByRow ? tx.SelectAccumulate(sel, qs) : tx.SelectAssign(sel, qs);
             var r = Query(sql, tx.Params);
             if (r.Rows.Count > 0)
             {
                 var row = r.Rows[^1];
-                for (int i = 0; i < qs.SelectElements.Count; i++)
-                {
-                    var ssv = (SelectSetVariable)qs.SelectElements[i];
-                    Assign(ssv.Variable.Name, row[i], ssv.AssignmentKind);
-                }
+                for (int i = 0; i < sets.Count; i++) Assign(sets[i].Variable.Name, row[i], sets[i].AssignmentKind);
             }
             RowCount = r.Rows.Count;
             return;
@@ -544,4 +549,10 @@ sealed partial class Session
     }
 
     public SqlError Caught => caught;
+
+    sealed class VarRefs : TSqlFragmentVisitor
+    {
+        public readonly HashSet<string> Names = new(StringComparer.OrdinalIgnoreCase);
+        public override void Visit(VariableReference v) { Names.Add(v.Name); }
+    }
 }

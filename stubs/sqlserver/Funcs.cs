@@ -52,6 +52,8 @@ static class Funcs
         F("__sub", a => Sub(a[0], a[1]));
         F("__div", a => a[0] == null || a[1] == null ? null : Arith(a[0], a[1], '/'));
         F("__getdate", a => DateTime.Now.ToString(Conv.DateFmt, Inv), false);
+        F("__accget", a => Conv.ToStorage(s.Acc[(int)Conv.ToLong(a[0])]), false);
+        F("__accset", a => s.Acc[(int)Conv.ToLong(a[0])] = a[1], false);
         F("__getutcdate", a => DateTime.UtcNow.ToString(Conv.DateFmt, Inv), false);
         F("__len", a => a[0] == null ? null : (long)Conv.ToStr(a[0]).TrimEnd(' ').Length);
         F("__datalength", a => a[0] switch { null => null, byte[] b => (long)b.Length, string str => (long)str.Length * 2, long => 8L, double => 8L, _ => 4L });

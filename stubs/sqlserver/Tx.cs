@@ -96,6 +96,23 @@ sealed class Tx
         return Ctes(sel.WithCtesAndXmlNamespaces) + Spec(qs, out _);
     }
 
+    int acc = -1;
+
+    /// <summary>SELECT @v = … reading the variables it assigns: each row's i-th value is kept by __accset(i, …), which the
+    /// next row's reads of that variable (__accget(i)) return; the last row holds the final values.</summary>
+    public string SelectAccumulate(SelectStatement sel, QuerySpecification qs)
+    {
+        subst = new(StringComparer.OrdinalIgnoreCase);
+        for (int i = qs.SelectElements.Count - 1; i >= 0; i--)
+        {
+            string v = ((SelectSetVariable)qs.SelectElements[i]).Variable.Name;
+            subst[v] = ($"__accget({i})", s.Current.Vars.TryGetValue(v, out var x) ? x.Type : null);
+        }
+        acc = 0;
+        try { return SelectAssign(sel, qs); }
+        finally { acc = -1; subst = null; }
+    }
+
     string Ctes(WithCtesAndXmlNamespaces w)
     {
         if (w == null || w.CommonTableExpressions.Count == 0) return "";
@@ -245,7 +262,7 @@ sealed class Tx
                             break;
                         }
                     case SelectSetVariable ssv:
-                        items.Add(Expr(ssv.Expression));
+                        items.Add(acc >= 0 ? $"__accset({acc++}, {Expr(ssv.Expression)})" : Expr(ssv.Expression));
                         hints.Add(new Hint { Name = "__c" + (++noname), Type = TypeOf(ssv.Expression) });
                         break;
                 }
@@ -378,28 +395,66 @@ sealed class Tx
         var obj = s.Object(db ?? Db, b);
         if (obj != null && obj.Type == "V")
         {
-            var view = (ViewStatementBody)((TSqlScript)obj.Ast).Batches[0].Statements[0];
-            var prev = s.Current;
-            var saved = scope;
-            var savedCtes = ctes.ToList();
-            ctes.Clear();
-            string q;
-            List<Hint> h;
-            s.Current = new Frame(obj.Db) { Vars = prev?.Vars ?? new() };
-            scope = null;
-            try { q = Select(view.SelectStatement, out h); }
-            finally { s.Current = prev; scope = saved; ctes.Clear(); ctes.AddRange(savedCtes); }
-            if (view.Columns.Count > 0)
-            {
-                h = view.Columns.Select((c, i) => new Hint { Name = c.Value, Type = h != null && i < h.Count ? h[i].Type : null }).ToList();
-                q = $"WITH __x({string.Join(",", view.Columns.Select(c => Q(c.Value)))}) AS ({q}) SELECT * FROM __x";
-            }
+            string q = View(obj, out var h);
             scope.Sources.Add(SourceOf(alias, h));
             return $"({q}) AS {Q(alias)}";
         }
         if (obj != null && obj.Type is "IF" or "TF")
             throw new SqlError(216, $"Parameters were not supplied for the function '{b}'.");
         throw new SqlError(208, $"Invalid object name '{(db != null ? db + "." : "")}{(schemaName != null ? schemaName + "." : "")}{b}'.");
+    }
+
+    /// <summary>A view's query, translated in the view's own database, and its columns.</summary>
+    string View(Session.ObjDef obj, out List<Hint> h)
+    {
+        var view = (ViewStatementBody)((TSqlScript)obj.Ast).Batches[0].Statements[0];
+        var prev = s.Current;
+        var saved = scope;
+        var savedCtes = ctes.ToList();
+        ctes.Clear();
+        string q;
+        s.Current = new Frame(obj.Db) { Vars = prev?.Vars ?? new() };
+        scope = null;
+        try { q = Select(view.SelectStatement, out h); }
+        finally { s.Current = prev; scope = saved; ctes.Clear(); ctes.AddRange(savedCtes); }
+        if (view.Columns.Count > 0)
+        {
+            var vh = h;
+            h = view.Columns.Select((c, i) => new Hint { Name = c.Value, Type = vh != null && i < vh.Count ? vh[i].Type : null }).ToList();
+            q = $"WITH __x({string.Join(",", view.Columns.Select(c => Q(c.Value)))}) AS ({q}) SELECT * FROM __x";
+        }
+        return q;
+    }
+
+    static readonly Dictionary<string, (int ver, string rows)> viewCols = new(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>
+    /// sys.columns rows of a database's views, as SQL Server lists them beside the tables' (object_id, name,
+    /// column_id, type): each view's columns are those of its translated query; a view that does not translate has none.
+    /// </summary>
+    string ViewColumns(string dbName, string a)
+    {
+        lock (viewCols)
+            if (viewCols.TryGetValue(dbName, out var e) && e.ver == Catalog.SchemaVersion) return e.rows;
+        var names = new List<string>();
+        using (var cmd = s.Conn.CreateCommand())
+        {
+            cmd.CommandText = $"SELECT name FROM {Q(a)}.__objects WHERE type='V'";
+            using var r = cmd.ExecuteReader();
+            while (r.Read()) names.Add(r.GetString(0));
+        }
+        var rows = new List<string>();
+        foreach (string n in names)
+        {
+            List<Hint> h;
+            try { View(s.Object(dbName, n), out h); } catch (Exception) { continue; }
+            for (int i = 0; h != null && i < h.Count; i++)
+                rows.Add($"({Lit(n)}, {Lit(h[i].Name)}, {i + 1}, {Lit((h[i].Type ?? h[i].Fallback)?.ToString() ?? "sql_variant")})");
+        }
+        string sql = rows.Count == 0 ? "" :
+            " UNION ALL SELECT __objid(column1), column2, column3, __typeid(column4), __typeid(column4), __maxlen(column4), __prec(column4), __scale(column4), 1, 0, 0, 0 FROM (VALUES " + string.Join(", ", rows) + ")";
+        lock (viewCols) viewCols[dbName] = (Catalog.SchemaVersion, sql);
+        return sql;
     }
 
     void Apply(TableReference right, bool cross)
@@ -582,7 +637,7 @@ sealed class Tx
                 case "views": hints = objHints; return $"SELECT * FROM ({objects}) WHERE type='V'";
                 case "procedures": hints = objHints; return $"SELECT * FROM ({objects}) WHERE type='P'";
                 case "triggers": hints = objHints; return $"SELECT * FROM ({objects}) WHERE type='TR'";
-                case "columns": case "all_columns": hints = colHints; return columns;
+                case "columns": case "all_columns": hints = colHints; return columns + ViewColumns(dbName, a);
                 case "identity_columns": hints = colHints; return columns + " WHERE ident=1";
                 case "schemas": hints = H(("name", nv), ("schema_id", i), ("principal_id", i)); return "SELECT 'dbo' AS name, 1 AS schema_id, 1 AS principal_id";
                 case "databases":

@@ -1055,6 +1055,26 @@ namespace Melnolin.Tests
             }
         }
 
+        [Fact]
+        public void O6_OdemeEkranindaAnalizMusterininRaporunuOnizler()
+        {
+            // Issue 80: müşterili fişin ödeme ekranında ANALİZ, müşterinin aylık hesap raporunu (friMusteriSec) önizler.
+            int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino), 0) + 1 FROM tb_cari").IntX();
+            veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) VALUES (@c, 0, @k, N'Analiz Müşteri', 0, 0, 1, 0, 1, N'1234567890')",
+                "@c", carino, "@k", "O6-A" + carino);
+            CariEkran.Hareket(veri.sirket, "O6-A" + carino, 101, 90680, "Açılış", 75, 0);
+            PosEkran.StokEkle(veri, "O6-AN", "8690170000684", 9, 10);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                Assert.Empty(PosEkran.Okut(f, "%O6-A" + carino));
+                Assert.Empty(PosEkran.Okut(f, "8690170000684"));
+                string rapor = null;
+                GenelBEkran.Pencereler(() => TusaTikla(f, "btnVadeli"), p => { if (p is frmOdeme) rapor = CariEkran.Onizleme(() => TusaTikla(p, "btnAnaliz")); });
+                Assert.Contains("MÜŞTERİ LİSTESİ (AYLIK)", rapor);
+                Assert.Contains("O6-A" + carino + " Analiz Müşteri Ay: " + DateTime.Today.Month + " Borç: 75", rapor);
+            }
+        }
+
         /// <summary>
         /// Kullanıcının gösterilen tuşa tıklaması: tuş formun o noktasında görünen denetimdir (örtülmemiş), sol fare tuşu
         /// onun üstünde basılıp bırakılır (pencerenin kendi fare iletileri).

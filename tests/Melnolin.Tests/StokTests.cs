@@ -239,6 +239,34 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Issue 80: girişi olan stok kartında gösterilen Analiz düğmesi stokun raporunu (hareketleriyle), Etiket düğmesi etiketini önizler.</summary>
+        [Fact]
+        public void AnalizVeEtiketDugmeleriStokunRaporunuVeEtiketiniOnizler()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "X1-080");
+                using (var g = GenelBEkran.MenudenAc(veri, (short)FisTip.StokGiris))
+                {
+                    StokFisTests.FisNoGir(g, A<TextBox>(g, "txtFisNo").Text.IntX());
+                    StokFisTests.KutuGir(g, "txtDepoKodu", P.ADepoKodu);
+                    Assert.Empty(StokFisTests.SatirGir(g, "grdStok", "5*X1-080"));
+                    Assert.Empty(Kaydet(g));
+                }
+                using (var f = GenelBEkran.MenudenAc(veri, 12301))
+                {
+                    KodGir(f, "X1-080");
+                    string Bas(string dugme) => CariEkran.Onizleme(() => { var b = A<Control>(f, dugme); CekirdekEkran.Bas(b, b.Width / 2, b.Height / 2); });
+                    string analiz = Bas("btnAnaliz");
+                    Assert.Contains("STOK ANALİZİ", analiz);
+                    Assert.Contains("X1-080 X1-080 ürün Stok Giriş Fişi Giren: 5", analiz);
+                    string etiket = Bas("btnEtiket");
+                    Assert.Contains("X1-080 X1-080 ürün", etiket);
+                    Assert.DoesNotContain("STOK ANALİZİ", etiket);
+                }
+            }
+        }
+
         /// <summary>Hızlı stok kartı: barkod, alış ve satış fiyatı kutularından kart kaydedilir, yeniden okunur.</summary>
         [Fact]
         public void HizliStokKartiKaydedilirYenidenOkunur()

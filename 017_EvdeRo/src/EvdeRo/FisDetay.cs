@@ -722,8 +722,8 @@ namespace EvdeRo
 
         /// <summary>
         /// Choosing the print mode: MusaitPOSFatura never prints. f10 forces printing. Otherwise
-        /// the KayittaYaz setting decides, either asking, printing, or printing without a template
-        /// (Yazdir1).
+        /// the KayittaYaz setting decides, either asking, printing, or showing the receipt
+        /// (GoruntuleDesenYok: Yazdir1).
         /// </summary>
         public void FisYazdir(OdemeIslem oi, bool f10 = false)
         {
