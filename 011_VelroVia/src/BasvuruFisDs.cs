@@ -157,7 +157,11 @@ namespace VelroVia
         }
         private void KayitIptal()
         {
-
+            // The committee and inspection rows go with the application, in one batch; the screen
+            // reads a number below the last that is no longer found as a cancelled application.
+            sirket.UpdateCmd("DELETE FROM tb_kurul WHERE basvuruno= @basvuruno \n" +
+                "DELETE FROM tb_tespit WHERE basvuruno= @basvuruno \n" +
+                "DELETE FROM tb_basvuru WHERE basvuruno= @basvuruno", "@basvuruno", fKey.fisno);
         }
 
         public int SonFis()

@@ -76,7 +76,7 @@ namespace VelroVia
             }
 
             CariDr = (CariRw)CariDat.Rows[0];
-            DataRow AdrDr = AdresDat.Rows[0];
+            DataRow AdrDr = AdresDat.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted);
 
             // Only KartTip 0, 1 and 6 go through the e-invoice and mandatory ID checks below.
             bool fiskSube = CariDr.KartTip == 0
@@ -94,7 +94,7 @@ namespace VelroVia
                     sirket.S.SetMesaj(F.TR, B.Red, M.Gecersiz, "@1", CariDr["cari_unvani"], "@2", "Cari Ünvanı");
                     return sirket.S;
                 }
-                if (fn.IntX(AdrDr["ulkeno"]) == 0 || fn.IntX(AdrDr["ilno"]) == 0 || fn.IntX(AdrDr["ilceno"]) == 0)
+                if (AdrDr == null || fn.IntX(AdrDr["ulkeno"]) == 0 || fn.IntX(AdrDr["ilno"]) == 0 || fn.IntX(AdrDr["ilceno"]) == 0)
                 {
                     sirket.S.SetMesaj(F.TR, B.Red, M.Gecersiz, "@1", CariDr["ulke"] + " " + CariDr["il"] + " "
                         + CariDr["ilce"], "@2", "Adres");

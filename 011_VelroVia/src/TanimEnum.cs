@@ -7,7 +7,7 @@ namespace VelroVia
     /// Hayir is pinned to zero, so a default or unset value reads as not cancelled. Evet is 1 and
     /// Beklet is 2.
     /// </summary>
-    public enum Iptal : byte { Hayir = 0, Evet, Beklet, TAMAM = 3, Kapat = 4, yok = 5, Secili = 6, Sil = 7, Ac = 8, Degil = 9, Disk = 10, Eski = 11, imha = 12, Normal = 13, Silindi = Evet, TUMU = 15, Var = 16, Yaz = 17, Yeni = 18, Aktif = Evet, E = Evet, EVET = Evet, False = Hayir, H = Hayir, Hayır = Hayir, Iptal = Evet, IptalAktif = Evet, Iptalli = Evet, Kaydet = Hayir, Kayit = Hayir, Kayıt = Hayir, Pasif = Hayir, Tamam = TAMAM, True = Evet, aktif = Evet, iptal = Evet, kaydet = Hayir, var = Var }
+    public enum Iptal : byte { Hayir = 0, Evet, Beklet, TAMAM = Hayir, Kapat = Hayir, yok = Hayir, Secili = Hayir, Sil = Evet, Ac = Evet, Degil = Hayir, Disk = Hayir, Eski = Hayir, imha = Evet, Normal = Hayir, Silindi = Evet, TUMU = Hayir, Var = Evet, Yaz = Hayir, Yeni = Evet, Aktif = Evet, E = Evet, EVET = Evet, False = Hayir, H = Hayir, Hayır = Hayir, Iptal = Evet, IptalAktif = Evet, Iptalli = Evet, Kaydet = Hayir, Kayit = Hayir, Kayıt = Hayir, Pasif = Hayir, Tamam = TAMAM, True = Evet, aktif = Evet, iptal = Evet, kaydet = Hayir, var = Var }
     public enum Irsaliye : byte { [SValue("Tüm İrsaliyeler")] Tum, [SValue("Bağlı İrsaliye")] Bagli, [SValue("Açık İrsaliye")] Acik }
     public enum FiyatTip : byte { [SValue("ALIŞ")] Alis, [SValue("Satış")] Satis }
     public enum IskTip : byte { [SValue("Orandan > Tutar") ] Oran, [SValue("Tutardan > Oran")] Tutar }

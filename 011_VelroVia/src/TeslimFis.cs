@@ -416,7 +416,12 @@ namespace VelroVia
 
         void KayitIptal(bool aktar = false)
         {
-
+            // The cash pair and the account line are found by their ent_tipi/ent_fisno link, as the
+            // save's own DELETE above finds the account line; the slip goes with them, so its number
+            // reads as a cancelled one when it is typed again.
+            sirket.UpdateCmd("DELETE FROM tb_kasa_fisdetay WHERE ent_tipi= @tipi AND ent_fisno= @fisno", "@tipi", FKey.tipi, "@fisno", FKey.fisno);
+            sirket.UpdateCmd("DELETE FROM tb_cari_fisdetay WHERE ent_tipi= @tipi AND ent_fisno= @fisno", "@tipi", FKey.tipi, "@fisno", FKey.fisno);
+            sirket.UpdateCmd("DELETE FROM te_teslim_fis WHERE tipi= @tipi AND fisno= @fisno", "@tipi", FKey.tipi, "@fisno", FKey.fisno);
         }
     }
 }

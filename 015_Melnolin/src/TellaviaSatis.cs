@@ -21,6 +21,7 @@ namespace Melnolin
         {
             Bs.DataSource = fds.FisDat;
             BsDetay.DataSource = fds.FisDetayDat;
+            BsAdres.DataSource = fds.FisAdresDat;
             f.grdStok.DataSource = BsDetay;
 
             // Every binding passes formattingEnabled = true, so FormatString takes effect and

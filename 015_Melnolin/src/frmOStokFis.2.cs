@@ -276,6 +276,7 @@ namespace Melnolin
 
         private void txtCariKodu_Validating(object sender, CancelEventArgs e)
         {
+            fis.CariKontrol(txtCariKodu.Text);
         }
 
         private void txtBasvuruno_ButtonCustomClick(object sender, EventArgs e)

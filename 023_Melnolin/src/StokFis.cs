@@ -21,7 +21,7 @@ namespace Melnolin
     {
         protected GenelLs ls;
         public StokFisDs fds;
-        public BindingSource Bs ,BsDetay; private BindingSource BsAdres ; protected BindingSource bsFiyat;
+        public BindingSource Bs ,BsDetay; protected BindingSource BsAdres ; protected BindingSource bsFiyat;
         public StokRw StkRw { get; set; }
         public CariRw CrhRw { get; set; }
         protected DataTableM dm;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using VelroVia;
@@ -276,6 +277,64 @@ namespace Melnolin.Tests
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
                 Assert.Equal("D4-B1", GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu").Text);
                 Assert.Equal(200, GenelAEkran.Alan<DevComponents.Editors.DoubleInput>(f, "txdTutar").Value);
+            }
+        }
+
+        [Fact]
+        public void NakdiBagisIptalEdilirKasaVeBagisciEskiBakiyesineDoner()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-D4I", "CR-D4I-YOK");
+            BagisciKartTests.BagisciGir(veri, "D4-B2", "Bağışçı İptal");
+            double kasa = Kasa(veri, "KS-D4I"), cari = CekEkran.Bakiye(veri, "D4-B2");
+            int fisno = NakdiGir(veri, 804, "KS-D4I", "D4-B2", "Nakdi bağış D4 iptal", 250);
+            Assert.Equal(kasa + 250, Kasa(veri, "KS-D4I"), 2);
+            using (var f = (frmOKasaFis)GenelBEkran.MenudenAc(veri, 804))
+            {
+                GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text = fisno.ToString();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                Assert.Equal("D4-B2", GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu").Text);
+                var ileti = GenelBEkran.Pencereler(() => CekirdekEkran.Bas(GenelAEkran.Alan<ButtonX>(f, "btnIptal")), GenelFEkran.Evet);
+                Assert.True(ileti.Count == 0, string.Join("\n", ileti));
+            }
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT min(iptal) FROM tb_kasa_fisdetay WHERE tipi = 804 AND fisno = @f", "@f", fisno).IntX());
+            Assert.Equal(kasa, Kasa(veri, "KS-D4I"), 2);
+            Assert.Equal(cari, CekEkran.Bakiye(veri, "D4-B2"), 2);
+        }
+
+        [Fact]
+        public void AyniBagisYazilanCariyleKaydedilirYenidenAcilincaGorunur()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "D4-ST3");
+                BagisciKartTests.BagisciGir(veri, "D4-B3", "Bağışçı Ayni");
+                int fisno;
+                using (var f = (frmOStokFis)GenelBEkran.MenudenAc(veri, 806))
+                {
+                    // Fiş numarasından Tab'la çıkılır; Genel sekmesinde bağışçının kodu yazılıp Tab'la çıkılır.
+                    var no = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo");
+                    fisno = no.Text.IntX();
+                    f.Activate(); no.Focus(); Application.DoEvents();
+                    SecimTests.Tus(Keys.Tab);
+                    var cari = GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu");
+                    var sekme = GenelAEkran.Alan<SuperTabControl>(f, "pgcFis");
+                    sekme.SelectedTab = sekme.Tabs.OfType<SuperTabItem>().First(t => t.AttachedControl.Contains(cari));
+                    cari.Focus(); Application.DoEvents();
+                    cari.Text = "D4-B3";
+                    Assert.Empty(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.Tab)));
+                    StokFisTests.KutuGir(f, "txtDepoKodu", P.ADepoKodu);
+                    sekme.SelectedTab = sekme.Tabs.OfType<SuperTabItem>().First(t => t.AttachedControl.Contains(GenelAEkran.Alan<GridEX>(f, "grdStok")));
+                    Assert.Empty(StokFisTests.SatirGir(f, "grdStok", "4*D4-ST3"));
+                    var ileti = GenelBEkran.Pencereler(() => CekirdekEkran.Bas(GenelAEkran.Alan<ButtonX>(f, "btnKaydet")), GenelFEkran.Evet);
+                    Assert.True(ileti.Count == 0, string.Join("\n", ileti));
+                }
+                Assert.Equal(veri.sirket.GetirCmd("SELECT carino FROM tb_cari WHERE cari_kodu = 'D4-B3'").IntX(),
+                    veri.sirket.GetirCmd("SELECT coalesce(carino, -1) FROM tb_stok_fis WHERE tipi = 806 AND fisno = @f", "@f", fisno).IntX());
+                using (var f = (frmOStokFis)GenelBEkran.MenudenAc(veri, 806))
+                {
+                    StokFisTests.FisNoGir(f, fisno);
+                    Assert.Equal("D4-B3", GenelAEkran.Alan<TextBoxX>(f, "txtCariKodu").Text);
+                }
             }
         }
 

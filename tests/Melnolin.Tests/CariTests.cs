@@ -27,6 +27,40 @@ namespace Melnolin.Tests
             return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtCariKodu_Validating", t, new CancelEventArgs()));
         }
 
+        /// <summary>
+        /// E-arşivde kartın istediği adres: ülke (kartta yoksa), il ve ilçe kodu kutuya yazılıp çıkılır (tanımlı değilse
+        /// kutunun seçiminden Ekle ile girilip Seç'le alınır), vergi dairesi ve numarası yazılır; ilce false ise ilçe boş kalır.
+        /// </summary>
+        public static void Adres(Form f, string vkn, bool ilce = true)
+        {
+            foreach (var (kutu, kodu, adi) in new[] { ("txtUlke", "TR", "TÜRKİYE"), ("txtIl", "42", "KONYA"), ("txtIlce", "4201", "MERAM") }.Take(ilce ? 3 : 2))
+            {
+                TextBoxX t = Al<TextBoxX>(f, kutu);
+                // Yeni kartın kendi verdiği ülke (212, TR) kalır.
+                if (kutu == "txtUlke" && fn.LngX(t.Tag) > 0) continue;
+                t.Text = kodu;
+                Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(t, "OnValidating", new CancelEventArgs())));
+                if (t.Text == kodu) continue;
+                GenelBEkran.Pencereler(() => t.PerformButtonCustomClick(), l =>
+                {
+                    GridEX g = Al<GridEX>(l, "grdAdresGX");
+                    GenelBEkran.Pencereler(() => Al<ButtonX>(l, "btnEkle").PerformClick(), k =>
+                    {
+                        GridEX y = Al<GridEX>(k, "grdAdresGX");
+                        CekirdekEkran.Tikla(y, y.Rows.Count - 1, "kodu");
+                        CekirdekEkran.Yaz(y, kodu, "aciklama");
+                        CekirdekEkran.Yaz(y, adi, "kodu");
+                        Al<ButtonX>(k, "btnKaydet").PerformClick();
+                    });
+                    GenelAEkran.SatiraGit(g, v => fn.StrX(v["kodu"]) == kodu);
+                    Al<ButtonX>(l, "btnSec").PerformClick();
+                });
+                Assert.Equal(kodu, t.Text);
+            }
+            GenelAEkran.Yaz(Al<TextBoxX>(f, "txtVergiDaire"), "Meram");
+            GenelAEkran.Yaz(Al<TextBoxX>(f, "txtVergiNo"), vkn);
+        }
+
         /// <summary>Açılır listeden seçim: seçilen değer bağlı alana yazılır.</summary>
         public static void Sec(ComboBox c, object deger)
         {
@@ -122,6 +156,7 @@ namespace Melnolin.Tests
                     GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtAdres1"), "Atatürk Cd. " + kod);
                     if (tur == CaKartTip.Musteri)
                     {
+                        CariEkran.Adres(f, "1111111106");
                         GenelAEkran.Yaz(CariEkran.Al<Control>(f, "mxtTelefon2"), "05321234567");
                         GenelAEkran.YeniSatir(CariEkran.Al<GridEX>(f, "grsAdres"), "tanim", "ŞUBE", "adres1", "İnönü Sk. 3");
                         GenelAEkran.YeniSatir(CariEkran.Al<GridEX>(f, "grsPlaka"), "plaka", "42C1001", "satildi", (byte)0);
@@ -177,6 +212,7 @@ namespace Melnolin.Tests
                     t.Text = kod;
                     Assert.Empty(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.Tab)));
                 }
+                CariEkran.Adres(f, "1111111114");
                 Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet));
             }
             using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
@@ -202,12 +238,44 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void EArsivdeIlcesizKartReddedilirAdresTamamlanincaKaydedilir()
+        {
+            // earsiv_var ilk firmada açık: kartın Kaydet'i (Iptal.Secili) kartın e-arşiv denetiminden geçer.
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                var kod = CariEkran.Al<TextBoxX>(f, "txtCariKodu");
+                f.Activate(); kod.Focus(); Application.DoEvents();
+                kod.Text = "CR-C1E";
+                Assert.Empty(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.Tab)));
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtCariUnvani"), "E-Arşiv Ticaret");
+                CariEkran.Adres(f, "1111111147", ilce: false);
+                var d = CariEkran.Al<ButtonX>(f, "btnKaydet");
+                List<string> ileti = GenelBEkran.Pencereler(() => CekirdekEkran.Bas(d), GenelFEkran.Evet);
+                Assert.True(ileti.Any(i => i.StartsWith("frmMBox") && i.Contains("Adres")), string.Join("\n", ileti));
+                Assert.Equal(0, Say("SELECT count(*) FROM tb_cari WHERE cari_kodu = 'CR-C1E'"));
+                CariEkran.Adres(f, "1111111147");
+                ileti = GenelBEkran.Pencereler(() => CekirdekEkran.Bas(d), GenelFEkran.Evet);
+                Assert.True(ileti.Count == 0, string.Join("\n", ileti));
+                // Kart yeniden açılıp tek adresi silinince de aynı ret gelir; adres yerinde kalır.
+                f.Activate(); kod.Focus(); Application.DoEvents();
+                kod.Text = "CR-C1E";
+                Assert.Empty(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.Tab)));
+                var g = CariEkran.Al<GridEX>(f, "grsAdres");
+                g.Rows[0].Selected = true; g.Delete();
+                ileti = GenelBEkran.Pencereler(() => CekirdekEkran.Bas(d), GenelFEkran.Evet);
+                Assert.True(ileti.Any(i => i.StartsWith("frmMBox") && i.Contains("Adres")), string.Join("\n", ileti));
+            }
+            Assert.Equal("MERAM", veri.sirket.GetirCmd("SELECT a.ilce FROM vw_adres a JOIN tb_cari c ON a.tablo = 101 AND a.refno = c.carino WHERE c.cari_kodu = 'CR-C1E'").StrX());
+        }
+
+        [Fact]
         public void HareketliKartSilinmezKodsuzKartKaydedilmez()
         {
             using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
             {
                 CariEkran.KodGir(f, "CR-C1H");
                 GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtCariUnvani"), "Hareketli Ticaret");
+                CariEkran.Adres(f, "1111111122");
                 GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
             }
             CariEkran.Hareket(veri.sirket, "CR-C1H", 101, 90101, "Devir", 100, 0);
@@ -230,7 +298,7 @@ namespace Melnolin.Tests
         [Fact]
         public void KimlikAranirKodDegisirEtiketVeListeOnizlenirGibSorgusuMukellefiIsaretler()
         {
-            using (var k = new frmKimlikKayit(veri.sirket, "10000000350"))
+            using (var k = new frmKimlikKayit(veri.sirket, "10000000078"))
             {
                 GenelAEkran.Goster(k);
                 GenelAEkran.Yaz(k.txtAdi, "Cemil"); GenelAEkran.Yaz(k.txtSoyadi, "Kart");
@@ -241,17 +309,18 @@ namespace Melnolin.Tests
                 CariEkran.KodGir(f, "CR-C1K");
                 GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtCariUnvani"), "Kimlikli Cemil");
                 GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtAdres1"), "Mevlana Cd. 9");
+                CariEkran.Adres(f, "");
                 // Kimlik no: kayıtlı numara kabul edilir, kayıtsız numarada kartın iletisi gelir ve odak kutuda kalır.
                 TextBoxX tc = CariEkran.Al<TextBoxX>(f, "txtTCKimlikNo");
                 var e = new CancelEventArgs();
-                tc.Text = "10000000350";
+                tc.Text = "10000000078";
                 Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtTCKimlikNo_Validating", tc, e)));
                 Assert.False(e.Cancel);
                 tc.Text = "10000000482";
                 Assert.Contains(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtTCKimlikNo_Validating", tc, e)), i => i.Contains("Kimlikno:10000000482") && i.Contains("bilgisi bulunamadı"));
                 Assert.True(e.Cancel);
-                tc.Text = "10000000350";
-                GenelAEkran.Yaz(tc, "10000000350");
+                tc.Text = "10000000078";
+                GenelAEkran.Yaz(tc, "10000000078");
                 GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
 
                 // Kod değiştirme: kopya penceresinde yeni kod verilir, kart yeni koduyla açılır.
@@ -264,7 +333,7 @@ namespace Melnolin.Tests
                     GenelBEkran.Pencereler(() => GenelAEkran.Cagir(kk, "btnIslem_Click", CariEkran.Al<ButtonX>(kk, "btnDegis"), EventArgs.Empty));
                 });
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_cari WHERE cari_kodu = 'CR-C1K'").IntX());
-                Assert.Equal("10000000350", veri.sirket.GetirCmd("SELECT tc_kimlikno FROM tb_cari WHERE cari_kodu = 'CR-C1K2'").StrX());
+                Assert.Equal("10000000078", veri.sirket.GetirCmd("SELECT tc_kimlikno FROM tb_cari WHERE cari_kodu = 'CR-C1K2'").StrX());
 
                 // Etiket ve liste önizlemesi FastReport yerine geçenle, kartın koduyla süzülür.
                 CariEkran.KodGir(f, "CR-C1K2");

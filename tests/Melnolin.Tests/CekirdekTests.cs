@@ -41,6 +41,13 @@ namespace Melnolin.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Gösterilen, açık düğmenin ortasına fareyle tıklanır.</summary>
+        public static void Bas(Control d)
+        {
+            Assert.True(d.Visible && d.Enabled, d.Name + " gösterilmiyor");
+            Bas(d, d.Width / 2, d.Height / 2);
+        }
+
         /// <summary>Hücreye yazar, sonra verilen kolona geçer (Tab gibi: yazılan işlenir); kolon verilmezse tuşa (Tab, Enter) basılır, ızgaranın kendi tuş işleyişinden (ProcessDialogKey).</summary>
         public static void Yaz(GridEX g, string yazi, string sonraki, Keys tus = Keys.Tab)
         {

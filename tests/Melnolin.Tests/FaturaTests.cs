@@ -203,6 +203,8 @@ namespace Melnolin.Tests
             {
                 CariEkran.KodGir(f, "CR-F1D");
                 GenelAEkran.Yaz(FaturaEkran.T(f, "txtCariUnvani"), "Adresi Silinen");
+                // Adresi silinebilen tür: e-arşivde cari, müşteri ve web carisi tam adres ister.
+                CariEkran.Sec(CariEkran.Al<ComboBoxEx>(f, "cmbKartTip"), (byte)CaKartTip.Abone);
                 Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
                 CariEkran.KodGir(f, "CR-F1D");
                 var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grsAdres");

@@ -253,6 +253,7 @@ namespace Melnolin.Tests
                 GenelAEkran.Cagir(f, "txtCariKodu_Validating", kod, new System.ComponentModel.CancelEventArgs());
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtCariUnvani"), unvan);
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtAdres1"), adres);
+                CariEkran.Adres(f, "1111111130");
                 // Kayıt onayı sorulursa Evet denir.
                 GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
             }

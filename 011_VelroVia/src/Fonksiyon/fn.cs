@@ -288,11 +288,15 @@ namespace VelroVia.Fonksiyon
             return (10 - top % 10) % 10 == s[9] - '0';
         }
 
-        /// <summary>11 haneli T.C. kimlik numarası algoritma kontrolü. bosOlur true ise boş numara geçerli sayılır.</summary>
+        /// <summary>
+        /// 11 haneli T.C. kimlik numarası algoritma kontrolü. bosOlur true ise boş numara geçerli sayılır. 11111111111,
+        /// e-arşivde kimliği bilinmeyen alıcının numarası (yeni cari kartın ve kasanın verdiği), geçerlidir.
+        /// </summary>
         public static bool isTCKimlik(string tc, bool bosOlur = false)
         {
             string s = (tc ?? "").Trim();
             if (s.Length == 0) return bosOlur;
+            if (s == "11111111111") return true;
             if (s.Length != 11 || s[0] == '0') return false;
             int[] h = new int[11];
             for (int i = 0; i < 11; i++) { if (!char.IsDigit(s[i])) return false; h[i] = s[i] - '0'; }

@@ -25,7 +25,7 @@ namespace EvdeRo
         public ParaTeslim(Sirket sirket)
         {
             this.sirket = sirket;
-            fds = new TeslimFisDs(sirket, new FisKey { tipi = FisTip.Gider });
+            fds = new TeslimFisDs(sirket, new FisKey { tipi = FisTip.ParaTeslim });
             gd = new Melnolin.GenelDs(sirket);
             ls = new Melnolin.GenelLs(sirket);
             Bs = new BindingSource();
