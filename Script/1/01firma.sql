@@ -1052,7 +1052,6 @@ INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (911, 950, N'arsivfis', N
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (912, 950, N'banka Fis Liste', N'banka Fis Liste')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (914, 950, N'basvuru Liste', N'basvuru Liste')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (915, 950, N'cek Parcali Liste', N'cek Parcali Liste')
-INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (916, 950, N'dtb Kisi', N'dtb Kisi')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (917, 950, N'durum C', N'durum C')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (920, 950, N'gelir Gider Pl', N'gelir Gider Pl')
 INSERT INTO tb_tablo (tablo, modul, kisa, uzun) VALUES (922, 950, N'Kisi Secim', N'Kisi Secim')

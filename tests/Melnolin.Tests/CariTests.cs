@@ -147,6 +147,7 @@ namespace Melnolin.Tests
             {
                 Assert.Empty(CariEkran.KodGir(f, "CR-M82"));
                 GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtCariUnvani"), "Plakalı Müşteri");
+                CariEkran.Adres(f, "1111111155");
                 GenelAEkran.YeniSatir(CariEkran.Al<GridEX>(f, "grsPlaka"), "plaka", "42M8201", "satildi", (byte)0);
                 GenelBEkran.Pencereler(() => CariEkran.Al<TextBoxX>(f, "txtMarka").PerformButtonCustomClick(), l =>
                 {
