@@ -13,6 +13,7 @@ namespace Melnolin
         ArtisTarih = 63,
         ArtisOrani = 64,
         TeklifGecerlilik = 65,
-        ETicaretSiparis = 66,
+        /// <summary>Not a definition kind: the delivery board's (frmPaketlerF) receipt type of a marketplace order's lines.</summary>
+        ETicaretSiparis = (short)VelroVia.FisTip.PaketServis,
     }
 }

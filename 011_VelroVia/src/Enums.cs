@@ -189,6 +189,7 @@ public enum FisTip : short
     MuhTediye = 853,
     /// <summary>The restaurant order: the POS sale, the type the tables' list (Sirket.masalar), the callers and the posting read.</summary>
     SPK = PosSatis,
+    /// <summary>Read by no caller: marketplace orders are delivery orders (PaketServis); a further name for 761 would change the name Mono's ToString gives it, which the designs carry.</summary>
     ServisSatisi = 855,
     /// <summary>The till's sale receipt, opened after each paid or held one (YeniFis): the POS sale.</summary>
     SF = PosSatis,

@@ -330,7 +330,7 @@ namespace Melnolin
                 int fisagelmebekliyor = GetConnection().Query<int>(gelmebekliyor, new { fisnoint = fisno, smarketno = (byte)market.sm_tip }).FirstOrDefault();
                 if (fisagelmebekliyor > 0)
                 {
-                    await ALLFUNCTION.SiparisYazdir(Yazici.TEK, VelroVia.FisTip.ServisSatisi.ToString() + "_SiparisS", fisno);
+                    await ALLFUNCTION.SiparisYazdir(Yazici.TEK, VelroVia.FisTip.PaketServis.ToString() + "_SiparisS", fisno);
                 }
             }
         }
@@ -343,10 +343,10 @@ namespace Melnolin
         public async static Task<bool> AdisyonYazdir(Yazici ytip, string frxAdi, int fisno, EH kayit = EH.Hayir)
         {
             bool yazdi = false;
-            FisKey FKey = new FisKey() { tipi = FisTip.ServisSatisi, fisno = fisno };
+            FisKey FKey = new FisKey() { tipi = FisTip.PaketServis, fisno = fisno };
             DataTableM dm = new DataTableM(sirket);
             dm.cmdSQL = "SELECT * FROM vw_fis_detay with(nolock) WHERE tipi= @tipi AND fisno= @fisno AND kayit= " + ((int)kayit) + " AND dr_tip in (" + ((int)DetayTipi.DETAY_SATIR) + ", " + ((int)DetayTipi.DETAY_AYRAC) + ", " + ((int)DetayTipi.DETAY_PAKET) + ")";
-            dm.Getir("@tipi", FisTip.ServisSatisi, "@fisno", FKey.fisno);
+            dm.Getir("@tipi", FisTip.PaketServis, "@fisno", FKey.fisno);
             if (dm.KayitVar)
             {
                 // Table orders (masano>0) go to every bill printer except the package printer.
@@ -372,7 +372,7 @@ namespace Melnolin
                 // package order, is marked as served and printed (ads_yaz=1).
                 if (ytip == Yazici.TEK)
                 {
-                    if (fn.IntX(dm.DataRw["masano"]) > 0) sirket.UpdateCmd("UPDATE tb_masa SET m_durum= @m_durum, ads_yaz= 1 WHERE tipi= @tipi AND fisno= @fisno", new object[] { "@tipi", FisTip.ServisSatisi, "@fisno", FKey.fisno, "@m_durum", PaketTip.Gelen });
+                    if (fn.IntX(dm.DataRw["masano"]) > 0) sirket.UpdateCmd("UPDATE tb_masa SET m_durum= @m_durum, ads_yaz= 1 WHERE tipi= @tipi AND fisno= @fisno", new object[] { "@tipi", FisTip.PaketServis, "@fisno", FKey.fisno, "@m_durum", PaketTip.Gelen });
                     else if (FKey.arefno > 0)
                     {
                         // The caller row is updated when the receipt has no cash payment yet or
@@ -395,7 +395,7 @@ namespace Melnolin
         public static async Task<bool> SiparisYazdir(Yazici ytip, string frxAdi, int fisno, EH ipt = EH.Hayir)
         {
             bool yazdi = false;
-            FisKey FKey = new FisKey() { tipi = FisTip.ServisSatisi, fisno = fisno };
+            FisKey FKey = new FisKey() { tipi = FisTip.PaketServis, fisno = fisno };
             DataTableM y = new DataTableM(sirket, "yazici", "SELECT * FROM tb_yazici with(nolock) WHERE adisyon= 0");
             y.Getir();
             DataTableM yg = new DataTableM(sirket, "yazici_g", "SELECT * FROM tb_yazici_grup with(nolock)");
@@ -413,7 +413,7 @@ namespace Melnolin
                     dm.cmdSQL = "SELECT * FROM vw_fis_detay with(nolock) WHERE tipi= @tipi AND fisno= @fisno AND kayit= 0 AND dr_tip= @sip_yaz AND sip_yaz= @sip_yaz AND grup_koduS in (" + xgrup.TrimEnd(',') + ")";
                     // @sip_yaz is bound to ipt and used for both dr_tip and sip_yaz. Normal slips
                     // select lines still at 0.
-                    dm.Getir("@tipi", (int)FisTip.ServisSatisi, "@fisno", FKey.fisno, "@sip_yaz", ipt);
+                    dm.Getir("@tipi", (int)FisTip.PaketServis, "@fisno", FKey.fisno, "@sip_yaz", ipt);
                     if (dm.KayitVar)
                     {
                         using (var mkbz = new VelroVia.MelnolinRapor.MakbuzFrx(sirket, fn.StrX(FKey.tipi)))
@@ -438,7 +438,7 @@ namespace Melnolin
                             dm.Update();
                             // Moves the caller row to "being prepared". yeni is set to 1 only when
                             // the status actually changes.
-                            sirket.UpdateCmd("UPDATE te_arayan SET islem= @islem, yeni= CASE when islem<>@islem then 1 else yeni END, tipi= @tipi, fisno= @fisno WHERE tipi= @tipi AND  fisno= @fisno", new object[] { "@islem", PaketTip.Hazirlaniyor, "@tipi", FisTip.ServisSatisi, "@fisno", FKey.fisno });
+                            sirket.UpdateCmd("UPDATE te_arayan SET islem= @islem, yeni= CASE when islem<>@islem then 1 else yeni END, tipi= @tipi, fisno= @fisno WHERE tipi= @tipi AND  fisno= @fisno", new object[] { "@islem", PaketTip.Hazirlaniyor, "@tipi", FisTip.PaketServis, "@fisno", FKey.fisno });
                             yazdi = true;
                         }
                     }

@@ -52,7 +52,7 @@ namespace Melnolin
                     };
                     var cari = new CariIslemYeni(cnn, null, Market).CariKayit(gelen, fn.StrX(sip.carino));
                     if (cari == null) throw new Exception("Cari kaydı yapılamadı (" + sip_fisno + ")");
-                    if (fisno <= 0) fisno = ALLFUNCTION.sirket.SonFisNo(FisTip.ServisSatisi, 1);
+                    if (fisno <= 0) fisno = ALLFUNCTION.sirket.SonFisNo(FisTip.PaketServis, 1);
 
                     // Each line's stock card is found before the transaction too: a Ticimax product
                     // without a card gets one, written through other connections.
@@ -80,7 +80,7 @@ namespace Melnolin
                         var fd = new FisDetay
                         {
                             posno = P.AktifPos,
-                            tipi = (short)FisTip.ServisSatisi,
+                            tipi = (short)FisTip.PaketServis,
                             fisno = fisno,
                             tarih = DateTime.Today,
                             aktarim = 0,
@@ -98,6 +98,9 @@ namespace Melnolin
                             // The marketplace and how the order is paid, e.g. "GETİR YEMEK Online ödeme".
                             aciklama = (ALLFUNCTION.GetSMarketBaslik(Market.sm_tip) + " " + s.OdemeAciklama).Trim(),
                             dr_tip = (byte)DetayTipi.DETAY_SATIR,
+                            // A sale's line, as the till writes it: goods out of the till's depot.
+                            depono = P.AktifDepo,
+                            gc_tip = (byte)VelroVia.GC.Cikis,
                             miktar = s.miktar(barkod, satir) ?? u.count ?? 1,
                             birimno = P.AktifBirim,
                             katsayi = 1,
@@ -117,7 +120,7 @@ namespace Melnolin
                         cnn.Insert(fd, tr);
                     }
                     cnn.Execute("INSERT INTO te_arayan (telefon,posno,tarih,islem,yeni,ads_yaz,ekleyen,ekleme_tarih,islem_tarih,carino,saticino,tipi,fisno,sip_adres) VALUES (@telefon,@posno,@tarih,@islem,1,0,@ekleyen,@ekleme_tarih,@ekleme_tarih,@carino,0,@tipi,@fisno,@sip_adres)",
-                        new { telefon = fn.StrX(sip.telefon_cep), posno = P.AktifPos, tarih = DateTime.Today, islem = (byte)PaketTip.Gelen, ekleyen = P.AktifKullanici, ekleme_tarih = simdi, carino = cari.carino, tipi = (short)FisTip.ServisSatisi, fisno, sip_adres = fn.StrX(sip.adres) }, tr);
+                        new { telefon = fn.StrX(sip.telefon_cep), posno = P.AktifPos, tarih = DateTime.Today, islem = (byte)PaketTip.Gelen, ekleyen = P.AktifKullanici, ekleme_tarih = simdi, carino = cari.carino, tipi = (short)FisTip.PaketServis, fisno, sip_adres = fn.StrX(sip.adres) }, tr);
                     tr.Commit();
                     IsSuccess = true;
                     if (Market.uyariBOOL) ALLFUNCTION.LogDatayaKaydet("Yeni Sipariş " + ALLFUNCTION.GetSMarketBaslik(Market.sm_tip), fisno, 0, (int?)Market.tipi, 0, "SMarket Sipariş Entegrasyon", "");

@@ -83,7 +83,7 @@ namespace Melnolin.Tests
             // their own numbers: the order's number is taken past every caller row already there.
             veri.sirket.UpdateCmd("IF NOT EXISTS (SELECT * FROM tb_sonno WHERE tur = N'P' AND subeno = -1 AND posno = 1 AND tipi = @t) INSERT INTO tb_sonno (tur, subeno, posno, tipi, sonno) VALUES (N'P', -1, 1, @t, 0) " +
                 "UPDATE tb_sonno SET sonno = (SELECT coalesce(max(fisno), 0) FROM te_arayan) WHERE tur = N'P' AND subeno = -1 AND posno = 1 AND tipi = @t AND sonno < (SELECT coalesce(max(fisno), 0) FROM te_arayan)",
-                new object[] { "@t", (short)FisTip.ServisSatisi });
+                new object[] { "@t", (short)FisTip.PaketServis });
             string id = (string)Panel(pazar, "/siparis", new { musteri = Musteri(musteri, tel), odeme = "1", satirlar })["id"];
             new Aktar(veri.sirket).Aktar_SMarket().Wait();
             return (id, Oku(veri, "SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).IntX());
@@ -92,8 +92,8 @@ namespace Melnolin.Tests
         /// <summary>Paket ekranının yaptığı: arayanın durumu ve aktarıcı kuyruğuna paket durumu.</summary>
         public static void PaketDurum(Veri veri, int fisno, PaketTip durum)
         {
-            veri.sirket.UpdateCmd("UPDATE te_arayan SET islem= @i WHERE fisno= @f AND tipi= @t", new object[] { "@i", (byte)durum, "@f", fisno, "@t", (short)FisTip.ServisSatisi });
-            fn.IslemYaz(IslemTip.PaketDurum, FisTip.ServisSatisi, fisno, durum);
+            veri.sirket.UpdateCmd("UPDATE te_arayan SET islem= @i WHERE fisno= @f AND tipi= @t", new object[] { "@i", (byte)durum, "@f", fisno, "@t", (short)FisTip.PaketServis });
+            fn.IslemYaz(IslemTip.PaketDurum, FisTip.PaketServis, fisno, durum);
         }
 
         public static JObject PazarSiparis(string pazar, string id) => (JObject)Panel(pazar, "").Value<JArray>("siparisler").Single(x => (string)x["id"] == id);
@@ -327,9 +327,9 @@ namespace Melnolin.Tests
             // Kasanın yazdığı Yemek Sepeti fişi ve arayan satırı (ettn_no: platformun sipariş numarası).
             int fisno = 220071;
             veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, ettn_no, smarketno, dr_tip, kayit, entegre, miktar, bfiyat) VALUES (1, @t, @f, @d, @e, 20, 0, 0, 0, 1, 180)",
-                new object[] { "@t", (short)FisTip.ServisSatisi, "@f", fisno, "@d", DateTime.Today, "@e", no });
+                new object[] { "@t", (short)FisTip.PaketServis, "@f", fisno, "@d", DateTime.Today, "@e", no });
             veri.sirket.UpdateCmd("INSERT INTO te_arayan (telefon, posno, tarih, islem, yeni, tipi, fisno) VALUES (N'5321110077', 1, @d, @i, 1, @t, @f)",
-                new object[] { "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.ServisSatisi, "@f", fisno });
+                new object[] { "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.PaketServis, "@f", fisno });
             var market = Pazar.Bilgi(veri, SMarketTip.YemekSepeti);
             Pazar.PaketDurum(veri, fisno, PaketTip.SiparisDurum);
             ALLFUNCTION.SiparisDurumuGuncelle(market).Wait();
@@ -351,9 +351,9 @@ namespace Melnolin.Tests
             int fisno = 220081;
             foreach (string kalem in new[] { "K1", "K2" })
                 veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, ettn_no, seri_kodu, smarketno, dr_tip, kayit, entegre, miktar, bfiyat) VALUES (1, @t, @f, @d, @e, @k, 31, 0, 0, 0, 1, 100)",
-                    new object[] { "@t", (short)FisTip.ServisSatisi, "@f", fisno, "@d", DateTime.Today, "@e", id, "@k", kalem });
+                    new object[] { "@t", (short)FisTip.PaketServis, "@f", fisno, "@d", DateTime.Today, "@e", id, "@k", kalem });
             veri.sirket.UpdateCmd("INSERT INTO te_arayan (telefon, posno, tarih, islem, yeni, tipi, fisno) VALUES (N'5321110088', 1, @d, @i, 1, @t, @f)",
-                new object[] { "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.ServisSatisi, "@f", fisno });
+                new object[] { "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.PaketServis, "@f", fisno });
             var market = Pazar.Bilgi(veri, SMarketTip.TrendyolYemek);
             foreach (PaketTip d in new[] { PaketTip.Yeni, PaketTip.SiparisYolda, PaketTip.SiparisReddedildi })
             {
@@ -378,9 +378,9 @@ namespace Melnolin.Tests
                 id.Add((string)Pazar.Panel("migrosyemek", "/siparis", new { musteri = Pazar.Musteri("Migros Müşteri", "0532111009" + i), satirlar = new[] { new { barkod = "22091", adet = 1 } } })["id"]);
                 // Kasanın yazdığı Migros Yemek fişi (ettn_no: platformun sipariş numarası) ve arayan satırı.
                 veri.sirket.UpdateCmd("INSERT INTO te_fis_detay (posno, tipi, fisno, tarih, ettn_no, smarketno, dr_tip, kayit, entegre, miktar, bfiyat) VALUES (1, @t, @f, @d, @e, 35, 0, 0, 0, 1, 90)",
-                    new object[] { "@t", (short)FisTip.ServisSatisi, "@f", fisno + i, "@d", DateTime.Today, "@e", id[i] });
+                    new object[] { "@t", (short)FisTip.PaketServis, "@f", fisno + i, "@d", DateTime.Today, "@e", id[i] });
                 veri.sirket.UpdateCmd("INSERT INTO te_arayan (telefon, posno, tarih, islem, yeni, tipi, fisno) VALUES (@tel, 1, @d, @i, 1, @t, @f)",
-                    new object[] { "@tel", "532111009" + i, "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.ServisSatisi, "@f", fisno + i });
+                    new object[] { "@tel", "532111009" + i, "@d", DateTime.Today, "@i", (byte)PaketTip.Gelen, "@t", (short)FisTip.PaketServis, "@f", fisno + i });
             }
             // Pazaryerindeki anahtar programınkiyle uyuşmazsa gövde açılamaz: durum gitmez, kuyrukta kalır.
             Pazar.Panel("migrosyemek", "/gizli", new { gizli = "baskabiranahtar1" });
@@ -414,7 +414,7 @@ namespace Melnolin.Tests
             var s = Pazar.SiparisAl(veri, "getiryemek", "Eski Durum", "05321110044", new { barkod = "22012", adet = 1 });
             // Arayan satırı yoldayken gelen daha eski "onaylandı" gönderilmez, kuyrukta kalır.
             Pazar.PaketDurum(veri, s.fisno, PaketTip.Yolda);
-            fn.IslemYaz(IslemTip.PaketDurum, FisTip.ServisSatisi, s.fisno, PaketTip.Onaylandi);
+            fn.IslemYaz(IslemTip.PaketDurum, FisTip.PaketServis, s.fisno, PaketTip.Onaylandi);
             new Aktar(veri.sirket).Aktar_SMarket().Wait();
             Assert.Equal(new[] { "prepare" }, Pazar.PazarSiparis("getiryemek", s.id)["gecmis"].Select(x => (string)x["durum"]).ToArray());
             Assert.Equal(1, Oku("SELECT count(*) FROM te_islem WHERE isrefno= @f AND islem= @i AND onay= 0", "@f", s.fisno, "@i", (byte)IslemTip.PaketDurum).IntX());
@@ -548,14 +548,14 @@ namespace Melnolin.Tests
             // İçecek grubu mutfağa eklenince yalnız o satır basılır (kayıt olarak: hazırlanmış sayfa).
             veri.sirket.UpdateCmd("INSERT INTO tb_yazici_grup (yazicino, grup_koduS) VALUES (221, N'PZI')", null);
             string sablon = veri.sirket.AnaDizin + "Tasarim/frxMakbuz/VallavexPos/";
-            File.Delete(sablon + "ServisSatisi_SiparisS.fpx");
-            ALLFUNCTION.SiparisYazdir(Yazici.Kayit, "ServisSatisi_SiparisS", s.fisno).Wait();
-            string mutfak = File.ReadAllText(sablon + "ServisSatisi_SiparisS.fpx");
+            File.Delete(sablon + "PosSatis_SiparisS.fpx");
+            ALLFUNCTION.SiparisYazdir(Yazici.Kayit, "PosSatis_SiparisS", s.fisno).Wait();
+            string mutfak = File.ReadAllText(sablon + "PosSatis_SiparisS.fpx");
             Assert.Contains("Şalgam", mutfak);
             Assert.DoesNotContain("Döner", mutfak);
 
-            Assert.True(ALLFUNCTION.AdisyonYazdir(Yazici.Kayit, "ServisSatisi_AdisyonPaketS", s.fisno).Result);
-            string adisyon = File.ReadAllText(sablon + "ServisSatisi_AdisyonPaketS.fpx");
+            Assert.True(ALLFUNCTION.AdisyonYazdir(Yazici.Kayit, "PosSatis_AdisyonPaketS", s.fisno).Result);
+            string adisyon = File.ReadAllText(sablon + "PosSatis_AdisyonPaketS.fpx");
             Assert.Contains("Yazdır Müşteri", adisyon);
             Assert.Contains("Döner", adisyon);
             Assert.Contains("Şalgam", adisyon);

@@ -31,7 +31,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>FİYAT GÖR'e basılır, barkod okutulur: gösterilen depo miktarı.</summary>
-        private static string DepoMiktar(Form f, string barkod)
+        internal static string DepoMiktar(Form f, string barkod)
         {
             string mik = null;
             GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnFiyatGor").PerformClick(), fg =>

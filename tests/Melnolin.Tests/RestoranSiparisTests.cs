@@ -31,38 +31,45 @@ namespace Melnolin.Tests
                 .First(i => i.Tag is VelroVia.MelnolinRapor.TMasa t && t.MKodu == masa);
         }
 
+        /// <summary>
+        /// Stok kartında Grup Kod 1'in seçiminden (Ekle) girilen grup; yazıcılar ve grupları (menü 11705) ekranda girilir:
+        /// mutfak yazıcısına (ön ek + " Mutfak") bu grup, bir de adisyon yazıcısı (ön ek + " Kasa").
+        /// </summary>
+        internal static void Yazicilar(Veri veri, string stokKodu, string grup, string onek)
+        {
+            using (new StokOrtam(veri.sirket))
+            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
+            {
+                StokKartTests.KodGir(k, stokKodu);
+                StokKartTests.GrupGir(k, grup, "Yazılar");
+            }
+            using (Form f = PosEkran.MenudenAc(veri, 11705))
+            {
+                var gy = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdYazici");
+                GenelAEkran.YeniSatir(gy, "yazici_adi", onek + " Mutfak", "adisyon", 0);
+                GenelAEkran.YeniSatir(gy, "yazici_adi", onek + " Kasa", "adisyon", 1);
+                Assert.Empty(PosEkran.Kaydet(f));
+                short mutfak = (short)veri.sirket.GetirCmd("SELECT yazicino FROM tb_yazici WHERE yazici_adi = @a", "@a", onek + " Mutfak").IntX();
+                // Yazıcı Grup Ekle sekmesinin yeni satırında yazıcı seçilir, grup kodu yazılır (kod stok grubunda aranır).
+                var gg = PosEkran.Sekme(f, "tabYazici", "tbiYaziciGrup", "grdYaziciGrup");
+                int satir = gg.Rows.Count - 1;
+                CekirdekEkran.Tikla(gg, satir, "yazicino");
+                CekirdekEkran.Yaz(gg, onek + " Mutfak", "grup_koduS");
+                CekirdekEkran.Yaz(gg, grup, "grup_adiS");
+                Assert.Equal("Yazılar", gg.GetValue("grup_adiS"));
+                // Başlıkta gösterilen Kaydet'e fareyle tıklanır (odak düğmeye geçer, ızgara satırı işler).
+                var d = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet");
+                Assert.Empty(GenelAEkran.Uyarilar(() => CekirdekEkran.Bas(d, d.Width / 2, d.Height / 2)));
+                Assert.Equal(grup, veri.sirket.GetirCmd("SELECT grup_koduS FROM tb_yazici_grup WHERE yazicino = @y", "@y", mutfak).StrX());
+            }
+        }
+
         [Fact]
         public void O2_SiparisMutfakYazicisinaGiderAdisyonSormadanYazilir()
         {
             Salon();
             int stokno = PosEkran.StokEkle(veri, "R73-KALEM", "8690170007301", 42.5, 10);
-            // Stok kartında Grup Kod 1'in seçiminden (Ekle) girilen grup; yazıcılar ve grupları (menü 11705) ekranda girilir:
-            // mutfak yazıcısına bu grup, bir de adisyon yazıcısı.
-            using (new StokOrtam(veri.sirket))
-            using (Form k = GenelBEkran.MenudenAc(veri, 12301))
-            {
-                StokKartTests.KodGir(k, "R73-KALEM");
-                StokKartTests.GrupGir(k, "R73G", "Yazılar");
-            }
-            using (Form f = PosEkran.MenudenAc(veri, 11705))
-            {
-                var gy = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdYazici");
-                GenelAEkran.YeniSatir(gy, "yazici_adi", "R73 Mutfak", "adisyon", 0);
-                GenelAEkran.YeniSatir(gy, "yazici_adi", "R73 Kasa", "adisyon", 1);
-                Assert.Empty(PosEkran.Kaydet(f));
-                short mutfak = (short)veri.sirket.GetirCmd("SELECT yazicino FROM tb_yazici WHERE yazici_adi = N'R73 Mutfak'").IntX();
-                // Yazıcı Grup Ekle sekmesinin yeni satırında yazıcı seçilir, grup kodu yazılır (kod stok grubunda aranır).
-                var gg = PosEkran.Sekme(f, "tabYazici", "tbiYaziciGrup", "grdYaziciGrup");
-                int satir = gg.Rows.Count - 1;
-                CekirdekEkran.Tikla(gg, satir, "yazicino");
-                CekirdekEkran.Yaz(gg, "R73 Mutfak", "grup_koduS");
-                CekirdekEkran.Yaz(gg, "R73G", "grup_adiS");
-                Assert.Equal("Yazılar", gg.GetValue("grup_adiS"));
-                // Başlıkta gösterilen Kaydet'e fareyle tıklanır (odak düğmeye geçer, ızgara satırı işler).
-                var d = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnKaydet");
-                Assert.Empty(GenelAEkran.Uyarilar(() => CekirdekEkran.Bas(d, d.Width / 2, d.Height / 2)));
-                Assert.Equal("R73G", veri.sirket.GetirCmd("SELECT grup_koduS FROM tb_yazici_grup WHERE yazicino = @y", "@y", mutfak).StrX());
-            }
+            Yazicilar(veri, "R73-KALEM", "R73G", "R73");
             PosEkran.Restoran(veri, r =>
             {
                 PosEkran.MasaSec(r, "R73 Salon", 1);

@@ -54,7 +54,7 @@ namespace EvdeRo
     /// <summary>The receipt kind of marketplace (e-commerce) orders in te_fis_detay.</summary>
     public static class TfisTip
     {
-        public const FisTip ETicaretSatis = FisTip.ServisSatisi;
+        public const FisTip ETicaretSatis = FisTip.PaketServis;
     }
 
     /// <summary>The price-pick setting: Devre_Dışı is "no price pick".</summary>

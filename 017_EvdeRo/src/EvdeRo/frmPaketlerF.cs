@@ -69,7 +69,7 @@ namespace EvdeRo
                             // For e-commerce orders the matching order slip on the active POS is
                             // set back to Normal, so that record changes together with the
                             // delivery status.
-                            if (paket.ETicaret) sirket.UpdateCmd($"UPDATE te_fis_detay SET kayit={(byte)ESK.Normal} WHERE posno= @posno AND tipi= {(byte)Tip.ETicaretSiparis} AND fisno= @fisno", "@fisno", paket.FisNo, "@posno", P.AktifPos);
+                            if (paket.ETicaret) sirket.UpdateCmd($"UPDATE te_fis_detay SET kayit={(byte)ESK.Normal} WHERE posno= @posno AND tipi= {(short)Tip.ETicaretSiparis} AND fisno= @fisno", "@fisno", paket.FisNo, "@posno", P.AktifPos);
                             Fonksiyon.fn.IslemYaz(IslemTip.PaketDurum, fis.FKey.tipi, paket.FisNo, PaketTip.Teslim);
                             // Rebuilds the tiles so the closed order's new state shows at once
                             // instead of after the next timer tick.
