@@ -154,21 +154,30 @@ namespace VelroVia
         [SValue("Çek")] Cek = 10,
         [SValue("Senet")] Senet,
         [SValue("Havale")] Havale,
-        Dph = 13,
+        /// <summary>The payment window's credit mode (frmOdeme: the down payment typed, the rest left on the account).</summary>
+        Dph = Vadeli,
         Öde = 14,
-        FisVadeli = 15,
-        Odeme = 16,
-        VeresiyeCariSec = 17,
-        Iade = 18,
+        /// <summary>The tills' VADELİ: a sale left on the customer's account.</summary>
+        FisVadeli = Vadeli,
+        /// <summary>The retail till's cash payment (FisKontrol, FisOdemeKayit): NAKİT.</summary>
+        Odeme = Nakit,
+        /// <summary>The receipt's credit sale (FisDetay.FisKayit: the unpaid part in isk_5, the V designs).</summary>
+        VeresiyeCariSec = Vadeli,
+        /// <summary>The retail till's FisKontrol name of the credit sale (refused to the cash customer and without an open account).</summary>
+        Iade = Vadeli,
         PArac = 19,
         PesinGider = 20,
-        PosBakiye = 21,
-        PosOdeme = 22,
+        /// <summary>The retail till's TAHSİLAT: a collection from the customer.</summary>
+        PosBakiye = Tahsil,
+        /// <summary>The retail till's card payment (FisKontrol, FisOdemeKayit): KKART.</summary>
+        PosOdeme = KKart,
         Puan = 23,
-        VeresiyeDegil = 24,
+        /// <summary>The receipt's paid-in-full sale (FisDetay.FisKayit: the drawer opens, the receipt prints).</summary>
+        VeresiyeDegil = Pesin,
         Demirbas = 25,
         Diger = 26,
-        FisPesin = 27,
+        /// <summary>The tills' PEŞİN (KART NAKİT): paid in cash and card through the payment window.</summary>
+        FisPesin = Pesin,
         GiderPArac = 28,
         İadeAl = 29,
         Mahsup = 30,
@@ -212,7 +221,8 @@ namespace VelroVia
         Hazirlaniyor = 13,
         Masa = 14,
         ElAlircak = 15,
-        Gelen = 16,
+        /// <summary>The marketplace bill print's state (ALLFUNCTION.AdisyonYazdir; its twin FisDetay.AdisyonYazdir writes Odeme).</summary>
+        Gelen = Odeme,
         Kapatildi = 17,
         Onaylandi = 18,
         Prepared = 19,
@@ -227,7 +237,8 @@ namespace VelroVia
         Yolda = 28,
         Acildi = 29,
         Adisyonlaştı = 30,
-        Arayan = 31,
+        /// <summary>The text of an unknown caller (FisDetay.ArayanGetir), which the caller list (ArayanTb.GetListeArayan) gives as Yeni's.</summary>
+        Arayan = Yeni,
         Eticaret = 32,
         Hazir = 33,
         Hazirlandi = 34,

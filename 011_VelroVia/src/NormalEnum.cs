@@ -655,21 +655,27 @@ namespace VelroVia
         PAK = 10,
         Perakende_EArsiv = 11,
         Perakende_EFatura = 12,
-        Fis = 13,
+        /// <summary>The cash customer's receipt (FisDetay.CariAktar), the fiscal register's: Y.KASA FİŞ.</summary>
+        Fis = YKasa,
         Iade = 14,
         Perakende_Fatura = 15,
-        Perakende_Fis = 16,
+        /// <summary>The receipt FisDetay.FisKayit sends to the fiscal register: Y.KASA FİŞ.</summary>
+        Perakende_Fis = YKasa,
         Perakende_MusaitPOSEFatura = 17,
         Perakende_MusaitPOSFatura = 18,
         Perakende_OkcFatura = 19,
         ePerakende = 20,
         FaturaSatis = 21,
         Faturasiz = 22,
-        Kagit = 23,
-        MaliFatura = 24,
-        Ozel = 25,
+        /// <summary>The tills' F4 (Bilgi Fişi-F4): F4 XFİŞ.</summary>
+        Kagit = F4XFis,
+        /// <summary>The retail till's Y.KASA FİŞ button.</summary>
+        MaliFatura = YKasa,
+        /// <summary>The retail till's XBİLGİ FİŞ button.</summary>
+        Ozel = XPrintFis,
         Perakende = 26,
-        Print = 27,
+        /// <summary>The restaurant's XBİLGİ FİŞ button.</summary>
+        Print = XPrintFis,
     }
     public enum AkilliYazTip : byte
     {

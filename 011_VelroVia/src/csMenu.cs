@@ -385,7 +385,7 @@ namespace VelroVia
         _1_kaydedilemedi___0_1 = KayitHata,
         _1___Lutfen = KayitYok,
         _48HataOlustu = KayitHata,
-        [MelnolinRapor.SValue("£'@1'# Tutarındaki iade işlemi; Cari £Açık Hesap# olarak tanımlı olmadığından kayıt yapılamıyor.\n\nKontrol ederek tekrar deneyiniz...")]
+        [MelnolinRapor.SValue("£'@1'# Tutarındaki vadeli satış; Cari £Açık Hesap# olarak tanımlı olmadığından kayıt yapılamıyor.\n\nKontrol ederek tekrar deneyiniz...")]
         AcikHesapYok = 211,
         AciklamaBosKayit = KayitYok,
         AciklamaIskarta = GecersizIslem,

@@ -66,7 +66,7 @@ namespace Melnolin.Tests
         /// Aktar'a basar: ileti pencerelerini (frmMBox) kapatıp iletilerini döndürür. Ekranın işlem boyunca ayrı iş
         /// parçacığında açtığı bekleme penceresine dokunmaz; onun kapanmasını bekler.
         /// </summary>
-        private static List<string> Aktar(Form f)
+        internal static List<string> Aktar(Form f)
         {
             var ileti = new List<string>();
             var zaman = new Timer { Interval = 50 };

@@ -216,8 +216,8 @@ namespace Melnolin.Tests
                 Assert.Equal("45000", GenelAEkran.Alan<TextBoxX>(f, "txtBekleme").Text);
         }
     
-        /// <summary>Müşteri kartı (menü 11703): kod yazılıp çıkılır, ad ve soyad yazılır, kaydedilir.</summary>
-        private List<string> MusteriGir(string kodu, string adi, string soyadi)
+        /// <summary>Müşteri kartı (menü 11703): kod yazılıp çıkılır, ad ve soyad (ek: başka kutular da) yazılır, kaydedilir.</summary>
+        internal List<string> MusteriGir(string kodu, string adi, string soyadi, Action<Form> ek = null)
         {
             using (Form f = PosEkran.MenudenAc(veri, 11703))
             {
@@ -227,6 +227,7 @@ namespace Melnolin.Tests
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtAdi"), adi);
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtSoyadi"), soyadi);
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(f, "txtIsyeri"), adi + " " + soyadi);
+                ek?.Invoke(f);
                 return GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
             }
         }
@@ -1092,34 +1093,6 @@ namespace Melnolin.Tests
                 var satir = (System.Data.DataRowView)fis.BsDetay.Current;
                 Assert.Equal(4, fn.DblX(satir["miktar"]));
                 Assert.Equal(10, fn.DblX(satir["net_tutar"]), 2);
-            }
-        }
-
-        [Fact]
-        public void O6_VadeliOdemeEkleVeOnayTusuylaMusteriyeKaydedilir()
-        {
-            // Müşteri seçilir, ürün okutulur; VADELİ, ödeme ekranında EKLE ve yeşil onay tuşu: fiş müşteriye kaydedilir.
-            int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino), 0) + 1 FROM tb_cari").IntX();
-            veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) VALUES (@c, 0, @k, N'Vadeli Müşteri', 0, 0, 1, 0, 1, N'1234567890')",
-                "@c", carino, "@k", "O6-V" + carino);
-            PosEkran.StokEkle(veri, "O6-V", "8690170000683", 9, 10);
-            using (Form f = PosEkran.KasaAc(veri))
-            {
-                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
-                Assert.Empty(PosEkran.Okut(f, "%O6-V" + carino));
-                Assert.Empty(PosEkran.Okut(f, "8690170000683"));
-                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
-                var acilan = GenelBEkran.Pencereler(() => TusaTikla(f, "btnVadeli"), p =>
-                {
-                    if (!(p is frmOdeme)) return;
-                    TusaTikla(p, "btnEkle");
-                    TusaTikla(p, "btnGirisR");
-                });
-                Assert.Contains(acilan, a => a.StartsWith("frmOdeme"));
-                for (int i = 0; i < 200 && veri.sirket.GetirCmd("SELECT count(*) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t", "@f", fisno, "@t", tipi).IntX() == 0; i++)
-                { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                Assert.Equal(9, veri.sirket.GetirCmd("SELECT sum(net_tutar) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 0 AND carino = @c",
-                    "@f", fisno, "@t", tipi, "@c", carino).DblX(), 2);
             }
         }
     }

@@ -16,11 +16,11 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public RestoranSiparisTests(Veri veri) { this.veri = veri; }
 
-        /// <summary>İki testin masaları tek bölümde: kasa ekranı ilk altı bölümü listeler (diğer testlerin bölümleri de orada).</summary>
+        /// <summary>İki testin (masa 3 PosOdemeTests'in) masaları tek bölümde: kasa ekranı ilk altı bölümü listeler (diğer testlerin bölümleri de orada).</summary>
         private void Salon()
         {
             if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_bolum WHERE bolum_adi = N'R73 Salon'").IntX() == 0)
-                PosEkran.BolumMasaEkle(veri, "R73 Salon", 1, 2);
+                PosEkran.BolumMasaEkle(veri, "R73 Salon", 1, 3);
         }
 
         /// <summary>Karosu masalar ekranında gösterilen masa (bölümü seçilmiş).</summary>

@@ -446,7 +446,7 @@ namespace VelroVia.MelnolinRapor
                         fList.Add((byte)file, GetSValue(file));
                 }
                 else if ((byte)file < 3)
-                    fList.Add((byte)file, GetSValue(file));
+                    Ekle(fList, file);
             return fList;
         }
 

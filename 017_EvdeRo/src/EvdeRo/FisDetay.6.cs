@@ -183,7 +183,7 @@ namespace EvdeRo
             if (Cari.CariNo > 0)
                 CariKontrol(Cari.CariNo);
             else
-            { Cari = new(PCari); }
+            { bool bagli = Cari.Bagli; Cari = new(PCari); Cari.Bagli = bagli; }
 
             if (Cari.SaticiNo > 0) SaticiKontrol(Cari.SaticiNo);
 

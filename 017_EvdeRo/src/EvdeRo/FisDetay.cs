@@ -473,7 +473,7 @@ namespace EvdeRo
                     BelgeSeriNo();
                     asKaydedildi = fds.FisKayit(Masa.MNo, FKey.arefno);
                 }
-                else if (Cari.Bagli && FKey.tipi == FisTip.Perakende_Faturasi && 
+                else if (Cari.Bagli && FKey.tipi == FisTip.PosSatis && 
                     oi != OdemeIslem.VeresiyeCariSec)
                 {
                     if (Cari.AktifBelge == AktifBelge.Perakende_Fis || 

@@ -21,7 +21,7 @@ namespace EvdeRo
         /// </summary>
         private bool FisKontrol(OdemeIslem oi)
         {
-            // The invoice limit applies only to cash payment (not card or return), only for
+            // The invoice limit applies only to cash payment (not card or credit), only for
             // invoice or dispatch documents, and only when a limit above zero is set. It reads the
             // displayed total, which ABilgiGoster also copies into fis.Cari.Toplam.
             if (P.FaturaLimit > 0 && lblAToplam.Text.DblX() > P.FaturaLimit && oi == OdemeIslem.Odeme && (fis.Cari.AktifBelge == AktifBelge.Fatura || fis.Cari.AktifBelge == AktifBelge.Irsaliye || fis.Cari.AktifBelge == AktifBelge.EFatura))
@@ -30,7 +30,7 @@ namespace EvdeRo
                 return false;
             }
 
-            // A return to the cash customer is refused here without any message.
+            // A credit sale to the cash customer is refused here without any message.
             if (oi == OdemeIslem.Iade && fis.Cari.CariNo == P.PesinCarino)
             {
                 return false;
