@@ -606,7 +606,8 @@ namespace VelroVia
         fiyat_bilgi = 919,
         gelirGiderPl = 920,
         Kisim_ = 921,
-        KisiSecim = 922,
+        /// <summary>The person card's report (KisiKart.AnalizEtiket: friKisiSec): the card's table, KisiKart.</summary>
+        KisiSecim = KisiKart,
         MalzemeTemel = StokKart,
         PosParametresi = 924,
         recete = 925,

@@ -2,10 +2,11 @@
 -- diğer modüllerin (fatura, kasa, banka, çek...) cari hareketleri kendi tabloları gelince buraya UNION ALL ile eklenir.
 -- Cari listesi/ekstresi (YeniAdoR.FrxCariListe, FrxCariEkstre) satırları cari koduyla süzer ve ünvanıyla yazar; ekstreden
 -- fiş yazdırma (CariEkstre.Yazdir) satırın modülünü okur: fiş tipinin ait olduğu modül (Modul: 101-119 -> 100, 221-239 -> 220...).
+-- Kişi kartının raporu (FrxKisiListe) carinin kimlik numarasıyla (tc_kimlikno) süzer.
 -- Kasa ve banka fişlerinin carili satırları kasa/banka tarafından yazılır; carinin borcu satırın alacağıdır.
 CREATE VIEW [dbo].[vr_cari_ekstre_detay]
 AS
-SELECT h.*, c.cari_kodu, c.cari_unvani, CAST((h.tipi / 20) * 20 AS smallint) AS modul FROM (
+SELECT h.*, c.cari_kodu, c.cari_unvani, c.tc_kimlikno, CAST((h.tipi / 20) * 20 AS smallint) AS modul FROM (
 SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklama, borc, alacak, dovizno, dkur, dborc, dalacak
 FROM tb_cari_fisdetay
 WHERE coalesce(iptal, 0) = 0

@@ -6,7 +6,7 @@ AS
 SELECT e.*, (0.0) AS kmiktar,
 	s.stok_kodu, s.stok_adi, s.grup_koduS, s.ozel_koduS, s.rapor_grupS, s.ana_grupS, s.tali_grupS, s.alt_grupS,
 	s.grup_koduS AS grup_adiS, s.ozel_koduS AS ozel_adiS, s.kart_tip, s.min_stok, s.max_stok, s.alis_kdv, s.satis_kdv, s.durum AS durumS, sb.sube_kodu,
-	c.cari_kodu, c.cari_unvani, c.grup_koduC, c.ozel_koduC, c.rapor_grupC, c.ana_grupC, c.tali_grupC, dp.depo_kodu, dp.depo_adi, b.birim_kodu,
+	c.cari_kodu, c.cari_unvani, c.tc_kimlikno, c.grup_koduC, c.ozel_koduC, c.rapor_grupC, c.ana_grupC, c.tali_grupC, dp.depo_kodu, dp.depo_adi, b.birim_kodu,
 	tc.cari_kodu AS teminci_kodu, st.satici_kodu, st.satici_adi, st.satici_soyadi,
 	(SELECT TOP 1 bk.barkodu FROM tb_barkod bk WHERE bk.refno = e.stokno ORDER BY bk.oncelik) AS barkodu
 FROM vr_stok_fiyat_ekstre e

@@ -4,7 +4,7 @@ CREATE VIEW [dbo].[vw_cek_fisdetay]
 AS
 SELECT f.*,
 	c.cari_kodu, c.cari_unvani, c.grup_koduC, c.ozel_koduC, c.rapor_grupC, c.ana_grupC, c.tali_grupC, c.durum, c.durum_bilgi,
-	c.adres1, c.adres2, c.telefon_is, c.telefon_cep, c.telefon_ev, c.yetkili, c.ihbarno,
+	c.adres1, c.adres2, c.telefon_is, c.telefon_cep, c.telefon_ev, c.yetkili, c.ihbarno, c.tc_kimlikno,
 	g.cari_kodu AS gg_kodu, g.cari_unvani AS gg_adi,
 	b.banka_kodu, b.banka_adi, b.hesap_no, b.hesap_adi,
 	k.kasa_kodu, k.kasa_adi, s.satici_kodu, s.satici_adi, s.satici_soyadi,

@@ -136,6 +136,34 @@ namespace Melnolin.Tests
                 Assert.Equal("Emekli", GenelAEkran.Alan<ComboTree>(f, "cmtSGKDrm").Text);
             }
         }
+
+        /// <summary>
+        /// Issue 80: yüklü kişi kartının gösterilen Analiz düğmesi kişinin raporunu (friKisiSec), Etiket düğmesi etiketini
+        /// yazdırır: yazıcısız makinede Mono'nun yazdırma penceresi hiç yazıcı listelemez, Tamam "yazıcı yok" iletisiyle biter.
+        /// </summary>
+        [Fact]
+        public void AnalizVeEtiketDugmeleriKisininRaporunuYazdirir()
+        {
+            KisiGir(veri, "15015015390", "Analiz", "Kişi", "D80-DOS");
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiAc(f, "15015015390", "", "");
+                foreach (string dugme in new[] { "btnAnaliz", "btnEtiket" })
+                {
+                    var b = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, dugme);
+                    int yazici = -1;
+                    var ileti = GenelBEkran.Pencereler(() => CekirdekEkran.Bas(b, b.Width / 2, b.Height / 2), d =>
+                    {
+                        if (d.Text != "Print") return;
+                        var denetim = GenelDResimTests.Kontroller(d).ToList();
+                        yazici = denetim.OfType<ComboBox>().Single().Items.Count;
+                        denetim.OfType<Button>().Single(x => x.Text == "OK").PerformClick();
+                    });
+                    Assert.True(yazici == 0, dugme + ": " + string.Join("\n", ileti));
+                    Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("No printers are installed"));
+                }
+            }
+        }
     }
 
     /// <summary>015 D2: kişi kartına dosya eklenir ve kart yeniden açılınca dosya geri alınır, dosya ızgarasının gösterilen düğmeleriyle.</summary>

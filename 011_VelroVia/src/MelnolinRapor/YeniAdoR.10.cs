@@ -563,6 +563,7 @@ namespace VelroVia.MelnolinRapor
 
             MailAyarla();
             SiraAyarla(dizin + fx_adi);
+            DataGoster();
         }
         public void FrxKisiListe(GetKosul kos)
         {
