@@ -106,11 +106,18 @@ namespace Melnolin.Tests
                     for (int i = 0; i < 200 && !arayan.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                     Assert.True(arayan.Visible);
                     Assert.Contains("05324448383", arayan.Text);
-                    // Arayana tıklanır, aramalardan numara seçilir, Tamam (devam): numaraya paket siparişi açılır.
+                    // Arayana tıklanır, aramalardan numara seçilir, Tamam (devam); yeni arayanın adı yazılır, TAMAM: numaraya
+                    // paket siparişi açılır.
                     GenelBEkran.Pencereler(() => CekirdekEkran.Bas(arayan, 5, 5), a =>
                     {
                         if (a is frmAramalarF)
-                            GenelBEkran.Pencereler(() => PosEkran.KaroTikla(a, i => i.Text.Contains("05324448383")), m => { if (m is frmMBox) m.DialogResult = DialogResult.OK; });
+                            GenelBEkran.Pencereler(() => PosEkran.KaroTikla(a, i => i.Text.Contains("05324448383")), m =>
+                            {
+                                if (m is frmMBox) m.DialogResult = DialogResult.OK;
+                                if (!(m is frmAramaAc)) return;
+                                GenelAEkran.Alan<TextBox>(m, "txtAciklama").Text = "Arayan P83";
+                                GenelAEkran.Alan<ButtonX>(m, "btnTamam").PerformClick();
+                            });
                     });
                     Assert.Equal(FisTip.PaketServis, r.fis.FKey.tipi);
                     Assert.True(r.fis.FKey.fisno > 0);

@@ -1167,7 +1167,7 @@ namespace Melnolin.Tests
                 Assert.Empty(PosEkran.Okut(f, "%O6-A" + carino));
                 Assert.Empty(PosEkran.Okut(f, "8690170000684"));
                 string rapor = null;
-                GenelBEkran.Pencereler(() => TusaTikla(f, "btnVadeli"), p => { if (p is frmOdeme) rapor = CariEkran.Onizleme(() => TusaTikla(p, "btnAnaliz")); });
+                GenelBEkran.Pencereler(() => TusaTikla(f, "btnPesin"), p => { if (p is frmOdeme) rapor = CariEkran.Onizleme(() => TusaTikla(p, "btnAnaliz")); });
                 Assert.Contains("MÜŞTERİ LİSTESİ (AYLIK)", rapor);
                 Assert.Contains("O6-A" + carino + " Analiz Müşteri Ay: " + DateTime.Today.Month + " Borç: 75", rapor);
             }
