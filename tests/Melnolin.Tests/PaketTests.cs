@@ -23,14 +23,6 @@ namespace Melnolin.Tests
         private void CallerId(string deger) => PosEkran.Parametre(veri, "cmtCallerID", deger);
 
         /// <summary>Restoran ekranı menüden açılır; açılırken çıkan pencereler (kullanıcının kapattığı masalar penceresi dahil).</summary>
-        private static frmVallavexResYeniKT RestoranAc(Veri veri, out List<string> acilan)
-        {
-            PosEkran.Baslat();
-            Form f = null;
-            acilan = GenelBEkran.Pencereler(() => f = PosEkran.MenudenAc(veri, 11709));
-            return Assert.IsType<frmVallavexResYeniKT>(f);
-        }
-
         private static void Dugme(Form f, string ad) => GenelAEkran.Alan<ButtonX>(f, ad).PerformClick();
 
         [Fact]
@@ -53,8 +45,7 @@ namespace Melnolin.Tests
             CallerId("Evet");
             try
             {
-                using (frmVallavexResYeniKT r = RestoranAc(veri, out _))
-                    GenelBEkran.Pencereler(() => Dugme(r, "btnPaketler"), p =>
+                PosEkran.Restoran(veri, r => GenelBEkran.Pencereler(() => Dugme(r, "btnPaketler"), p =>
                     {
                         if (!(p is frmPaketlerF)) return;
                         // Siparişe tıklanır: Paket İçerik Gör siparişin kendi satırlarını gösterir; Paketçi Garson'dan kurye seçilir.
@@ -73,7 +64,7 @@ namespace Melnolin.Tests
                         bekle();
                         GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, siparis));
                         Assert.Empty(GenelBEkran.Pencereler(() => Dugme(p, "btnPaketKapat")));
-                    });
+                    }));
                 Assert.Equal((int)PaketTip.Teslim, veri.sirket.GetirCmd("SELECT islem FROM te_arayan WHERE tipi= @t AND fisno= @f", "@t", (short)FisTip.PaketServis, "@f", s.fisno).IntX());
                 Assert.Equal(1, Pazar.Oku(veri, "SELECT min(kayit) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).IntX());
                 // Kasanın FİYAT GÖR'ü: depoda 2 eksik.
@@ -94,9 +85,8 @@ namespace Melnolin.Tests
             CallerId("Evet");
             try
             {
-                using (frmVallavexResYeniKT r = RestoranAc(veri, out List<string> acilan))
+                var acilan = PosEkran.Restoran(veri, r =>
                 {
-                    Assert.DoesNotContain(acilan, a => a.StartsWith("frmMBox"));
                     Assert.True(GenelAEkran.Alan<Control>(r, "btnPaketler").Visible && GenelAEkran.Alan<Control>(r, "btnSMarket").Visible);
                     // Arayan numara cihazına bir arama gelir: numara cihazın arama dosyasına (programın yanında ArgusCallerId/arayan.txt) bir satır yazılır.
                     string dosya = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArgusCallerId", "arayan.txt");
@@ -122,7 +112,8 @@ namespace Melnolin.Tests
                     Assert.Equal(FisTip.PaketServis, r.fis.FKey.tipi);
                     Assert.True(r.fis.FKey.fisno > 0);
                     Assert.Equal(r.fis.FKey.fisno, veri.sirket.GetirCmd("SELECT fisno FROM te_arayan WHERE telefon= N'05324448383' AND tipi= @t", "@t", (short)FisTip.PaketServis).IntX());
-                }
+                });
+                Assert.DoesNotContain(acilan, a => a.StartsWith("frmMBox"));
             }
             finally { CallerId("HAYIR"); }
         }

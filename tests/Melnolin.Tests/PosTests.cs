@@ -177,13 +177,14 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Masaüstü menüsünden (POS / RESTORAN → Restoran, 11709) açılan restoran ekranı.</summary>
-        public static void Restoran(Veri veri, Action<frmVallavexResYeniKT> is_)
+        public static List<string> Restoran(Veri veri, Action<frmVallavexResYeniKT> is_)
         {
             Baslat();
-            // Ekran açılırken masalar penceresini kendisi açar: kullanıcı onu kapatır.
+            // Ekran açılırken masalar penceresini kendisi açar: kullanıcı onu kapatır. Açılışta görülen pencereler döner.
             Form f = null;
-            GenelBEkran.Pencereler(() => f = MenudenAc(veri, 11709));
+            var acilan = GenelBEkran.Pencereler(() => f = MenudenAc(veri, 11709));
             using (f) is_(Assert.IsType<frmVallavexResYeniKT>(f));
+            return acilan;
         }
 
         /// <summary>Girişten sonra programın açtığı kasa ekranı.</summary>
