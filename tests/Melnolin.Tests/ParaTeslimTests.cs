@@ -1,7 +1,9 @@
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using EvdeRo;
 using VelroVia;
 using VelroVia.Fonksiyon;
 using Xunit;
@@ -56,6 +58,43 @@ namespace Melnolin.Tests
             Assert.Equal(0, Say("SELECT count(*) FROM te_teslim_fis WHERE tipi = @t AND fisno = @f", fisno));
             Assert.Equal(0, Say("SELECT count(*) FROM tb_kasa_fisdetay WHERE ent_tipi = @t AND ent_fisno = @f", fisno));
             Assert.Equal(0, Say("SELECT count(*) FROM tb_cari_fisdetay WHERE ent_tipi = @t AND ent_fisno = @f", fisno));
+        }
+
+        /// <summary>Fiş, kasiyer kodu yazılıp Tab'la çıkılınca gösterdiği Vadeli Toplam ve Nakit.</summary>
+        private double[] VadeliNakit()
+        {
+            using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
+            {
+                TextBoxX k = GenelAEkran.Alan<TextBoxX>(t, "txtKullanici");
+                t.Activate(); k.Focus(); Application.DoEvents();
+                k.Text = "yonetici";
+                SecimTests.Tus(Keys.Tab);
+                return new[] { "lblVadeli", "lblNakit" }.Select(a => GenelAEkran.Alan<Control>(t, a).Text.DblX()).ToArray();
+            }
+        }
+
+        [Fact]
+        public void VadeliSatistaHesaptaKalanVadeliPesinatNakitSayilir()
+        {
+            double[] once = VadeliNakit();
+            new PosOdemeTests(veri).Musteri("PT-VA", true);
+            PosEkran.StokEkle(veri, "PT-VA", "8690170009001", 42.5, 10);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                Assert.Empty(PosEkran.Okut(f, "%PT-VA"));
+                Assert.Empty(PosEkran.Okut(f, "8690170009001"));
+                // VADELİ: 10.00 peşinat yazılır, EKLE (nakit), yeşil onay; 32.50 müşterinin hesabında kalır.
+                GenelBEkran.Pencereler(() => PosOdemeTests.Bas(f, "btnVadeli"), p =>
+                {
+                    if (!(p is frmOdeme)) return;
+                    GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(p, "txtToplam"), "10");
+                    PosOdemeTests.Bas(p, "btnEkle");
+                    PosOdemeTests.Bas(p, "btnGirisR");
+                });
+            }
+            double[] sonra = VadeliNakit();
+            Assert.Equal(32.5, sonra[0] - once[0], 2);
+            Assert.Equal(10, sonra[1] - once[1], 2);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Melnolin.Tests
         /// e-arşiv firmasında kaydedilebilen müşteri (adresi, kimlik numarası); açık hesabı müşteri kartında (11703)
         /// Diğer sekmesindeki Açık Hesap kutusundan Evet seçilip kaydedilerek açılır.
         /// </summary>
-        private void Musteri(string kodu, bool acikHesap)
+        internal void Musteri(string kodu, bool acikHesap)
         {
             int carino = Oku("SELECT coalesce(max(carino), 0) + 1 FROM tb_cari").IntX();
             veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, adres_sirano, tc_kimlikno) VALUES (@c, 0, @k, @k, 0, 0, 1, 0, 1, 1, N'11111111110')", "@c", carino, "@k", kodu);
@@ -36,7 +36,7 @@ namespace Melnolin.Tests
                 }));
         }
 
-        private static void Bas(Form f, string dugme)
+        internal static void Bas(Form f, string dugme)
         {
             var d = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, dugme);
             Assert.True(d.Visible && d.Enabled, dugme);
