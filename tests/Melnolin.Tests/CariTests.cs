@@ -415,13 +415,10 @@ namespace Melnolin.Tests
             }
             Assert.Equal(1, veri.sirket.GetirCmd("SELECT iptal FROM tb_cari_fisdetay WHERE tipi = 104 AND fisno = @f", "@f", f1).IntX());
             Assert.Equal(-150.0, veri.sirket.GetirCmd("SELECT pbakiye FROM vw_cari WHERE cari_kodu = 'CR-C3'").DblX());
-            using (var f = (frmCariFis)GenelBEkran.MenudenAc(veri, 105))
-            {
-                CariEkran.Al<TextBoxX>(f, "txtFisNo").Text = f2.ToString();
-                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
-                List<string> acilan = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click"));
-                Assert.Contains(acilan, a => a.StartsWith("frmYazdir"));
-            }
+            // Yazdır: fişin türüne gelen tasarım seçilip önizlenir.
+            string o = FisTasarimTests.Onizle(veri, 105, f2, "CariFis.frx");
+            Assert.Contains("CARİ FİŞİ  Fiş No: " + f2, o);
+            Assert.Contains("Deneme Ticaret CR-C3  Alacak dekontu C3", o);
         }
 
         [Fact]
@@ -718,9 +715,17 @@ namespace Melnolin.Tests
                 GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
             }
             // Arşiv ekstresi (YeniAdoR.FrxArsivEkstreG: vw_arsiv_fis, modul 100) satırı arşiv fişi olarak yazdırılır.
+            var onizleme = new List<string>();
             List<string> acilan = GenelBEkran.Pencereler(() => Secili(veri.sirket, "SELECT *, (100)modul FROM vw_arsiv_fis WHERE fisno = @f", new object[] { "@f", fisno },
-                sec => { new ArsivEkstre(veri.sirket).Yazdir(sec); return 0; }));
+                sec => { new ArsivEkstre(veri.sirket).Yazdir(sec); return 0; }), p =>
+                {
+                    if (!(p is frmYazdir y)) return;
+                    var belge = CariEkran.Al<DevComponents.DotNetBar.Controls.ComboTree>(y, "cmtBelge");
+                    belge.SelectedIndex = belge.FindStringExact("ArsivFis.frx");
+                    onizleme = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", CariEkran.Al<ButtonX>(y, "btnOnizle"), EventArgs.Empty));
+                });
             Assert.Contains(acilan, a => a.StartsWith("frmYazdir"));
+            Assert.Contains(onizleme, o => o.Contains("ARŞİV FİŞİ  Fiş No: " + fisno) && o.Contains("Deneme Ticaret CR-C6A"));
         }
     }
 
