@@ -73,10 +73,10 @@ namespace Melnolin
                                 // orders and unlisted types print nothing.
                                 switch (fKey.tipi)
                                 {
-                                    case FisTip.STOK_GIRISIRSALIYESI:
+                                    case FisTip.StokGiris:
                                         StokYazdir(fKey);
                                         break;
-                                    case FisTip.STOK_IADEIRSALIYE:
+                                    case FisTip.StokGirisIade:
                                         StokYazdir(fKey);
                                         break;
                                     case FisTip.STOK_ALISIRSALIYESI:

@@ -78,10 +78,10 @@ namespace Melnolin
                                 // payments as bank slips.
                                 switch (fKey.tipi)
                                 {
-                                    case FisTip.STOK_GIRISIRSALIYESI:
+                                    case FisTip.StokGiris:
                                         StokYazdir(fKey);
                                         break;
-                                    case FisTip.STOK_IADEIRSALIYE:
+                                    case FisTip.StokGirisIade:
                                         StokYazdir(fKey);
                                         break;
                                     case FisTip.STOK_ALISIRSALIYESI:

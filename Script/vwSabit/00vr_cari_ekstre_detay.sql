@@ -19,11 +19,11 @@ SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, belge_no, aciklam
 FROM tb_banka_fisdetay
 WHERE coalesce(iptal, 0) = 0 AND coalesce(carino, 0) > 0
 UNION ALL
--- Faturalar (tb_stok_fis, 541-563): cariye işlenen (cari_kayit = 1) iptal edilmemiş fatura; borç/alacak FaturaFisDs.FisKayit yazar.
+-- Stok fişleri (461-469) ve faturalar (541-563): cariye işlenen (cari_kayit = 1) iptal edilmemiş fiş; borç/alacak StokFisDs ve FaturaFisDs.FisKayit yazar.
 SELECT subeno, tipi, fisno, 0, carino, tarih, vade_tarih, belge_no, aciklama, borc, alacak, dovizno, dkur,
 	CASE WHEN coalesce(borc, 0) <> 0 THEN dnet_toplam ELSE 0 END, CASE WHEN coalesce(alacak, 0) <> 0 THEN dnet_toplam ELSE 0 END
 FROM tb_stok_fis
-WHERE tipi BETWEEN 541 AND 563 AND coalesce(iptal, 0) = 0 AND cari_kayit = 1
+WHERE (tipi BETWEEN 461 AND 469 OR tipi BETWEEN 541 AND 563) AND coalesce(iptal, 0) = 0 AND cari_kayit = 1
 -- Çek/senet giriş satırları (borç/alacak durumundan yazılır) ve carinin hesabına giden çek/senet işlemleri (modul 100).
 UNION ALL
 SELECT subeno, tipi, fisno, sirano, carino, tarih, vade_tarih, serino, aciklama, borc, alacak, 0, 1, borc, alacak

@@ -701,6 +701,38 @@ namespace Melnolin.Tests
             Assert.Contains(acilan, a => a.StartsWith("frmYazdir"));
         }
 
+        /// <summary>Issue 93: Cari Kayıt Evet kaydedilen stok giriş fişi (466) carinin durumunda, analizinde ve ekstresinde; Hayır kaydedilen değil.</summary>
+        [Fact]
+        public void CariyeKayitliStokFisiEkstreyeVeBakiyeyeGirer()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-X93", "1111111193", ("STK-X93", "Kalem X93", 12, 20));
+            PosEkran.Parametre(veri, "cmbCariKayit", "Evet");
+            try
+            {
+                foreach (string kayit in new[] { "Evet", "HAYIR" })
+                    using (Form f = GenelBEkran.MenudenAc(veri, (short)FisTip.StokGiris))
+                    {
+                        StokFisTests.FisNoGir(f, CariEkran.Al<TextBox>(f, "txtFisNo").Text.IntX());
+                        StokFisTests.KutuGir(f, "txtDepoKodu", "DP-CR-X93");
+                        StokFisTests.KutuGir(f, "txtCariKodu", "CR-X93");
+                        Assert.Empty(StokFisTests.SatirGir(f, "grdStok", (kayit == "Evet" ? 20 : 7) + "*STK-X93"));
+                        PosEkran.ParametreGir(f, "cmbCariKayit", kayit);
+                        Assert.Empty(StokKartTests.Kaydet(f));
+                    }
+            }
+            finally { PosEkran.Parametre(veri, "cmbCariKayit", "HAYIR"); }
+            using (var f = (frmCari)GenelBEkran.MenudenAc(veri, 10301))
+            {
+                CariEkran.KodGir(f, "CR-X93");
+                Assert.EndsWith("120.00", CariEkran.Al<Control>(f, "lblAlacak").Text);
+                string liste = CariEkran.Onizleme(() => GenelAEkran.Cagir(f, "btnAnaliz_Click", CariEkran.Al<ButtonX>(f, "btnAnaliz"), EventArgs.Empty));
+                Assert.Contains("CR-X93 Deneme Ticaret CR-X93 Ay: " + DateTime.Today.Month + " Borç: 0 Alacak: 120 Bakiye: -120", liste);
+            }
+            List<string> acilan = GenelBEkran.Pencereler(() => Secili(veri.sirket, "SELECT * FROM vr_cari_ekstre_detay WHERE cari_kodu = 'CR-X93'", new object[0],
+                sec => { new CariEkstre(veri.sirket).Yazdir(sec); return 0; }));
+            Assert.Contains(acilan, a => a.StartsWith("frmYazdir"));
+        }
+
         [Fact]
         public void ArsivEkstresiSatirininFisiYazdirilir()
         {
