@@ -57,7 +57,7 @@ namespace Melnolin
                     // Each line's stock card is found before the transaction too: a Ticimax product
                     // without a card gets one, written through other connections.
                     var stokIslem = new StokIslemYeni(cnn, null, Market);
-                    var satirlar = new List<(SupplierOrderListWithBranch s, Products u, string barkod, int stokno)>();
+                    var satirlar = new List<(SupplierOrderListWithBranch s, Products u, string barkod, int stokno, string adi)>();
                     foreach (var s in Liste)
                     {
                         // An order object either carries its lines, or is a single line itself (its
@@ -68,12 +68,15 @@ namespace Melnolin
                         foreach (var u in urunler)
                         {
                             string barkod = fn.StrX(u.barkodu);
-                            satirlar.Add((s, u, barkod, await stokIslem.GetStokNo(u)));
+                            int stokno = await stokIslem.GetStokNo(u);
+                            // The line carries the product's name, as the till's lines do: the stock card's, else the marketplace's.
+                            string adi = cnn.Query<string>("select stok_adi from tb_stok where stokno=@stokno", new { stokno }).FirstOrDefault();
+                            satirlar.Add((s, u, barkod, stokno, adi ?? u.stok_adi));
                         }
                     }
                     tr = cnn.BeginTransaction();
                     DateTime simdi = DateTime.Now;
-                    foreach (var (s, u, barkod, stokno) in satirlar)
+                    foreach (var (s, u, barkod, stokno, adi) in satirlar)
                     {
                         // Yemek Sepeti tells its lines apart by their index in the order, the others by the line id.
                         string satir = u.OrderIndex ?? u.id;
@@ -95,8 +98,7 @@ namespace Melnolin
                             // The platform's line id (its cancellation id where it has one) goes to
                             // seri_kodu: its cancel and reject calls send the ids read back from there.
                             seri_kodu = string.IsNullOrEmpty(u.iptal_id) ? fn.StrX(u.id) : u.iptal_id,
-                            // The marketplace and how the order is paid, e.g. "GETİR YEMEK Online ödeme".
-                            aciklama = (ALLFUNCTION.GetSMarketBaslik(Market.sm_tip) + " " + s.OdemeAciklama).Trim(),
+                            aciklama = adi,
                             dr_tip = (byte)DetayTipi.DETAY_SATIR,
                             // A sale's line, as the till writes it: goods out of the till's depot.
                             depono = P.AktifDepo,
@@ -119,7 +121,8 @@ namespace Melnolin
                         fd.IskontoHesapla(0, false);
                         cnn.Insert(fd, tr);
                     }
-                    cnn.Execute("INSERT INTO te_arayan (telefon,posno,tarih,islem,yeni,ads_yaz,ekleyen,ekleme_tarih,islem_tarih,carino,saticino,tipi,fisno,sip_adres) VALUES (@telefon,@posno,@tarih,@islem,1,0,@ekleyen,@ekleme_tarih,@ekleme_tarih,@carino,0,@tipi,@fisno,@sip_adres)",
+                    // saticino 1 is "no salesman yet": the board's PAKET GÖNDER offers the salesman list for it.
+                    cnn.Execute("INSERT INTO te_arayan (telefon,posno,tarih,islem,yeni,ads_yaz,ekleyen,ekleme_tarih,islem_tarih,carino,saticino,tipi,fisno,sip_adres) VALUES (@telefon,@posno,@tarih,@islem,1,0,@ekleyen,@ekleme_tarih,@ekleme_tarih,@carino,1,@tipi,@fisno,@sip_adres)",
                         new { telefon = fn.StrX(sip.telefon_cep), posno = P.AktifPos, tarih = DateTime.Today, islem = (byte)PaketTip.Gelen, ekleyen = P.AktifKullanici, ekleme_tarih = simdi, carino = cari.carino, tipi = (short)FisTip.PaketServis, fisno, sip_adres = fn.StrX(sip.adres) }, tr);
                     tr.Commit();
                     IsSuccess = true;

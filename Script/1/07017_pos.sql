@@ -264,6 +264,12 @@ INSERT INTO tb_adres (subeno, tablo, refno, sirano, tanim, ulkeno, ulke) SELECT 
 {GO}
 UPDATE tb_parametre SET pesin_carino = (SELECT carino FROM tb_cari WHERE cari_kodu = N'PESIN') WHERE pesin_carino IS NULL
 {GO}
+-- Paket panosu (frmPaketlerF, frmOdemeF) 1 numaralı satıcıyı "satıcı atanmadı" okur: pazaryeri siparişi o numarayla gelir,
+-- PAKET GÖNDER önce satıcı listesini açar, seçilen satıcıyla (1'den büyük) gönderir. Peşin cari gibi ilk kurulumda gelir;
+-- satıcı kartında (11801) açılan ilk satıcı 2 numarayı alır.
+IF NOT EXISTS (SELECT * FROM tb_satici WHERE saticino = 1)
+INSERT INTO tb_satici (saticino, satici_kodu, satici_adi, iptal, durum, kart_tip, ekleyen, ekleme_tarih) VALUES (1, N'YOK', N'Satıcı Yok', 0, 0, 0, 1, GETDATE())
+{GO}
 -- Pazaryerleri (tb_smarket; hiçbir ekran yazmaz): ilk kurulumda bu makinedeki pazaryeri sunucusunun (stubs/pazaryeri,
 -- 8094) sunduğu her pazaryeri tanımlı gelir, kodu SMarketTip. durum 0: aktarım programı siparişlerini çeker, Sanal
 -- Market Açma/Kapama ekranı (11710) listeler. Çiçek Sepeti, Yemek Sepeti ve Ticimax'ın adresi programın ayarındadır

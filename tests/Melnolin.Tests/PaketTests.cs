@@ -31,8 +31,8 @@ namespace Melnolin.Tests
             int stokno = PosEkran.StokEkle(veri, "P83-KALEM", "8690170008301", 42.5, 10);
             // Mutfak yazıcısı siparişin grubunu basar: aktarıcının mutfak fişiyle sipariş "hazırlanıyor"a geçer, panoda görünür.
             RestoranSiparisTests.Yazicilar(veri, "P83-KALEM", "P83G", "P83");
+            // Firmanın satıcı kartında açılan (ilk) satıcısı.
             SaticiKartTests.SaticiGir(veri, "P83-S1", "Kurye", 0);
-            SaticiKartTests.SaticiGir(veri, "P83-S2", "Veli", 0);
             Pazar.Panel("getiryemek", "/urun", new { barkod = "8690170008301", ad = "Kalem", fiyat = 42.5, stok = 10 });
             // Aktarıcının bir turu iş havuzunda (ekranların bu iş parçacığında bıraktığı WinForms bağlamına devamı düşmesin, PazaryeriEkranTests gibi).
             var gorev = System.Threading.Tasks.Task.Run(() => Pazar.SiparisAl(veri, "getiryemek", "Ali Pazar", "05321112233", new { barkod = "8690170008301", adet = 2 }));
@@ -48,19 +48,19 @@ namespace Melnolin.Tests
                 PosEkran.Restoran(veri, r => GenelBEkran.Pencereler(() => Dugme(r, "btnPaketler"), p =>
                     {
                         if (!(p is frmPaketlerF)) return;
-                        // Siparişe tıklanır: Paket İçerik Gör siparişin kendi satırlarını gösterir; Paketçi Garson'dan kurye seçilir.
+                        // Siparişe tıklanır: Paket İçerik Gör siparişin kendi satırlarını stokun adıyla gösterir.
                         GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, siparis), g =>
                         {
                             if (!(g is frmPaketGor)) return;
                             satirlar = ((DataTable)GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(g, "grdPosFis").DataSource).Rows.Cast<DataRow>()
-                                .Select(x => x["stok_kodu"].StrX().Trim() + " " + x["miktar"].DblX() + " " + x["net_tutar"].DblX().ToString("N2")).ToList();
-                            GenelBEkran.Pencereler(() => Dugme(g, "btnSatici"), k => { if (k is friSaticiSec sec) SecimTests.SuzVeSec(sec, "satici_kodu", "P83-S2"); });
+                                .Select(x => x["aciklama"].StrX().Trim() + " " + x["miktar"].DblX() + " " + x["net_tutar"].DblX().ToString("N2")).ToList();
                         });
-                        Assert.Equal(new[] { "P83-KALEM 2 " + 85.ToString("N2") }, satirlar);
-                        // PAKET GÖNDER, sipariş: ödeme alındı; siparişe yeniden tıklanır, PAKET KAPAT: teslim edildi.
+                        Assert.Equal(new[] { "P83-KALEM ürünü 2 " + 85.ToString("N2") }, satirlar);
+                        // PAKET GÖNDER, sipariş: satıcı listesinden satıcı seçilir, ödeme alındı; siparişe yeniden tıklanır, PAKET KAPAT: teslim edildi.
                         bekle();
                         Dugme(p, "btnGonder");
-                        GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, siparis));
+                        GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, siparis), k => { if (k is friSaticiSec sec) SecimTests.SuzVeSec(sec, "satici_kodu", "P83-S1"); });
+                        Assert.Equal((int)PaketTip.Odeme, veri.sirket.GetirCmd("SELECT islem FROM te_arayan WHERE tipi= @t AND fisno= @f", "@t", (short)FisTip.PaketServis, "@f", s.fisno).IntX());
                         bekle();
                         GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, siparis));
                         Assert.Empty(GenelBEkran.Pencereler(() => Dugme(p, "btnPaketKapat")));

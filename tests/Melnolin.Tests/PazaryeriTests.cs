@@ -128,7 +128,7 @@ namespace Melnolin.Tests
             Assert.Equal(75.0, Oku("SELECT sum(miktar*bfiyat) FROM te_fis_detay WHERE ettn_no= @e AND barkodu= N'2622002'", "@e", id).DblX());
             Assert.Equal("Ayşe Yemek", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", id).StrX());
             Assert.Equal("5321110022", Oku("SELECT telefon FROM te_arayan a WHERE fisno= (SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e)", "@e", id).StrX());
-            Assert.Equal("GETİR YEMEK Online ödeme", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).StrX());
+            Assert.Equal("Lahmacun", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).StrX());
         }
     }
 
@@ -193,7 +193,7 @@ namespace Melnolin.Tests
             Assert.True(Oku("SELECT stokno FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", s.fisno, "@b", salgam).IntX() > 0);
             Assert.Equal("Paket Alıcı", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", s.id).StrX());
             Assert.Equal("5321110151", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", s.fisno).StrX());
-            Assert.Equal("Online Ödeme", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).StrX());
+            Assert.Equal("ŞALGAM SUYU", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).StrX().Trim());
             // Reddedilen paketin kalemleri, fişe yazılan kalem kimlikleriyle eksik bildirilir.
             Pazar.PaketDurum(veri, s.fisno, PaketTip.SiparisReddedildi);
             ALLFUNCTION.SiparisDurumuGuncelle(Pazar.Bilgi(veri, SMarketTip.TrendyolYemek)).Wait();
@@ -221,7 +221,7 @@ namespace Melnolin.Tests
             Assert.Equal("Çiçek Alıcı", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", k2).StrX());
             Assert.Equal("5321110121", Oku("SELECT telefon FROM te_arayan WHERE fisno= (SELECT fisno FROM te_fis_detay WHERE ettn_no= @e)", "@e", k1).StrX());
             Assert.Equal("İyi ki doğdun", Oku("SELECT fis_not FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).StrX());
-            Assert.Equal("ÇİÇEK SEPETİ", Oku("SELECT aciklama FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).StrX());
+            Assert.Equal("Gül Buketi", Oku("SELECT aciklama FROM te_fis_detay WHERE ettn_no= @e", "@e", k1).StrX());
         }
 
         [Fact]
@@ -243,7 +243,7 @@ namespace Melnolin.Tests
             Assert.Equal("BAKIR CEZVE", Oku("SELECT stok_adi FROM tb_stok WHERE stokno= @s", "@s", cezve).StrX().Trim());
             Assert.Equal("Tici Müşteri", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", s.id).StrX());
             Assert.Equal("5321110131", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", s.fisno).StrX());
-            Assert.StartsWith("Havale", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).StrX());
+            Assert.Equal("Fincan Takımı", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", s.id).StrX());
         }
 
         [Fact]
@@ -265,7 +265,7 @@ namespace Melnolin.Tests
             Assert.Equal(3.0, Oku("SELECT miktar FROM te_fis_detay WHERE fisno= @f AND barkodu= @b", "@f", fisno, "@b", "20" + ayran).DblX());
             Assert.Equal("Soap Alıcı", Oku("SELECT c.cari_unvani FROM te_fis_detay d INNER JOIN tb_cari c ON c.carino= d.carino WHERE d.ettn_no= @e", "@e", no).StrX());
             Assert.Equal("5321110161", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", fisno).StrX());
-            Assert.Equal("YEMEK SEPETİ", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", no).StrX());
+            Assert.Equal("Tantuni", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", no).StrX());
         }
     }
 
