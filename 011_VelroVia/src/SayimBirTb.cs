@@ -103,6 +103,7 @@ namespace VelroVia
             Columns.Add("risk_tutar", typeof(double));
             Columns.Add("alis_fiyatno", typeof(int));
             Columns.Add("satis_fiyatno", typeof(int));
+            Columns.Add("flistno", typeof(int));
             Columns.Add("grup_koduC", typeof(string));
             Columns.Add("ozel_koduC", typeof(string));
             Columns.Add("rapor_grupC", typeof(string));

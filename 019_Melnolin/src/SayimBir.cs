@@ -553,9 +553,9 @@ namespace Melnolin
             // ilk_fiyat keeps the list price as the base for later recalculation. ArtirAzalt and
             // TutarHesapla price from it, not from bfiyat.
             rf["ilk_fiyat"] = rf["bfiyat"];
-            // rf["miktar"] was set to miktar just above, and ArtirAzalt adds miktar again. A new
-            // line therefore ends up holding twice the quantity passed in.
-            ArtirAzalt (rf.Row, miktar);
+            // rf["miktar"] already holds miktar (set above), so ArtirAzalt adds nothing and only
+            // prices the line.
+            ArtirAzalt (rf.Row, 0);
 			rf.EndEdit();
 			return sonuc;
 		}

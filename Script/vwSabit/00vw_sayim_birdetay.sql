@@ -1,6 +1,7 @@
 -- Birleştirme fişine bağlı (tb_sayim_fis.bir_fisno) sayım fişlerinin satırları, stok başına bir satır (SayimBirDetayTb'nin
 -- anahtarı stokno; birleştirme seçimi de aynı stoğu toplar): miktar ve tutarlar toplanır, diğerleri ilk satırınki.
 -- tipi/fisno ve bir_tipi/bir_fisno birleştirme fişinindir. SayimBirTb.GetListeDs, SayimBirDetayTb.Getir ve SayimBirDs'nin aktarımı okur.
+-- grup_adiS (vw_stok_x'teki gibi), oncelik, stp_tutar ve tev_tutar SayimBir.SatirEkle'nin yazdıklarıdır; sayım satırı saklamaz (1, 0, 0).
 CREATE VIEW [dbo].[vw_sayim_birdetay]
 AS
 SELECT min(f.aciklama) AS fis_aciklama, min(f.carino) AS carino, b.tipi AS bir_tipi, b.fisno AS bir_fisno, b.subeno, b.tipi, b.fisno,
@@ -15,6 +16,7 @@ SELECT min(f.aciklama) AS fis_aciklama, min(f.carino) AS carino, b.tipi AS bir_t
 	sum(d.isk_tutar_g4) AS isk_tutar_g4, sum(d.isk_tutar_g5) AS isk_tutar_g5, sum(d.isk_tutar) AS isk_tutar, sum(d.isk_tutar_g) AS isk_tutar_g,
 	sum(d.ara_tutar) AS ara_tutar, sum(d.kdv_tutar) AS kdv_tutar, sum(d.net_tutar) AS net_tutar, min(d.net_fiyat) AS net_fiyat,
 	sum(d.gmiktar) AS gmiktar, sum(d.gtutar) AS gtutar,
+	CAST(1 AS tinyint) AS oncelik, CAST(0 AS float) AS stp_tutar, CAST(0 AS float) AS tev_tutar, min(g1.aciklama) AS grup_adiS,
 	min(st.stok_kodu) AS stok_kodu, min(st.stok_adi) AS stok_adi, min(dp.depo_kodu) AS depo_kodu, min(dp.depo_adi) AS depo_adi,
 	min(c.cari_kodu) AS cari_kodu, min(c.cari_unvani) AS cari_unvani,
 	min(s.satici_kodu) AS satici_kodu, min(s.satici_adi) AS satici_adi, min(s.satici_soyadi) AS satici_soyadi
@@ -22,6 +24,7 @@ FROM tb_sayim_fisdetay d
 INNER JOIN tb_sayim_fis f ON f.tipi = d.tipi AND f.fisno = d.fisno
 INNER JOIN tb_sayim_bir b ON b.tipi = 642 AND b.fisno = f.bir_fisno
 LEFT JOIN tb_stok st ON st.stokno = d.stokno
+LEFT JOIN tb_tanim g1 ON g1.reftip = 462 AND g1.refkodu = st.grup_koduS
 LEFT JOIN tb_depo dp ON dp.depono = d.depono
 LEFT JOIN tb_cari c ON c.carino = f.carino
 LEFT JOIN tb_satici s ON s.saticino = d.saticino

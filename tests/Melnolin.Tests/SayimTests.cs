@@ -127,6 +127,31 @@ namespace Melnolin.Tests
                 GenelAEkran.Cagir(s, "btnSec_Click", s, EventArgs.Empty);
             });
 
+        /// <summary>Issue 92: sayım getirilen birleştirme fişinde satırın stok koduna tıklanıp F3'e basılır; satır listeden seçilen stoğu bir kez sayar.</summary>
+        [Fact]
+        public void F3IleSecilenStokBirKezSayilir()
+        {
+            SayimFisTests.Stok(veri.sirket, "A92-ST1"); SayimFisTests.Stok(veri.sirket, "A92-KLM");
+            int s1 = SayimFisTests.SayimGir(veri, "3*A92-ST1");
+            using (new Yetki("fis_sec_detay", (byte)EH.Evet))
+            using (var f = (frmSayimBir)GenelBEkran.MenudenAc(veri, 642))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                Assert.Empty(SayimSec(f, s1).Where(i => !i.StartsWith("friSayimSecBir")));
+                CariEkran.Sec(GenelAEkran.Alan<ComboBox>(f, "cmtAktarimTip"), (byte)AktarimTip.FisStok);
+                GridEX g = GenelAEkran.Alan<GridEX>(f, "grdStok");
+                CekirdekEkran.Tikla(g, 0, "stok_kodu");
+                var ileti = GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.F3), p =>
+                {
+                    if (!(p is friStokSec ss)) return;
+                    for (int i = 0; i < 200 && GenelAEkran.Alan<GridEX>(ss, "grdGrid").RecordCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                    SecimTests.SuzVeSec(ss, "stok_kodu", "A92-KLM");
+                });
+                Assert.All(ileti, i => Assert.StartsWith("friStokSec", i));
+                Assert.Equal(1, g.GetRows().Single(r => r.Cells["stok_kodu"].Value.StrX() == "A92-KLM").Cells["miktar"].Value.DblX());
+            }
+        }
+
         [Fact]
         public void IkiSayimFisiBirlesirStokFarkiAktarilir()
         {
