@@ -181,7 +181,7 @@ namespace Melnolin
     {
       // Printing saves first and ignores the result.
       ParcaliKayit(Iptal.Hayir);
-      frmYazdir fsy = new frmYazdir(sirket, fisKey);
+      frmYazdir fsy = new frmYazdir(sirket, fisKey) { DBaslik = fisDs.CekDat, DDetay = fisDs.ParcaliDat };
       return fsy.ShowDialog() == DialogResult.OK;
     }
 

@@ -61,7 +61,7 @@ namespace VelroVia
 		public string XdepoKodu{get{return (string)this["xdepo_kodu"];}set{this["xdepo_kodu"]=value;}}
 		public string XdepoAdi{get{return (string)this["xdepo_adi"];}set{this["xdepo_adi"]=value;}}
 		public string BagSayim{get{return (string)this["bag_sayim"];}set{this["bag_sayim"]=value;}}
-		public string CariKodu{get{return (string)this["cari_kodu"];}set{this["cari_kodu"]=value;}}
+		public string CariKodu{get{return Fonksiyon.fn.StrX(this["cari_kodu"]);}set{this["cari_kodu"]=value;}}
 		public string CariUnvani{get{return (string)this["cari_unvani"];}set{this["cari_unvani"]=value;}}
 		public byte DurumC{get{return (byte)this["durumC"];}set{this["durumC"]=value;}}
 		public string TcKimliknoC{get{return (string)this["tc_kimliknoC"];}set{this["tc_kimliknoC"]=value;}}
@@ -134,6 +134,9 @@ namespace VelroVia
 		/// The cast cannot fail, because every row this table creates is a SayimBirDetayRw.
 		/// </summary>
 		public SayimBirDetayRw this[int inx] { get {return (SayimBirDetayRw)Rows[inx];}}
+
+		/// <summary>DataTable.Copy (the print box copies the lines) builds its copy through this; the copy takes the columns from the original.</summary>
+		public SayimBirDetayTb() { }
 
 		public SayimBirDetayTb(Sirket sirket) : base(sirket)
 		{

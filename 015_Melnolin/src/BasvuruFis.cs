@@ -300,7 +300,7 @@ namespace Melnolin
         public bool FisYazdir(FisKey fisKey, bool toplu)
         {
             FisKayit(Iptal.Kayit);
-            var frm = new frmYazdir(sirket, fisKey);
+            var frm = new frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDat };
             return frm.ShowDialog() == DialogResult.OK;
         }
 

@@ -219,10 +219,10 @@ namespace Melnolin
 		public int SonFisNo(bool eski) { return fds.SonFis(eski); }
 
 		public bool FisYazdir(FisKey fisKey) {
-			// The slip is saved before printing so the print dialog reads the stored data. The
-			// save result is not checked.
+			// The slip is saved before printing and the print dialog gets its header and lines.
+			// The save result is not checked.
 			FisKayit(Iptal.TAMAM);
-			frmYazdir frm = new frmYazdir(sirket, fisKey);
+			frmYazdir frm = new frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDetayDat };
 			return (frm.ShowDialog() == DialogResult.OK);
 		}
 		/// <summary>

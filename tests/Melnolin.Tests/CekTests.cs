@@ -364,7 +364,7 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public CekParcaliTests(Veri veri) { this.veri = veri; }
 
-        private static frmCekParcali CekAc(Veri veri, int ceksntno)
+        internal static frmCekParcali CekAc(Veri veri, int ceksntno)
         {
             var f = (frmCekParcali)GenelBEkran.MenudenAc(veri, 305);
             GenelAEkran.Alan<TextBoxX>(f, "txtCekNo").Text = ceksntno.ToString();

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Janus.Windows.GridEX;
 using VelroVia.Fonksiyon;
 using Xunit;
 
@@ -84,6 +85,65 @@ namespace Melnolin.Tests
             string o = Onizle(veri, 343, fisno, "IslemFis.frx");
             Assert.Contains("ÇEK/SENET İŞLEM FİŞİ  Fiş No: " + fisno, o);
             Assert.Contains("I94-0001  BN-I94", o);
+        }
+
+        [Fact]
+        public void BasvuruOnizlemesiNumarasiniVeSatiriniGosterir()
+        {
+            BasvuruTests.Kisi(veri, "15015016380", "Melek");
+            int fisno = BasvuruTests.BasvuruGir(veri, "15015016380", "Kira T94");
+            string o = Onizle(veri, 801, fisno, "BasvuruFis.frx");
+            Assert.Contains("YARDIM BAŞVURUSU  Başvuru No: " + fisno, o);
+            Assert.Contains("15015016380  Melek Başvuran  Kira T94", o);
+        }
+
+        [Fact]
+        public void ParaTeslimOnizlemesiNumarasiniVeSatiriniGosterir()
+        {
+            using (var t = PosEkran.MenudenAc(veri, 200))
+            {
+                int fisno = GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text.IntX();
+                TextBoxX k = GenelAEkran.Alan<TextBoxX>(t, "txtKullanici");
+                t.Activate(); k.Focus(); Application.DoEvents();
+                k.Text = "yonetici";
+                SecimTests.Tus(Keys.Tab);
+                GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar"), "9494");
+                string o = StokBelgeTasarimTests.Onizle(t, "TeslimFis.frx");
+                Assert.Contains("PARA TESLİM FİŞİ  Fiş No: " + fisno, o);
+                Assert.Contains("yonetici", o);
+                Assert.Contains("9494", o);
+            }
+        }
+
+        [Fact]
+        public void CekParcaliOnizlemesiCekiVeParcasiniGosterir()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-P94", "CR-P94");
+            int fisno = CekEkran.CekGir(veri, 301, "CR-P94", 45, 1000, "P94-0001");
+            int ceksntno = veri.sirket.GetirCmd("SELECT ceksntno FROM tb_ceksnt_fisdetay WHERE tipi = 301 AND fisno = @f", "@f", fisno).IntX();
+            using (var f = CekParcaliTests.CekAc(veri, ceksntno))
+            {
+                GenelAEkran.YeniSatir(GenelAEkran.Alan<GridEX>(f, "grdParcali"), "tarih", DateTime.Today, "tutar", 300.0, "aciklama", "Taksit P94");
+                string o = StokBelgeTasarimTests.Onizle(f, "ParcaliFis.frx");
+                Assert.Contains("No: " + ceksntno + "  Seri No: P94-0001", o);
+                Assert.Contains("Taksit P94    300", o);
+            }
+        }
+
+        [Fact]
+        public void IzinOnizlemesiNumarasiniVeSatiriniGosterir()
+        {
+            PersonelTests.Personeller(veri, "H94-001");
+            using (var f = GenelBEkran.MenudenAc(veri, 190))
+            {
+                int fisno = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text.IntX();
+                SecimTests.Tus(Keys.Tab);
+                GenelAEkran.Alan<TextBox>(f, "txtCariKodu").Focus();
+                foreach (Keys k in new[] { Keys.H, Keys.D9, Keys.D4, Keys.OemMinus, Keys.D0, Keys.D0, Keys.D1, Keys.Tab }) SecimTests.Tus(k);
+                string o = StokBelgeTasarimTests.Onizle(f, "IzinFis.frx", () => GenelAEkran.Alan<ButtonX>(f, "btnYazdir").PerformClick());
+                Assert.Contains("İZİN FİŞİ  Fiş No: " + fisno, o);
+                Assert.Contains("H94-001 Personel H94-001", o);
+            }
         }
     }
 }

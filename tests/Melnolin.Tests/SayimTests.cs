@@ -114,7 +114,7 @@ namespace Melnolin.Tests
         public SayimBirTests(Veri veri) { this.veri = veri; }
 
         /// <summary>Birleştirme fişinde Sayım düğmesi: seçim penceresinde verilen sayım fişleri seçilip Seç'e basılır.</summary>
-        private static List<string> SayimSec(Form f, params int[] fisler) =>
+        internal static List<string> SayimSec(Form f, params int[] fisler) =>
             GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSayim_Click", f, EventArgs.Empty), p =>
             {
                 if (!(p is friSayimSecBir s)) return;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -18,18 +19,19 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public StokBelgeTasarimTests(Veri veri) { this.veri = veri; }
 
-        /// <summary>Yazdır'a basılır (sorulara Evet), yazdırma penceresinde tasarım seçilip Önizle'ye basılır; önizlemenin yazıları döner.</summary>
-        internal static string Onizle(Form f, string tasarim)
+        /// <summary>Yazdır'a basılır (yazdir; yoksa btnYazdir_Click; sorulara Evet), yazdırma penceresinde tasarım seçilip Önizle'ye basılır; önizlemenin yazıları döner.</summary>
+        internal static string Onizle(Form f, string tasarim, Action yazdir = null)
         {
             var onizleme = new List<string>();
-            GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click", f, EventArgs.Empty), p =>
+            // İş emrinin kutusu (frmYazdirY) Önizle'de kapanır; önizleme ardından, dıştaki pencerelerde görünür.
+            var disari = GenelBEkran.Pencereler(yazdir ?? (() => GenelAEkran.Cagir(f, "btnYazdir_Click", f, EventArgs.Empty)), p =>
             {
-                if (!(p is frmYazdir y)) { GenelFEkran.Evet(p); return; }
-                var belge = GenelAEkran.Alan<ComboTree>(y, "cmtBelge");
+                if (!(p is frmYazdir || p is frmYazdirY)) { GenelFEkran.Evet(p); return; }
+                var belge = GenelAEkran.Alan<ComboTree>(p, "cmtBelge");
                 belge.SelectedIndex = belge.FindStringExact(tasarim);
-                onizleme = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(y, "btnOnizle"), EventArgs.Empty));
+                onizleme = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(p, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(p, "btnOnizle"), EventArgs.Empty));
             });
-            return string.Join("\n", onizleme);
+            return string.Join("\n", onizleme.Concat(disari));
         }
 
         [Fact]
@@ -122,6 +124,42 @@ namespace Melnolin.Tests
                     string o = Onizle(f, "ReceteFis.frx");
                     Assert.Contains("REÇETE FİŞİ  Fiş No: " + fisno, o);
                     Assert.Contains("T94-UN  T94-UN ürün  3", o);
+                }
+            }
+        }
+
+        [Fact]
+        public void SayimBirlestirmeOnizlemesiNumarasiniVeSatiriniGosterir()
+        {
+            SayimFisTests.Stok(veri.sirket, "T94-SBR");
+            int sayim = SayimFisTests.SayimGir(veri, "9*T94-SBR");
+            using (new Yetki("fis_sec_detay", (byte)EH.Evet))
+            using (var f = GenelBEkran.MenudenAc(veri, 642))
+            {
+                int fisno = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text.IntX();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                Assert.Empty(SayimBirTests.SayimSec(f, sayim).Where(i => !i.StartsWith("friSayimSecBir")));
+                string o = Onizle(f, "SayimFis.frx");
+                Assert.Contains("SAYIM FİŞİ  Fiş No: " + fisno, o);
+                Assert.Contains("T94-SBR  Sayım Stoğu T94-SBR  9", o);
+            }
+        }
+
+        /// <summary>Üretim işlemi (668, frmYazdir) ve iş emri (667, frmYazdirY): fişin numarası ve ürün satırı.</summary>
+        [Theory]
+        [InlineData(668, "UretimFis.frx", "ÜRETİM FİŞİ")]
+        [InlineData(667, "IsEmri.frx", "ÜRETİM İŞ EMRİ")]
+        public void UretimOnizlemesiNumarasiniVeSatiriniGosterir(short mkey, string tasarim, string baslik)
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                UretimTests.Recete(veri, o, "T94U");
+                using (var f = GenelBEkran.MenudenAc(veri, mkey))
+                {
+                    int fisno = UretimTests.Fis(f, P.ADepoKodu, P.ADepoKodu, "4*T94U-URUN");
+                    string s = Onizle(f, tasarim);
+                    Assert.Contains(baslik + "  Fiş No: " + fisno, s);
+                    Assert.Contains("T94U-URUN  T94U-URUN ürün  4", s);
                 }
             }
         }

@@ -52,7 +52,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Üretim ekranında fiş başlatılır, depolar ve reçeteli ürün satırları girilir.</summary>
-        private static int Fis(Form f, string gdepo, string cdepo, params string[] satirlar)
+        internal static int Fis(Form f, string gdepo, string cdepo, params string[] satirlar)
         {
             GenelAEkran.Goster(f);
             int fisno = A<TextBox>(f, "txtFisNo").Text.IntX();

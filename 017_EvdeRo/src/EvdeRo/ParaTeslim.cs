@@ -159,10 +159,10 @@ namespace EvdeRo
 
         public bool FisYazdir(FisKey fisKey)
         {
-            // The slip is saved before printing so the report reads the stored values; the save
+            // The slip is saved before printing and the report gets its row; the save
             // result is not checked, so printing goes ahead even if it was refused.
             FisKayit(Iptal.yok);
-            var fisYaz = new Melnolin.frmYazdir(sirket, fisKey);
+            var fisYaz = new Melnolin.frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDat };
             return fisYaz.ShowDialog() == System.Windows.Forms.DialogResult.OK;
         }
 
