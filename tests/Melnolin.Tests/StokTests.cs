@@ -267,6 +267,32 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Issue 91: yüklenen kartın Diğer sekmesine bakılıp Stok'a dönülür, Yeni'ye basılır; Stok Adı'na tuşlarla yazılan ad, kısa adı ve kaydı tutar.</summary>
+        [Fact]
+        public void SekmeGezilenKarttanSonraYeniKartinAdiYazilir()
+        {
+            OtomatikKodlaGir(veri, "Kalem X91");
+            string kalem = veri.sirket.GetirCmd("SELECT stok_kodu FROM tb_stok WHERE stok_adi = @a", "@a", "Kalem X91").StrX(), yeni;
+            using (Form f = GenelBEkran.MenudenAc(veri, 12301))
+            {
+                // Önerilen kodun yerine kalemin kodu yazılır, Tab: kart yüklenir.
+                A<TextBox>(f, "txtStokKodu").Text = kalem;
+                SecimTests.Tus(Keys.Tab);
+                Assert.Equal("Kalem X91", A<TextBox>(f, "txtStokAdi").Text);
+                Control Sekme(string ad) => A<Control>(f, "tabStok").Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Control>().Single(b => b.Text == ad);
+                CekirdekEkran.Bas(Sekme("Diğer"));
+                CekirdekEkran.Bas(Sekme("Stok"));
+                CekirdekEkran.Bas(A<Control>(f, "btnYeni"));
+                yeni = A<TextBox>(f, "txtStokKodu").Text;
+                TextBox adi = A<TextBox>(f, "txtStokAdi");
+                CekirdekEkran.Bas(adi, 5, adi.Height / 2);
+                foreach (Keys k in new[] { Keys.C, Keys.E, Keys.T, Keys.V, Keys.E, Keys.L }) SecimTests.Tus(k);
+                Assert.Equal("cetvel|cetvel", adi.Text + "|" + A<TextBox>(f, "txtStokAdiKisa").Text);
+                Assert.Empty(GenelAEkran.Uyarilar(() => CekirdekEkran.Bas(A<Control>(f, "btnKaydet"))));
+            }
+            Assert.Equal("cetvel|cetvel", veri.sirket.GetirCmd("SELECT stok_adi + '|' + stok_adi_kisa FROM tb_stok WHERE stok_kodu = @k", "@k", yeni).StrX());
+        }
+
         /// <summary>Hızlı stok kartı: barkod, alış ve satış fiyatı kutularından kart kaydedilir, yeniden okunur.</summary>
         [Fact]
         public void HizliStokKartiKaydedilirYenidenOkunur()

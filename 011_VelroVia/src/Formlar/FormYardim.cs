@@ -52,8 +52,8 @@ namespace Melnolin
                 if (!(b.BindingManagerBase is CurrencyManager cm) || !izlenen.Add(cm)) return;
                 EventHandler bos = (x, y) => { if (cm.Count == 0) foreach (Binding d in cm.Bindings) Bosalt(d); };
                 // Mono'nun CurrencyManager'ı satırın değişimini (ItemChanged) denetimlere yalnız kendi düzenlemesi sürerken getirir:
-                // ilk satıra geçerken başlattığı düzenleme ilk EndCurrentEdit'te (kutunun Validating'indeki Bs.EndEdit()) biter ve
-                // yeniden başlamaz; kodun sonra satıra yazdığı hiçbir denetime gelmez (ResetCurrentItem'la da), ve doğrulanan Tag
+                // ilk satıra geçerken (boş liste satırla dolunca: yüklenen kart) başlattığı düzenleme ilk EndCurrentEdit'te (kutunun
+                // Validating'indeki Bs.EndEdit()) biter; kodun sonra satıra yazdığı hiçbir denetime gelmez (ResetCurrentItem'la da), ve doğrulanan Tag
                 // kutusu denetimde kalan eski değeri satıra geri yazar. .NET'inki her değişimi getirir: Mono'nunkinin getirmediği
                 // (ItemChanged olayı olmadan bildirilen) değişim burada, satırda değeri değişen bağlamalara getirilir. Öbürlerine
                 // getirilmez: .NET'te bağlama yazarken satırı düzenlemeye alır, değişim kodun EndEdit'ine dek bildirilmez; Mono'da
@@ -73,6 +73,9 @@ namespace Melnolin
                 DataView dv = (cm.List is BindingSource bs ? bs.List : cm.List) as DataView;
                 if (dv?.Table == null) return;
                 dv.Table.RowDeleted += (x, y) => bos(x, y);
+                // Temizlenen satırın (Yeni) düzenlemesi bitmezse sonraki kartın satırına kalır: her yazışta bütün denetimler satırdan
+                // dolar, yazılan ad silinirdi. Satır giderken bitirilir.
+                dv.Table.TableClearing += (x, y) => cm.EndCurrentEdit();
                 dv.Table.TableCleared += (x, y) => bos(x, y);
             };
             Action<Control> bagla = null;
