@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -21,20 +20,12 @@ namespace Melnolin.Tests
         /// <summary>Menüden açılan fiş numarasıyla yüklenir, Yazdır'a basılır (sorulara Evet), tasarım seçilip Önizle'ye basılır.</summary>
         internal static string Onizle(Veri veri, short mkey, int fisno, string tasarim)
         {
-            var onizleme = new List<string>();
             using (var f = GenelBEkran.MenudenAc(veri, mkey))
             {
                 GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text = fisno.ToString();
                 GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
-                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click", f, EventArgs.Empty), p =>
-                {
-                    if (!(p is frmYazdir y)) { GenelFEkran.Evet(p); return; }
-                    var belge = GenelAEkran.Alan<ComboTree>(y, "cmtBelge");
-                    belge.SelectedIndex = belge.FindStringExact(tasarim);
-                    onizleme = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(y, "btnRapor_Click", GenelAEkran.Alan<ButtonX>(y, "btnOnizle"), EventArgs.Empty));
-                });
+                return StokBelgeTasarimTests.Onizle(f, tasarim);
             }
-            return string.Join("\n", onizleme);
         }
 
         [Fact]
