@@ -129,20 +129,11 @@ namespace EvdeRo
         private Control Kontrol(string ad) => frm.Controls.Find(ad, true)[0];
 
         /// <summary>Pairs of a list control and its column: the control lists the named choices of liste.</summary>
-        private void Sec(Dictionary<byte, string> liste, params string[] ad)
-        {
-            for (int i = 0; i < ad.Length; i += 2)
-            {
-                ComboBox cb = (ComboBox)Kontrol(ad[i]);
-                cb.DataSource = liste.Where(k => !string.IsNullOrEmpty(k.Value)).ToList();
-                cb.DisplayMember = "Value";
-                cb.ValueMember = "Key";
-                Bagla(ad[i], ad[i + 1]);
-            }
-        }
+        private void Sec(Dictionary<byte, string> liste, params string[] ad) =>
+            Sec(() => liste.Where(k => !string.IsNullOrEmpty(k.Value)).ToList(), "Value", "Key", ad);
 
-        /// <summary>Pairs of a list control and its column: the control lists the rows of a table, each its own.</summary>
-        private void Sec(Func<DataTable> liste, string gosterilen, string deger, params string[] ad)
+        /// <summary>Pairs of a list control and its column: the control lists what liste gives (a table's rows), each its own.</summary>
+        private void Sec(Func<object> liste, string gosterilen, string deger, params string[] ad)
         {
             for (int i = 0; i < ad.Length; i += 2)
             {
