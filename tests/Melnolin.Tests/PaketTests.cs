@@ -61,6 +61,10 @@ namespace Melnolin.Tests
                         Dugme(p, "btnGonder");
                         GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, siparis), k => { if (k is friSaticiSec sec) SecimTests.SuzVeSec(sec, "satici_kodu", "P83-S1"); });
                         Assert.Equal((int)PaketTip.Odeme, veri.sirket.GetirCmd("SELECT islem FROM te_arayan WHERE tipi= @t AND fisno= @f", "@t", (short)FisTip.PaketServis, "@f", s.fisno).IntX());
+                        // Seçilen satıcı siparişin arayan satırına yazılır, karoda adı okunur.
+                        Assert.Equal(veri.sirket.GetirCmd("SELECT saticino FROM tb_satici WHERE satici_kodu= N'P83-S1'").IntX(), veri.sirket.GetirCmd("SELECT saticino FROM te_arayan WHERE tipi= @t AND fisno= @f", "@t", (short)FisTip.PaketServis, "@f", s.fisno).IntX());
+                        Application.DoEvents();
+                        Assert.Contains("Kurye", GenelDResimTests.Kontroller(p).OfType<Button>().Select(b => b.Tag).OfType<DevComponents.DotNetBar.BaseItem>().Single(siparis).Text);
                         bekle();
                         GenelBEkran.Pencereler(() => PosEkran.KaroTikla(p, siparis));
                         Assert.Empty(GenelBEkran.Pencereler(() => Dugme(p, "btnPaketKapat")));

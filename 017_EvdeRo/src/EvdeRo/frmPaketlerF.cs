@@ -126,6 +126,9 @@ namespace EvdeRo
                         if (me.ETicaret)
                         {
                             //Adrese bağlı kasiyer geldiyse seçilsin
+                            // The order's caller row and log are kept under its own type (the
+                            // cleared screen's key may still carry another).
+                            fis.FKey.tipi = FisTip.PaketServis;
                             fis.FKey.arefno = me.Arefno;
                             fis.FKey.fisno = me.FisNo;
                             // SatNo 1 means no seller is assigned yet; the operator picks one, and
