@@ -94,10 +94,7 @@ namespace Melnolin.Tests
             using (var t = PosEkran.MenudenAc(veri, 200))
             {
                 int fisno = GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text.IntX();
-                TextBoxX k = GenelAEkran.Alan<TextBoxX>(t, "txtKullanici");
-                t.Activate(); k.Focus(); Application.DoEvents();
-                k.Text = "yonetici";
-                SecimTests.Tus(Keys.Tab);
+                ParaTeslimTests.Gir(t, "txtKullanici", "yonetici");
                 GenelAEkran.Yaz(GenelAEkran.Alan<TextBoxX>(t, "txtTeslimTutar"), "9494");
                 string o = StokBelgeTasarimTests.Onizle(t, "TeslimFis.frx");
                 Assert.Contains("PARA TESLİM FİŞİ  Fiş No: " + fisno, o);

@@ -17,6 +17,15 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public ParaTeslimTests(Veri veri) { this.veri = veri; }
 
+        /// <summary>Fişin kutusuna girilir, yazı (varsa) yazılır, Tab'la çıkılır.</summary>
+        internal static void Gir(Form t, string kutu, string yazi)
+        {
+            TextBoxX k = GenelAEkran.Alan<TextBoxX>(t, kutu);
+            t.Activate(); k.Focus(); Application.DoEvents();
+            if (yazi != null) k.Text = yazi;
+            SecimTests.Tus(Keys.Tab);
+        }
+
         private int Say(string sql, int fisno) => veri.sirket.GetirCmd(sql, "@t", (short)FisTip.ParaTeslim, "@f", fisno).IntX();
 
         [Fact]
@@ -28,12 +37,7 @@ namespace Melnolin.Tests
                 fisno = GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text.IntX();
                 // Kasiyer kodu, teslim kasası (önerileni) ve raporla tutmayan teslim tutarı yazılıp Tab'la çıkılır.
                 foreach (var (kutu, yazi) in new[] { ("txtKullanici", "yonetici"), ("txtKasaKodu", null), ("txtTeslimTutar", "12345") })
-                {
-                    TextBoxX k = GenelAEkran.Alan<TextBoxX>(t, kutu);
-                    t.Activate(); k.Focus(); Application.DoEvents();
-                    if (yazi != null) k.Text = yazi;
-                    SecimTests.Tus(Keys.Tab);
-                }
+                    Gir(t, kutu, yazi);
                 Assert.Empty(GenelAEkran.Uyarilar(() => CekirdekEkran.Bas(GenelAEkran.Alan<ButtonX>(t, "btnKaydet"))));
             }
             Assert.Equal(1, Say("SELECT count(*) FROM te_teslim_fis WHERE tipi = @t AND fisno = @f", fisno));
@@ -65,10 +69,7 @@ namespace Melnolin.Tests
         {
             using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
             {
-                TextBoxX k = GenelAEkran.Alan<TextBoxX>(t, "txtKullanici");
-                t.Activate(); k.Focus(); Application.DoEvents();
-                k.Text = "yonetici";
-                SecimTests.Tus(Keys.Tab);
+                Gir(t, "txtKullanici", "yonetici");
                 return new[] { "lblVadeli", "lblNakit" }.Select(a => GenelAEkran.Alan<Control>(t, a).Text.DblX()).ToArray();
             }
         }

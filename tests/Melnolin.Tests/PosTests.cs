@@ -855,10 +855,8 @@ namespace Melnolin.Tests
             {
                 fisno = fn.IntX(GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text);
                 // Kasiyer kodu yazılıp Tab (issue 65): kaydetmeden önce günün nakdi (POS'un 30'u dahil) ve firmanın kasası görünür.
-                TextBoxX kul = GenelAEkran.Alan<TextBoxX>(t, "txtKullanici"), kasa = GenelAEkran.Alan<TextBoxX>(t, "txtKasaKodu");
-                t.Activate(); kul.Focus(); Application.DoEvents();
-                kul.Text = "yonetici";
-                SecimTests.Tus(Keys.Tab);
+                TextBoxX kasa = GenelAEkran.Alan<TextBoxX>(t, "txtKasaKodu");
+                ParaTeslimTests.Gir(t, "txtKullanici", "yonetici");
                 Assert.Equal(nakit.ToString("N2"), GenelAEkran.Alan<Control>(t, "lblNakit").Text);
                 Assert.Equal(veri.sirket.GetirCmd("SELECT kasa_kodu FROM tb_kasa WHERE kasano = @k", "@k", P.GKasaNo).StrX(), kasa.Text);
                 // Teslim Kasa'dan geçilir (bağlı Tag'i satıra yazılır), kasiyer 5,50 eksik teslim eder: fark görünür.
