@@ -276,7 +276,8 @@ namespace Melnolin
                     new frmMBox(F.None, B.Tamam, M.KayitSistemBulunamadi, "@1", bRw.BankaKodu, "@2", "Banka Kart").ShowDialog();
                     return false;
                 }
-                CariRw cariRw = new CariTb(sirket).Getir(bRw.CariKodu);
+                CariRw cariRw;
+                using (CariTb cariTbR = new CariTb(sirket)) cariRw = cariTbR.Getir(bRw.CariKodu);
                 // A customer card is required only for voucher types outside this list. Transfer,
                 // commission, general (in/out) and opening vouchers may be saved without one.
                 if (fisDs.fKey.tipi != FisTip.BankaVirman && fisDs.fKey.tipi != FisTip.BankaPosKom
@@ -313,7 +314,8 @@ namespace Melnolin
                 // confirm, and only an explicit No stops the save. "RiskAsilamaz" always stops it.
                 if (fisDs.fKey.tipi.BaRisk() == BA.Borc && cariRw != null && bRw.Carino > 0)
                 {
-                    RiskKontrol riskVar = new CariTb(sirket).RiskVar(bRw.Carino, bRw.Tutar);
+                    RiskKontrol riskVar;
+                    using (CariTb riskTb = new CariTb(sirket)) riskVar = riskTb.RiskVar(bRw.Carino, bRw.Tutar);
                     if (riskVar == RiskKontrol.RiskVar)
                     {
                         if (new frmMBox(F.Engel, B.EvetHayirIptal, M.RiskiAsarAcikDevam, "@1", bRw.Tutar.ToString("N2"), "@2", cariRw.RiskTutar.ToString("N2")).ShowDialog() == DialogResult.No) return false;
