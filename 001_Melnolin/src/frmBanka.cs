@@ -123,7 +123,8 @@ namespace Melnolin
             // kept in cmbDovizT.Tag, so it depends on that label's format. Example: a rate of 30.5
             // and a label of "1,000.00 X" with Tag "X" gives a total of 30,500 at P.KurusHane
             // decimals.
-            double dblTBakiye = lblDBakiye.Text.Replace(cmbDovizT.Tag.StrX(), "").Trim().DblX();
+            string simge = cmbDovizT.Tag.StrX();
+            double dblTBakiye = (string.IsNullOrEmpty(simge) ? lblDBakiye.Text : lblDBakiye.Text.Replace(simge, "")).Trim().DblX();
             if (cmbDovizT.SelectedIndex > 0)
                 lblTTutar.Text = (txtDKur.Text.DblX() * dblTBakiye).ToString("N" + P.KurusHane);
             else lblTTutar.Text = "";

@@ -17,7 +17,8 @@ namespace Melnolin
 			// The balance label carries the currency symbol taken from cmbDovizT.Tag. It is
 			// stripped before parsing, so "1.250,00 USD" becomes 1250. Multiplied by a rate of 30,
 			// that displays 37.500 with KurusHane decimals.
-			double num = fn.DblX((object)lblDBakiye.Text.Replace(fn.StrX(cmbDovizT.Tag), "").Trim());
+			string simge = fn.StrX(cmbDovizT.Tag);
+			double num = fn.DblX((object)(simge.Length > 0 ? lblDBakiye.Text.Replace(simge, "") : lblDBakiye.Text).Trim());
 			// Index 0 is treated as "no foreign currency", so the converted amount is cleared
 			// rather than computed.
 			if (cmbDovizT.SelectedIndex > 0)
