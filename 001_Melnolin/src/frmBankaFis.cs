@@ -239,6 +239,7 @@ namespace Melnolin
             var frm = new friBankaFisSec(sirket, fKey);
             if (frm.ShowDialog(this) == DialogResult.OK)
                 txtFisNo.Text = fKey.fisno.ToString();
+            frm.Dispose();
             // Tabbing out after the picker runs the number box's Validating handler, so a chosen
             // voucher is loaded even when the dialog is cancelled.
             SendKeys.Send("{TAB}");
@@ -275,6 +276,7 @@ namespace Melnolin
             else
             {
                 fis.YeniFis();
+                fKey.yeni = true;
                 lblIslem.Text = XmlSql.IslemDil("YeniF");
             }
             // Validation is cancelled, keeping focus in the voucher number box, only when no
@@ -389,6 +391,7 @@ namespace Melnolin
             // The SMS text is copied only when a template was picked in the dialog; closing it
             // without a choice keeps the current text.
             if (frm.SmsBilgi != null) txtSms.Text = fn.StrX(frm.SmsBilgi["aciklama"]);
+            frm.Dispose();
         }
     }
 }

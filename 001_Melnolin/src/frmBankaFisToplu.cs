@@ -366,8 +366,9 @@ namespace Melnolin
 		private void txtFisNo_ButtonCustomClick(object sender, EventArgs e)
 			{
 			txtFisNo.Focus();
-			if (new friBankaFisSec(sirket, fKey).ShowDialog(this) == DialogResult.OK)
-				txtFisNo.Text = fKey.fisno.ToString();
+			using (var sec = new friBankaFisSec(sirket, fKey))
+				if (sec.ShowDialog(this) == DialogResult.OK)
+					txtFisNo.Text = fKey.fisno.ToString();
 			SendKeys.Send("{TAB}");
 			}
 		#endregion
