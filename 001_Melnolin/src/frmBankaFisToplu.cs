@@ -213,7 +213,7 @@ namespace Melnolin
 				case Keys.Escape :
 					if (txtFisNo.Focused)
 						btnCikis_Click(btnCikis,new EventArgs());
-					else
+					else if (!grdBanka.ContainsFocus)
 						btnYeni_Click(btnYeni,new EventArgs());
 					break;
 
@@ -391,7 +391,10 @@ namespace Melnolin
 				lblIslem.Text = IslemDil("IptalF", "@1", txtFisNo.Text);
 				}
 			else
+				{
+				fKey.yeni   = true;
 				lblIslem.Text = IslemDil("YeniF");
+				}
 
 			e.Cancel = !f && !fKey.yeni;
 			txtFisNo.Text    = fn.StrX(fKey.fisno);

@@ -160,7 +160,7 @@ namespace Melnolin
                 case Keys.Enter: SendKeys.Send("{TAB}"); break;
                 case Keys.Escape:
                     if (txtFisNo.Focused) { ActiveControl = btnCikis; Close(); }
-                    else btnYeni_Click(btnYeni, EventArgs.Empty);
+                    else if (!grdCari.ContainsFocus) btnYeni_Click(btnYeni, EventArgs.Empty);
                     break;
             }
         }

@@ -139,10 +139,10 @@ namespace Melnolin
                     // Return acts as TAB, which moves focus and triggers validation.
                     SendKeys.Send("{TAB}");
                     break;
-                // Escape outside the number box starts a new voucher. Inside the box it closes the
-                // form.
+                // Escape outside the number box and the grid starts a new voucher. Inside the box it
+                // closes the form; in the grid it is left to the grid.
                 case System.Windows.Forms.Keys.Escape:
-                    if (!txtFisNo.Focused) btnYeni_Click(btnYeni, new EventArgs());
+                    if (!txtFisNo.Focused) { if (!grdCek.ContainsFocus) btnYeni_Click(btnYeni, new EventArgs()); }
                     else btnCikis_Click(btnCikis, new EventArgs());
                     break;
                 default: break;

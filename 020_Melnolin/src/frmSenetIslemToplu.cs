@@ -129,7 +129,7 @@ namespace Melnolin
                 case Keys.F12: btnYazdir_Click(btnYazdir, e); break;
                 case Keys.Enter: SendKeys.Send("{TAB}"); break;
                 case Keys.Escape:
-                    if (!txtFisNo.Focused) btnYeni_Click(btnYeni, new EventArgs());
+                    if (!txtFisNo.Focused) { if (!grdCek.ContainsFocus) btnYeni_Click(btnYeni, new EventArgs()); }
                     else btnCikis_Click(btnCikis, new EventArgs());
                     break;
             }
