@@ -380,9 +380,9 @@ namespace Melnolin
 
         public bool FisYazdir(FisKey fisKey, bool toplu = false)
         {
-            // The voucher is saved before the print dialog opens, and printing goes ahead even if
-            // that save is declined or fails validation.
-            FisKayit(Iptal.Pasif, toplu);
+            // The voucher is saved before the print dialog opens; a declined or failed save stops
+            // the print.
+            if (!FisKayit(Iptal.Pasif, toplu)) return false;
             frmYazdir f = new frmYazdir(sirket, fisKey);
             // The same detail table is used as both header and detail source, since each line
             // carries its own header fields.

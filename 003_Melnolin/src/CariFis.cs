@@ -349,12 +349,13 @@ namespace Melnolin
             return fk;
         }
         /// <summary>
-        /// Saves before printing, but the result of the save is not checked. If the save is refused
-        /// or cancelled, the dialog still opens with the rows as they are in memory.
+        /// Saves before printing. If the save is refused or cancelled, the dialog is not opened
+        /// and false is returned.
         /// </summary>
         public bool FisYazdir(FisKey fisKey, bool toplu = false)
         {
-            FisKayit(Iptal.Hayir, toplu);
+            if (!FisKayit(Iptal.Hayir, toplu))
+                return false;
             frmYazdir frm = new frmYazdir(sirket,fisKey);
             frm.DBaslik = fds.FisDetayDat;
             frm.DDetay = fds.FisDetayDat;   

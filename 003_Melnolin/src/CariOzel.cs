@@ -235,9 +235,8 @@ namespace Melnolin
 
         public bool FisYazdir(FisKey fKey)
         {
-            // The voucher is saved before printing, but a failed or refused save does not stop the
-            // print dialog.
-            FisKayit(Iptal.Hayır);
+            // The voucher is saved before printing; a failed or refused save stops the print.
+            if (!FisKayit(Iptal.Hayır)) return false;
 
             frmYazdir frm = new frmYazdir(sirket, fKey);
             frm.DBaslik = fds.FisDetayDat;

@@ -237,13 +237,12 @@ namespace Melnolin
         /// </summary>
         public FisKey FisKopya(FisKey fKey) { frmKopyaFis f = new frmKopyaFis(sirket, fKey); FisKey r = f.FKeyH; f.ShowDialog(); return r; }
         /// <summary>
-        /// Saves first with no cancel flag, so the printout reflects the on-screen edits. The
-        /// result of that save is ignored, and printing goes ahead even if it was refused or
-        /// failed.
+        /// Saves first with no cancel flag, so the printout reflects the on-screen edits. If that
+        /// save is refused or fails, nothing is printed.
         /// </summary>
         public bool FisYazdir(FisKey fisKey)
 		{
-            this.FisKayit(Iptal.Hayir);
+            if (!this.FisKayit(Iptal.Hayir)) return false;
             frmYazdir f = new frmYazdir(sirket, fisKey);
             // Header and detail both point to the same table, because a slip's header fields are
             // stored on each detail row.

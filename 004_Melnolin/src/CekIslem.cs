@@ -114,9 +114,9 @@ namespace Melnolin
     ////////////////////////////////////////////////////////////////////////////////
     public bool FisYazdir(FisKey fisKey)
     {
-      // Printing always saves first, as a normal (not cancel) save; the save result is ignored, so
-      // printing goes ahead even if saving was declined or failed.
-      IslemKayit(Iptal.Hayir);
+      // Printing always saves first, as a normal (not cancel) save; if saving was declined or
+      // failed, nothing is printed.
+      if (!IslemKayit(Iptal.Hayir)) return false;
       frmYazdir fsy = new frmYazdir(sirket, fisKey);
       fsy.DBaslik = fisDs.IslemDetayDat;
       fsy.DDetay = fisDs.IslemDetayDat;

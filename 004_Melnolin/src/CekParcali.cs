@@ -179,8 +179,8 @@ namespace Melnolin
     ////////////////////////////////////////////////////////////////////////////////
     public bool FisYazdir(FisKey fisKey)
     {
-      // Printing saves first and ignores the result.
-      ParcaliKayit(Iptal.Hayir);
+      // Printing saves first; a failed save prints nothing.
+      if (!ParcaliKayit(Iptal.Hayir)) return false;
       frmYazdir fsy = new frmYazdir(sirket, fisKey) { DBaslik = fisDs.CekDat, DDetay = fisDs.ParcaliDat };
       return fsy.ShowDialog() == DialogResult.OK;
     }

@@ -294,12 +294,12 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// The record is saved before the print screen opens, and the result of that save is not
-        /// checked; toplu has no effect here.
+        /// The record is saved before the print screen opens; a failed save prints nothing. toplu
+        /// has no effect here.
         /// </summary>
         public bool FisYazdir(FisKey fisKey, bool toplu)
         {
-            FisKayit(Iptal.Kayit);
+            if (!FisKayit(Iptal.Kayit)) return false;
             var frm = new frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDat };
             return frm.ShowDialog() == DialogResult.OK;
         }

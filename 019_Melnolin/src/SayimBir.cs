@@ -220,8 +220,7 @@ namespace Melnolin
 
 		public bool FisYazdir(FisKey fisKey) {
 			// The slip is saved before printing and the print dialog gets its header and lines.
-			// The save result is not checked.
-			FisKayit(Iptal.TAMAM);
+			if (!FisKayit(Iptal.TAMAM)) return false;
 			frmYazdir frm = new frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDetayDat };
 			return (frm.ShowDialog() == DialogResult.OK);
 		}

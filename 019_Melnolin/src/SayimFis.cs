@@ -176,7 +176,7 @@ namespace Melnolin
         public bool FisYazdir(FisKey fisKey)
         {
             // Saves the voucher first, then opens the print dialog.
-            FisKayit(Iptal.Hayir); frmYazdir f = new frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDetayDat }; return f.ShowDialog() == DialogResult.OK;
+            if (!FisKayit(Iptal.Hayir)) return false; frmYazdir f = new frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDetayDat }; return f.ShowDialog() == DialogResult.OK;
         }
         #region Satir
         public void StokListe(bool depo)

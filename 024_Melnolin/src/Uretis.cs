@@ -543,7 +543,7 @@ namespace Melnolin
         }
         public bool FisYazdir(FisKey fKey)
         {
-            FisKayit(Iptal.H);
+            if (!FisKayit(Iptal.H)) return false;
             frmYazdir f = new frmYazdir(sirket, fKey);
             f.DBaslik = new UretisTb(sirket).Getir(fKey.tipi, fKey.fisno); ;
             f.DDetay = new UretisDetayTb(sirket).Getir(fKey.tipi, fKey.fisno);

@@ -159,9 +159,9 @@ namespace EvdeRo
 
         public bool FisYazdir(FisKey fisKey)
         {
-            // The slip is saved before printing and the report gets its row; the save
-            // result is not checked, so printing goes ahead even if it was refused.
-            FisKayit(Iptal.yok);
+            // The slip is saved before printing and the report gets its row; a refused or
+            // failed save prints nothing.
+            if (!FisKayit(Iptal.yok)) return false;
             var fisYaz = new Melnolin.frmYazdir(sirket, fisKey) { DBaslik = fds.FisDat, DDetay = fds.FisDat };
             return fisYaz.ShowDialog() == System.Windows.Forms.DialogResult.OK;
         }
