@@ -360,8 +360,11 @@ namespace Melnolin
         {
             txtFisNo.Focus();
             // The selection dialog is given the shared fKey and puts the chosen number there.
-            if (new friArsivFisSec(sirket, fKey).ShowDialog(this) == DialogResult.OK)
-                txtFisNo.Text = fKey.fisno.ToString();
+            using (var sec = new friArsivFisSec(sirket, fKey))
+            {
+                if (sec.ShowDialog(this) == DialogResult.OK)
+                    txtFisNo.Text = fKey.fisno.ToString();
+            }
             // The TAB moves focus off the box so the chosen number goes through validation.
             SendKeys.Send("{TAB}");
 
