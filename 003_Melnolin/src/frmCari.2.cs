@@ -275,7 +275,7 @@ namespace Melnolin
                         // A code that fails the check is still let through when it equals the
                         // value the cell started with, so the cell is not locked on an existing
                         // entry.
-                        if (e.InitialValue == e.Value)
+                        if (Equals(e.InitialValue, e.Value))
                             e.Cancel = false;
                         else
                             e.Cancel = true;
@@ -330,7 +330,8 @@ namespace Melnolin
                 if (!sirket.MYetki((MenuYetki)Tag, kKey.yeni ? YetkiSec.YeniKayit : YetkiSec.Guncelle))
                     return;
 
-                kart.CariKayit(Iptal.Secili);
+                if (!kart.CariKayit(Iptal.Secili))
+                    return;
             }
             kart.AnalizEtiket(YTip(sender), true);
         }

@@ -200,7 +200,7 @@ namespace Melnolin
                 }
                 else
                 {
-                    if (e.InitialValue == e.Value) e.Cancel = false;
+                    if (Equals(e.InitialValue, e.Value)) e.Cancel = false;
                     else e.Cancel = true;
                 }
             }
@@ -225,7 +225,7 @@ namespace Melnolin
             if (kKey.yeni)
             {
                 if (!sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)this.Tag, kKey.yeni ? YetkiSec.Yeni : YetkiSec.Duzelt)) return;
-                kart.CariKayit(Iptal.Hayir);
+                if (!kart.CariKayit(Iptal.Hayir)) return;
             }
             kart.AnalizEtiket(YTip(sender), true);
         }

@@ -341,7 +341,7 @@ namespace Melnolin
                 {
                     // A failed check is still allowed when the value did not change. This way an
                     // existing row is never locked by its own old code.
-                    if (e.InitialValue == e.Value) e.Cancel = false;
+                    if (Equals(e.InitialValue, e.Value)) e.Cancel = false;
                     else e.Cancel = true;
                 }
             }

@@ -325,7 +325,7 @@ namespace Melnolin
             if (kKey.yeni)
             {
                 if (!sirket.MYetki(Tag as MenuYetki, kKey.yeni ? YetkiSec.EKLE : YetkiSec.DGSTR)) return;
-                kart.StokKayit(Iptal.H);
+                if (!kart.StokKayit(Iptal.H)) return;
             }
             kart.AnalizEtiket(YTip(sender), true);
         }

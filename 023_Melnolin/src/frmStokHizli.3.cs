@@ -531,7 +531,7 @@ public partial class frmStokHizli : KartOfficeFormX
         {
             if (!sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)Tag,
                     kKey.yeni ? YetkiSec.Ekle : YetkiSec.Degis)) return;
-            kart.StokKayit();
+            if (!kart.StokKayit()) return;
         }
 
         kart.AnalizEtiket(YTip(sender), true);

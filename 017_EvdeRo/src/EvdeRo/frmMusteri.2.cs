@@ -229,7 +229,7 @@ namespace EvdeRo
                 e.Cancel = !this.kart.SaticiKontrol(e.Value);
                 if (!e.Cancel)
                     this.kart.SatirEkle(cells);
-                else if (e.InitialValue == e.Value)
+                else if (Equals(e.InitialValue, e.Value))
                     e.Cancel = false;
                 else
                     e.Cancel = true;
