@@ -255,7 +255,8 @@ namespace Melnolin
 			// The label holds the balance formatted with the currency symbol stored in
 			// cmbDovizT.Tag, so the symbol is stripped before parsing back to a number; with no
 			// currency row the Tag is "0" and the label is "0".
-			double bakiye = fn.DblX(lblDBakiye.Text.Replace(fn.StrX(cmbDovizT.Tag), "").Trim());
+			string simge = fn.StrX(cmbDovizT.Tag);
+			double bakiye = fn.DblX((simge.Length > 0 ? lblDBakiye.Text.Replace(simge, "") : lblDBakiye.Text).Trim());
 			if (cmbDovizT.SelectedIndex > 0)
 			{
 				// Converted amount is rate times foreign balance, e.g. rate 32.5000 and balance
@@ -307,6 +308,7 @@ namespace Melnolin
 				return;
 			base.OnClick(e);
 			CariRw cari = (CariRw)fn.srw;
+			fn.srw = null;
 			btnYeni.PerformClick();
 			txtCariKodu.Text = cari.CariKodu;
 			SendKeys.Send("{ENTER}");

@@ -377,6 +377,7 @@ namespace Melnolin
             if (fn.srw == null) return;
             base.OnClick(e);
             CariRw row = (CariRw)fn.srw;
+            fn.srw = null;
             // The card is cleared before the code is set, so fields from the previous record do
             // not mix with the new one.
             btnYeni.PerformClick();

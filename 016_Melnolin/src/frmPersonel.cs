@@ -428,10 +428,12 @@ namespace Melnolin
 
         protected override void OnClick(EventArgs e)
         {
+            if (fn.srw == null) return;
             base.OnClick(e);
             // The cast assumes the shared selection row is a CariRw; any other row type throws
             // InvalidCastException.
             CariRw fSrw = (CariRw)fn.srw;
+            fn.srw = null;
             // New is performed first because it resets the form, then the code is written. The
             // queued Enter keystroke loads the record after this handler returns.
             btnYeni.PerformClick();

@@ -25,6 +25,7 @@ namespace EvdeRo
                 return;
             base.OnClick(e);
             CariRw srw = (CariRw)Fonksiyon.fn.srw;
+            Fonksiyon.fn.srw = null;
             // Clearing must come before setting the code, because btnYeni restores whatever code
             // was in the box.
             this.btnYeni.PerformClick();
