@@ -203,7 +203,8 @@ namespace Melnolin
             // stored in cmbDovizT.Tag, so the symbol written at 181 and the Tag must match. For
             // example, "1,250.00 X" with Tag "X" gives 1250, and a rate of 32.5 then shows
             // 40,625.00 when P.KurusHane is 2.
-            double TLT = lblDBakiye.Text.Replace(cmbDovizT.Tag.StrX(), "").Trim().DblX();
+            string simge = cmbDovizT.Tag.StrX();
+            double TLT = (string.IsNullOrEmpty(simge) ? lblDBakiye.Text : lblDBakiye.Text.Replace(simge, "")).Trim().DblX();
             // Index 0 of the currency list is treated as no currency, so the converted amount is
             // blanked rather than computed.
             if (cmbDovizT.SelectedIndex > 0)
@@ -225,6 +226,7 @@ namespace Melnolin
                txtCariKodu.Text = fr.CariBilgi.CariKodu;
                SendKeys.Send("{ENTER}"); 
            }
+           fr.Dispose();
         }
         protected override void OnKeyDown(KeyEventArgs e)
         {
