@@ -927,6 +927,7 @@ namespace Melnolin
                 txt.Text = "";
                 txt.Tag = null;
             }
+            f.Dispose();
         }
         #endregion
     }
