@@ -22,8 +22,8 @@ namespace Melnolin
 
         public void GridBagla(DataSet ds, ref GridEX grd)
         {
-            // Binding is skipped when the fis table is empty, leaving the grid's previous source.
-            if (ds != null && ds.Tables["fis"].Rows.Count > 0)
+            // Binding is skipped only when no data set is given, leaving the grid's previous source.
+            if (ds != null)
             {
                 grd.DataSource = ds;
                 grd.DataMember = "fis";
