@@ -341,9 +341,9 @@ namespace Melnolin
             // The seller and project rules run after the module check and may add a second
             // message. They are exclusive: the project rule is only checked when the seller rule
             // passes.
-            if (P.CsSatici == EH.Evet && new SaticiTb(sirket).Getir(txtKodu.Text) == null)
+            if (P.CsSatici == EH.Evet && new SaticiTb(sirket).Getir(txtSaticiK.Text) == null)
             {
-                sirket.S.SetMesaj(F.Hatali, B.Yanlis, M.BulunamadıK, "@1", txtKodu.Text, "@2", "Satıcı Kod");
+                sirket.S.SetMesaj(F.Hatali, B.Yanlis, M.BulunamadıK, "@1", txtSaticiK.Text, "@2", "Satıcı Kod");
             }
             else if (P.ProjeZorunlu == EH.Evet && new TanimTb(sirket).Getir(GenelTanim.Proje, txtProjeK.Text) == null)
             {
