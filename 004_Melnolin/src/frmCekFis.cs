@@ -329,8 +329,9 @@ namespace  Melnolin
             txtFisNo.Focus();
             // The picker receives the same fKey and, on OK, the chosen number is read back from
             // fKey.fisno.
-            if (new friCekFisSec(sirket, fKey).ShowDialog(this) == DialogResult.OK)
-                txtFisNo.Text = fKey.fisno.ToString();
+            using (var sec = new friCekFisSec(sirket, fKey))
+                if (sec.ShowDialog(this) == DialogResult.OK)
+                    txtFisNo.Text = fKey.fisno.ToString();
             // TAB moves focus away, so Validating loads the chosen voucher just as if it had been
             // typed.
             SendKeys.Send("{TAB}");
@@ -473,6 +474,7 @@ namespace  Melnolin
             sms.ShowDialog();
             // The text is taken only when a message was chosen in the list.
             if (sms.SmsBilgi != null) txtSms.Text = fn.StrX(sms.SmsBilgi["aciklama"]);
+            sms.Dispose();
         }
 
         /// <summary>

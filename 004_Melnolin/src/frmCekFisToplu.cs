@@ -362,7 +362,8 @@ namespace Melnolin
         void txtFisNo_ButtonCustomClick(object sender, EventArgs e)
         {
             txtFisNo.Focus();
-            if (new friCekFisSec(sirket, fKey).ShowDialog(this) == System.Windows.Forms.DialogResult.OK) txtFisNo.Text = fKey.fisno.ToString();
+            using (var sec = new friCekFisSec(sirket, fKey))
+                if (sec.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) txtFisNo.Text = fKey.fisno.ToString();
             SendKeys.Send("{TAB}");
         }
         void txtFisNo_Validating(object sender, CancelEventArgs e)

@@ -445,6 +445,7 @@ namespace Melnolin
                 frmSmsListe sms = new frmSmsListe(sirket);
                 sms.ShowDialog();
                 if (sms.SmsBilgi != null) txtSms.Text = fn.StrX(sms.SmsBilgi["aciklama"]);
+                sms.Dispose();
             };
             txtKargoVkn.ButtonCustomClick += (o, a) =>
             {

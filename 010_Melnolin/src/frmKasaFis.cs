@@ -354,6 +354,7 @@ namespace Melnolin
             frmSmsListe frm = new frmSmsListe(sirket);
             frm.ShowDialog();
             if (frm.SmsBilgi != null) txtSms.Text = fn.StrX(frm.SmsBilgi["aciklama"]);
+            frm.Dispose();
         }
     }
 }

@@ -307,8 +307,9 @@ namespace Melnolin
         private void txtFisNo_ButtonCustomClick(object sender, EventArgs e)
         {
             txtFisNo.Focus();
-            if (new friCekFisSec(sirket, fKey).ShowDialog(this) == DialogResult.OK)
-                txtFisNo.Text = fKey.fisno.ToString();
+            using (var sec = new friCekFisSec(sirket, fKey))
+                if (sec.ShowDialog(this) == DialogResult.OK)
+                    txtFisNo.Text = fKey.fisno.ToString();
             SendKeys.Send("{TAB}");
         }
 
@@ -345,6 +346,7 @@ namespace Melnolin
             frmSmsListe sms = new frmSmsListe(sirket);
             sms.ShowDialog();
             if (sms.SmsBilgi != null) txtSms.Text = fn.StrX(sms.SmsBilgi["aciklama"]);
+            sms.Dispose();
         }
 
         private void AdatGoster()

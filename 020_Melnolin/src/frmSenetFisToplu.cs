@@ -293,7 +293,8 @@ namespace Melnolin
         private void txtFisNo_ButtonCustomClick(object sender, EventArgs e)
         {
             txtFisNo.Focus();
-            if (new friCekFisSec(sirket, fKey).ShowDialog(this) == DialogResult.OK) txtFisNo.Text = fKey.fisno.ToString();
+            using (var sec = new friCekFisSec(sirket, fKey))
+                if (sec.ShowDialog(this) == DialogResult.OK) txtFisNo.Text = fKey.fisno.ToString();
             SendKeys.Send("{TAB}");
         }
 

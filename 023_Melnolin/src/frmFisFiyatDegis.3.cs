@@ -78,6 +78,7 @@ namespace Melnolin
             // The text field is changed only when the dialog returns a selection.
             if (frm.SmsBilgi != null)
                 txtSms.Text = fn.StrX(frm.SmsBilgi["aciklama"]);
+            frm.Dispose();
         }
 
         #endregion

@@ -244,6 +244,7 @@ namespace Melnolin
 			// SmsBilgi stays null when the list is closed without a choice, leaving the field
 			// unchanged.
 			if (_frm.SmsBilgi != null) txtSms.Text = _frm.SmsBilgi["aciklama"].StrX();
+			_frm.Dispose();
 		}
 		//
 		private void pgcFis_SelectedTabChanged(object sender, EventArgs e)
