@@ -367,6 +367,7 @@ namespace  Melnolin
                 {
                     // Any other number that does not exist starts a new voucher under that number.
                     fis.YeniFis();
+                    fKey.yeni = true;
                     lblIslem.Text = MelnolinDil.pd.IslemDil("YeniF");
                 }
             }

@@ -317,8 +317,8 @@ namespace Melnolin
         }
         void btnKaydet_Click(object sender, EventArgs e)
         {
-            // Saving a new voucher needs write permission. An existing one needs only read.
-            if (!sirket.MYetki((MenuYetki)Tag, fKey.yeni ? YetkiSec.Yaz : YetkiSec.Oku)) return;
+            // Saving a new voucher needs write permission. An existing one needs edit permission.
+            if (!sirket.MYetki((MenuYetki)Tag, fKey.yeni ? YetkiSec.Yaz : YetkiSec.Duzelt)) return;
             if (fis.FisKayit(Iptal.TUMU))
                 btnYeni_Click(sender, e);
         }
@@ -388,7 +388,7 @@ namespace Melnolin
                 txtFisNo.SelectAll();
                 lblIslem.Text = MelnolinDil.pd.IslemDil("IptalF", new object[] { "@1", txtFisNo.Text });
             }
-            else lblIslem.Text = MelnolinDil.pd.IslemDil("YeniF");
+            else { fKey.yeni = true; lblIslem.Text = MelnolinDil.pd.IslemDil("YeniF"); }
 
             // Focus is held in the box only for a number that is neither found nor free for new
             // entry.

@@ -335,6 +335,7 @@ namespace Melnolin
             else
             {
                 fis.YeniFis();
+                fKey.yeni = true;
                 lblIslem.Text = pd.IslemDil("YeniF");
             }
             e.Cancel = !fb && !fKey.yeni;

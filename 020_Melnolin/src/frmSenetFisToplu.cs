@@ -316,7 +316,7 @@ namespace Melnolin
                 txtFisNo.SelectAll();
                 lblIslem.Text = pd.IslemDil("IptalF", "@1", txtFisNo.Text);
             }
-            else lblIslem.Text = pd.IslemDil("YeniF");
+            else { fKey.yeni = true; lblIslem.Text = pd.IslemDil("YeniF"); }
             e.Cancel = !var && !fKey.yeni;
             txtFisNo.Text = fn.StrX(fKey.fisno);
             txtFisNo.ReadOnly = var;

@@ -257,7 +257,7 @@ namespace Melnolin
                 txtFisNo.SelectAll();
                 lblIslem.Text = pd.IslemDil("IptalF", "@1", txtFisNo.Text);
             }
-            else lblIslem.Text = pd.IslemDil("YeniF");
+            else { fKey.yeni = true; lblIslem.Text = pd.IslemDil("YeniF"); }
             e.Cancel = !eski && !fKey.yeni;
             txtFisNo.Text = fn.StrX(fKey.fisno);
             txtFisNo.ReadOnly = eski;

@@ -170,6 +170,7 @@ namespace Melnolin
             }
             else
             {
+                fKey.yeni = true;
                 lblIslem.Text = XmlSql.IslemDil("YeniF");
             }
             // Reject leaving the field only for a number that is neither a loaded receipt nor a
