@@ -357,8 +357,8 @@ namespace Melnolin
 
     private void btnSec_Click(object sender, EventArgs e)
     {
-      fraCekSecim fm = new fraCekSecim(sirket, fis.BsDetay, ftip);
-      fm.ShowDialog();
+      using (fraCekSecim fm = new fraCekSecim(sirket, fis.BsDetay, ftip))
+        fm.ShowDialog();
     }
 
     private void btnKopya_Click(object sender, EventArgs e)
@@ -420,7 +420,10 @@ namespace Melnolin
           lblIslem.Text = VelroVia.MelnolinDil.pd.IslemDil("IptalF", "@1", txtFisNo.Text);
         }
         else
+        {
+          fKey.yeni = true;
           lblIslem.Text = VelroVia.MelnolinDil.pd.IslemDil("YeniF");
+        }
       // Focus stays in the box only for such a used-but-missing number. An unknown higher number
       // is accepted as new.
       e.Cancel = !eski && !fKey.yeni;

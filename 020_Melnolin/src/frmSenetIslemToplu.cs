@@ -211,7 +211,8 @@ namespace Melnolin
 
         private void btnSec_Click(object sender, EventArgs e)
         {
-            new fraCekSecim(sirket, fis.BsDetay, fKey.tipi).ShowDialog();
+            using (var fm = new fraCekSecim(sirket, fis.BsDetay, fKey.tipi))
+                fm.ShowDialog();
         }
 
         private void btnYazdir_Click(object sender, EventArgs e)
