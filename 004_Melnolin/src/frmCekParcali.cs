@@ -109,7 +109,9 @@ namespace Melnolin
                 case System.Windows.Forms.Keys.Return: //[Enter]
                     // Enter is turned into Tab so the user moves from field to field, and leaving
                     // txtCekNo runs its Validating.
-                    System.Windows.Forms.SendKeys.Send("{TAB}");
+                    // The cheque number, bank, account and cash fields send their own Tab.
+                    if (!txtCekNo.Focused && !txtBankaKodu.Focused && !txtCariKodu.Focused && !txtKasaKodu.Focused)
+                        System.Windows.Forms.SendKeys.Send("{TAB}");
                     break;
                 case System.Windows.Forms.Keys.Escape: //[Esc]
                     // Outside the cheque number field, Esc resets the form. Only while that field
