@@ -93,6 +93,7 @@ namespace Melnolin
             txtCariS.ButtonCustomClick += (o, a) => ls.CariListe((TextBoxX)o, 0);
 
             txtBanka.ButtonCustomClick += (o, a) => ls.BankaListe((TextBoxX)o);
+            txtKodu.ButtonCustomClick += txtKodu_ButtonCustomClick;
 
             txtGrupC1.ButtonCustomClick += (o, a) => txtGrupC1.Text = ls.TanimListe(0, null, fn.IntsX(CariTanim._1), txtGrupC1.Text);
             // Group 2 is looked up under the value chosen in group 1, so group 1 should be filled
@@ -147,6 +148,7 @@ namespace Melnolin
                     else if (txtGrupC4.Focused) txtGrupC4.PerformButtonCustomClick();
                     else if (txtGrupC5.Focused) txtGrupC5.PerformButtonCustomClick();
                     else if (txtBanka.Focused) txtBanka.PerformButtonCustomClick();
+                    else if (txtKodu.Focused) txtKodu.PerformButtonCustomClick();
                     break;
                 case Keys.F9:
                     // F9 copies the other account bound into the focused one, giving a
