@@ -468,11 +468,11 @@ namespace Melnolin
             txtGrupC2.ButtonCustom.Visible = true;
             txtGrupC2.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 162);
             highlighter1.SetHighlightOnFocus(txtGrupC2, true);
-            txtGrupC2.Location = new Point(211, 123);
+            txtGrupC2.Location = new Point(211, 100);
             txtGrupC2.Name = "txtGrupC2";
             txtGrupC2.PreventEnterBeep = true;
             txtGrupC2.Size = new Size(141, 21);
-            txtGrupC2.TabIndex = 450;
+            txtGrupC2.TabIndex = 449;
             // 
             // dtmCTarihS
             // 
@@ -544,11 +544,11 @@ namespace Melnolin
             txtGrupC3.ButtonCustom.Visible = true;
             txtGrupC3.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 162);
             highlighter1.SetHighlightOnFocus(txtGrupC3, true);
-            txtGrupC3.Location = new Point(211, 100);
+            txtGrupC3.Location = new Point(211, 123);
             txtGrupC3.Name = "txtGrupC3";
             txtGrupC3.PreventEnterBeep = true;
             txtGrupC3.Size = new Size(141, 21);
-            txtGrupC3.TabIndex = 449;
+            txtGrupC3.TabIndex = 450;
             // 
             // txtKodu
             // 

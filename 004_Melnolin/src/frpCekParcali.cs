@@ -434,11 +434,11 @@ namespace Melnolin
             this.txtGrupC2.ButtonCustom.Visible = true;
             this.txtGrupC2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.highlighter1.SetHighlightOnFocus(this.txtGrupC2, true);
-            this.txtGrupC2.Location = new System.Drawing.Point(274, 202);
+            this.txtGrupC2.Location = new System.Drawing.Point(274, 179);
             this.txtGrupC2.Name = "txtGrupC2";
             this.txtGrupC2.PreventEnterBeep = true;
             this.txtGrupC2.Size = new System.Drawing.Size(141, 21);
-            this.txtGrupC2.TabIndex = 450;
+            this.txtGrupC2.TabIndex = 449;
             // 
             // dtmCTarihS
             // 
@@ -517,11 +517,11 @@ namespace Melnolin
             this.txtGrupC3.ButtonCustom.Visible = true;
             this.txtGrupC3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.highlighter1.SetHighlightOnFocus(this.txtGrupC3, true);
-            this.txtGrupC3.Location = new System.Drawing.Point(274, 179);
+            this.txtGrupC3.Location = new System.Drawing.Point(274, 202);
             this.txtGrupC3.Name = "txtGrupC3";
             this.txtGrupC3.PreventEnterBeep = true;
             this.txtGrupC3.Size = new System.Drawing.Size(141, 21);
-            this.txtGrupC3.TabIndex = 449;
+            this.txtGrupC3.TabIndex = 450;
             // 
             // txtCekNoI
             // 
