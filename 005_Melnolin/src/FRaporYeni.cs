@@ -160,7 +160,7 @@ namespace Melnolin
                 {
                     if (t.Value.Tip == DegerTip.Tarih) GS[k.Key].SValue = StrX(GS[k.Key].SValue).Replace("#" + t.Key + ";", TarihX(t.Value.SValue,true));
                     else if (t.Value.Tip == DegerTip.TarihSaat) GS[k.Key].SValue = StrX(GS[k.Key].SValue).Replace("#" + t.Key + ";", "'"+TarihSaatX(t.Value.SValue,false)+"'");
-                    else GS[k.Key].SValue = StrX(GS[k.Key].SValue).Replace("#" + t.Key + ";", StrX(t.Value.SValue));
+                    else GS[k.Key].SValue = StrX(GS[k.Key].SValue).Replace("#" + t.Key + ";", StrX(t.Value.SValue).Replace("'", "''"));
                     GS[k.Key].SValue = StrX(GS[k.Key].SValue).Replace("@" + t.Key + ";", t.Value.Sql).Replace("\t", "").Replace("  "," ").Replace("#kc;", "<").Replace("#by;", ">");
                 }
             }
