@@ -341,7 +341,7 @@ namespace Melnolin
             // This runs last so the grey background of another branch's invoice is laid over any
             // type colour while its fore colour is kept.
             if (sube)
-                e.Row.RowStyle = new Janus.Windows.GridEX.GridEXFormatStyle { ForeColor = e.Row.RowStyle.ForeColor, BackColor = Color.LightGray };
+                e.Row.RowStyle = new Janus.Windows.GridEX.GridEXFormatStyle { ForeColor = e.Row.RowStyle != null ? e.Row.RowStyle.ForeColor : Color.Empty, BackColor = Color.LightGray };
         }
         #endregion
 
