@@ -185,11 +185,15 @@ namespace Melnolin
 
 		public void btnPdf_Click(object sender, EventArgs e)
 		{
+			if (grdGrid.CurrentRow == null || grdGrid.CurrentRow.DataRow == null)
+			{
+				return;
+			}
 			btnPdf.Enabled = false;
 			rpr.RYazdirTip = Yazici.MASAUSTU;
 			Thread thread = new Thread(BekleGoster);
 			thread.Start();
-			// Needs a current row; with an empty grid CurrentRow is null and this line throws.
+			// Needs a current row; the check at the top of the method returns when there is none.
 			DataRow row = ((DataRowView)grdGrid.CurrentRow.DataRow).Row;
 			Sonuc fArg = efat.XmlPdfGoster("EFaturaSatis", fn.StrX(row["ettn_no"]), Dosya.EFatura, ihrac_doviz: false);
 			if (!fArg.Devam)
@@ -213,9 +217,10 @@ namespace Melnolin
 
 		public void btnGib_Click(object sender, EventArgs e)
 		{
-			// Only an explicit No stops the send. Any other dialog result goes on to send every
+			// No or Cancel stops the send. Any other dialog result goes on to send every
 			// selected row.
-			if (new frmMBox(F.Soru, B.Tamam_Iptal, M.HazirlıkLütfenBekleyin, "@1", "E-fatura(lar)").ShowDialog() == DialogResult.No)
+			DialogResult cevap = new frmMBox(F.Soru, B.Tamam_Iptal, M.HazirlıkLütfenBekleyin, "@1", "E-fatura(lar)").ShowDialog();
+			if (cevap == DialogResult.No || cevap == DialogResult.Cancel)
 			{
 				return;
 			}
