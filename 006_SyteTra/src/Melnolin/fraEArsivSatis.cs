@@ -302,7 +302,6 @@ namespace Melnolin
             {
                 // Keys are control names, so renaming a control changes the filter key the report
                 // sees. "I" fields are lower bounds (Asagi), "S" fields upper bounds (Yukari).
-                // txtSatici is not part of the filter.
                 GetKosul gks = new GetKosul
                 {
                     {
@@ -340,6 +339,10 @@ namespace Melnolin
                     {
                         this.txtCariS.Name,
                         new Kosul(this.txtCariS.Text, DegerIsle.BasaEkle, DegerTip.Yazi, DegerYon.Yukari)
+                    },
+                    {
+                        this.txtSatici.Name,
+                        new Kosul(this.txtSatici.Text, DegerTip.Yazi)
                     }
                 };
                 this.rpr.FrxEArsivSatis(gks);

@@ -285,6 +285,7 @@ namespace Melnolin
 			getKosul.Add(dtmTarihS.Name, new Kosul(dtmTarihS.Value, DegerIsle.YuvYaz, DegerTip.TARCHAR, DegerYon.SONA));
 			getKosul.Add(txtCariI.Name, new Kosul(txtCariI.Text, DegerIsle.YuvYaz, DegerTip.STR, DegerYon.YOK));
 			getKosul.Add(txtCariS.Name, new Kosul(txtCariS.Text, DegerIsle.YuvYaz, DegerTip.STR, DegerYon.SONA));
+			getKosul.Add(txtSatici.Name, new Kosul(txtSatici.Text, DegerTip.STR));
 			rpr.FrxEFaturaSatis(getKosul);
 		}
 

@@ -198,6 +198,7 @@ namespace Melnolin {
 				kos.Add(dtmTarihS.Name, new Kosul(dtmTarihS.Value, DegerIsle.Buyuk_Esit, DegerTip.Tarih, DegerYon.Son));
 				kos.Add(txtCariI.Name, new Kosul(txtCariI.Text, DegerIsle.Buyuk_Esit, DegerTip.Metin, DegerYon.Ilk));
 				kos.Add(txtCariS.Name, new Kosul(txtCariS.Text, DegerIsle.Buyuk_Esit, DegerTip.Metin, DegerYon.Son));
+				kos.Add(txtSatici.Name, new Kosul(txtSatici.Text, DegerTip.Metin));
 				rpr.FrxEFaturaSatis(kos);
 			}
 		}
