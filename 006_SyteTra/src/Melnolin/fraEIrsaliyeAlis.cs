@@ -300,7 +300,7 @@ namespace Melnolin
 
             // A row flagged for another branch gets a light grey background. It must run after the
             // block above because it copies the foreground colour chosen there.
-            if (t2) e.Row.RowStyle = new GridEXFormatStyle { ForeColor = e.Row.RowStyle.ForeColor, BackColor = Color.LightGray };
+            if (t2) e.Row.RowStyle = new GridEXFormatStyle { ForeColor = e.Row.RowStyle != null ? e.Row.RowStyle.ForeColor : Color.Empty, BackColor = Color.LightGray };
         }
 
         private void InitializeComponent()
