@@ -751,7 +751,7 @@ namespace Melnolin
                         bsp.BeginEdit();
                         // Discount columns are filled only for as many discounts as the XML line
                         // had, up to isk_5.
-                        for (int i = 0; i < rw.isk.Length; i++)
+                        for (int i = 0; i < Math.Min(rw.isk.Length, 5); i++)
                             bsp["isk_" + (i + 1)] = rw.isk[i];
                         bsp["sirano"] = rw.sirano;
                         bsp["aciklama"] = rw.aciklama;
