@@ -242,7 +242,7 @@ namespace Melnolin
                     // because the unit, barcode and price rows all key on it.
                     skr.Stokno = stk.SonRefNo();
                     stok.stokno = skr.Stokno;
-                    skr.StokAdiKisa = fn.LeftX(stok.stok_adi_kisa, 20, ' ');
+                    skr.StokAdiKisa = fn.LeftX(txtStokAdiKisa.Text, 20, ' ');
                     // The stock code comes from SonKod on the material table, so numbering follows
                     // the last code used there.
                     skr.StokKodu = stk.SonKod(new KartKey { tablo = Tablo.MalzemeTemel, kodu = "" }, true);
