@@ -39,11 +39,12 @@ namespace Melnolin
             return depo;
         }
         /// <summary>
-        /// Unlike the branch and warehouse checks, the Tag is not reset first. A failed lookup
-        /// leaves the Tag from an earlier valid customer in place.
+        /// As in the branch and warehouse checks, the Tag is reset to "-1" first. A failed lookup
+        /// leaves that marker in place.
         /// </summary>
         public CariRw CariKontrol(TextBoxX tx)
         {
+            tx.Tag = "-1";
             CariRw cari = sirket.CariKontrol(tx.Text);
             if (cari == null) return null;
             tx.Text = cari.CariKodu;
@@ -113,6 +114,7 @@ namespace Melnolin
                 if (lbl != null)
                     lbl.Text = frm.GenelBilgi["aciklama"].StrX();
             }
+            frm.Dispose();
         }
         public void GSecRapor(short refTipAna, TextBoxX txtNoAna, short refTip, TextBoxX txt, LabelX lbl = null, bool kod = true)
         {
@@ -127,6 +129,7 @@ namespace Melnolin
             frm.ShowDialog();
             if (frm.GenelBilgi != null)
                 txt.Text = frm.GenelBilgi;
+            frm.Dispose();
         }
         public void GSecTanit(short refTip)
         {
@@ -156,6 +159,7 @@ namespace Melnolin
                 txt.Text = refTip == (short)CariTanim.Meslek ? frm.GenelBilgi["aciklama"].StrX() : frm.GenelBilgi["refkodu"].StrX();
                 if (lbl != null) lbl.Text = frm.GenelBilgi["aciklama"].StrX();
             }
+            frm.Dispose();
         }
         public void GSecTanit(short refTipAna, TextBoxX txtNoAna, short refTip, GridEX gr)
         {
@@ -179,6 +183,7 @@ namespace Melnolin
                         gr.SetValue("grup_adiS", frm.GenelBilgi["aciklama"]);
                     }
                 }
+            frm.Dispose();
         }
         public void GTanit(short refTip, TextBoxX txt)
         {
@@ -187,6 +192,7 @@ namespace Melnolin
             frm.ShowDialog();
             if (frm.GenelBilgi.Length > 0)
                 txt.Text = frm.GenelBilgi;
+            frm.Dispose();
         }
         void TipAktar(GridEX grv, StokTanim refTip, Dictionary<string, object> list)
         {
@@ -406,10 +412,10 @@ namespace Melnolin
         }
         public bool YetkiEkle(GridEX gex, string value)
         {
-            // Only the code cell is touched on the grid. The description cell keeps its existing
-            // value.
+            // The code and description cells are cleared first and filled again on a match.
             GridEXCellCollection c = gex.CurrentRow.Cells;
             c["yetki_kodu"].Value = DBNull.Value;
+            c["yetki_adi"].Value = DBNull.Value;
 
             if (value == "") return false;
             DataTableM tm = new DataTableM(sirket, "", "SELECT * FROM tb_tanim WHERE reftip_ana= 0 AND refno_ana= 0 AND reftip= @reftip AND refkodu= @refkodu");
@@ -417,6 +423,7 @@ namespace Melnolin
             if (row != null)
             {
                 c["yetki_kodu"].Value = row["refkodu"];
+                c["yetki_adi"].Value = row["aciklama"];
             }
             tm.Dispose();
             return row == null;
