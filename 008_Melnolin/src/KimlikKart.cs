@@ -143,6 +143,7 @@ namespace Melnolin
           }
           catch (Exception ex)
           {
+              sonuc = false;
               MessageBox.Show(ex.Message);
               if (tr != null) tr.Rollback();
           }
@@ -221,6 +222,7 @@ SELECT tc_kimlikno FROM tb_kisi WHERE tc_kimlikno = @tc_kimlikno
           frmAdresGLst grd = new frmAdresGLst(this.sirket,(short)adrG,arefno_b);
           grd.ShowDialog();
           this.AdresGAktar(adrG, (AdresGRw)grd.AdresGBilgi);
+          grd.Dispose();
       }
 
       /// <summary>
