@@ -28,6 +28,7 @@ namespace Melnolin
         private Sirket sirket;
         private DataTableM dmAnaGrupS;
         private DataTableM dmAnaGrup;
+        private bool anaGrupDropDownEklendi;
 
 
         BalloonTip bao;
@@ -55,8 +56,8 @@ namespace Melnolin
         {
             InitializeComponent();
             this.sirket = sirket;
-            // The save button appears only for users with P.OzelYetki, but F5 still calls
-            // PerformClick when it is hidden.
+            // The save button appears only for users with P.OzelYetki, and F5 saves only for
+            // them as well.
             btnKaydet.Visible = P.OzelYetki;
            
         }
@@ -123,13 +124,15 @@ namespace Melnolin
                 } );
                 grdAnaGrup.UpdatingCell += new UpdatingCellEventHandler((object o, UpdatingCellEventArgs a) =>
                 {
-                    // The check compares the new value with every row's aciklama, including the
-                    // row being edited, so re-entering a row's own current name is also rejected.
+                    // The check compares a new aciklama value with the aciklama of every other
+                    // row; the row being edited is skipped.
                     // Values pass through StrX before comparing, and the comparison is
                     // case-sensitive.
+                    if (a.Column.Key != "aciklama")
+                        return;
                     foreach (GridEXRow r in grdAnaGrup.GetRows())
                     {
-                        if (VelroVia.Fonksiyon.fn.StrX(a.Value) == VelroVia.Fonksiyon.fn.StrX(r.Cells["aciklama"].Value))
+                        if (r.RowIndex != grdAnaGrup.CurrentRow.RowIndex && VelroVia.Fonksiyon.fn.StrX(a.Value) == VelroVia.Fonksiyon.fn.StrX(r.Cells["aciklama"].Value))
                         {
                             a.Cancel = true;
                             new VelroVia.frmMBox(F.Uyari, B.Bilgi, M.Mukerrer, "@1", VelroVia.Fonksiyon.fn.StrX(a.Value), "@2", "Ana Grup").ShowDialog();
@@ -164,11 +167,15 @@ namespace Melnolin
             else if (tabAnaGrup.SelectedTab == tbiAnaGrupS)
             {
                 GetAnaGrupSSec();
-                // This block runs on every switch to the link tab, so the drop-down is added to
-                // the same key each time. The combo stores arefno and shows the group's aciklama.
-                grdAnaGrupS.DropDowns.Add("ana_grup");
-                grdAnaGrupS.DropDowns["ana_grup"].Columns.Add("arefno").Caption = "Arefno";
-                grdAnaGrupS.DropDowns["ana_grup"].Columns.Add("aciklama").Caption = "Açıklama";
+                // The drop-down and its columns are added only on the first switch to the link
+                // tab. The combo stores arefno and shows the group's aciklama.
+                if (!anaGrupDropDownEklendi)
+                {
+                    grdAnaGrupS.DropDowns.Add("ana_grup");
+                    grdAnaGrupS.DropDowns["ana_grup"].Columns.Add("arefno").Caption = "Arefno";
+                    grdAnaGrupS.DropDowns["ana_grup"].Columns.Add("aciklama").Caption = "Açıklama";
+                    anaGrupDropDownEklendi = true;
+                }
                 grdAnaGrupS.DropDowns["ana_grup"].AlternatingColors = true;
                 grdAnaGrupS.DropDowns["ana_grup"].DisplayMember = "aciklama";
                 grdAnaGrupS.DropDowns["ana_grup"].ValueMember = "arefno";
@@ -209,7 +216,8 @@ namespace Melnolin
             switch (e.KeyCode)
             {
                 case Keys.F5:
-                    btnKaydet.PerformClick();
+                    if (P.OzelYetki)
+                        btnKaydet.PerformClick();
                     break;
                 case Keys.F9:
                     btnTumu_Click(btnYenile, e);

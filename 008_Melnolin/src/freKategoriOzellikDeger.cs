@@ -136,12 +136,12 @@ namespace Melnolin
             };
             grdOzellik.UpdatingCell += (o, a) =>
             {
-                // Renaming to a description that already exists in the grid is cancelled and
-                // reported. The new row itself is also in GetRows, so typing its current text
-                // again is rejected too.
+                // Renaming to a description that already exists on another row is cancelled and
+                // reported.
+                if (a.Column.Key != "aciklama") return;
                 foreach (GridEXRow r in grdOzellik.GetRows())
                 {
-                    if (a.Value.StrX() == r.Cells["aciklama"].Value.StrX())
+                    if (r.RowIndex != grdOzellik.CurrentRow.RowIndex && a.Value.StrX() == r.Cells["aciklama"].Value.StrX())
                     {
                         a.Cancel = true;
                         (new frmMBox(F.Cancel, B.Tamam, M.Ozellik, "@1", a.Value.StrX(), "@2", "Özellik")).ShowDialog();
@@ -188,9 +188,10 @@ namespace Melnolin
             };
             grdDeger.UpdatingCell += (o, a) =>
             {
+                if (a.Column.Key != "aciklama") return;
                 foreach (GridEXRow r in grdDeger.GetRows())
                 {
-                    if (a.Value.StrX() == r.Cells["aciklama"].Value.StrX())
+                    if (r.RowIndex != grdDeger.CurrentRow.RowIndex && a.Value.StrX() == r.Cells["aciklama"].Value.StrX())
                     {
                         a.Cancel = true;
                         (new frmMBox(F.Cancel, B.Tamam, M.Ozellik, "@1", a.Value.StrX(), "@2", "Değer")).ShowDialog();
