@@ -104,7 +104,7 @@ namespace Melnolin
             tabKategori.SelectedTabChanged += tabKategori_SelectedTabChanged;
             // Moving to another feature row reloads the value list for that feature. Without this,
             // the lower grid would keep showing the values of the feature selected before.
-            grdKOzellik.CurrentCellChanged += (o, a) => { GetODegerSec(); };
+            grdKOzellik.SelectionChanged += (o, a) => { GetODegerSec(); };
             grdODegerSec.ColumnButtonClick += grdODegerSec_ColumnButtonClick;
             grdODegerSec.CurrentCellChanged += (o, a) => 
             {
@@ -151,9 +151,10 @@ namespace Melnolin
             };
             grdOzellik.KeyUp += (o, a) =>
             {
-                // Grid key presses are passed to the form's shortcut handling. Escape therefore
-                // closes the whole form, and the edit is only cancelled as the form goes.
-                OnKeyDown(a);
+                // Grid key presses other than F5, F11 and F12 are passed to the form's shortcut
+                // handling. Escape therefore closes the whole form, and the edit is only cancelled
+                // as the form goes.
+                if (a.KeyCode != Keys.F5 && a.KeyCode != Keys.F11 && a.KeyCode != Keys.F12) OnKeyDown(a);
                 if (a.KeyCode == Keys.Escape) grdOzellik.CancelCurrentEdit(); 
             };
             grdOzellik.EditingCell += (o, a) => 
@@ -201,7 +202,7 @@ namespace Melnolin
             };
             grdDeger.KeyUp += (o, a) =>
             {
-                OnKeyDown(a);
+                if (a.KeyCode != Keys.F5 && a.KeyCode != Keys.F11 && a.KeyCode != Keys.F12) OnKeyDown(a);
                 if (a.KeyCode == Keys.Escape) grdDeger.CancelCurrentEdit();  
             };
             grdDeger.EditingCell += (o, a) =>
@@ -282,7 +283,7 @@ namespace Melnolin
                             "SELECT k.*, arefno, (aciklama)deger, cast(case when degerno>0 then 1 else 0 end as tinyint)sec, resim \n" +
                             "FROM te_ozellik_deger o \n" +
                             "LEFT JOIN tb_ozellik_deger k ON degerno= arefno AND ozellikno= " + grdKOzellik.GetValue("ozellikno").IntX() + "\n" +
-                            "WHERE ozellik= 0 ").Getir(true);
+                            "WHERE coalesce(ozellik,0)= 0 ").Getir(true);
             bsODegerSec.DataSource = dmODegerSec;
             grdODegerSec.DataSource = bsODegerSec;
             // The load, save, preview and delete picture buttons only show for a feature whose
@@ -308,7 +309,7 @@ namespace Melnolin
                             "FROM tb_kategori_ozellik k\n" +
                             "INNER JOIN tb_ozellik_deger d ON k.ozellikno=d.ozellikno \n" +
                             "INNER JOIN te_ozellik_deger oo ON d.ozellikno=oo.arefno AND oo.ozellik=1 \n" +
-                            "INNER JOIN te_ozellik_deger dd ON d.degerno=dd.arefno AND dd.ozellik=0 \n" +
+                            "INNER JOIN te_ozellik_deger dd ON d.degerno=dd.arefno AND coalesce(dd.ozellik,0)=0 \n" +
                             "LEFT JOIN tb_stok_deger s ON d.degerno=s.degerno AND s.stokno=" + stokno + "\n" +
                             "WHERE k.kategorino=" + kategorino).Getir(true);
             bsSDegerSec.DataSource = dmSDegerSec;
@@ -317,7 +318,8 @@ namespace Melnolin
 
         /// <summary>
         /// KeyPreview is on, so these shortcuts work from any control. The grids also call this
-        /// method from KeyUp, so one key press can be handled twice.
+        /// method from KeyUp for keys other than F5, F11 and F12, so those other keys can be
+        /// handled twice.
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -384,12 +386,13 @@ namespace Melnolin
                                 cmdNew.Rows.Add(grdKOzellik.GetValue("ozellikno").IntX(), r["arefno"]); 
                         kayit = cmdNew.Update();
                         // Pictures go onto the master value row, so they are shared by every
-                        // feature that links the value. Only ticked rows that have a picture are
-                        // written, so clearing a picture in the grid does not remove it from the
-                        // database.
+                        // feature that links the value. Only ticked rows are written; a picture
+                        // cleared in the grid is removed from the database.
                         foreach (DataRow r in dmODegerSec.Rows)
                             if (r["sec"].BlnX() && !r.IsNull("resim"))
                                 sirket.UpdateCmd("UPDATE te_ozellik_deger SET resim= @resim WHERE arefno= @arefno", "@arefno", r["arefno"], "@resim", r["resim"]);
+                            else if (r["sec"].BlnX() && r.RowState == DataRowState.Modified)
+                                sirket.UpdateCmd("UPDATE te_ozellik_deger SET resim= NULL WHERE arefno= @arefno", "@arefno", r["arefno"]);
                     }
                     else if (tabKategori.SelectedTab == tbiSDegerSec)
                     {
@@ -490,14 +493,13 @@ namespace Melnolin
             {
                 SaveFileDialog fg = new SaveFileDialog();
                 fg.FileOk += fg_FileSave;
-                fg.FileName = grdODegerSec.GetValue("aciklama").StrX() + ".png";
+                fg.FileName = grdODegerSec.GetValue("deger").StrX() + ".png";
                 fg.ShowDialog(this);
             }
             else if (e.Column.Key == "sil")
             {
-                // Removing the row is done by sending the Delete key to the grid that has focus,
-                // so the grid's own delete handling decides what is removed.
-                SendKeys.Send("{DELETE}");
+                // The picture of the current row is cleared in the grid.
+                grdODegerSec.SetValue("resim", DBNull.Value);
             }
         }
 
@@ -511,9 +513,10 @@ namespace Melnolin
 
         private void fg_FileSave(object sender, CancelEventArgs e)
         {
-            // Only reached from the save button. If the current row has no picture, the cast of
-            // DBNull to a byte array throws.
-            byte[] resimBytes = (byte[])grdODegerSec.GetValue("resim");
+            // Only reached from the save button. If the current row has no picture, nothing is
+            // written.
+            byte[] resimBytes = grdODegerSec.GetValue("resim") as byte[];
+            if (resimBytes == null) return;
             File.WriteAllBytes(((SaveFileDialog)sender).FileName, resimBytes);
         }
 
