@@ -72,7 +72,7 @@ namespace Melnolin
             grdSiparisAlan.ColumnButtonClick += new ColumnActionEventHandler((object o, ColumnActionEventArgs a) => {
                 if (a.Column.Key == "aciklama")
                 {
-                    freAdresGList frm = new freAdresGList(sirket);
+                    using (freAdresGList frm = new freAdresGList(sirket))
                     if (frm.ShowDialog(this) == DialogResult.OK)
                     {
                         // Both the key and the shown description are written to the current row,
