@@ -92,8 +92,10 @@ namespace Melnolin
             {
                 foreach (GridEXRow rw in grdFiyatX.GetRows())
                 {
-                    // Both sides go through fn.StrX before comparing. The first matching row
+                    // Both sides go through fn.StrX before comparing. The first other matching row
                     // cancels the edit and shows one warning.
+                    if (grdFiyatX.CurrentRow != null && rw.RowIndex == grdFiyatX.CurrentRow.RowIndex)
+                        continue;
                     if (fn.StrX(e.Value) == fn.StrX(rw.Cells["fiyat_kodu"].Value))
                     {
                         e.Cancel = true;
@@ -140,7 +142,8 @@ namespace Melnolin
 
         private void btnEkle_Click(object sender, EventArgs e)
         {
-            new frmFiyatKayit(_sirket, true).ShowDialog();
+            using (frmFiyatKayit frm = new frmFiyatKayit(_sirket, true))
+                frm.ShowDialog();
             // The list is reloaded after the entry form closes, whatever its result, so a newly
             // saved price shows up.
             kart.Liste();
