@@ -97,7 +97,7 @@ namespace Melnolin
             }
             else if (e.Column.Key == "onizle")
             {
-                if (grdGenelLX.GetValue("resim") != DBNull.Value)
+                if (grdGenelLX.GetValue("resim") is byte[])
                 {
                     byte[] data = (byte[])grdGenelLX.GetValue("resim");
                     // The same temp file name is reused for every preview, so each preview
@@ -151,8 +151,9 @@ namespace Melnolin
                 {
                     foreach (GridEXRow row in grdGenelLX.GetRows())
                     {
-                        // The edited cell's own row is included in the scan, so re-entering an
-                        // unchanged code also matches and is rejected; values are compared as
+                        if (grdGenelLX.CurrentRow != null && row.RowIndex == grdGenelLX.CurrentRow.RowIndex)
+                            continue;
+                        // The edited cell's own row is skipped in the scan; values are compared as
                         // strings through fn.StrX.
                         if (fn.StrX(e.Value) == fn.StrX(row.Cells["refkodu"].Value))
                         {

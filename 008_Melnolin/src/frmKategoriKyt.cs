@@ -57,7 +57,7 @@ namespace Melnolin
         {
             if (e.Column == null || e.Column.Key != "kodu") return;
             foreach (GridEXRow r in grdTanimGX.GetRows())
-                if (fn.StrX(e.Value) == fn.StrX(r.Cells["kodu"].Value))
+                if (r.RowIndex != grdTanimGX.CurrentRow.RowIndex && fn.StrX(e.Value) == fn.StrX(r.Cells["kodu"].Value))
                 {
                     e.Cancel = true;
                     new frmMBox(F.Hata, B.Ok, M.KayitMevcut__Tanimladiniz_, "@1", e.Value).ShowDialog();

@@ -79,7 +79,7 @@ namespace Melnolin
             if (e.Column == null || e.Column.Key != "tc_kimlikno") return;
             foreach (GridEXRow r in grdKimlikX.GetRows())
             {
-                if (fn.StrX(e.Value) == fn.StrX(r.Cells["tc_kimlikno"].Value))
+                if (r.RowIndex != grdKimlikX.CurrentRow.RowIndex && fn.StrX(e.Value) == fn.StrX(r.Cells["tc_kimlikno"].Value))
                 {
                     // Cancelling rejects the edit. The message shows the duplicate value as @1,
                     // and break keeps it to a single message.

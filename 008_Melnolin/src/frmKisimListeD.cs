@@ -60,14 +60,14 @@ namespace Melnolin
 
         void grdGenel_UpdatingCell(object sender, UpdatingCellEventArgs e)
         {
-            // Only edits to the department code column are checked. If any grid row already holds
-            // the same code, compared as text through fn.StrX, the edit is cancelled and the old
-            // value stays.
+            // Only edits to the department code column are checked. If any other grid row already
+            // holds the same code, compared as text through fn.StrX, the edit is cancelled and the
+            // old value stays.
             if (e.Column == null || e.Column.Key != "kisim_kodu")
                 return;
             foreach (GridEXRow r in grdKisimX.GetRows())
             {
-                if (fn.StrX(e.Value) == fn.StrX(r.Cells["kisim_kodu"].Value))
+                if (r.RowIndex != grdKisimX.CurrentRow.RowIndex && fn.StrX(e.Value) == fn.StrX(r.Cells["kisim_kodu"].Value))
                 {
                     e.Cancel = true;
                     new frmMBox(F.Hata, B.Ok, M.KayitMevcut__Tanimladiniz_, "@1", e.Value).ShowDialog();

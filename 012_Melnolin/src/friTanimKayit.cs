@@ -66,7 +66,7 @@ namespace Melnolin
         {
             if (e.Column == null || e.Column.Key != "refkodu") return;
             foreach (GridEXRow r in grdTanimX.GetRows())
-                if (fn.StrX(e.Value) == fn.StrX(r.Cells["refkodu"].Value))
+                if (r.RowIndex != grdTanimX.CurrentRow.RowIndex && fn.StrX(e.Value) == fn.StrX(r.Cells["refkodu"].Value))
                 {
                     e.Cancel = true;
                     new frmMBox(F.Hata, B.Ok, M.KayitMevcut__Tanimladiniz_, "@1", e.Value).ShowDialog();
