@@ -71,9 +71,9 @@ namespace Melnolin
             kart.GenelBagla(this);
             kart.Liste(_anaTip, _anaNo, _tip);
             // GenelBilgi must be set before the form is shown, or Contains throws on a null
-            // string. A row is ticked (grup = 1) when its code or description appears anywhere in
-            // that string, since the test is a substring match on the whole text.
-            foreach (DataRow d in kart.Rows) d["grup"] = rw.Contains(fn.StrX(_kod ? d["refkodu"] : d["aciklama"])) ? 1 : 0;
+            // string. A row is ticked (grup = 1) when its non-empty code or description stands
+            // between the commas of that string as a whole item.
+            foreach (DataRow d in kart.Rows) { string k = fn.StrX(_kod ? d["refkodu"] : d["aciklama"]); d["grup"] = k.Length > 0 && ("," + rw + ",").Contains("," + k + ",") ? 1 : 0; }
 
             string msgk, msgc, msgy, msgg, msgp, msgs;
             msgk = "Kısayol (%)\n";
@@ -117,8 +117,9 @@ namespace Melnolin
 
         private void grdGenel_KeyUp(object sender, KeyEventArgs e)
         {
-            // Forwards grid key releases to the form's shortcut handling.
-            this.OnKeyDown(e);
+            // Forwards grid key releases to the form's shortcut handling; export and print keys
+            // already reach it through key preview.
+            if (e.KeyCode != Keys.F11 && e.KeyCode != Keys.F12) this.OnKeyDown(e);
         }
 
         private void grdGenel_UpdatingCell(object sender, Janus.Windows.GridEX.UpdatingCellEventArgs e)
@@ -161,7 +162,7 @@ namespace Melnolin
         #region Buton Tikama İşlemleri
         void btnEkle_Click(object sender, EventArgs e)
         {
-            new frmGenelKayit(_sirket, _anaTip, _anaNo, _tip, true).ShowDialog();
+            using (frmGenelKayit f = new frmGenelKayit(_sirket, _anaTip, _anaNo, _tip, true)) f.ShowDialog();
             // Reloads the list so an entry added in the dialog appears.
             kart.Liste(_anaTip, _anaNo, _tip);
         }
