@@ -155,19 +155,23 @@ namespace Melnolin
             // not found or has not been checked yet.
             if (!(this.lblAdi.Text.Length > 0))
             {
-                new frmMBox(F.tmBilgi, B.YanlisEksik, M.Kayit_ile, "@1", this.txtEKodu.Text, "@2", "Kod").ShowDialog();
+                using (frmMBox mBox = new frmMBox(F.tmBilgi, B.YanlisEksik, M.Kayit_ile, "@1", this.txtEKodu.Text, "@2", "Kod"))
+                    mBox.ShowDialog();
             }
             else if (kKey.tablo == Tablo.Cariler && new CariTb(sirket).KoduVar(this.txtYKodu.Text))
             {
-                new frmMBox(F.maDevam, B.Ilgili_zaten, M.Kod_vardir, "@1", this.txtYKodu.Text).ShowDialog();
+                using (frmMBox mBox = new frmMBox(F.maDevam, B.Ilgili_zaten, M.Kod_vardir, "@1", this.txtYKodu.Text))
+                    mBox.ShowDialog();
             }
             else if ((int)kKey.tablo == 461 && new StokTb(sirket).KoduVar(this.txtYKodu.Text))
             {
-                new frmMBox(F.maDevam, B.Ilgili_zaten, M.Kod_vardir, "@1", this.txtYKodu.Text).ShowDialog();
+                using (frmMBox mBox = new frmMBox(F.maDevam, B.Ilgili_zaten, M.Kod_vardir, "@1", this.txtYKodu.Text))
+                    mBox.ShowDialog();
             }
             else if (this.sirket.KartKopyala(this.kKey.tablo, this.txtEKodu.Text, this.txtYKodu.Text, degistir).Devam)
             {
-                new frmMBox(F.tmBilgi, B.Islem_tamamlandi, M.Kodu_ile_kodu, "@1", this.txtEKodu.Text, "@2", this.txtYKodu.Text, "@3", degistir ? "Değiştirilmiştir" : "Kopyalanmıştır").ShowDialog();
+                using (frmMBox mBox = new frmMBox(F.tmBilgi, B.Islem_tamamlandi, M.Kodu_ile_kodu, "@1", this.txtEKodu.Text, "@2", this.txtYKodu.Text, "@3", degistir ? "Değiştirilmiştir" : "Kopyalanmıştır"))
+                    mBox.ShowDialog();
                 // Set before DialogResult so the caller sees the new code as soon as ShowDialog
                 // returns OK.
                 Kodu = this.chcFisAc.Checked ? this.txtYKodu.Text : "";
