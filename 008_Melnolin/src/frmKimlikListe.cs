@@ -68,7 +68,7 @@ namespace Melnolin
             btnCikis.Click += new EventHandler(btnTumu_Click);
             grdKimlikX.DoubleClick += new EventHandler(btnSec_Click);
             // Key releases in the grid are forwarded to the form's shortcut switch.
-            grdKimlikX.KeyUp += (o, a) => { OnKeyDown(a); };
+            grdKimlikX.KeyUp += (o, a) => { if (!KeyPreview) OnKeyDown(a); };
             grdKimlikX.AddingRecord += new System.ComponentModel.CancelEventHandler(grdGenel_AddingRecord);
             grdKimlikX.UpdatingCell += new UpdatingCellEventHandler(grdGenel_UpdatingCell);
             grdKimlikX.MouseClick += new MouseEventHandler(grdGenel_MouseClick);
@@ -112,7 +112,7 @@ namespace Melnolin
             // The current row's ID is passed on, or an empty string when no row is current. The
             // list is reloaded after the dialog closes.
             string TcKimlikNo = grdKimlikX.CurrentRow != null ? fn.StrX(grdKimlikX.CurrentRow.Cells["tc_kimlikno"].Value) : "";
-            new frmKimlikKayit(_sirket, TcKimlikNo).ShowDialog();
+            using (frmKimlikKayit frm = new frmKimlikKayit(_sirket, TcKimlikNo)) frm.ShowDialog();
             kart.Liste();
         }
         void btnSec_Click(object sender, EventArgs e)
