@@ -109,7 +109,8 @@ namespace Melnolin
 
         private void btnEkle_Click(object sender, EventArgs e)
         {
-            new frmKisimKayit(_sirket, true).ShowDialog();
+            using (frmKisimKayit frm = new frmKisimKayit(_sirket, true))
+                frm.ShowDialog();
             // The list is reloaded after the add dialog closes so the new department appears.
             kart.Liste();
         }
