@@ -51,7 +51,12 @@ namespace Melnolin
             // The frame belongs to the capture thread and is reused after this handler returns, so
             // it is cloned before display.
             Bitmap video = (Bitmap)eventArgs.Frame.Clone();
-            pibResim.Image = (Image)video;
+            BeginInvoke(new Action(() =>
+            {
+                Image eski = pibResim.Image;
+                pibResim.Image = (Image)video;
+                if (eski != null) eski.Dispose();
+            }));
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -72,7 +77,8 @@ namespace Melnolin
 
         private void btnCek_Click(object sender, EventArgs e)
         {
-            resim = pibResim.Image;
+            if (pibResim.Image == null) return;
+            resim = (Image)pibResim.Image.Clone();
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -86,11 +92,20 @@ namespace Melnolin
             // parent.
             fg.InitialDirectory = new FileInfo(VelroVia.Ls.AnaDizin + @"Resim\" + kul.ToString() + @"\").DirectoryName;
             fg.ShowDialog(this);
+            fg.Dispose();
         }
 
         void fg_FileOk(object sender, CancelEventArgs e)
         {
-            resim = new Bitmap(((OpenFileDialog)sender).FileName);
+            try
+            {
+                resim = new Bitmap(((OpenFileDialog)sender).FileName);
+            }
+            catch (ArgumentException)
+            {
+                e.Cancel = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
