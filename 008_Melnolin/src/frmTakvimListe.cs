@@ -90,7 +90,11 @@ namespace Melnolin
             // Rows whose onay value is 2 start ticked; Guncelle writes back 2 for ticked and 0 for
             // unticked.
             foreach (GridEXRow sat in grdGorev.GetRows())
+            {
                 sat.IsChecked = Fonksiyon.fn.IntX(sat.Cells["onay"].Value) == 2;
+                if (sat.IsChecked)
+                    sat.RowStyle = grK;
+            }
             btnExcel.Click += new EventHandler(btnExcel_Click);
             btnCikis.Click += new EventHandler(btnCikis_Click);
 
