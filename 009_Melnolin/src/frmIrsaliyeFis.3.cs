@@ -67,9 +67,9 @@ namespace Melnolin
                 }
             }
             // While fis.SBagli is set, the order, save and cancel buttons stay disabled.
-            btnSiparis.Enabled = !fis.SBagli;
-            btnKaydet.Enabled = !fis.SBagli;
-            btnIptal.Enabled = !fis.SBagli;
+            btnSiparis.Enabled = !fis.SBagli && (fKey.yeni || !kilit || btnSiparis.Enabled);
+            btnKaydet.Enabled = !fis.SBagli && (fKey.yeni || !kilit || btnKaydet.Enabled);
+            btnIptal.Enabled = !fis.SBagli && (fKey.yeni || !kilit || btnIptal.Enabled);
             // From here on the number cannot be retyped.
             txtFisNo.ReadOnly = true;
             txtBelgeNo.Enabled = !(!P.OzelYetki && !fn.FTipGiris(fKey.tipi)) || !fn.FTipGiris(fKey.tipi) && fKey.yeni;
@@ -270,14 +270,15 @@ namespace Melnolin
             // The toggle flips before the loop, so the rate chosen for each row follows the new
             // state.
             btnToplam.Checked = !btnToplam.Checked;
+            btnToplam.Text = (btnToplam.Checked ? "Toplam" : "Döviz Toplam");
             // Unlike AltBilgi, this walks GetRows without gfct and skips rows whose etki_yok is 1.
             foreach (GridEXRow fSatir in grdStok.GetRows())
             {
-                btnToplam.Text = (btnToplam.Checked ? "Toplam" : "Döviz Toplam");
                 // Checked divides each row by that row's own dkur, giving foreign currency;
                 // unchecked divides by 1, giving local amounts. For example, a tutar of 350 with
                 // dkur 35 adds 10.
                 dkur = (btnToplam.Checked ? fn.DblX(fSatir.Cells["dkur"].Value) : 1);
+                if (dkur == 0) dkur = 1;
                 if (fn.IntX(fSatir.Cells["etki_yok"].Value) == 1)
                 {
                     continue;

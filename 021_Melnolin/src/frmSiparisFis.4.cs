@@ -42,13 +42,14 @@ namespace Melnolin
         {
             double tutar = 0, isktutar = 0, isktutarg = 0, isktutarg1 = 0, isktutarg2 = 0, isktutarg3 = 0, isktutarg4 = 0, isktutarg5 = 0, aratutar = 0, kdvtutar = 0, nettutar = 0;
             btnToplam.Checked = !btnToplam.Checked;
+            btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
             foreach (GridEXRow row in grdStok.GetRows())
             {
-                btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
                 // Unchecked uses 1, which gives the local totals again. Checked divides by the
                 // row's own rate, so rows with different rates are converted separately before
                 // summing. For example, tutar 1000 at dkur 25 adds 40.
                 double dkur = btnToplam.Checked ? fn.DblX(row.Cells["dkur"].Value) : 1;
+                if (dkur == 0) dkur = 1;
                 tutar += fn.DblX(row.Cells["tutar"].Value) / dkur;
                 isktutar += fn.DblX(row.Cells["ind_tutar"].Value) / dkur;
                 isktutar += fn.DblX(row.Cells["isk_tutar"].Value) / dkur;

@@ -180,14 +180,15 @@ namespace Melnolin
             // Each click flips between local and foreign totals. AltBilgi clears the flag, so
             // after it the first click shows foreign totals.
             btnToplam.Checked = !btnToplam.Checked;
+            // The caption names the mode the next click switches to.
+            btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
             foreach (GridEXRow row in grdStok.GetRows())
             {
-                // The caption names the mode the next click switches to.
-                btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
                  // In foreign-currency mode each row is divided by its own rate, so rows in
-                 // different currencies are each converted before summing. In local mode the
-                 // divisor is 1. A row with a zero rate gives Infinity.
+                 // different currencies are each converted before summing. In local mode, and for
+                 // a row with a zero rate, the divisor is 1.
                  double nDkur = btnToplam.Checked ? fn.DblX(row.Cells["dkur"].Value) : 1;
+                 if (nDkur == 0) nDkur = 1;
                 // Rows flagged etki_yok = 1 are left out of these totals. AltBilgi instead sums
                 // through the gfct filter, so keep the two exclusion rules in step.
                 if (fn.IntX(row.Cells["etki_yok"].Value) == 1) continue;

@@ -364,12 +364,13 @@ namespace Melnolin
 			// row's rate, and unchecked divides by 1, giving local totals again.
 			btnToplam.Checked = !btnToplam.Checked;
 			// Fiş satırındaki döviz ve kur miktarından dolayı button üzerindeki görsel temsil için
+            btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
 			foreach (GridEXRow gr in grdStok.GetRows())
 			{
-                btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
 				// For example, a row of 3,000 at rate 30 adds 100 in currency view. Rows marked
 				// etki_yok = 1 are left out of every total.
 				var doviz = btnToplam.Checked ? gr.Cells["dkur"].Value.DblX() : 1;
+				if (doviz == 0) doviz = 1;
 				if (fn.IntX(gr.Cells["etki_yok"].Value) == 1) continue;
                 
                 tt1 += gr.Cells["tutar"].Value.DblX() / doviz;

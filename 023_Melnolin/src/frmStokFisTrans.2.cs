@@ -499,14 +499,15 @@ namespace Melnolin
             fistoplam = isk_toplamD = isk_toplamG = iskg1 = iskg2 = iskg3 = iskg4 = iskg5 = aratoplam = kdvtoplam = ntoplam = 0;
 
             // Each click flips between local and foreign totals; in foreign mode every row is
-            // divided by its own rate, so a row with rate 0 yields an infinite total.
+            // divided by its own rate, and a row with rate 0 by 1.
             btnToplam.Checked = !btnToplam.Checked;
             double dkur;
 
+            btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
             foreach (GridEXRow statRw in grdStok.GetRows())
             {
-                btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
                 dkur = btnToplam.Checked ? fn.DblX(statRw.Cells["dkur"].Value) : 1;
+                if (dkur == 0) dkur = 1;
                 fistoplam += fn.DblX(statRw.Cells["tutar"].Value) / dkur;
                 isk_toplamD += fn.DblX(statRw.Cells["isk_tutar"].Value) / dkur;
                 isk_toplamG += fn.DblX(statRw.Cells["isk_tutar_g"].Value) / dkur;

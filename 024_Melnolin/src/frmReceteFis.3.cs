@@ -30,17 +30,18 @@ namespace Melnolin
             // Flip the toggle before summing, because its new state decides whether amounts are
             // converted. Checked means foreign-currency totals.
             this.btnToplam.Checked = !this.btnToplam.Checked;
+            // The caption names the mode the next click switches to: "Toplam" while foreign
+            // totals are shown, "Döviz Toplam" otherwise.
+            this.btnToplam.Text = ((!this.btnToplam.Checked) ? "Döviz Toplam" : "Toplam");
             Janus.Windows.GridEX.GridEXRow[] rows = this.grdStok.GetRows();
             for (int i = 0; i < rows.Length; i++)
             {
                 Janus.Windows.GridEX.GridEXRow gridEXRow = rows[i];
-                // The caption names the mode the next click switches to: "Toplam" while foreign
-                // totals are shown, "Döviz Toplam" otherwise.
-                this.btnToplam.Text = ((!this.btnToplam.Checked) ? "Döviz Toplam" : "Toplam");
                 // A checked button divides by the row's own rate, so rows with different rates
                 // convert separately: tutar 1000 at dkur 25 adds 40. An unchecked button uses a
                 // divisor of 1, which keeps local amounts.
                 double d11 = this.btnToplam.Checked ? VelroVia.Fonksiyon.fn.DblX(gridEXRow.Cells["dkur"].Value) : 1d;
+                if (d11 == 0) d11 = 1d;
                 d += VelroVia.Fonksiyon.fn.DblX(gridEXRow.Cells["tutar"].Value) / d11;
                 d2 += VelroVia.Fonksiyon.fn.DblX(gridEXRow.Cells["isk_tutar"].Value) / d11;
                 d3 += VelroVia.Fonksiyon.fn.DblX(gridEXRow.Cells["isk_tutar_g"].Value) / d11;

@@ -387,13 +387,14 @@ namespace Melnolin
         n_tutar = 0;
 
       btnToplam.Checked = !btnToplam.Checked;
+      btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
       foreach (var i in grdStok.GetRows())
       {
-        btnToplam.Text = btnToplam.Checked ? "Toplam" : "Döviz Toplam";
         // In currency mode each line is divided by its own rate dkur, so lines in different
-        // currencies are summed as if they shared one; a zero rate gives Infinity. For example a
+        // currencies are summed as if they shared one; a zero rate counts as 1. For example a
         // tutar of 300 at dkur 30 adds 10.
         var kur = btnToplam.Checked ? i.Cells["dkur"].Value.DblX() : 1.0;
+        if (kur == 0) kur = 1.0;
         tutar += i.Cells["tutar"].Value.DblX() / kur;
         i_tutar += i.Cells["isk_tutar"].Value.DblX() / kur;
         ig_tutar += i.Cells["isk_tutar_g"].Value.DblX() / kur;

@@ -296,8 +296,8 @@ namespace Melnolin
                 }
 
                 // Save and production stay off while fis.SBagli is set.
-                btnKaydet.Enabled = !fis.SBagli;
-                btnUret.Enabled = !fis.SBagli;
+                btnKaydet.Enabled = !fis.SBagli && (fKey.yeni || !kilit || btnKaydet.Enabled);
+                btnUret.Enabled = !fis.SBagli && (fKey.yeni || !kilit || btnUret.Enabled);
                 txtFisNo.ReadOnly = true;
                 // The document number is editable with special permission, for purchase-price
                 // types, or on a new order.

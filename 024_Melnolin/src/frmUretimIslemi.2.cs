@@ -276,8 +276,8 @@ namespace Melnolin
                 txtFisNo.Text = fn.StrX(fKey.fisno);
             }
             // Vouchers where fis.SBagli is set can be viewed but not saved or produced.
-            btnKaydet.Enabled = ! fis.SBagli;
-            btnUret.Enabled = ! fis.SBagli;
+            btnKaydet.Enabled = ! fis.SBagli && (fKey.yeni || !kilit || btnKaydet.Enabled);
+            btnUret.Enabled = ! fis.SBagli && (fKey.yeni || !kilit || btnUret.Enabled);
             txtFisNo.ReadOnly = true;
             // This reduces to: enabled with special permission, for a purchase-price voucher type,
             // or for any new voucher.
