@@ -37,7 +37,7 @@ namespace Melnolin
         {
             // Removes every row whose sirano matches the current grid row, not only the first
             // match, so duplicate sequence numbers are all dropped.
-            foreach (DataRow r in fis.fds.FisSipIrsDat.Rows)
+            foreach (DataRow r in fis.fds.FisSipIrsDat.Select())
                 if (r["sirano"].IntX() == grdStok.GetValue("sirano").IntX()) r.Delete();
         }
 

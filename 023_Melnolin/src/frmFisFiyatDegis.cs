@@ -72,7 +72,7 @@ namespace Melnolin
             // Before a grid row is removed, every detail row sharing its line number is deleted
             // too, so no detail rows are left without a parent line. Two lines with the same
             // number would lose both sets of details.
-            grdStok.DeletingRecord += (o, a) => { foreach (System.Data.DataRow row in fis.fds.FisSipIrsDat.Rows) { if (row["sirano"].IntX() == grdStok.GetValue("sirano").IntX()) row.Delete(); } };
+            grdStok.DeletingRecord += (o, a) => { foreach (System.Data.DataRow row in fis.fds.FisSipIrsDat.Select()) { if (row["sirano"].IntX() == grdStok.GetValue("sirano").IntX()) row.Delete(); } };
             grdStok.RecordsDeleted += new EventHandler(this.grdStok_RecordUpdated);
             grdStok.RecordAdded += new EventHandler(this.grdStok_RecordUpdated);
             grdStok.DoubleClick += new EventHandler(this.grdStok_DoubleClick);
