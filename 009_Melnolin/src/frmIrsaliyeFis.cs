@@ -10,6 +10,8 @@ namespace Melnolin
   {
   public partial class frmIrsaliyeFis : FisOfficeFormX
     {
+    private int gridTip;
+
     protected override void OnShown(EventArgs e)
       {
       grK  = new GridEXFormatStyle();
@@ -23,11 +25,12 @@ namespace Melnolin
 
       // When JGrid returns false, the captions are translated and the four grids are registered
       // under ftip. JSetGrid in OnClosed later saves their layout under the same key.
-      if (!jgrid.JGrid((int)ftip, new GridEX[]
+      gridTip = (int)ftip;
+      if (!jgrid.JGrid(gridTip, new GridEX[]
         { grdStok, grsFiyatlar, grsKdv, grsAciklama }))
         {
         xms.GridDil(this, "");
-        jgrid.JAddGrid((int)ftip, new GridEX[] { grdStok, grsFiyatlar, grsKdv, grsAciklama });
+        jgrid.JAddGrid(gridTip, new GridEX[] { grdStok, grsFiyatlar, grsKdv, grsAciklama });
         }
 
       // The entry object is built only after base.OnShown, and every handler below reaches through
@@ -73,7 +76,7 @@ namespace Melnolin
       // FisSipIrsDat row with the same sirano.
       grdStok.DeletingRecord += (o, a) =>
         {
-        foreach (DataRow dir in fis.fds.FisSipIrsDat.Rows)
+        foreach (DataRow dir in fis.fds.FisSipIrsDat.Select())
           { if (VelroVia.Fonksiyon.fn.IntX(dir["sirano"]) == VelroVia.Fonksiyon.fn.IntX(grdStok.GetValue("sirano")))
             dir.Delete();
           }
@@ -374,7 +377,7 @@ namespace Melnolin
       {
       base.OnClosed(e);
       // Grid layouts and the two check options are saved for the user on every close.
-      jgrid.JSetGrid((int)ftip, new GridEX[] { grdStok, grsFiyatlar, grsKdv, grsAciklama });
+      jgrid.JSetGrid(gridTip, new GridEX[] { grdStok, grsFiyatlar, grsKdv, grsAciklama });
       XmlSql.VallavexAyarEkle("FisKayit", "DepoMiktar", chcDMiktar.Checked);
       XmlSql.VallavexAyarEkle("FisKayit", "StokTopla", chcSTopla.Checked);
       }

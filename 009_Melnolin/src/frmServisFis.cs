@@ -13,6 +13,8 @@ namespace Melnolin
 {
     public partial class frmServisFis : FisOfficeFormX
     {
+        private int gridTip;
+
         protected override void OnShown(EventArgs e)
         {
             // The grid is named after the slip type before base.OnShown, so any layout lookup
@@ -21,10 +23,11 @@ namespace Melnolin
             base.OnShown(e);
             // When no saved layout exists for this slip type, the grid captions are translated and
             // the current layout is registered as the default.
-            if (!jgrid.JGrid((int)ftip, grdStok, grsServisler, grsKdv, grsAciklama))
+            gridTip = (int)ftip;
+            if (!jgrid.JGrid(gridTip, grdStok, grsServisler, grsKdv, grsAciklama))
             {
                 xms.GridDil(this);
-                jgrid.JAddGrid((int)ftip, grdStok, grsServisler, grsKdv, grsAciklama);
+                jgrid.JAddGrid(gridTip, grdStok, grsServisler, grsKdv, grsAciklama);
             }
             // The slip object is built after the grid setup, and every handler below reads fis, so
             // it must exist before any of them can fire.
@@ -316,7 +319,7 @@ namespace Melnolin
             base.OnClosed(e);
             // The grid layouts and options are saved after close, so the next open of this slip
             // type restores them.
-            jgrid.JSetGrid((int)ftip, grdStok, grsServisler, grsKdv, grsAciklama);
+            jgrid.JSetGrid(gridTip, grdStok, grsServisler, grsKdv, grsAciklama);
             XmlSql.VallavexAyarEkle("FisKayit", "DepoMiktar", chcDMiktar.Checked);
             XmlSql.VallavexAyarEkle("FisKayit", "StokTopla", chcSTopla.Checked);
         }

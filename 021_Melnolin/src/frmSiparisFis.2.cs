@@ -26,6 +26,8 @@ namespace Melnolin
             fis.FisBagla(this);
         }
 
+        private int gridTip;
+
         protected override void OnShown(EventArgs e)
         {
             grK = new GridEXFormatStyle { ForeColor = Color.Red };
@@ -35,7 +37,8 @@ namespace Melnolin
             base.OnShown(e);
             // JGrid returning false is treated as "no saved layout". In that case the grid
             // captions are translated and the current layout is registered as the default.
-            if (!jgrid.JGrid((int)ftip,
+            gridTip = (int)ftip;
+            if (!jgrid.JGrid(gridTip,
                     grdStok,
                     grsFiyatlar,
                     grsFaturaKar,
@@ -44,7 +47,7 @@ namespace Melnolin
                     grsDosya))
             {
                 xms.GridDil(this);
-                jgrid.JAddGrid((int)ftip,
+                jgrid.JAddGrid(gridTip,
                     grdStok,
                     grsFiyatlar,
                     grsFaturaKar,
@@ -476,7 +479,7 @@ namespace Melnolin
             base.OnClosed(e);
             // The grid layouts are saved under the same document type key that was used to load
             // them.
-            jgrid.JSetGrid((int)ftip,
+            jgrid.JSetGrid(gridTip,
                 grdStok,
                 grsFiyatlar,
                 grsFaturaKar,

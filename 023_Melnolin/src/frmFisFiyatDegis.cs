@@ -16,6 +16,8 @@ namespace Melnolin
             ftip = fKey.tipi;
         }
         //override bazı kodlar çalışmayabiliyor. FormShow eventi alternetaif olarak bunu çözmüştür.
+        private int gridTip;
+
         protected override void OnShown(EventArgs e)
         {
             //GridEX fonksiyonları
@@ -31,10 +33,11 @@ namespace Melnolin
             // Grid layout is restored from the saved settings for this invoice type; only when
             // none exist are the captions translated and a fresh layout stored. The same key is
             // written back on close.
-            if (!jgrid.JGrid((int)ftip, grdStok, grsFiyatlar, grsKdv, grsAciklama))
+            gridTip = (int)ftip;
+            if (!jgrid.JGrid(gridTip, grdStok, grsFiyatlar, grsKdv, grsAciklama))
             {
                 xms.GridDil(this, "");
-                jgrid.JAddGrid((int)ftip, grdStok, grsFiyatlar, grsKdv, grsAciklama);
+                jgrid.JAddGrid(gridTip, grdStok, grsFiyatlar, grsKdv, grsAciklama);
             }
             // The invoice object must exist before any handler below fires, since almost every
             // handler reads or writes through it.
@@ -286,7 +289,7 @@ namespace Melnolin
         {
             base.OnClosed(e);
             // The grid layout is saved under the same invoice-type key used to restore it on open.
-            jgrid.JSetGrid((int)ftip, grdStok, grsFiyatlar, grsKdv, grsAciklama);
+            jgrid.JSetGrid(gridTip, grdStok, grsFiyatlar, grsKdv, grsAciklama);
             // The tag is set to zero as well as stopping the timer, so a tick already queued can
             // see the timer is no longer meant to run.
             tmr.Stop(); tmr.Tag = "0";      //Tmr Stop

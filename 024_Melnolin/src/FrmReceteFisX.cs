@@ -17,6 +17,8 @@ namespace Melnolin
 {
     public partial class frmReceteFis : FisOfficeFormX
     {
+        private int gridTip;
+
         protected override void OnShown(EventArgs e)
         {
             grK = new GridEXFormatStyle();
@@ -30,10 +32,11 @@ namespace Melnolin
             base.OnShown(e);
             // When no saved layout exists for this voucher type, grid captions are translated and
             // the default layout is registered, so a layout is found on the next opening.
-            if (!jgrid.JGrid((int)ftip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik }))
+            gridTip = (int)ftip;
+            if (!jgrid.JGrid(gridTip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik }))
             {
                 xms.GridDil(this, "");
-                jgrid.JAddGrid((int)ftip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik });
+                jgrid.JAddGrid(gridTip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik });
             }
             // The voucher logic must exist before any handler below runs, since nearly all of them
             // call fis.
@@ -347,7 +350,7 @@ namespace Melnolin
             base.OnClosed(e);
             // Grid layouts are saved for five grids, while OnShown loads and registers six,
             // including grsIscilik.
-            jgrid.JSetGrid((int)ftip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama });
+            jgrid.JSetGrid(gridTip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama });
             XmlSql.VallavexAyarEkle("FisKayit", "DepoMiktar", chcDMiktar.Checked);
             XmlSql.VallavexAyarEkle("FisKayit", "StokTopla", chcSTopla.Checked);
         }

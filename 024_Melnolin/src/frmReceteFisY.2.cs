@@ -11,6 +11,8 @@ namespace Melnolin
 {
     public partial class frmReceteFisY : FisOfficeFormX
     {
+        private int gridTip;
+
         protected override void OnShown(EventArgs e)
         {
             grK = new GridEXFormatStyle();
@@ -25,10 +27,11 @@ namespace Melnolin
             base.OnShown(e);
             // When no stored layout exists, the grids are localised and registered so that a
             // layout can be saved on close.
-            if (!jgrid.JGrid((int)ftip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik))
+            gridTip = (int)ftip;
+            if (!jgrid.JGrid(gridTip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik))
             {
                 xms.GridDil(this, "");
-                jgrid.JAddGrid((int)ftip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik);
+                jgrid.JAddGrid(gridTip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik);
             }
             // fis is created here, after the grid layout is set; handlers that use fis are
             // attached below, so they cannot fire before it exists.
@@ -287,7 +290,7 @@ namespace Melnolin
             base.OnClosed(e);
             // Grid layouts and the two checkbox options are stored on close and reloaded in
             // OnShown.
-            jgrid.JSetGrid((int)ftip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama);
+            jgrid.JSetGrid(gridTip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama);
             XmlSql.VallavexAyarEkle("FisKayit", "DepoMiktar", chcDMiktar.Checked);
             XmlSql.VallavexAyarEkle("FisKayit", "StokTopla", chcSTopla.Checked);
         }
