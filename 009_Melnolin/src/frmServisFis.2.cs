@@ -488,9 +488,9 @@ namespace Melnolin
             }
 
             // Notes tied to services cannot take orders, be saved or be cancelled here.
-            btnSiparis.Enabled = !fis.SBagli;
-            btnKaydet.Enabled = !fis.SBagli;
-            btnIptal.Enabled = !fis.SBagli;
+            btnSiparis.Enabled = !fis.SBagli && (fKey.yeni || !kilit);
+            btnKaydet.Enabled = !fis.SBagli && (fKey.yeni || !kilit || fn.IntnoX(lblKayitDurum.Tag) == P.AktifKullanici);
+            btnIptal.Enabled = !fis.SBagli && (fKey.yeni || !kilit);
             txtFisNo.ReadOnly = true;
             txtBelgeNo.Enabled = (P.OzelYetki || fn.FTipGiris(fKey.tipi)) || (!fn.FTipGiris(fKey.tipi) && fKey.yeni);
             EirsaliyeYetki();
