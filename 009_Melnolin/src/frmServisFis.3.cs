@@ -175,12 +175,14 @@ namespace Melnolin
             // Flipped before the loop, so the state after the click decides which totals are
             // shown.
             btnToplam.Checked = btnToplam.Checked == true ? false : true;            
+            btnToplam.Text = btnToplam.Checked == true ? "Toplam" : "Döviz Toplam";
             foreach (GridEXRow grr in grdStok.GetRows())
             {
-                btnToplam.Text = btnToplam.Checked == true ? "Toplam" : "Döviz Toplam";
                 // A row with a dkur of 30 and a tutar of 3,000 adds 100 to the foreign total. When
                 // unchecked, the divisor is 1 and local amounts are summed.
                 double dKur = btnToplam.Checked == true ? fn.DblX(grr.Cells["dkur"].Value) : 1;
+                if (dKur == 0)
+                    dKur = 1;
                 // Rows flagged with etki_yok = 1 are left out of every total here, including the
                 // discount breakdown boxes.
                 if (fn.IntX(grr.Cells["etki_yok"].Value) == 1)
