@@ -191,7 +191,7 @@ namespace Melnolin
         {
         fis.ft.TevTip = (EH)cmbTevkifat.SelectedValue;
         foreach (DataRow fdr in fis.fds.FisDetayDat.Rows)
-          { fdr["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0d; }
+          { if (fdr.RowState != DataRowState.Deleted) fdr["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0d; }
         txtAltToplam_Leave(o, a);
         };
       // This runs after the SelectedValueChanged handler is attached, so the enabled state of the

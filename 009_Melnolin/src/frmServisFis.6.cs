@@ -61,7 +61,8 @@ namespace Melnolin
             // P.Tevkifat when Evet, otherwise 0.
             fis.ft.TevTip = (EH)cmbTevkifat.SelectedValue;
             foreach (DataRow r in fis.fds.FisDetayDat.Rows)
-                r["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0;
+                if (r.RowState != DataRowState.Deleted)
+                    r["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0;
             // Totals are recalculated through the subtotal leave handler so the changed
             // withholding rates take effect at once.
             txtAltToplam_Leave(o, a);

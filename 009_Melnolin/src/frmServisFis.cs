@@ -182,7 +182,8 @@ namespace Melnolin
                 // when the choice is Evet and 0 otherwise, and then the totals are recalculated.
                 fis.ft.TevTip = (EH)cmbTevkifat.SelectedValue;
                 foreach (DataRow row in fis.fds.FisDetayDat.Rows)
-                    row["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0d;
+                    if (row.RowState != DataRowState.Deleted)
+                        row["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0d;
                 txtAltToplam_Leave(o, a);
             };
 

@@ -181,7 +181,7 @@ namespace Melnolin
                 fis.ft.TevTip = (EH)cmbTevkifat.SelectedValue;
                 // Switching withholding on sets the default rate on every detail line and
                 // switching it off clears it to zero; totals are then recomputed.
-                foreach (System.Data.DataRow row in fis.fds.FisDetayDat.Rows) { row["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0; }
+                foreach (System.Data.DataRow row in fis.fds.FisDetayDat.Rows) { if (row.RowState != System.Data.DataRowState.Deleted) row["tev_orn"] = fis.ft.TevTip == EH.Evet ? P.Tevkifat : 0; }
                 txtAltToplam_Leave(o, a);
             };
             //Combolar
