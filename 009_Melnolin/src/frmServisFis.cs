@@ -75,7 +75,7 @@ namespace Melnolin
             // as well, so no detail rows are left without their line.
             grdStok.DeletingRecord += (object o, RowActionCancelEventArgs a) =>
             {
-                foreach (DataRow row in fis.fds.FisSipIrsDat.Rows)
+                foreach (DataRow row in fis.fds.FisSipIrsDat.Select())
                     if (row["sirano"].IntX() == grdStok.GetValue("sirano").IntX()) row.Delete();
             };
             grdStok.RecordAdded += new EventHandler(grdStok_RecordUpdated);
