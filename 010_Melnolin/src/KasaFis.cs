@@ -305,7 +305,7 @@ namespace Melnolin
                             KisiRw kr = new KisiTb(sirket).Getir(drw.Kisino);
                             // A NakitLimit of zero means no limit; only a positive limit below the
                             // row amount blocks the save.
-                            if (kr.NakitLimit > 0 && kr.NakitLimit < drw.Tutar)
+                            if (kr != null && kr.NakitLimit > 0 && kr.NakitLimit < drw.Tutar)
                             {
                                 new frmMBox(F.Duran, B.Dikkat, M.LimitAsim, "@1", Fonksiyon.fn.DblX(drw.Tutar).ToString("N2"),
                                     "@2", kr.NakitLimit.ToString("N2")).ShowDialog();
