@@ -188,6 +188,7 @@ namespace VelroVia
             fsRow.BaTip    = (byte)(fKey.tipi == FisTip.PosSIade ? 0 : 1);
             fsRow.Borc     = fKey.tipi == FisTip.PosSIade ? komTut : 0;
             fsRow.Alacak   = fKey.tipi == FisTip.PosSIade ? 0 : komTut;
+            fsRow["tutar"] = komTut;
             fsRow["bag_tipi"]  = dr["tipi"];
             fsRow["bag_fisno"] = dr["fisno"];
             fsRow["bag_sirano"]= dr["sirano"];
