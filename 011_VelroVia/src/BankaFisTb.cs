@@ -921,12 +921,11 @@ public class BankaFisRw: System.Data.DataRow {
     }
 
     /// <summary>
-    /// cb_arefno is declared as a long column, so callers reading or assigning it through this
-    /// string property depend on the cell's actual type.
+    /// cb_arefno is declared as a long column; this string property reads it as text.
     /// </summary>
     public  string CbArefno {
         get {
-            return (string)this["cb_arefno"];
+            return Convert.ToString(this["cb_arefno"]);
         }
         set {
             this["cb_arefno"] = value;
