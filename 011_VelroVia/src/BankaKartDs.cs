@@ -14,6 +14,7 @@ public class BankaKartDs
     public  BankaTb             BankaDat    { get; }
     public  BankaOranTb         BankaOranDat  { get; }
     public  Sirket              sirket      = null;
+    private bool                iptalTamam  = false;
     
     public  BankaKartDs(Sirket sirket, KartKey kartKey)
     {
@@ -41,7 +42,7 @@ public class BankaKartDs
                 KayitGuncelle();
             
             dbTrn.Commit();
-            Sonuc = true;
+            Sonuc = (iptal != Iptal.Evet) || iptalTamam;
         }
         catch (Exception XX)
         {
@@ -62,6 +63,7 @@ public class BankaKartDs
     {
         // Cancellation is refused once any statement line references this bankano; a non-negative
         // scalar means such a line exists.
+        iptalTamam = false;
         sirket.cmd.CommandText = "SELECT TOP 1 bankano FROM vr_banka_ekstre_detay WHERE bankano = " + kKey.refno.ToString();
         if (fn.IntnoX(sirket.cmd.ExecuteScalar()) < 0)
         {
@@ -70,6 +72,7 @@ public class BankaKartDs
             sirket.cmd.CommandText = "DELETE FROM tb_banka_oran WHERE subeno = " + kKey.subeno.ToString() + " AND bankano = " + kKey.refno.ToString() + "\n" +
                                      "DELETE FROM tb_banka WHERE subeno = " + kKey.subeno.ToString()  + " AND bankano = " + kKey.refno.ToString() + "\n";
             sirket.cmd.ExecuteNonQuery();
+            iptalTamam = true;
         }
         else
             fn.MesajUyari("Hatalı İşlem", "Kart İptal", "Kart İptal İşleminde Hata oluştu.\n" + "\n" + "İptal edilecek Banka kodu bilgisi hareket gördüğü için İptal İşlemi yapılamadı.");
