@@ -108,10 +108,10 @@ namespace VelroVia
             }
             catch (Exception ex) {
                 // This also runs when BeginTransaction itself threw; tran is then still null.
-                tran.Rollback();
+                if (tran != null) tran.Rollback();
                 MessageBox.Show("Fiş Kayıtlamada Hata oluştu." + "\n\n" + ex.Message + "\n" + ex.StackTrace);
             }
-            tran.Dispose();
+            if (tran != null) tran.Dispose();
             return sonuc;
         }
 
@@ -159,7 +159,7 @@ namespace VelroVia
                 fn.MesajUyari("Uyarı", "Fiş Kayıt", "Fiş Kayıtlamada Hata oluştu.\n\n" + ex.Message);
                 if (tran != null) tran.Rollback();
             }
-            tran.Dispose();
+            if (tran != null) tran.Dispose();
             return sonuc;
         }
 
