@@ -351,11 +351,11 @@ public class CariFisTb : DataTableV
             fn.LogYaz(ex.Message + "\n" + ex.StackTrace, "KernelKayit");
             // On error, the rollback runs, the error is logged and shown, and the method returns
             // false.
-            transaction.Rollback();
+            transaction?.Rollback();
             MessageBox.Show("Fiş Kayıtlamada Hata oluştu.\n\n" + ex.Message + "\n" + ex.StackTrace);
         }
 
-        transaction.Dispose();
+        transaction?.Dispose();
         return durum;
     }
 
@@ -471,11 +471,10 @@ public class CariFisTb : DataTableV
                 }
                 else // Mesai
                 {
-                    // Overtime hours are summed from te_mesai_takip by month only, with no year
-                    // filter, so records of the same month in any year are counted.
+                    // Overtime hours are summed from te_mesai_takip for that month and year.
                     int saat = fn.IntX(sirket.GetirCmd(
-                        "SELECT sum(coalesce(datediff(hour,ekleme_tarih,duzeltme_tarih),0))'is_saat' FROM te_mesai_takip WHERE carino= @carino AND month(tarih)= @ay",
-                        "@carino", row["carino"], "@ay", i + 1));
+                        "SELECT sum(coalesce(datediff(hour,ekleme_tarih,duzeltme_tarih),0))'is_saat' FROM te_mesai_takip WHERE carino= @carino AND month(tarih)= @ay AND year(tarih)= @yil",
+                        "@carino", row["carino"], "@ay", i + 1, "@yil", yil));
                     r["is_gun"] = saat > 0 ? "0" : row["is_gun"];
                     r["is_saat"] = saat;
                 }
@@ -484,10 +483,10 @@ public class CariFisTb : DataTableV
                 // as the days between departure and return.
                 r["izin_gun"] =
                     fn.IntX(sirket.GetirCmd(
-                        "SELECT DATEDIFF(day,izin_gidis,izin_donus)gun FROM te_izin_fis with(nolock) WHERE izin_tip= " +
+                        "SELECT SUM(DATEDIFF(day,izin_gidis,izin_donus))gun FROM te_izin_fis with(nolock) WHERE izin_tip= " +
                         (byte)1 +
-                        " AND carino= @carino AND month(tarih)= @ay",
-                        "@carino", row["carino"], "@ay", i + 1));
+                        " AND carino= @carino AND month(tarih)= @ay AND year(tarih)= @yil",
+                        "@carino", row["carino"], "@ay", i + 1, "@yil", yil));
 
                 r["proje_ekle"] = kos["cmbProjeEkleDf"].Deger;
                 r["aciklama"] = r["yil"] + " Yılı " + fn.AyAdi(r["ay"]) + " Ayı Maaş Tahakkuku";
@@ -524,12 +523,11 @@ public class CariFisTb : DataTableV
     }
 
     /// <summary>
-    /// Only type and voucher number filter the rows; the branch parameter is added but not used by
-    /// the query text.
+    /// Branch, type and voucher number filter the rows.
     /// </summary>
     public CariFisRw Getir(FisKey fKey)
     {
-        sirket.cmd.CommandText = "SELECT *, (0)cbakiye, (0)kbakiye, (0)bbakiye FROM vw_cari_fisdetay WHERE tipi= @tipi AND fisno= @fisno AND iptal = " + ((byte)0);
+        sirket.cmd.CommandText = "SELECT *, (0)cbakiye, (0)kbakiye, (0)bbakiye FROM vw_cari_fisdetay WHERE subeno= @subeno AND tipi= @tipi AND fisno= @fisno AND iptal = " + ((byte)0);
         sirket.cmd.Parameters.Add("@subeno", SqlDbType.Int, 4).Value = fKey.subeno;
         sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt, 2).Value = fKey.tipi;
         sirket.cmd.Parameters.Add("@fisno", SqlDbType.Int, 4).Value = fKey.fisno;
