@@ -203,9 +203,9 @@ namespace VelroVia
             catch (Exception ex)
             {
                 sirket.S.SetMesaj(F.TR, B.Red, M.KayitHata, "@1", ex.Message + "\n" + ex.StackTrace);
-                sqlt.Rollback();
+                sqlt?.Rollback();
             }
-            sqlt.Dispose();
+            sqlt?.Dispose();
 
             // Copies go to the other databases only after the local save has committed and S.Devam
             // is still set.
@@ -300,9 +300,13 @@ namespace VelroVia
             catch (Exception ex)
             {
                 sirket1.S.SetMesaj(F.TR, B.Red, M.KayitHata, "@1", ex.Message + "\n" + ex.StackTrace);
-                sqlt.Rollback();
+                sqlt?.Rollback();
             }
-            sqlt.Dispose();
+            finally
+            {
+                sqlt?.Dispose();
+                sirket1.cmd?.Connection?.Close();
+            }
             return sirket1.S;
         }
         void KayitIptal(Sirket ss, int carino)
