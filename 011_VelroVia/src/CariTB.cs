@@ -115,7 +115,7 @@ namespace VelroVia
             if (gg_tip > -1)
             {
                 sirket.cmd.CommandText =
-                $@"SELECT cari_tip,carino,ust_carino,cari_kodu,cari_unvani,yetkili,yetkili_tanim,durum,durum_bilgi,grup_koduC,grup_adiC,ozel_koduC,ozel_adiC,vergi_daire,vergi_no,bayi_kodu,bayi_unvani,bayi_adi,bayi_soyadi,ref_kodu,ref_unvani,ref_adi,ref_soyadi,(SELECT cari_kodu FROM tb_cari WHERE carino= tb_cari.ust_carino)ust_cari,(0)seviye,cast(cari_kodu as varchar(max))cari_path 
+                $@"SELECT cari_tip,carino,ust_carino,cari_kodu,cari_unvani,yetkili,yetkili_tanim,durum,durum_bilgi,grup_koduC,grup_adiC,ozel_koduC,ozel_adiC,vergi_daire,vergi_no,bayi_kodu,bayi_unvani,bayi_adi,bayi_soyadi,ref_kodu,ref_unvani,ref_adi,ref_soyadi,(SELECT u.cari_kodu FROM tb_cari u WHERE u.carino= vw_cari.ust_carino)ust_cari,(0)seviye,cast(cari_kodu as varchar(max))cari_path 
                   FROM vw_cari WHERE kart_tip ={(int)KartTip.CariGrup} AND cari_tip= {gg_tip}";
                 Kontrol(sirket.cmd);
             }
