@@ -1474,10 +1474,10 @@ namespace VelroVia
         /// </summary>
         private void BorcAlacak(DataRow dr)
         {
-            // The status is always taken from the first row of the table, not from dr, so every
-            // line is booked with the slip's one status. The first row must not be a deleted row,
-            // or this read throws.
-            cdurum.Getir(FKey.tipi, fn.StrX(FisDetayDat.Rows[0]["drm_kodu"]));
+            // The status is always taken from the first row of the table that is not deleted, not
+            // from dr, so every line is booked with the slip's one status.
+            DataRow ilk = IlkSatir();
+            cdurum.Getir(FKey.tipi, fn.StrX(ilk["drm_kodu"]));
             // With no matching status definition, ba_tip, kayit, prim, borc and alacak are left as
             // they were.
             if (cdurum.KayitVar)
@@ -1508,16 +1508,26 @@ namespace VelroVia
                 // The note number is allocated inside the open transaction, so a rollback leaves
                 // the in-memory row holding a number that was never saved.
                 dr["ceksntno"] = FisDetayDat.SonCekNo(FKey, true);
-                dr["son_drm"] = FisDetayDat.Rows[0]["drm_kodu"];
-                dr["son_tarih"] = FisDetayDat.Rows[0]["tarih"];
+                dr["son_drm"] = ilk["drm_kodu"];
+                dr["son_tarih"] = ilk["tarih"];
                 // FKey.fisno has already been assigned for new slips, so the snapshot points to
                 // the final slip number.
                 dr["son_fisno"] = FKey.fisno;
                 // The last record number is the first row's account number, in line with the
                 // header-style reads above.
-                dr["son_kayitno"] = FisDetayDat.Rows[0]["carino"];
+                dr["son_kayitno"] = ilk["carino"];
                 dr["son_prim"] = dr["prim"];
             }
+        }
+
+        /// <summary>
+        /// Returns the first row of the slip that is not deleted.
+        /// </summary>
+        private DataRow IlkSatir()
+        {
+            foreach (DataRow r in FisDetayDat.Rows)
+                if (r.RowState != DataRowState.Deleted) return r;
+            return FisDetayDat.Rows[0];
         }
 
         /// <summary>
