@@ -58,9 +58,9 @@ namespace VelroVia
 
 		void KayitIptal()
 		{
-			// Delete only marks each row. Guncelle then sends the deletes and the total is reset
-			// to 0.
-			foreach (DataRow rw in ParcaliDat.Rows)
+			// Delete marks each saved row and removes each added row. Guncelle then sends the
+			// deletes and the total is reset to 0.
+			foreach (DataRow rw in ParcaliDat.Select())
 			{
 				rw.Delete();
 			}
