@@ -170,9 +170,9 @@ namespace VelroVia
 		}
 		void dap_RowUpdated(object sender, SqlRowUpdatedEventArgs e) {
 			if (e.StatementType == StatementType.Insert) {
-				// IDENT_CURRENT gives the last identity for the table named by dtAdi, which is
+				// @@IDENTITY gives the last identity created on this connection's session, which is
 				// taken as the new arefno.
-				sirket.cmd.CommandText = "SELECT IDENT_CURRENT(@tablo_adi)";
+				sirket.cmd.CommandText = "SELECT @@IDENTITY";
 				sirket.cmd.Parameters.Clear();
 				sirket.cmd.Parameters.AddWithValue("@tablo_adi", dtAdi);
 				e.Row["arefno"] = sirket.cmd.ExecuteScalar();
