@@ -171,7 +171,7 @@ namespace VelroVia
             dap.RowUpdated += (object o, SqlRowUpdatedEventArgs a) => {
                 if (a.StatementType == StatementType.Insert)
                 {
-                    a.Row[coIdent] = sirket.GetirCmd("SELECT IDENT_CURRENT('" + tbIdent + "')");
+                    a.Row[coIdent] = new SqlCommand("SELECT @@IDENTITY", a.Command.Connection, a.Command.Transaction).ExecuteScalar();
                     a.Row.AcceptChanges();
                 }
             };
@@ -187,7 +187,7 @@ namespace VelroVia
         {
             sirket.dap.SelectCommand = sirket.cmd;
             object rt = sirket.dap.SelectCommand.ExecuteScalar();
-            KayitVar = rt != null;
+            KayitVar = rt != null && rt != DBNull.Value;
             sirket.cmd.Parameters.Clear();
             return rt;
         }
@@ -288,13 +288,15 @@ namespace VelroVia
             sirket.cmd.CommandType = CommandType.StoredProcedure;
 
             SqlCommandBuilder.DeriveParameters(sirket.cmd);
-            for (int i = 1; i < sp_prm.Length; i++) {
+            for (int i = 1; i <= sp_prm.Length; i++) {
                 sirket.cmd.Parameters[i].Value = sp_prm[i-1];
             }
             sirket.cmd.ExecuteNonQuery();
             sirket.cmd.CommandType = CommandType.Text;
 
-            return fn.IntX(sirket.cmd.Parameters[0].Value);
+            int fisno = fn.IntX(sirket.cmd.Parameters[0].Value);
+            sirket.cmd.Parameters.Clear();
+            return fisno;
         }
 
         /// <summary>
