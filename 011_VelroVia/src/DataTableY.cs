@@ -105,11 +105,12 @@ namespace VelroVia {
 		}
 		void dap_RowUpdated(object sender, SqlRowUpdatedEventArgs e) {
 			if (e.StatementType == StatementType.Insert) {
-				MessageBox.Show("0 - SCOPE_IDENTITY");
-				// The inserted key is read with IDENT_CURRENT on a fixed table, not on this
-				// table's own name.
-				sirket.cmd.CommandText = "SELECT IDENT_CURRENT('tb_pos_fishizli')";
-				object advn = sirket.cmd.ExecuteScalar();
+				System.Diagnostics.Debug.WriteLine("0 - SCOPE_IDENTITY");
+				// The inserted key is read with @@IDENTITY on the connection and transaction that
+				// ran the insert, so it belongs to this session's last insert.
+				object advn;
+				using (SqlCommand idCmd = new SqlCommand("SELECT @@IDENTITY", e.Command.Connection, e.Command.Transaction))
+					advn = idCmd.ExecuteScalar();
 				e.Row["arefno"] = advn;
 				// AcceptChanges after writing arefno keeps the assigned key from marking the row
 				// as modified again.
