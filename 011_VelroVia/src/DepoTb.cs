@@ -94,9 +94,12 @@ namespace VelroVia
             Columns["raporla"].DefaultValue = (byte)0;
             Columns["eksi_stokD"].DefaultValue = (byte)1;
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
-            // The time is taken once at construction, so every row added later gets the same
-            // insert time.
+            // The insert time is taken again for each new row when it is created.
             Columns["ekleme_tarih"].DefaultValue = Fonksiyon.fn.TarihSaatX();
+            TableNewRow += delegate(object sender, DataTableNewRowEventArgs e)
+            {
+                e.Row["ekleme_tarih"] = Fonksiyon.fn.TarihSaatX();
+            };
         }
 
         public void Add(DepoRw row)
