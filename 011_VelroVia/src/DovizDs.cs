@@ -159,17 +159,24 @@ namespace VelroVia
 
         /// <summary>
         /// Commits pending grid edits, points the connection at "sistem" for the update, then
-        /// switches back to the company database. An exception skips the switch back.
+        /// switches back to the company database. The switch back also runs when an exception is thrown.
         /// </summary>
         public int Guncelle()
         {
             Bs.EndEdit();
 
             sirket.DataDegistir("sistem");
-            // The select only provides the schema for the update, because 0>1 returns no rows.
-            sirket.cmd.CommandText = $@"SELECT * FROM sistem..tb_doviz WHERE 0>1";
-            int inx = Update(sirket.cmd);
-            sirket.DataDegistir(P.VallavexFirma);
+            int inx;
+            try
+            {
+                // The select only provides the schema for the update, because 0>1 returns no rows.
+                sirket.cmd.CommandText = $@"SELECT * FROM sistem..tb_doviz WHERE 0>1";
+                inx = Update(sirket.cmd);
+            }
+            finally
+            {
+                sirket.DataDegistir(P.VallavexFirma);
+            }
 
             return inx;
         }
