@@ -293,14 +293,22 @@ namespace VelroVia
 
             // Delivered amounts on each linked order line are recomputed as the full sum over all
             // link rows, not added to, so saving again does not count twice.
+            System.Collections.Generic.List<object[]> sipSatirlar = new System.Collections.Generic.List<object[]>();
+            foreach (DataRow rw1 in FisSipIrsDat.Rows)
+            {
+                // Deleted rows can only be read through their original version.
+                DataRowVersion rwt = rw1.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                sipSatirlar.Add(new object[] { rw1[StokSipIrsTb.key.tipi_sip, rwt], rw1[StokSipIrsTb.key.fisno_sip, rwt], rw1[StokSipIrsTb.key.sirano_sip, rwt] });
+            }
+
             if (FisSipIrsDat.Guncelle())
             {
-                foreach (DataRow rw1 in FisSipIrsDat.Rows)
+                foreach (object[] sip in sipSatirlar)
                 {
                     sirket.UpdateCmd("UPDATE tb_siparis_fisdetay SET teslim_miktar= \n" +
                                             "(SELECT sum(teslim_miktar) FROM tb_stok_sipirs with(nolock) WHERE tipi_sip=@tipi AND fisno_sip=@fisno AND sirano_sip=@sirano) \n" +
                                      "WHERE tipi=@tipi AND fisno=@fisno AND sirano=@sirano",
-                                                          "@tipi", rw1[StokSipIrsTb.key.tipi_sip], "@fisno", rw1[StokSipIrsTb.key.fisno_sip], "@sirano", rw1[StokSipIrsTb.key.sirano_sip]);
+                                                          "@tipi", sip[0], "@fisno", sip[1], "@sirano", sip[2]);
                 }
 
                 sirket.UpdateCmd("UPDATE s SET bag_tipi=b.tipi, bag_fisno=b.fisno \n" +

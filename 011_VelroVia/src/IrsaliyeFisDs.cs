@@ -247,13 +247,20 @@ namespace VelroVia
             // The order-side update runs only when saving the link rows reports true. Each order
             // line's delivered quantity is then recomputed as the sum over all notes linked to it,
             // not just this one.
+            // Removed links are read before saving, through their original version, so their order
+            // lines are recomputed too.
+            System.Collections.Generic.List<object[]> sipSatirlar = new System.Collections.Generic.List<object[]>();
+            foreach (DataRow drw in FisSipIrsDat.Rows) {
+                DataRowVersion drwv = drw.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                sipSatirlar.Add(new object[] { drw["tipi_sip", drwv], drw["fisno_sip", drwv], drw["sirano_sip", drwv] });
+            }
             if (FisSipIrsDat.Guncelle()) {
-                foreach (DataRow drw in FisSipIrsDat.Rows) {
+                foreach (object[] sip in sipSatirlar) {
                     sirket.UpdateCmd(
                         "UPDATE tb_siparis_fisdetay SET teslim_miktar=" +
                         "(SELECT sum(teslim_miktar) FROM tb_stok_sipirs with(nolock) WHERE tipi_sip=@tipi AND fisno_sip=@fisno AND sirano_sip=@sirano) " +
                         "WHERE tipi=@tipi AND fisno=@fisno AND sirano=@sirano",
-                        "@tipi", drw["tipi_sip"], "@fisno", drw["fisno_sip"], "@sirano", drw["sirano_sip"]);
+                        "@tipi", sip[0], "@fisno", sip[1], "@sirano", sip[2]);
                 }
             }
             foreach (DataRow dRw in AciklamaDat.Rows) {
