@@ -364,7 +364,8 @@ namespace VelroVia
                 }
                 else if (Fonksiyon.fn.IntX(rwKart[VY + "_dovizno"]) != DovizNo)
                 {
-                    double pkur = Fonksiyon.fn.DblX(new DovizTb(sirket).GetirK(DovizNo));
+                    double pkur = Fonksiyon.fn.DblX(new DovizTb(sirket).GetirK(Fonksiyon.fn.IntX(rwKart[VY + "_dovizno"])));
+                    DKur = DKur > 0 ? DKur : pkur;
                     Dfiyat = Dfiyat * pkur / DKur;
                 }
                 // The local price is the foreign price times the rate in use. For example, 9.375 ×
