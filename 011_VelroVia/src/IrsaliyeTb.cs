@@ -39,7 +39,7 @@ namespace VelroVia
                 FK.tipi = (FisTip)fn.IntsX(dt.DataRw["tipi"]);
                 FK.fisno = fn.IntX(dt.DataRw["fisno"]);
 
-                sirket.cmd.CommandText = "SELECT *, dbo.f_cbakiye(carino,null)bakiye FROM vw_irsaliye_fis WHERE ettn_no= @ettn_no";
+                sirket.cmd.CommandText = "SELECT *, dbo.f_cbakiye(carino,null)bakiye FROM vw_irsaliye_fis WHERE iptal= " + (byte)0 + " AND ettn_no= @ettn_no";
                 sirket.cmd.Parameters.Add("@ettn_no", SqlDbType.NVarChar, 40).Value = ettn_no;
 
                 Kontrol(sirket.cmd);
