@@ -172,7 +172,10 @@ namespace VelroVia
                             RootTable = gS,
                             AccessibleName = (fn.IntX(gr.AccessibleName) + 1).ToString()
                         };
+                        var ust = grd_set;
                         JAddGrid(ftip, gu);
+                        ust.AddRange(grd_set);
+                        grd_set = ust;
                     }
                 }
             }
