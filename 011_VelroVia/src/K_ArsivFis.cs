@@ -194,10 +194,10 @@ namespace VelroVia
             {
                 if (dr.RowState == DataRowState.Deleted) continue;
 
-                // Every row still present is re-stamped, so rows loaded for another key are moved
-                // under this document's number.
-                dr["tablo"] = FK.tipi;
-                dr["refno"] = FK.fisno;
+                // Every row still present gets this document's key, so rows loaded for another key
+                // are moved under this document's number.
+                if (Fonksiyon.fn.IntX(dr["tablo"]) != (short)FK.tipi) dr["tablo"] = FK.tipi;
+                if (Fonksiyon.fn.IntX(dr["refno"]) != FK.fisno) dr["refno"] = FK.fisno;
                 if (dr.RowState == DataRowState.Added)
                 {
                     dr["ekleyen"] = P.AktifKullanici;
