@@ -89,8 +89,9 @@ namespace VelroVia
 
 					// Keeps one row per distinct carino so each account is logged only once, and
 					// accounts with carino 0 or less are skipped.
-					DataTable dgr = FisDetayDat.AsEnumerable().GroupBy(r => new { Col1 = r["carino"] })
-							.Select(g => g.OrderBy(r => r["carino"]).First()).CopyToDataTable();
+					DataRow[] grp = FisDetayDat.AsEnumerable().GroupBy(r => new { Col1 = r["carino"] })
+							.Select(g => g.OrderBy(r => r["carino"]).First()).ToArray();
+					DataTable dgr = grp.Length > 0 ? grp.CopyToDataTable() : null;
 
 					if (dgr != null)
 						foreach (DataRow dr in dgr.Rows)
