@@ -72,8 +72,11 @@ namespace VelroVia
                 sirket.cmd.ExecuteNonQuery();
             }
             else
+            {
                 MesajUyari("Hatalı İşlem", "Kart İptal", "Kart İptal İşleminde Hata oluştu.\n\n" +
                     "İptal edilecek Kasa kodu bilgisi hareket gördüğü için İptal İşlemi yapılamadı.");
+                throw new InvalidOperationException("Kart İptal İşlemi yapılamadı.");
+            }
         }
 
         void KayitGuncelle()
