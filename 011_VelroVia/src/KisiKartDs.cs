@@ -172,11 +172,17 @@ namespace VelroVia
                                          "UPDATE tb_kimlik SET tc_kimlikno= @yeniTcKimlik WHERE tc_kimlikno= @eskiTcKimlik";
                 System.Data.SqlClient.SqlParameter pYeni = sirket.cmd.Parameters.AddWithValue("@yeniTcKimlik", (object)yeniTcKimlik ?? "");
                 System.Data.SqlClient.SqlParameter pEski = sirket.cmd.Parameters.AddWithValue("@eskiTcKimlik", (object)eskiTcKimlik ?? "");
-                sirket.cmd.ExecuteNonQuery();
-                // The parameters are removed again because the command is shared and later
-                // statements must not carry them.
-                sirket.cmd.Parameters.Remove(pYeni);
-                sirket.cmd.Parameters.Remove(pEski);
+                try
+                {
+                    sirket.cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    // The parameters are removed again because the command is shared and later
+                    // statements must not carry them.
+                    sirket.cmd.Parameters.Remove(pYeni);
+                    sirket.cmd.Parameters.Remove(pEski);
+                }
             }
             foreach (DataRow arow in ArsivDat.Rows)
             {
