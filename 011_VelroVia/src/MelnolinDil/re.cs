@@ -91,7 +91,7 @@ namespace VelroVia.MelnolinDil
             }
             // sql0_ selects the company name and every condition as constant columns, so a report
             // query can join or read them by key.
-            gsql.Add("sql0_", new SqlPrm("sql0_", "SELECT ('" + P.FirmaTanim + "')firma_tanim" + GetAnaKosul(gkos)));
+            gsql.Add("sql0_", new SqlPrm("sql0_", "SELECT ('" + Convert.ToString(P.FirmaTanim).Replace("'", "''") + "')firma_tanim" + GetAnaKosul(gkos)));
             foreach (XmlNode http in xd.SelectNodes("/VallavexRapor/" + dizin + "/SQL"))
             {
                 gsql.Add(http.Attributes["Key"].Value, new SqlPrm(http.Attributes["Key"].Value, http.Attributes["Text"].Value));
@@ -481,7 +481,7 @@ namespace VelroVia.MelnolinDil
                     {
                         sb += "          <BaseAmount>" + "\n";
                         sb += "            <Currency>" + dovizkodu + "</Currency>" + "\n";
-                        sb += "            <Amount>" + fn.StrX(fd.Bfiyat).Replace(P.Nokta, ".") + "</Amount>" + "\n";
+                        sb += "            <Amount>" + fn.StrX(fd.Bfiyat/f.Dkur).Replace(P.Nokta, ".") + "</Amount>" + "\n";
                         sb += "          </BaseAmount>" + "\n";
                     }
                     sb += "        </AllowanceCharge>" + "\n";
@@ -571,7 +571,7 @@ namespace VelroVia.MelnolinDil
                         sb += "              <Currency>" + dovizkodu + "</Currency>" + "\n";
                         sb += "              <Amount>" + fn.StrX(fd.SgkTutar).Replace(P.Nokta, ".") + "</Amount>" + "\n";
                         sb += "            </TaxAmount>" + "\n";
-                        sb += "            <Percent>" + fd.SgkOrn.ToString() + "</Percent>" + "\n";
+                        sb += "            <Percent>" + fn.StrX(fd.SgkOrn).Replace(P.Nokta, ".") + "</Percent>" + "\n";
                         sb += "            <TaxCategory>" + "\n";
                         sb += "              <TaxScheme>" + "\n";
                         sb += "                <Name>SGK Prim Kesintisi</Name>" + "\n";
@@ -589,7 +589,7 @@ namespace VelroVia.MelnolinDil
                         sb += "          <Withholding>true</Withholding>" + "\n";
                         sb += "          <TaxAmount>" + "\n";
                         sb += "            <Currency>" + dovizkodu + "</Currency>" + "\n";
-                        sb += "            <Amount>" + fn.StrX(fd.TevTutar).Replace(P.Nokta, ".") + "</Amount>" + "\n";
+                        sb += "            <Amount>" + fn.StrX(ihracXml?fd.TevTutar/f.Dkur:fd.TevTutar).Replace(P.Nokta, ".") + "</Amount>" + "\n";
                         sb += "          </TaxAmount>" + "\n";
                         sb += "          <TaxSubTotals>" + "\n";
                         sb += "            <TaxableAmount>" + "\n";
@@ -758,7 +758,7 @@ namespace VelroVia.MelnolinDil
                     sb += "      <Withholding>true</Withholding>" + "\n";
                     sb += "      <TaxAmount>" + "\n";
                     sb += "        <Currency>" + dovizkodu + "</Currency>" + "\n";
-                    sb += "        <Amount>" + fn.StrX(f.TevToplam).Replace(P.Nokta, ".") + "</Amount>" + "\n";
+                    sb += "        <Amount>" + fn.StrX(ihracXml?f.TevToplam/f.Dkur:f.TevToplam).Replace(P.Nokta, ".") + "</Amount>" + "\n";
                     sb += "      </TaxAmount>" + "\n";
                     // Withholding is grouped by the rate and code pair, so two codes with the same
                     // rate produce separate subtotals. Rows without a code are left out.
@@ -957,7 +957,7 @@ namespace VelroVia.MelnolinDil
                 // Replace calls would turn the target into the foreign code too. For example, with
                 // USD, "<Currency>TRY" becomes "<Currency>USD" and "<TargetCurrencyCode>TRX"
                 // becomes "<TargetCurrencyCode>TRY".
-                if (ihracXml) sb = sb.Replace("TRY", f.DovizKodu).Replace("TRX", "TRY");
+                if (ihracXml) sb = sb.Replace("TRY", f.DovizKodu == "" || f.DovizKodu == "TL" ? dovizkodu : f.DovizKodu).Replace("TRX", "TRY");
                 StreamWriter sw = new StreamWriter(fn.ExePath() + "Xml\\" + dsy.ToString() + "\\" + P.VallavexKullanici + "\\" + f.BelgeNo + ".xml");
                 // Every ampersand is turned into a hyphen because values are concatenated without
                 // escaping, and a bare "&" would make the file ill-formed XML.
