@@ -859,7 +859,7 @@ namespace VelroVia.MelnolinRapor
                             sqlKosul += "AND duzeltme_tarih <= " + st + "\n";
                             break;
                     }
-                    sirket.cmd.Parameters.AddWithValue(st, fn.TarihSaatX(sec.KistasDeger, false));
+                    if (!sirket.cmd.Parameters.Contains(st)) sirket.cmd.Parameters.AddWithValue(st, fn.TarihSaatX(sec.KistasDeger, false));
 
                     break;
                 case DegerTur.Tarih:
