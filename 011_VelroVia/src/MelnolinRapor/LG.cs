@@ -75,7 +75,7 @@ namespace VelroVia.MelnolinRapor
                 // Modules "8", "10" and "11" step with code 8. All others step with code 16.
                 byte kod = (byte)((app_mdl == "8" || app_mdl == "10" || app_mdl == "11") ? 8 : 16);
                 dr.LASTASGND = fn.KodArtir(dr.LASTASGND, kod);
-                sirket.cnn.ExecuteAsync(string.Format("UPDATE {0}..L_LDOCNUM SET LASTASGND= @LASTASGND WHERE LOGICALREF= @LOGICALREF",
+                sirket.cnn.Execute(string.Format("UPDATE {0}..L_LDOCNUM SET LASTASGND= @LASTASGND WHERE LOGICALREF= @LOGICALREF",
                     P.EData), new { LASTASGND = (string)dr.LASTASGND, LOGICALREF = (int)dr.LOGICALREF }, sirket.cmd.Transaction);
                 son_fisno = dr.LASTASGND;
             }
@@ -100,7 +100,7 @@ namespace VelroVia.MelnolinRapor
                 // with code 16.
                 byte kod = (byte)((app_mdl == "8" || app_mdl == "11") ? 8 : 16);
                 dr.LASTASGND = fn.KodArtir(dr.LASTASGND, kod);
-                sirket.cnn.ExecuteAsync(string.Format("UPDATE {0}..L_LDOCNUM SET LASTASGND= @LASTASGND WHERE LOGICALREF= @LOGICALREF",
+                sirket.cnn.Execute(string.Format("UPDATE {0}..L_LDOCNUM SET LASTASGND= @LASTASGND WHERE LOGICALREF= @LOGICALREF",
                     P.EData), new { LASTASGND = (string)dr.LASTASGND, LOGICALREF = (int)dr.LOGICALREF }, sirket.cmd.Transaction);
                 son_fisno = dr.LASTASGND;
             }
@@ -121,7 +121,7 @@ namespace VelroVia.MelnolinRapor
             {
                 byte kod = (byte)((app_mdl == "8" || app_mdl == "11") ? 8 : 16);
                 dr.LASTASGND = fn.KodArtir(dr.LASTASGND, kod);
-                sirket.cnn.ExecuteAsync(string.Format("UPDATE {0}..L_LDOCNUM SET LASTASGND= @LASTASGND WHERE LOGICALREF= @LOGICALREF",
+                sirket.cnn.Execute(string.Format("UPDATE {0}..L_LDOCNUM SET LASTASGND= @LASTASGND WHERE LOGICALREF= @LOGICALREF",
                     P.EData), new { LASTASGND = (string)dr.LASTASGND, LOGICALREF = (int)dr.LOGICALREF }, sirket.cmd.Transaction);
                 son_fisno = dr.LASTASGND;
             }
