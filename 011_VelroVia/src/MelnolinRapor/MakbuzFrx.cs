@@ -135,6 +135,7 @@ namespace VelroVia.MelnolinRapor
                 if (yzc != Yazici.KayitYaz)
                 {
                     EtiketHazirla();
+                    if (yzc != Yazici.Tasarla && !File.Exists(FxAdi)) return;
                 }
                 switch (yzc)
                 {
@@ -283,7 +284,7 @@ namespace VelroVia.MelnolinRapor
             // parameter is created.
             if (fxRapor.Dictionary.FindByName(key) == null)
             {
-                var param = new FastReport.Data.Parameter(key) { DataType = typeof(double), Value = val };
+                var param = new FastReport.Data.Parameter(key) { DataType = typ, Value = val };
                 fxRapor.Dictionary.Parameters.Add(param);
             }
             else fxRapor.SetParameterValue(key, val);
