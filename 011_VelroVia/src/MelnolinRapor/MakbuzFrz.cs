@@ -273,7 +273,7 @@ namespace VelroVia.MelnolinRapor
                     Yazdir();
                     break;
                 case Yazici.Onizle:
-                    Kaydet();
+                    if (sonuc != null) Kaydet();
                     break;
                 case Yazici.Tasarla:
                     Tasarla();
@@ -348,6 +348,7 @@ namespace VelroVia.MelnolinRapor
                 string fz = new FileInfo(_fzAdi).Name.Replace(".frz", ".txt");
                 // This path is relative to the working directory, unlike Kaydet, which builds its
                 // path from the executable folder.
+                Directory.CreateDirectory("SayfaFrz");
                 File.WriteAllText(@"SayfaFrz\" + fz, prntTxt);
 
                 if (_epson) fn.SendStringToPrinter(FxYazici, (char)27 + "F" + (char)255 + (char)12 + (char)27 + "q");
@@ -365,15 +366,17 @@ namespace VelroVia.MelnolinRapor
                 Directory.CreateDirectory(fn.ExePath() + @"SayfaFrz");
 
             string dosyaYol = fn.ExePath() + @"SayfaFrz\" + drmInf.Name.Replace(".frz", ".txt");
-            StreamWriter swDrmFrz = new StreamWriter(dosyaYol);
-            // The file starts with the same control character the printer gets, followed by every
-            // buffered row cut to the paper width.
-            swDrmFrz.Write((char)15);
-            for (int row = 0; row < sonuc.Length; row++)
+            using (StreamWriter swDrmFrz = new StreamWriter(dosyaYol))
             {
-                swDrmFrz.WriteLine(sonuc[row].PadRight(200).Substring(0, genisG));
+                // The file starts with the same control character the printer gets, followed by every
+                // buffered row cut to the paper width.
+                swDrmFrz.Write((char)15);
+                for (int row = 0; row < sonuc.Length; row++)
+                {
+                    swDrmFrz.WriteLine(sonuc[row].PadRight(200).Substring(0, genisG));
+                }
+                swDrmFrz.Close();
             }
-            swDrmFrz.Close();
             Thread.Sleep(100);
             // The short pause lets the file settle before it is opened with the shell's default
             // program for .txt files.
@@ -383,12 +386,14 @@ namespace VelroVia.MelnolinRapor
         private void Tasarla()
         {
             FileInfo reportFile = new FileInfo(_fzAdi);
-            Report _Rapor = new Report();
-            _Rapor.SetName(reportFile.Name);
-            // Opens the same .frz layout in the FastReport designer.
-            _Rapor.Load(_fzAdi);
-            Thread.Sleep(100);
-            _Rapor.Design();
+            using (Report _Rapor = new Report())
+            {
+                _Rapor.SetName(reportFile.Name);
+                // Opens the same .frz layout in the FastReport designer.
+                _Rapor.Load(_fzAdi);
+                Thread.Sleep(100);
+                _Rapor.Design();
+            }
         }
 
         private string[] SayfaGetir(bool fis)
@@ -726,7 +731,7 @@ namespace VelroVia.MelnolinRapor
         {
             if (fis)
             {
-                yuksekY = raporUst + raporAlt + (int)tsatir;
+                yuksekY = raporUst + raporAlt + sayfaAlt + (int)tsatir * detay;
             }
             // With fis set, the page is made tall enough for the header, the footer and every row,
             // so everything fits on one page. Otherwise ssatir is an integer division of the free
