@@ -61,7 +61,7 @@ namespace VelroVia.MelnolinRapor
 
             // Debit rows show only their own document type. Allocated collection rows add the
             // matched debt's number and type in parentheses.
-            string fisaciklama = "(dbo.f_fis_bilgi(tipi, 9)" + " + case when borc>0 then '' else ' (' + xfisno + ':'+ dbo.f_fis_bilgi(xtipi, 9) + ')'end)fis_aciklama";
+            string fisaciklama = "(dbo.f_fis_bilgi(tipi, 9)" + " + case when borc>0 then '' else coalesce(' (' + xfisno + ':'+ dbo.f_fis_bilgi(xtipi, 9) + ')', '') end)fis_aciklama";
             sirket.cmd.CommandText = "SELECT cari_kodu, cari_unvani, tarih, tarih2, vade_tarih, fisno, " + fisaciklama + ", belge_no, satici_kodu, satici_adi, satici_soyadi, \n" +
                 "borc, alacak, parcali, borc_tah, prim_gun, prim_orn, prim_tut, prim_top \n" +
                 "FROM ##tt_satici_prim" + P.AktifKullanici + " k \n" +
@@ -299,7 +299,7 @@ namespace VelroVia.MelnolinRapor
                 "prim_orn money null,\n" +
                 "prim_tut money null,\n" +
                 "prim_top money null \n" +
-                "CONSTRAINT [PK_ix_prim] PRIMARY KEY CLUSTERED ([id] ASC) ON [PRIMARY]\n" +
+                "CONSTRAINT [PK_ix_prim" + P.AktifKullanici + "] PRIMARY KEY CLUSTERED ([id] ASC) ON [PRIMARY]\n" +
                 ") ON[PRIMARY]\n" +
                 "CREATE NONCLUSTERED INDEX ix_prim0" + P.AktifKullanici + " ON ##tt_satici_prim" + P.AktifKullanici + " ([carino] ASC, [tarih] ASC, [fisno] ASC, [borc] ASC)\n" +
                 "CREATE NONCLUSTERED INDEX ix_prim1" + P.AktifKullanici + " ON ##tt_satici_prim" + P.AktifKullanici + " ([carino] ASC, [tarih] ASC, [fisno] ASC, [alacak] ASC)");
