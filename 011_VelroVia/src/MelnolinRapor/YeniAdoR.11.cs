@@ -380,7 +380,7 @@ SELECT (ust_carino)bayino,sum(case when durum=" + ((int)Durum.Normal).ToString()
                 // These fixed type codes pick out the imported stock, cash, bank and account
                 // slips. The address delete runs first, while the slips it checks against still
                 // exist.
-                sirket.UpdateCmd("DELETE FROM tb_fis_adres WHERE tipi in (141,142,143) AND EXISTS (SELECT * FROM tb_stok_fis WHERE tipi in (141,142,143) AND subeno= @subeno AND tarih BETWEEN @tarih AND @tarihS) \n" +
+                sirket.UpdateCmd("DELETE a FROM tb_fis_adres a WHERE a.tipi in (141,142,143) AND EXISTS (SELECT * FROM tb_stok_fis s WHERE s.subeno= a.subeno AND s.tipi= a.tipi AND s.fisno= a.fisno AND s.tipi in (141,142,143) AND s.subeno= @subeno AND s.tarih BETWEEN @tarih AND @tarihS) \n" +
                     "DELETE FROM tb_stok_fis WHERE tipi in (141,142,143) AND subeno= @subeno AND tarih BETWEEN @tarih AND @tarihS \n" +
                     "DELETE FROM tb_stok_fisdetay WHERE tipi in (141,142,143) AND subeno= @subeno AND tarih BETWEEN @tarih AND @tarihS \n" +
                     "DELETE FROM tb_kasa_fisdetay WHERE tipi in (145,147) AND subeno= @subeno AND tarih BETWEEN @tarih AND @tarihS \n" +
