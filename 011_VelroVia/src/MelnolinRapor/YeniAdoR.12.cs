@@ -53,6 +53,8 @@ namespace VelroVia.MelnolinRapor
             // ZVallavexPos branch. The parameters stay on the shared command until the Clear after the
             // last fill.
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
+            try
+            {
             if (eklentiGoster == "PaketSatis")
                 sirket.cmd.CommandText = "SELECT kullanici,kullanici_adi,satici_kodu,satici_adi,satici_soyadi,depo_kodu,depo_adi,fis_aciklama,cari_kodu,cari_unvani,barkodu,grup_koduS,grup_adiS,stok_kodu,stok_adi,aciklama,bfiyat,alis_fiyat,kdv_orn, \n" +
                     "DENSE_RANK() OVER(PARTITION BY cari_kodu ORDER BY fisno)satis_adet,fisno,tarih,ekleme_tarih,dr_tip,miktar,btutar,kdv_tutar,isk_tutar,isk_tutar_g,net_tutar,(tutar)kdvsiz_tutar,maliyet \n" +
@@ -161,9 +163,13 @@ namespace VelroVia.MelnolinRapor
                     "                                                FROM ve_ravipos WHERE 0=0 " + adoSpTip + gun1 + "\r\n" +
                     "                                                GROUP BY bolum_adi,m_kodu,fis_aciklama,grup_koduS,grup_adiS,stok_kodu,stok_adi,bfiyat,alis_fiyat,kdv_orn";
             sirket.dap.Fill(DsRapor, "stok");
+            }
+            finally
+            {
             // The parameters must be removed here. Otherwise they stay on the shared command and
             // are added again by the next report call.
             sirket.cmd.Parameters.Clear();
+            }
 
             MailAyarla(); SiraAyarla(dizin + fx_adi);
         }
@@ -277,6 +283,7 @@ namespace VelroVia.MelnolinRapor
                     case Yazici.KayitYaz:
                         // KayitYaz prints without the printer dialog, unlike Yazdir.
                         frp.PrintSettings.ShowDialog = false;
+                        frp.Prepare();
                         frp.PrintPrepared();
                         break;
                 }
@@ -305,8 +312,9 @@ namespace VelroVia.MelnolinRapor
                 // resolved against the working directory.
                 frp.Export(new PDFExport(), fx_adi.Replace(".frx", ".pdf"));
 
-                MailMessage mail = new MailMessage();
-                SmtpClient smtp = new SmtpClient();
+                using (MailMessage mail = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient())
+                {
 
                 smtp.Credentials = new NetworkCredential(P.MailKullanici, P.MailSifre);
                 smtp.Port = (int)P.MailPort;
@@ -325,10 +333,10 @@ namespace VelroVia.MelnolinRapor
                 mail.Attachments.Add(new Attachment(fx_adi.Replace(".frx", ".pdf")));
 
                 smtp.Send(mail);
-                // Dispose runs only after a successful Send. On an exception the objects are left
-                // to the collector.
+                // The using blocks also dispose both objects when Send throws.
                 smtp.Dispose();
                 mail.Dispose();
+                }
             }
             catch (Exception e)
             {
