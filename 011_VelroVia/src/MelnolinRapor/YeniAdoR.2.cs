@@ -226,6 +226,7 @@ WHERE kart_tip in (0,4) AND durum=0";
             // The loops and KurulSatirEkle below depend on it.
             sirket.cmd.CommandText = $@"SELECT (0)sira,('')aciklama,('')cari_unvani,(0.0)xtutar,(0.0)tutar,('')tutar_tip WHERE 0>1";
             sirket.dap.Fill(DsRapor, "cari");
+            sirket.cmd.Parameters.Clear();
 
             foreach (DataRow row in dtt.Rows) DsRapor.Tables["cari"].Rows.Add(row.ItemArray);
 
