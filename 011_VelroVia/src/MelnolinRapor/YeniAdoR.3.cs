@@ -75,6 +75,7 @@ namespace VelroVia.MelnolinRapor
             // above and the argument order of MitaroSatirEkle.
             sirket.cmd.CommandText = "SELECT (0)sira,('')aciklama,('')cari_unvani,(0.0)xtutar,(0.0)tutar,('')tutar_tip WHERE 0>1";
             sirket.dap.Fill(DsRapor, "cari");
+            sirket.cmd.Parameters.Clear();
             foreach (DataRow rw in dt.Rows) DsRapor.Tables["cari"].Rows.Add(rw.ItemArray);
             double dTutar = 0.0;
             // Top ten debtors: only positive balances, largest first. A view with fewer than ten
@@ -131,7 +132,7 @@ namespace VelroVia.MelnolinRapor
             tcari.DefaultView.RowFilter = "sira=3"; MitaroSatirEkle(99, "Genel DURUM", "3-Banka POSLAR",   tcari.DefaultView.ToTable().Compute("SUM(tutar)", ""), 0, "Borç");
             tcari.DefaultView.RowFilter = "sira=4"; MitaroSatirEkle(99, "Genel DURUM", "4-Alınan ÇEKLER",  tcari.DefaultView.ToTable().Compute("SUM(tutar)", ""), 0, "Borç");
             tcari.DefaultView.RowFilter = "sira=5"; MitaroSatirEkle(99, "Genel DURUM", "5-DEPOLAR",        tcari.DefaultView.ToTable().Compute("SUM(tutar)", ""), 0, "Borç");
-            tcari.DefaultView.RowFilter = "sira=8"; MitaroSatirEkle(99, "Genel DURUM", "8-Borçlu CARİLER", tcari.DefaultView.ToTable().Compute("SUM(tutar)", ""), 0, "Borc");
+            tcari.DefaultView.RowFilter = "sira=8"; MitaroSatirEkle(99, "Genel DURUM", "8-Borçlu CARİLER", tcari.DefaultView.ToTable().Compute("SUM(tutar)", ""), 0, "Borç");
 
             // Credits, given cheques and creditors form the liability side, with their totals in
             // tutar.
@@ -377,11 +378,12 @@ namespace VelroVia.MelnolinRapor
             if (sKisit == "SipUretim")
             {
                 string sWhere = kos.GetWhere(true, "txtKullaniciEI", "txtKullaniciES", "dtmZamanIEkle", "dtmZamanSEkle");
-                sirket.cmd.CommandText = "SELECT s.*, stok_kodu,stok_adi, \n" +
+                sirket.cmd.CommandText = "SELECT * FROM (SELECT s.*, stok_kodu,stok_adi, \n" +
                     "(ue.kodu)kullaniciE, (ue.adi)kullanici_adiE \n" +
                     "FROM tb_seri_kod s \n" +
                     "INNER JOIN tb_stok ss  with(nolock)ON s.stokno=ss.stokno \n" +
-                    "INNER JOIN sistem..tb_kullanici ue with(nolock)ON s.ekleyen = ue.kullanicino";
+                    "INNER JOIN sistem..tb_kullanici ue with(nolock)ON s.ekleyen = ue.kullanicino) x \n" +
+                    "WHERE 0=0 " + sWhere;
                 sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
                 sirket.dap.Fill(DsRapor, "stok");
                 sirket.cmd.Parameters.Clear();
