@@ -134,6 +134,16 @@ namespace VelroVia.MelnolinRapor
                     }
                 }
 
+                if (Math.Round(satir["cmiktar"].DblX(), 4) != 0)
+                {
+                    DataRow kalan = tbGirdi.NewRow();
+                    foreach (DataColumn item in tbSatis.Columns)
+                        kalan[item.ColumnName] = satir[item.ColumnName];
+                    foreach (string alan in new[] { "btutar", "isk_tutar", "isk_tutar_g", "ara_tutar", "kdv_tutar", "net_tutar", "ctutar" })
+                        kalan[alan] = satir[alan].DblX() / cmiktar * satir["cmiktar"].DblX();
+                    tbGirdi.Rows.Add(kalan);
+                }
+
                 tbGirdi.Update();
             }
         }
@@ -389,13 +399,13 @@ namespace VelroVia.MelnolinRapor
                 foreach (DataRow item in depo.Rows)
                 {
                     string kod = item[0]?.ToString().Replace("]", "]]");
-                    depos += "sum(coalesce([x" + kod + "],0.0))'x" + item[0]?.ToString().Replace("'", "''") + "',";
-                    replaceVal += "coalesce([x" + kod + "],0.0)+";
-                    colText += "[x" + kod + "],";
+                    depos += "sum(coalesce([\u0001" + kod + "],0.0))'\u0001" + item[0]?.ToString().Replace("'", "''") + "',";
+                    replaceVal += "coalesce([\u0001" + kod + "],0.0)+";
+                    colText += "[\u0001" + kod + "],";
                 }
 
-                sirket.cmd.CommandText = "SELECT stok_adi," + depos.TrimEnd(',').Replace('x', 'd') + "," + depos.TrimEnd(',').Replace('x', 'g') + "," + depos.TrimEnd(',').Replace('x', 's') +
-                    ",\r\nsum(" + replaceVal.TrimEnd('+').Replace('x', 'd') + ")devir,sum(" + replaceVal.TrimEnd('+').Replace('x', 'g') + ")giren,sum(" + replaceVal.TrimEnd('+').Replace('x', 's') + @")satis FROM 
+                sirket.cmd.CommandText = "SELECT stok_adi," + depos.TrimEnd(',').Replace('\u0001', 'd') + "," + depos.TrimEnd(',').Replace('\u0001', 'g') + "," + depos.TrimEnd(',').Replace('\u0001', 's') +
+                    ",\r\nsum(" + replaceVal.TrimEnd('+').Replace('\u0001', 'd') + ")devir,sum(" + replaceVal.TrimEnd('+').Replace('\u0001', 'g') + ")giren,sum(" + replaceVal.TrimEnd('+').Replace('\u0001', 's') + @")satis FROM 
                                     ( 
                                         SELECT stok_adi,('d' + h.depo_kodu)'ddepo',('g' + h.depo_kodu)'gdepo',('s' + h.depo_kodu)'sdepo',coalesce(dmik, 0.0)devir_mik,coalesce(gmik, 0.0)giren_mik,coalesce(cmik, 0.0)satis_mik FROM vw_stok s 
                                         INNER JOIN 
@@ -408,11 +418,11 @@ namespace VelroVia.MelnolinRapor
                                             ) h 
                                             INNER JOIN tb_depo d with(nolock) ON h.depono = d.depono
                                         ) h ON h.stokno = s.stokno 
-                                        WHERE kart_tip = 2 
+                                        WHERE kart_tip = 2 " + subKosul2 + @"
                                     ) s 
-                                    PIVOT(sum(devir_mik) FOR ddepo IN(" + colText.TrimEnd(',').Replace('x', 'd') + @")) pd 
-                                    PIVOT(sum(giren_mik) FOR gdepo IN(" + colText.TrimEnd(',').Replace('x', 'g') + @")) pg 
-                                    PIVOT(sum(satis_mik) FOR sdepo IN(" + colText.TrimEnd(',').Replace('x', 's') + @")) ps 
+                                    PIVOT(sum(devir_mik) FOR ddepo IN(" + colText.TrimEnd(',').Replace('\u0001', 'd') + @")) pd 
+                                    PIVOT(sum(giren_mik) FOR gdepo IN(" + colText.TrimEnd(',').Replace('\u0001', 'g') + @")) pg 
+                                    PIVOT(sum(satis_mik) FOR sdepo IN(" + colText.TrimEnd(',').Replace('\u0001', 's') + @")) ps 
                                     GROUP BY stok_adi";
             }
             else
