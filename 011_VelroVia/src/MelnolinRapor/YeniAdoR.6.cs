@@ -81,11 +81,11 @@ HAVING 0=0 " + kos.GetHaving();
             DataYenile(kos);
             IslemTur iTur = (IslemTur)kos["cmtIslemTur"].Deger;
             IadeTur IadeTur = (IadeTur)kos["cmtIadeTur"].Deger;
-            // In this report an empty filter means no type condition at all. So when no case
-            // matches, or when only returns are asked for, every movement type with an outgoing
-            // quantity is included.
-            var tipiSatis = "";
-            var tipiIade = "";
+            // "AND 0=1" stays in place when no case sets a filter, such as when only returns are
+            // asked for. The matching query then returns no rows, while the table still gets its
+            // columns.
+            var tipiSatis = "AND 0=1";
+            var tipiIade = "AND 0=1";
 
             if (!(IadeTur == IadeTur.ISadece))
             {
@@ -113,7 +113,7 @@ HAVING 0=0 " + kos.GetHaving();
 
             sirket.cmd.Parameters.Clear();
             // Return filters follow the same transaction type cases as the sales filter. Excluding
-            // returns leaves tipiIade empty, which means no type condition.
+            // returns leaves tipiIade as "AND 0=1", so the "iade" table comes back empty.
             switch (iTur)
             {
                 case IslemTur.Tum:
