@@ -100,14 +100,13 @@ namespace VelroVia.MelnolinRapor
 
             foreach (DataRow row in fis.Rows)
             {
-                // The count slips are grouped by date, warehouse and belge_no. fisno is not part
-                // of this grouping.
-                row["adet"] = DsRapor.Tables["detay"].Compute("COUNT(fisno)", "tarih='" + row["tarih"].TarihX() + "' AND depono= " + row["depono"] + " AND belge_no='" + row["belge_no"] + "'");
-                row["btutar"] = DsRapor.Tables["detay"].Compute("SUM(btutar)", "tarih='" + row["tarih"].TarihX() + "' AND depono= " + row["depono"] + " AND belge_no='" + row["belge_no"] + "'");
+                // The count slips are grouped by date, warehouse, belge_no and fisno.
+                row["adet"] = DsRapor.Tables["detay"].Compute("COUNT(fisno)", "tarih='" + row["tarih"].TarihX() + "' AND depono= " + row["depono"] + " AND belge_no='" + row["belge_no"] + "' AND fisno=" + row["fisno"]);
+                row["btutar"] = DsRapor.Tables["detay"].Compute("SUM(btutar)", "tarih='" + row["tarih"].TarihX() + "' AND depono= " + row["depono"] + " AND belge_no='" + row["belge_no"] + "' AND fisno=" + row["fisno"]);
             }
             DsRapor.Tables.Add(fis);
-            DataColumn[] parent = new DataColumn[] { DsRapor.Tables["fis"].Columns["tarih"], DsRapor.Tables["fis"].Columns["depono"], DsRapor.Tables["fis"].Columns["belge_no"] };
-            DataColumn[] cocuk = new DataColumn[] { DsRapor.Tables["detay"].Columns["tarih"], DsRapor.Tables["detay"].Columns["depono"], DsRapor.Tables["detay"].Columns["belge_no"] };
+            DataColumn[] parent = new DataColumn[] { DsRapor.Tables["fis"].Columns["tarih"], DsRapor.Tables["fis"].Columns["depono"], DsRapor.Tables["fis"].Columns["belge_no"], DsRapor.Tables["fis"].Columns["fisno"] };
+            DataColumn[] cocuk = new DataColumn[] { DsRapor.Tables["detay"].Columns["tarih"], DsRapor.Tables["detay"].Columns["depono"], DsRapor.Tables["detay"].Columns["belge_no"], DsRapor.Tables["detay"].Columns["fisno"] };
             DataRelation relation = new DataRelation("detaylar", parent, cocuk);
             DsRapor.Relations.Add(relation);
             #endregion
@@ -282,9 +281,9 @@ GROUP BY subeno,carino,sube_kodu,cari_kodu,cari_unvani,grup_koduC,ozel_koduC,rap
         {
             foreach (DataRow crow in DsRapor.Tables["cari"].Rows)
             {
-                // The starting amount is the account's total alacak, whichever side is being
+                // The starting amount is the account's total on the side opposite the one being
                 // walked.
-                double kalan = crow["talacak"].DblX();
+                double kalan = crow["tborc_b"].DblX() > 0 ? crow["talacak"].DblX() : crow["tborc"].DblX();
                 double toplam = 0;
                 int adet = 0;
                 // Any positive debit balance walks the borc slips. Otherwise the alacak slips are
@@ -386,7 +385,7 @@ WHERE 0=0 " + wrCari + @"
                 kos.KosulParams.Add(new SqlParameter("@guncel_kur", kos["txtDKur"].Deger.DblX()) { SqlDbType = SqlDbType.Float });
                 kos.KosulParams.Add(new SqlParameter("@guncel_doviz", fn.StrX(kos["txtDovizT"].Deger)) { SqlDbType = SqlDbType.NVarChar });
                 string sql = @"SELECT cari_kodu,cari_unvani,yetkili,telefon_is,telefon_cep,adres1,adres2,grup_koduC,grup_adiC,ozel_koduC,ozel_adiC,rapor_grupC,ana_grupC,tali_grupC,alt_grupC,cari_tip,durum,satici_kodu,asatici_kodu,satici_adi,satici_soyadi,rut_gunu,doviz_kodu, 
-coalesce(devir,0)tdevir,tborc,talacak,(coalesce(devir,0)+coalesce(tutar,0))tbakiye,coalesce(ddevir,0)dd_devir,dd_borc,dd_alacak,(coalesce(ddevir,0)+coalesce(dd_tutar,0))dd_bakiye,dt_borc,dt_alacak,(dt_tutar+ktutar)dt_bakiye, 
+coalesce(devir,0)tdevir,tborc,talacak,(coalesce(devir,0)+coalesce(tutar,0))tbakiye,coalesce(ddevir,0)dd_devir,dd_borc,dd_alacak,(coalesce(ddevir,0)+coalesce(dd_tutar,0))dd_bakiye,dt_borc,dt_alacak,(coalesce(dt_tutar,0)+coalesce(ktutar,0))dt_bakiye, 
 (@guncel_doviz)guncel_doviz, (@guncel_kur)guncel_kur,((coalesce(ddevir,0)+coalesce(dd_tutar,0))* @guncel_kur+coalesce(dt_tutar,0)+coalesce(ktutar,0))guncel_bakiye 
 FROM vw_cari c 
 LEFT JOIN (SELECT carino,(sum(borc)-sum(alacak))devir,(sum(dborc)-sum(dalacak))ddevir FROM vr_cari_ekstre_hizli h WHERE coalesce(dovizno,0)= 0 AND tarih< '" + kos["dtmTarihI"].Deger.TarihX() + @"' GROUP BY carino) d ON c.carino= d.carino --devirler 
@@ -438,9 +437,9 @@ WHERE 0=0 " + kartTip + " " + wrCari;
 tborc,talacak,(d.devir)tdevir,(coalesce(d.devir,0)+coalesce(tutar,0))tbakiye, 
 (case when Round(coalesce(d.devir,0) + coalesce(tutar,0),2)> 0 then 'Borç' when Round(coalesce(d.devir,0)+coalesce(tutar,0),2)< 0 then 'Alck' else '' end)tbakiye_tip 
 FROM vw_cari c 
-LEFT JOIN (SELECT h.subeno,carino,(sum(borc)-sum(alacak))devir FROM vr_cari_ekstre_hizli h, tb_sube s WHERE h.subeno= s.subeno AND tarih< '" + kos["dtmTarihI"].Deger.TarihX() + @"' GROUP BY h.subeno, carino) d ON c.carino = d.carino 
-LEFT JOIN (SELECT subeno,carino,sube_kodu,SUM(borc)tborc,SUM(alacak)talacak,SUM(bakiye)tutar FROM vr_cari_ekstre_detay WHERE 0=0 " + wr + @"
- GROUP BY subeno,carino,sube_kodu) h ON c.carino = h.carino 
+LEFT JOIN (SELECT carino,(sum(borc)-sum(alacak))devir FROM vr_cari_ekstre_hizli h, tb_sube s WHERE h.subeno= s.subeno AND tarih< '" + kos["dtmTarihI"].Deger.TarihX() + @"' GROUP BY carino) d ON c.carino = d.carino 
+LEFT JOIN (SELECT carino,SUM(borc)tborc,SUM(alacak)talacak,SUM(bakiye)tutar FROM vr_cari_ekstre_detay WHERE 0=0 " + wr + @"
+ GROUP BY carino) h ON c.carino = h.carino 
 WHERE 0=0 " + kartTip + " " + wrCari + @"
 " + kos.GetHaving();
 
