@@ -92,6 +92,7 @@ WHERE 0=0 " + wfiltre + "\n" + kos.GetHaving();
             // The command object is shared by every report, so parameters are attached just before
             // the fill and removed right after it. A SqlParameter can belong to only one
             // collection at a time, so leaving them attached would make the next AddRange throw.
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "banka");
             sirket.cmd.Parameters.Clear();
@@ -107,6 +108,7 @@ WHERE 0=0 " + wfiltre + "\n" + kos.GetHaving();
 
             DataYenile(kos);
             sirket.cmd.CommandText = "SELECT * FROM vw_banka WHERE 0=0 " + kos.GetWhere(Seviye.Kart) + kos.GetWhere(Seviye.Ozel);
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "banka");
             sirket.cmd.Parameters.Clear();
@@ -124,6 +126,7 @@ WHERE 0=0 " + wfiltre + "\n" + kos.GetHaving();
             if (rapor_tur == "BankaAnaliz")
             {
                 string w = kos.GetWhere(Seviye.Kart, "txtBanka");
+                sirket.cmd.Parameters.Clear();
                 sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
                 // This groups by month only, so the same month in different years falls into one
                 // row unless the condition limits the range to one year.
@@ -137,6 +140,7 @@ GROUP BY bankano,banka_kodu,banka_adi,month(tarih)";
             else
             {
                 string w = kos.GetWhere(Seviye.KartFis);
+                sirket.cmd.Parameters.Clear();
                 sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
                 // Rows of type 150 are shown as type 141 and take belge_no as their document
                 // number, so they sort and group with type 141 rows. devir is a constant 0 column
@@ -168,6 +172,7 @@ WHERE 0=0 " + wdty;
             else sirket.cmd.CommandText = @"SELECT c.*, Round(coalesce(d.devir,0),2)devir FROM vr_banka_ekstre_detay c 
 LEFT JOIN (SELECT subeno,bankano,(sum(borc)-sum(alacak))devir FROM vr_banka_ekstre_hizli WHERE tarih< '" + fn.TarihX(kos["dtmTarihI"].Deger) + @"' GROUP BY subeno, bankano) d ON d.subeno = c.subeno AND d.bankano = c.bankano 
 WHERE 0=0 " + wdty;
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "banka");
             sirket.cmd.Parameters.Clear();
@@ -182,6 +187,7 @@ WHERE 0=0 " + wdty;
             string para_birimi = DataYenile(kos);
             string wh = kos.GetWhere(false);
 
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             // Bank rows are exported for the accounting list except type 261. The subquery adds
             // each row's identity number from the current-account table, or NULL when there is no
@@ -255,6 +261,7 @@ SELECT year(tarih)yil,month(tarih)ay,tarih,fisno,fis_aciklama,kasa_kodu,kasa_adi
 ) H 
 GROUP BY " + grup;
 
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "kasa");
             sirket.cmd.Parameters.Clear();
@@ -300,6 +307,7 @@ GROUP BY " + grup;
 
             DataYenile(kos);
             sirket.cmd.CommandText = "SELECT * FROM vw_kasa WHERE 0=0 " + kos.GetWhere(false);
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "kasa");
             sirket.cmd.Parameters.Clear();
@@ -326,7 +334,7 @@ GROUP BY " + grup;
                 // local-only movement. For example, (20 + 10) × 30 + 500 = 1400. ktutar is always
                 // 0.0, so it only fills the slot in the balance filters.
                 sirket.cmd.CommandText = @"SELECT kasa_kodu, kasa_adi, yetkili, aciklama, 
-coalesce(devir,0)tdevir,tborc,talacak,(coalesce(devir,0)+coalesce(tutar,0))tbakiye,coalesce(ddevir,0)dd_devir,dd_borc,dd_alacak,(coalesce(ddevir,0)+coalesce(dd_tutar,0))dd_bakiye,dt_borc,dt_alacak,(dt_tutar+ktutar)dt_bakiye, 
+coalesce(devir,0)tdevir,tborc,talacak,(coalesce(devir,0)+coalesce(tutar,0))tbakiye,coalesce(ddevir,0)dd_devir,dd_borc,dd_alacak,(coalesce(ddevir,0)+coalesce(dd_tutar,0))dd_bakiye,dt_borc,dt_alacak,(coalesce(dt_tutar,0)+coalesce(ktutar,0))dt_bakiye, 
 (@guncel_doviz)guncel_doviz, (@guncel_kur)guncel_kur,((coalesce(ddevir,0)+coalesce(dd_tutar,0))*@guncel_kur+coalesce(dt_tutar,0)+coalesce(ktutar,0))guncel_bakiye 
 FROM vw_kasa c 
 LEFT JOIN (SELECT kasano,(sum(borc)-sum(alacak))devir,(sum(dborc)-sum(dalacak))ddevir FROM vr_kasa_ekstre_hizli h WHERE coalesce(dovizno,0)= 0 AND tarih< '" + fn.TarihX(kos["dtmTarihI"].Deger) + @"' GROUP BY kasano) d ON c.kasano= d.kasano --devirler 
@@ -376,6 +384,7 @@ FROM vw_kasa c
 LEFT JOIN (SELECT subeno,kasano,(sum(borc)-sum(alacak))devir FROM vr_kasa_ekstre_hizli WHERE tarih< '" + fn.TarihX(kos["dtmTarihI"].Deger) + @"' GROUP BY subeno, kasano) d ON c.subeno = d.subeno AND c.kasano = d.kasano 
 LEFT JOIN (SELECT subeno,kasano,SUM(borc)tborc,SUM(alacak)talacak,SUM(bakiye)tutar FROM vr_kasa_ekstre_detay WHERE 0=0 " + wdty + @" GROUP BY subeno, kasano) h ON c.subeno = h.subeno AND c.kasano = h.kasano 
 WHERE 0=0 " + wfiltre + "\n" + kos.GetHaving();
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "kasa");
             sirket.cmd.Parameters.Clear();
@@ -397,6 +406,7 @@ WHERE 0=0 " + wdty;
             else sirket.cmd.CommandText = @"SELECT c.*, Round(coalesce(d.devir,0),2)devir FROM vr_kasa_ekstre_detay c 
 LEFT JOIN (SELECT subeno,kasano,(sum(borc)-sum(alacak))devir FROM vr_kasa_ekstre_hizli WHERE tarih< '" + fn.TarihX(kos["dtmTarihI"].Deger) + @"' GROUP BY subeno, kasano) d ON d.subeno = c.subeno AND d.kasano = c.kasano 
 WHERE 0=0 " + wdty;
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "kasa");
             // The current-account detail reuses the same condition text and the parameters that
@@ -415,6 +425,7 @@ WHERE 0=0 " + wdty;
             string para_birimi = DataYenile(kos);
             string wh = kos.GetWhere(false);
 
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             // Cash rows are exported except types 221 and 223, and each row gets the matching
             // identity number or NULL.
@@ -444,6 +455,7 @@ FROM vr_satici_tahsilat WHERE 0=0
 " + kos.GetWhere(false) + @"
 GROUP BY " + grup;
 
+            sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "satici");
             sirket.cmd.Parameters.Clear();
