@@ -782,10 +782,10 @@ public class GetKosul : Dictionary<string, Kosul>
                 break;
             case "txtKalanOrnI":
                 // The ratio as a percentage. With odm_t 25 and ism_t 100 this gives 25.
-                alan = "(odm_t / ism_t)* " + 100;
+                alan = "(odm_t / NULLIF(ism_t, 0))* " + 100;
                 break;
             case "txtKalanOrnS":
-                alan = "(odm_t / ism_t)* " + 100;
+                alan = "(odm_t / NULLIF(ism_t, 0))* " + 100;
                 break;
             case "txtGrupS1":
                 alan = "grup_koduS";

@@ -182,7 +182,7 @@ namespace VelroVia.MelnolinRapor
 
                 sirket.cmd.CommandText =
                     "With PivotTB AS " +
-                    " (SELECT mh,mh_a,mh_ak,mh_ai" + m_bolge + ",ism_t,odm_t,m_tut,kln_t,(odm_t / ism_t)yzd, tut, ay FROM dbo.fr_tb_detay(@tb_proje, @tb_islem,0)) \n" +
+                    " (SELECT mh,mh_a,mh_ak,mh_ai" + m_bolge + ",ism_t,odm_t,m_tut,kln_t,(odm_t / NULLIF(ism_t, 0))yzd, tut, ay FROM dbo.fr_tb_detay(@tb_proje, @tb_islem,0)) \n" +
                     "SELECT * FROM PivotTB PIVOT(min(tut) for ay in ([01],[02],[03],[04],[05],[06],[07],[08],[09],[10],[11],[12])) p \n" +
                     "WHERE 0=0" + m_borclu + " " + kos.GetWhere(Seviye.KartFis, "txtGrupMh", "txtGrupIsm", "txtSozI", "txtSozS", "txtAlinanI", "txtAlinanS", "txtKalanI", "txtKalanS", "txtKalanOrnI", "txtKalanOrnS") +
                     "\nORDER BY mh_a,mh_ai" + m_bolge;
