@@ -216,7 +216,7 @@ namespace VelroVia.MelnolinRapor
             sirket.dap.Fill(DsRapor, "fis");
             sirket.cmd.CommandText = "SELECT o.*, fis_aciklama, cari_kodu, cari_unvani, borc, alacak FROM te_fatura_odeme o \n" +
             "INNER JOIN vr_cari_ekstre_detay e with(nolock) ON o.tipi= e.tipi AND o.fisno= e.fisno \n" +
-            "WHERE f.tipi in (" + 542.ToString() + "," + 561.ToString() + ")" + sorgu;
+            "WHERE o.tipi in (" + 542.ToString() + "," + 561.ToString() + ")" + sorgu;
             sirket.dap.Fill(DsRapor, "detay");
             sirket.cmd.Parameters.Clear();
             // Headers are matched on tipi and fisno, but detail rows use bag_tipi and bag_fisno.
@@ -375,7 +375,7 @@ namespace VelroVia.MelnolinRapor
             sirket.cmd.CommandText = @"SELECT * FROM vw_fatura_fis WHERE exists (SELECT * FROM te_fatura_odeme WHERE vw_fatura_fis.tipi=tipi AND vw_fatura_fis.fisno= fisno) " + sorgu;
             sirket.dap.Fill(DsRapor, "fis");
             sirket.cmd.CommandText = @"SELECT * FROM vw_fatura_fisdetay d WHERE EXISTS 
-(SELECT fisno FROM vw_fatura_fis b WHERE d.tipi=b.tipi AND d.fisno=b.fisno AND iptal= " + 1.ToString() + sorgu + ")";
+(SELECT fisno FROM vw_fatura_fis b WHERE d.tipi=b.tipi AND d.fisno=b.fisno AND exists (SELECT * FROM te_fatura_odeme o WHERE b.tipi=o.tipi AND b.fisno= o.fisno) " + sorgu + ")";
             sirket.dap.Fill(DsRapor, "detay");
             sirket.cmd.Parameters.Clear();
             DataColumn[] baglar = new DataColumn[] { DsRapor.Tables["fis"].Columns["tipi"], DsRapor.Tables["fis"].Columns["fisno"] };
