@@ -122,11 +122,14 @@ namespace VelroVia.MelnolinRapor
 
                 // Splitting the header on '#' gives an empty string first, so page and band sit at
                 // indexes 1 and 2.
-                if (stp.Length > 1)
+                if (stp.Length > 0)
                     str=stp[0].Split('#');
                                 
                 foreach (string s in stp)
                 {
+
+                    if (s.Length == 0)
+                        continue;
 
                     // The '#' header token carries page and band, not a field, so it is skipped.
                     if (s.Substring(0, 1) == "#")
