@@ -78,17 +78,19 @@ namespace VelroVia
             try
             {
                 string fd = new IniFile(fn.ExePath() + INIF).GetSetting("connect", "baglanti_dis");
-                SqlConnection con = new SqlConnection(fd);
-                SqlCommand cmd = new SqlCommand("sp_yukle", con);
-                con.Open();
-                cmd.CommandTimeout = cnn.ConnectionTimeout;
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add("@dbveri", SqlDbType.NVarChar, 50).Value = veri;
-                cmd.ExecuteNonQuery();
-                cmd.Dispose();
+                using (SqlConnection con = new SqlConnection(fd))
+                {
+                    SqlCommand cmd = new SqlCommand("sp_yukle", con);
+                    con.Open();
+                    cmd.CommandTimeout = cnn.ConnectionTimeout;
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    cmd.Parameters.Add("@dbveri", SqlDbType.NVarChar, 50).Value = veri;
+                    cmd.ExecuteNonQuery();
+                    cmd.Dispose();
 
-                con.Close();
-                con.Dispose();
+                    con.Close();
+                    con.Dispose();
+                }
                 dch = true;
             }
             catch (Exception ex)
@@ -375,6 +377,7 @@ namespace VelroVia
                     }
                     catch (Exception ex)
                     {
+                        File.Delete(udl);
                         MessageBox.Show(ex.Message);
                     }
 
