@@ -255,9 +255,8 @@ namespace VelroVia {
 
         public static double AktifDKur {
             get => (R.IsNull("dovizno") ? R["sd_satis"] : R["sd_satisK"]).DblX();
-            // Writes only the user-level rate column. While dovizno is null, the getter reads
-            // sd_satis instead, so a value set here is not returned.
-            set => R["sd_satisK"] = value;
+            // Writes the same rate column that the getter reads.
+            set => R[R.IsNull("dovizno") ? "sd_satis" : "sd_satisK"] = value;
         }
 
         /// <summary>
@@ -654,9 +653,8 @@ namespace VelroVia {
         public static EkranOncelik MustEkran {
             // Without a device row, the user-level setting is used.
             get => (EkranOncelik) (ps != null ? ps["must_ekran"] : R["must_ekran"]).ByteX();
-            // The setter writes to ps without checking for null, so it assumes a device row has
-            // been loaded.
-            set => ps["must_ekran"] = value;
+            // The setter writes to the same row the getter reads.
+            set => (ps ?? R)["must_ekran"] = value;
         }
 
         public static TeraziTip TeraziTip {
