@@ -324,26 +324,30 @@ namespace VelroVia
             Rows.Clear();
             // A second connection is needed because the reader keeps its connection busy;
             // sirket.cmd cannot run on it while the reader is open.
-            SqlConnection baglanti = new SqlConnection(sirket.cmd.Connection.ConnectionString);
+            using (SqlConnection baglanti = new SqlConnection(sirket.cmd.Connection.ConnectionString))
+            {
             baglanti.Open();
 
-            // Newest lines come first, so lines of one receipt usually arrive together and the
-            // duplicate check below works on them.
-            SqlCommand cmd = new SqlCommand("SELECT tipi, fisno FROM tb_pos_fishizli WHERE dr_tip= 0 AND posno= @posno ORDER BY arefno DESC", baglanti);
+            // Newest lines come first, so the most recent receipts are loaded; the duplicate check
+            // below skips receipts already queried.
+            using (SqlCommand cmd = new SqlCommand("SELECT tipi, fisno FROM tb_pos_fishizli WHERE dr_tip= 0 AND posno= @posno ORDER BY arefno DESC", baglanti))
+            {
             cmd.Parameters.Add("@posno", SqlDbType.Int, 4).Value = P.AktifPos;
-            SqlDataReader dr = cmd.ExecuteReader();
+            using (SqlDataReader dr = cmd.ExecuteReader())
+            {
                
             int ix = 0;
             int tipi = 0;
             int fisno = 0;
+            HashSet<string> gorulen = new HashSet<string>();
             // At most 24 distinct receipts are loaded; ix counts only the tipi and fisno pairs
             // actually queried.
             while (dr.HasRows)
             {
                 if (!dr.Read() || ix >= 24) break;
-                // Only a repeat of the immediately previous pair is skipped, so a receipt whose
-                // lines are interleaved with another's is queried again.
-                if (fn.IntX(dr["tipi"]) == tipi && fn.IntX(dr["fisno"]) == fisno)
+                // Pairs already queried are skipped, so interleaved lines of one receipt are
+                // queried only once.
+                if (!gorulen.Add(fn.IntX(dr["tipi"]) + "/" + fn.IntX(dr["fisno"])))
                     continue;
                 tipi = fn.IntX(dr["tipi"]);
                 fisno = fn.IntX(dr["fisno"]);
@@ -365,9 +369,12 @@ namespace VelroVia
                 sirket.cmd.Parameters.Clear();
                 ix++;
             }
+            }
             cmd.Dispose();
+            }
             baglanti.Close();
             baglanti.Dispose();
+            }
         }
 
         public PosFisHizliRw Getir()
