@@ -286,10 +286,12 @@ namespace VelroVia
 		public long Getir(FisKey fKey)
 		{
 			sirket.cmd.CommandText = "SELECT * FROM vw_recete_fis WHERE tipi= @tipi AND fisno= @fisno";
-			// Parameters are added to the shared command without clearing the ones already there.
+			// Parameters already on the shared command are cleared before these are added.
+			sirket.cmd.Parameters.Clear();
 			sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt, 2).Value = fKey.tipi;
 			sirket.cmd.Parameters.Add("@fisno", SqlDbType.Int, 4).Value = fKey.fisno;
 			this.Kontrol(sirket.cmd);
+			sirket.cmd.Parameters.Clear();
 			// Returns 0 when no recipe matches the key.
 			return DataRw != null ? Fonksiyon.fn.LngX(DataRw["arefno"]) : 0;
 		}
@@ -305,9 +307,11 @@ namespace VelroVia
 				"FROM tb_recete_fis r \n" +
 				"INNER JOIN  vw_stok s ON r.stokno_rec= s.stokno AND receteli= 1 \n" +
 				"WHERE tipi= @tipi AND CONVERT(nvarchar(10), getdate(), 111) BETWEEN rec_tarih_ilk AND rec_tarih_son AND arefno= @arefno";
+			sirket.cmd.Parameters.Clear();
 			sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt, 2).Value = (short)FisTip.Recete;
 			sirket.cmd.Parameters.Add("@arefno", SqlDbType.BigInt, 8).Value = arefno;
 			this.Kontrol(sirket.cmd);
+			sirket.cmd.Parameters.Clear();
 			return DataRw;
 		}
 
@@ -318,10 +322,12 @@ namespace VelroVia
 				"FROM tb_recete_fis r \n" +
 				"INNER JOIN  vw_stok s ON r.stokno_rec= s.stokno AND receteli= 1 AND stok_kodu= @stok_kodu \n" +
 				"WHERE tipi= @tipi AND CONVERT(nvarchar(10), getdate(), 111) BETWEEN rec_tarih_ilk AND rec_tarih_son";
+			sirket.cmd.Parameters.Clear();
 			sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt, 2).Value = (short)FisTip.Recete;
 			// The parameter is sized for a stock code of at most 20 characters.
 			sirket.cmd.Parameters.Add("@stok_kodu", SqlDbType.NVarChar, 20).Value = stok_kodu;
 			this.Kontrol(sirket.cmd);
+			sirket.cmd.Parameters.Clear();
 			return DataRw;
 		}
 
