@@ -37,7 +37,8 @@ namespace VelroVia
 			}
 			catch
 			{
-				tr.Rollback();
+				if (tr != null)
+					tr.Rollback();
 			}
 			return false;
 		}
