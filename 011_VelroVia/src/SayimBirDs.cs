@@ -101,7 +101,7 @@ namespace VelroVia
                 fn.MesajUyari("Uyarı", "Sayım Aktar", "Sayım Aktarımında Hata oluştu.\n\n" + Hata.Message);
                 if (trans != null) trans.Rollback();
             }
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return tamam;
         }
 
@@ -125,7 +125,7 @@ namespace VelroVia
                 fn.MesajUyari("Uyarı", "Fiş Kayıt", "Fiş Kayıtlamada Hata oluştu.\n\n" + Hata.Message);
                 if (trans != null) trans.Rollback();
             }
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return tamam;
         }
 
