@@ -204,13 +204,14 @@ namespace VelroVia
 		}
 
 		/// <summary>
-		/// The filter uses only tipi and fisno, not subeno, so matching documents from other
-		/// branches can be returned as well.
+		/// The filter uses subeno, tipi and fisno, so only the document of the given branch is
+		/// returned.
 		/// </summary>
 		public SayimBirRw Getir(FisKey fKey) {
-			sirket.cmd.CommandText = "SELECT * FROM vw_sayim_bir WHERE tipi = @tipi AND fisno = @fisno";
+			sirket.cmd.CommandText = "SELECT * FROM vw_sayim_bir WHERE subeno = @subeno AND tipi = @tipi AND fisno = @fisno";
 			// Parameters are added to the shared command each time, so leftover parameters from
 			// earlier calls may still be attached when this runs.
+			sirket.cmd.Parameters.Add("@subeno", SqlDbType.Int, 4).Value = fKey.subeno;
 			sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt, 2).Value = fKey.tipi;
 			sirket.cmd.Parameters.Add("@fisno", SqlDbType.Int, 4).Value = fKey.fisno;
 			Kontrol(sirket.cmd);
@@ -229,13 +230,14 @@ namespace VelroVia
 			sirket.cmd.CommandText = "SELECT * FROM vw_sayim_birdetay WHERE tipi=" + ((short)FK.tipi).ToString() + " AND fisno=fisno";
 			sirket.dap.Fill(ds, "detay");
 
-			// The relation matches on tipi and fisno only, mirroring the primary key without
-			// subeno.
+			// The relation matches on subeno, tipi and fisno, mirroring the primary key.
 			DataColumn[] pc = {
+                                  ds.Tables["fis"].Columns["subeno"],
                                   ds.Tables["fis"].Columns["tipi"],
                                   ds.Tables["fis"].Columns["fisno"]
 							  };
 			DataColumn[] cc = {
+                                  ds.Tables["detay"].Columns["subeno"],
                                   ds.Tables["detay"].Columns["tipi"],
                                   ds.Tables["detay"].Columns["fisno"]
 							  };
