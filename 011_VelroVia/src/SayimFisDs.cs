@@ -146,6 +146,7 @@ namespace VelroVia
                 {
                     case AktarimTip.Sifirla:
                         if (mik == 0) continue;
+                        say = 0;
                         break;
 
                     case AktarimTip.DepoStok:
