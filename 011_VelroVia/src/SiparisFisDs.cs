@@ -256,7 +256,7 @@ namespace VelroVia {
 			// from the loaded header row.
 			sirket.cmd.Parameters.AddWithValue("@bag_tipi", fn.IntsX(FisDat.Rows[0]["bag_tipi"]));
 			sirket.cmd.Parameters.AddWithValue("@bag_fisno", fn.IntX(FisDat.Rows[0]["bag_fisno"]));
-			sirket.cmd.CommandText = "UPDATE tb_siparis_fis SET bag_tipi=NULL, bag_fisno=NULL WHERE tipi=@bag_tipi AND fisno=@bag_fisno";
+			sirket.cmd.CommandText = "UPDATE tb_siparis_fis SET bag_tipi=NULL, bag_fisno=NULL WHERE subeno=@subeno AND tipi=@bag_tipi AND fisno=@bag_fisno";
 			sirket.cmd.ExecuteNonQuery();
 			sirket.cmd.Parameters.Clear();
 			#endregion
