@@ -136,7 +136,7 @@ namespace VelroVia
         public Task<HttpClient> ClientBaglan()
         {
             HttpClient client = new HttpClient();
-            client.DefaultRequestHeaders.Add("Accepty", "Application/json");
+            client.DefaultRequestHeaders.Add("Accept", "Application/json");
             client.DefaultRequestHeaders.Add("firma_kod", P.VallavexFirma);
             client.Timeout = TimeSpan.FromSeconds(cnn.ConnectionTimeout);
             return Task.FromResult(client);
@@ -203,10 +203,10 @@ namespace VelroVia
             {
                 MessageBox.Show(ex.Message);
                 // Rollback runs only when the transaction was opened. If BeginTransaction itself
-                // threw, tran is still null when it reaches Dispose below.
+                // threw, tran is still null and Dispose below is skipped.
                 if (tran != null) tran.Rollback();
             }
-            tran.Dispose();
+            tran?.Dispose();
             return donusDeger;
         }
         /// <summary>
@@ -309,9 +309,9 @@ namespace VelroVia
             }
             Sonuc son = sKart.StokKayit(Iptal.Hayir, 0, degis);
             // Attribute values are copied from the old stock number to the new one only after the
-            // card save succeeds. On a rename, eskino and the new refno can be the same, and the
-            // rows would be inserted a second time.
-            if (son.Devam)
+            // card save succeeds, and only when eskino and the new refno differ, so a rename that
+            // keeps the refno does not insert the rows a second time.
+            if (son.Devam && sKart.kKey.refno != eskino)
             { 
                 UpdateCmd(string.Format("INSERT INTO tb_stok_deger " +
                               "SELECT {0},degerno FROM tb_stok_deger WHERE stokno={1}", sKart.kKey.refno, eskino));
@@ -386,7 +386,7 @@ namespace VelroVia
                 MessageBox.Show(ex.Message);
                 if (tran != null) tran.Rollback();
             }
-            tran.Dispose();
+            tran?.Dispose();
             return donusDeger;
         }
         /// <summary>
@@ -539,7 +539,7 @@ namespace VelroVia
                 MessageBox.Show(ex.Message);
                 if (tran != null) tran.Rollback();
             }
-            tran.Dispose();
+            tran?.Dispose();
             return donusDeger;
         }
         /// <summary>
@@ -593,15 +593,15 @@ namespace VelroVia
                     foreach (DataRow dr in dtKp.Rows) dr.Delete();
                     dtKp.Update("@subeno", fKeyK.subeno, "@tipi", fKeyK.tipi, "@fisno", fKeyK.fisno);
                 }
-                tran.Commit();
-                donusDeger = true;
+                if (donusDeger) tran.Commit();
+                else tran.Rollback();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
                 if (tran != null) tran.Rollback();
             }
-            tran.Dispose();
+            tran?.Dispose();
             return donusDeger;
         }
         /// <summary>
@@ -680,7 +680,7 @@ namespace VelroVia
                 MessageBox.Show(ex.Message);
                 if (tran != null) tran.Rollback();
             }
-            tran.Dispose();
+            tran?.Dispose();
             return donusDeger;
         }
         /// <summary>
@@ -1475,9 +1475,10 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
             try
             {
                 // Keeps the last 10 digits of an 11-character number: "05321234567" becomes
-                // "5321234567". A 10-digit number is padded on the left and stays the same. Longer
-                // inputs lose their trailing characters.
-                string xcep_telefon = cep_telefon.StrX().PadLeft(11).Substring(1, 10).Trim();
+                // "5321234567". A 10-digit number stays the same. Longer inputs keep their last 10
+                // characters.
+                string xcep_telefon = cep_telefon.StrX();
+                xcep_telefon = xcep_telefon.Substring(xcep_telefon.Length - 10).Trim();
                 // The message is cut to 320 characters.
                 aciklama = aciklama.PadRight(320).Substring(0, 320).Trim();
                 UpdateCmd("INSERT INTO tb_sms_giden (tipi,fisno,aciklama,ceptel,aktarim) VALUES (@tipi,@fisno,@aciklama,@ceptel,0)", "@tipi", tipi, "@fisno", fisno, "@aciklama", aciklama, "@ceptel", xcep_telefon);
@@ -1576,17 +1577,23 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
             SqlConnection cnn = new SqlConnection(_cnn.ConnectionString);
             SqlCommand cmd = new SqlCommand("dbo.sp_seri_belgeno", cnn);
             cnn.Open();
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.Add("@tipi", SqlDbType.SmallInt).Value = (short)tipi;
-            // guncelle true asks the procedure to advance the series. False only reads the next
-            // number.
-            cmd.Parameters.Add("@guncelle", SqlDbType.TinyInt, 1).Value = guncelle ? 1 : 0;
-            cmd.Parameters.Add("@seri", SqlDbType.NVarChar, 3).Value = seri;
-            // An empty document number is sent as null to the procedure.
-            cmd.Parameters.Add("@belge", SqlDbType.NVarChar, 20).Value = belge.StrX().Length > 0 ? belge : null;
-            cmd.Parameters.Add("@sonbelge", SqlDbType.NVarChar, 20).Direction = ParameterDirection.Output;
-            cmd.ExecuteNonQuery();
-            cnn.Close();
+            try
+            {
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@tipi", SqlDbType.SmallInt).Value = (short)tipi;
+                // guncelle true asks the procedure to advance the series. False only reads the next
+                // number.
+                cmd.Parameters.Add("@guncelle", SqlDbType.TinyInt, 1).Value = guncelle ? 1 : 0;
+                cmd.Parameters.Add("@seri", SqlDbType.NVarChar, 3).Value = seri;
+                // An empty document number is sent as null to the procedure.
+                cmd.Parameters.Add("@belge", SqlDbType.NVarChar, 20).Value = belge.StrX().Length > 0 ? belge : null;
+                cmd.Parameters.Add("@sonbelge", SqlDbType.NVarChar, 20).Direction = ParameterDirection.Output;
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cnn.Close();
+            }
             return cmd.Parameters["@sonbelge"].Value.StrX();
         }
         public string PosBelgeNo(int posno, FisTip tipi, string seri)
@@ -1594,16 +1601,22 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
             SqlConnection cnn = new SqlConnection(_cnn.ConnectionString);
             SqlCommand cmd = new SqlCommand("dbo.sp_pos_belgeno", cnn);
             cnn.Open();
-            cnn.ChangeDatabase(_cnn.Database);
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.Add("@posno", SqlDbType.Int).Value = posno;
-            cmd.Parameters.Add("@tipi", SqlDbType.SmallInt).Value = (short)tipi;
-            cmd.Parameters.Add("@guncelle", SqlDbType.TinyInt, 1).Value = 0;
-            cmd.Parameters.Add("@seri", SqlDbType.NVarChar, 3).Value = seri;
-            cmd.Parameters.Add("@belge", SqlDbType.NVarChar, 20).Value = null;
-            cmd.Parameters.Add("@sonbelge", SqlDbType.NVarChar, 20).Direction = ParameterDirection.Output;
-            cmd.ExecuteNonQuery();
-            cnn.Close();
+            try
+            {
+                cnn.ChangeDatabase(_cnn.Database);
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@posno", SqlDbType.Int).Value = posno;
+                cmd.Parameters.Add("@tipi", SqlDbType.SmallInt).Value = (short)tipi;
+                cmd.Parameters.Add("@guncelle", SqlDbType.TinyInt, 1).Value = 0;
+                cmd.Parameters.Add("@seri", SqlDbType.NVarChar, 3).Value = seri;
+                cmd.Parameters.Add("@belge", SqlDbType.NVarChar, 20).Value = null;
+                cmd.Parameters.Add("@sonbelge", SqlDbType.NVarChar, 20).Direction = ParameterDirection.Output;
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cnn.Close();
+            }
             return cmd.Parameters["@sonbelge"].Value.StrX();
         }
         #region Login Kontrol

@@ -512,7 +512,7 @@ namespace Melnolin
         public static Task<HttpClient> ClientBaglan(string api_key = "", string api_secret = "", ClientTipi tipi = ClientTipi.xapikey)
         {
             HttpClient client = new HttpClient();
-            client.DefaultRequestHeaders.Add("Accepty", "Application/json");
+            client.DefaultRequestHeaders.Add("Accept", "Application/json");
             switch (tipi)
             {
                 case ClientTipi.xapikey:

@@ -379,7 +379,8 @@ namespace VelroVia.MelnolinRapor
                 DataRow r = t.NewRow();
                 r["tipi"] = rr["sms_tipi"];
                 r["aciklama"] = rr["aciklama"].StrX().PadRight(320).Substring(0, 320).Trim();
-                r["ceptel"] = rr["telefon_cep"].StrX().PadLeft(11).Substring(1, 10).Trim();
+                string tel = rr["telefon_cep"].StrX().PadLeft(10);
+                r["ceptel"] = tel.Substring(tel.Length - 10).Trim();
                 r["aktarim"] = "0";
                 r["sms"] = "0";
                 r["tarih"] = DateTime.Now;
