@@ -111,6 +111,7 @@ namespace VelroVia
             Columns["psatis_kdv"].DefaultValue = P.KdvOrn;
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
             Columns["ekleme_tarih"].DefaultValue = DateTime.Now;
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = DateTime.Now;
         }
 
         public void Add(StokRw row)
