@@ -303,8 +303,8 @@ namespace VelroVia
             Columns["iptal"].DefaultValue = 0;
             Columns["kilit"].DefaultValue = 0;
             Columns["tarih"].DefaultValue = DateTime.Today;
-            // The GUID is generated once, when the columns are set up, so every new row added to
-            // this table starts with the same ettn_no until it is assigned explicitly.
+            // This default GUID is generated once, when the columns are set up. Each row created
+            // with NewRow is then given its own ettn_no in OnTableNewRow.
             Columns["ettn_no"].DefaultValue = Guid.NewGuid().ToString().ToUpper();
 
             // The current user and active branch and warehouse are read from P at construction, so
@@ -389,6 +389,11 @@ namespace VelroVia
         {
             return new StokFisRw(builder);
         }
+        protected override void OnTableNewRow(DataTableNewRowEventArgs e)
+        {
+            base.OnTableNewRow(e);
+            e.Row["ettn_no"] = Guid.NewGuid().ToString().ToUpper();
+        }
         /// <summary>
         /// The typed event is raised after the base DataTable event for every row action, so
         /// subscribers see the row with the change already applied.
@@ -458,11 +463,11 @@ namespace VelroVia
             sirket.dap.Fill(ds, "detay");
           
             DataColumn[] p, c;
-            p = new DataColumn[2] { ds.Tables["fis"].Columns["tipi"], ds.Tables["fis"].Columns["fisno"] };
-            c = new DataColumn[2] { ds.Tables["detay"].Columns["tipi"], ds.Tables["detay"].Columns["fisno"] };
-            // createConstraints is true. The "fis" rows must therefore be unique on (tipi, fisno),
-            // and every detail row needs a matching header, or Relations.Add throws. The header
-            // list is not filtered by branch.
+            p = new DataColumn[3] { ds.Tables["fis"].Columns["subeno"], ds.Tables["fis"].Columns["tipi"], ds.Tables["fis"].Columns["fisno"] };
+            c = new DataColumn[3] { ds.Tables["detay"].Columns["subeno"], ds.Tables["detay"].Columns["tipi"], ds.Tables["detay"].Columns["fisno"] };
+            // createConstraints is true. The "fis" rows must therefore be unique on (subeno, tipi,
+            // fisno), and every detail row needs a matching header, or Relations.Add throws. The
+            // header list is not filtered by branch.
             var relation = new DataRelation("detaylar", p, c, true);
             ds.Relations.Add(relation);
             return ds;
