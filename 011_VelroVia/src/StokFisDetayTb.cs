@@ -272,6 +272,7 @@ namespace VelroVia
         /// </summary>
         public void Hesapla(StokFisDetayRw rw, byte kdvtip)
         {
+            rw.BeginEdit();
             // A row with no mik_en is given 1 for mik_en, mik_by and mik_ad. The dimension
             // multipliers then start out neutral instead of null.
             if (rw.IsNull("mik_en"))
@@ -396,8 +397,7 @@ namespace VelroVia
                 }
                 if ((byte)P.SfiyatHesap > 0)
                 {
-                    det.DefaultView.RowFilter = "tipi in (" + (P.SfiyatHesap == FiyatHesap.Alistan ? afiyat : sfiyat) + ")";
-                    FiyatGuncelle(det.DefaultView, false);
+                    FiyatGuncelle(new DataView(det, "tipi in (" + (P.SfiyatHesap == FiyatHesap.Alistan ? afiyat : sfiyat) + ")", "", DataViewRowState.CurrentRows), false);
                 }
 
                 // A fresh copy is taken so the fyt_kayit filter is not combined with the
