@@ -1,5 +1,6 @@
 using VelroVia.Fonksiyon;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -52,10 +53,10 @@ namespace VelroVia
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 MessageBox.Show("Fiş Kayıtlamada Hata oluştu.\n\n" + ex.Message + "\n" + ex.StackTrace);
             }
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return b;
         }
 
@@ -84,10 +85,10 @@ namespace VelroVia
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 MessageBox.Show("Fiş Kayıtlamada Hata oluştu.\n\n" + ex.Message + "\n" + ex.StackTrace);
             }
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return b;
         }
 
@@ -328,15 +329,21 @@ namespace VelroVia
             fn.IslemYaz(IslemTip.StokFisYenile, fKey.tipi, fKey.fisno);
             // The order totals are recalculated only when the link rows were saved. Each order
             // line's teslim_miktar is set again from the sum over all its links, not increased.
+            List<object[]> sipList = new List<object[]>();
+            foreach (DataRow r2 in FisSipIrsDat.Rows)
+            {
+                DataRowVersion rv = r2.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
+                sipList.Add(new object[] { r2["tipi_sip", rv], r2["fisno_sip", rv], r2["sirano_sip", rv] });
+            }
             if (FisSipIrsDat.Guncelle())
             {
                 // Bagli Oldugu Siparislerin Teslim Miktari Guncelleniyor
-                foreach (DataRow r2 in FisSipIrsDat.Rows)
+                foreach (object[] s in sipList)
                 {
                     sirket.UpdateCmd("UPDATE tb_siparis_fisdetay SET teslim_miktar= " +
                         "(SELECT sum(teslim_miktar) FROM tb_stok_sipirs with(nolock) WHERE tipi_sip=@tipi AND fisno_sip=@fisno AND sirano_sip=@sirano) " +
                         "WHERE tipi=@tipi AND fisno=@fisno AND sirano=@sirano",
-                        "@tipi", r2["tipi_sip"], "@fisno", r2["fisno_sip"], "@sirano", r2["sirano_sip"]);
+                        "@tipi", s[0], "@fisno", s[1], "@sirano", s[2]);
                 }
                 // Siparis ve Irsaliyede Baglantilar Güncelleniyor
                 sirket.UpdateCmd("UPDATE s SET bag_tipi=b.tipi, bag_fisno=b.fisno " +

@@ -294,16 +294,23 @@ namespace IxdaLix.Stok
                     }
 
                     // Each linked order line's delivered quantity is recomputed as the sum over
-                    // all its delivery links, so repeated saves do not add twice.
+                    // all its delivery links, so repeated saves do not add twice. Removed links are
+                    // read before saving, through their original version, so their lines are recounted too.
+                    var sipList = new System.Collections.Generic.List<object[]>();
+                    foreach (DataRow sr in FSipIrsDt.Rows)
+                    {
+                        DataRowVersion rv = sr.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                        sipList.Add(new object[] { sr["tipi_sip", rv], sr["fisno_sip", rv], sr["sirano_sip", rv] });
+                    }
                     if (FSipIrsDt.Guncelle())
                     {
-                        foreach (DataRow si in FSipIrsDt.Rows)
+                        foreach (object[] si in sipList)
                         {
                             sirket.UpdCmd("UPDATE tb_siparis_fisdetay SET " +
                                                         "teslim_miktar= \n" +
                                                         "(SELECT sum(teslim_miktar) FROM tb_stok_sipirs with(nolock) WHERE tipi_sip=@tipi AND fisno_sip=@fisno AND sirano_sip=@sirano) \n" +
                                                         "WHERE tipi=@tipi AND fisno=@fisno AND sirano=@sirano",
-                                "@tipi", si["tipi_sip"], "@fisno", si["fisno_sip"], "@sirano", si["sirano_sip"]);
+                                "@tipi", si[0], "@fisno", si[1], "@sirano", si[2]);
                         }
                         // Order vouchers delivered by this voucher are marked as linked to it.
                         sirket.UpdCmd("UPDATE s SET bag_tipi=b.tipi, bag_fisno=b.fisno \n" +
