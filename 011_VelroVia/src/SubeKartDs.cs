@@ -18,6 +18,8 @@ namespace VelroVia
 
         public Sirket sirket = null;
 
+        private bool iptalYapilmadi;
+
         public SubeKartDs(Sirket sirket, KartKey kartKey)
         {
             this.sirket = sirket;
@@ -49,16 +51,22 @@ namespace VelroVia
                     KayitGuncelle();
 
                 // KayitIptal refuses a branch with movements by showing a warning, not by
-                // throwing, so that path still reaches the commit and returns true.
+                // throwing, so that path still reaches the commit but returns false.
                 bastbl.Commit();
-                durum = true;
+                durum = !(iptal == Iptal.Evet && iptalYapilmadi);
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
                 if (bastbl != null)
                 {
-                    bastbl.Rollback();
+                    try
+                    {
+                        bastbl.Rollback();
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
             }
             // The transaction is disposed on both paths. The command's Transaction property is not
@@ -77,6 +85,7 @@ namespace VelroVia
         /// </summary>
         private void KayitIptal()
         {
+            iptalYapilmadi = false;
             sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddWithValue("@subeno", kartKey.refno);
             // TOP 1 is enough because only the existence of a movement for this branch matters,
@@ -92,6 +101,7 @@ namespace VelroVia
             else
             {
                 fn.MesajUyari("Hatalı İşlem", "Kart İptal", "Kart İptal İşleminde Hata oluştu.\n\nİptal edilecek Şube kodu bilgisi hareket gördüğü için İptal İşlemi yapılamadı.");
+                iptalYapilmadi = true;
             }
             // Parameters are cleared on both branches so later commands on the shared object do
             // not inherit @subeno.
