@@ -44,15 +44,15 @@ namespace VelroVia
 
         public void TutarHesapla(bool alis_satis)
         {
-            // Gross is quantity times price; the flat deduction ind_tutar is taken off only when
-            // VAT is not included.
+            // Gross is quantity times price; the flat deduction ind_tutar is taken off before
+            // any VAT is stripped.
             btutar = miktar * bfiyat;
             tutar = btutar - ind_tutar;
             if (kdv_tip == 0)
             {
                 // kdv_tip 0 means the price includes VAT, so the VAT is stripped from the gross,
-                // e.g. 118 at 18% gives 100; ind_tutar is ignored on this path.
-                tutar = btutar / (1 + (kdv_orn / 100));
+                // e.g. 118 at 18% gives 100; ind_tutar is deducted first.
+                tutar = (btutar - ind_tutar) / (1 + (kdv_orn / 100));
             }
             isk_detay = 0;
             isk_genel = 0;
