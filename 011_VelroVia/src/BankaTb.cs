@@ -138,9 +138,9 @@ namespace VelroVia
             Columns["banka_tip"].DefaultValue = (byte)0;
             Columns["dovizno"].DefaultValue = 0;
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
-            // The timestamp is taken when the table is built, so every row added later shares it
-            // unless set.
+            // The timestamp is taken again for each new row.
             Columns["ekleme_tarih"].DefaultValue = fn.TarihSaatX();
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = fn.TarihSaatX();
             
             
         }

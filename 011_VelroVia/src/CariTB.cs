@@ -51,6 +51,7 @@ namespace VelroVia
             Columns["flistno"].DefaultValue = -1;
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
             Columns["ekleme_tarih"].DefaultValue = fn.TarihSaatX();
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = fn.TarihSaatX();
         }
         
         public void Add(CariRw row) { Rows.Add(row); }

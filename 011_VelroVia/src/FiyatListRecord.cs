@@ -124,6 +124,7 @@ namespace VelroVia
             // The active user at construction time is recorded as the creator of every new row.
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
             Columns["ekleme_tarih"].DefaultValue = Fonksiyon.fn.TarihSaatX();
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = Fonksiyon.fn.TarihSaatX();
 
         }
 

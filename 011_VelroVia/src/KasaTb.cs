@@ -119,9 +119,9 @@ namespace VelroVia
             Columns[@"durum"].DefaultValue = (byte)0;
             Columns[@"raporla"].DefaultValue = (byte)0;
             Columns[@"ekleyen"].DefaultValue = P.AktifKullanici;
-            // The add time is fixed when the schema is built, not when the row is made. Rows added
-            // long after construction all carry that same time.
+            // The add time is taken when the row is made.
             Columns[@"ekleme_tarih"].DefaultValue = fn.TarihSaatX();
+            TableNewRow += (s, e) => e.Row[@"ekleme_tarih"] = fn.TarihSaatX();
             // The column is Int16, so the byte zero is converted to a short when it is applied as
             // the default.
             Columns[@"dovizno"].DefaultValue = (byte)0;            

@@ -69,6 +69,7 @@ namespace VelroVia
 
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
             Columns["ekleme_tarih"].DefaultValue = fn.TarihSaatX();
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = fn.TarihSaatX();
             Columns["islem_tarih"].DefaultValue = fn.TarihSaatX();
         }
 

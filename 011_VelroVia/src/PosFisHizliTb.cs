@@ -227,9 +227,9 @@ namespace VelroVia
             // current at table construction, not at row creation.
             Columns["kdv_tip"].DefaultValue = P.KdvTip;
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
-            // A table kept alive for a long session stamps every new row with the construction
-            // time unless ekleme_tarih is set explicitly.
+            // Each new row is stamped with the time it is created.
             Columns["ekleme_tarih"].DefaultValue = fn.TarihSaatX();
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = fn.TarihSaatX();
         }
 
         public void Add(PosFisHizliRw row)

@@ -126,6 +126,7 @@ namespace VelroVia
             this.Columns["kart_tip"].DefaultValue = (byte)0;
             this.Columns["ekleyen"].DefaultValue = P.AktifKullanici;
             this.Columns["ekleme_tarih"].DefaultValue = Fonksiyon.fn.TarihSaatX();
+            this.TableNewRow += (s, e) => e.Row["ekleme_tarih"] = Fonksiyon.fn.TarihSaatX();
         }
 
         public void Add(SaticiRw row)

@@ -141,8 +141,9 @@ namespace VelroVia
             this.Columns["aktarim_tip"].DefaultValue = (byte)1;
             this.Columns["aktarim_tarih"].DefaultValue = System.DateTime.Today;
             this.Columns["ekleyen"].DefaultValue = P.AktifKullanici;
-            // The insert timestamp is also fixed at construction, not when a row is added.
+            // The insert timestamp is taken when a row is added.
             this.Columns["ekleme_tarih"].DefaultValue = fn.TarihSaatX();
+            this.TableNewRow += (s, e) => e.Row["ekleme_tarih"] = fn.TarihSaatX();
             this.Columns["yuvarlama"].DefaultValue = 0.0;
             this.Columns["subeno"].DefaultValue = P.AktifSube;
             this.Columns["depono"].DefaultValue = P.AktifDepo;

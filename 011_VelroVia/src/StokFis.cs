@@ -310,10 +310,9 @@ namespace VelroVia
             // The current user and active branch and warehouse are read from P at construction, so
             // a table built before P changes keeps the old defaults.
             Columns["ekleyen"].DefaultValue  = P.AktifKullanici;
-            // This default is evaluated once, when the table is constructed, so rows added later
-            // still receive that construction time as ekleme_tarih rather than their own insert
-            // time.
+            // Each row created with NewRow is given its own insert time as ekleme_tarih.
             Columns["ekleme_tarih"].DefaultValue = fn.TarihSaatX();
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = fn.TarihSaatX();
             Columns["cari_kayit"].DefaultValue = 1;
             Columns["kasa_kayit"].DefaultValue = 0;
             // Production-entry vouchers default to a kdv_tip of 0. Every other type takes the

@@ -53,6 +53,7 @@ namespace VelroVia
             Columns["dovizno"].DefaultValue = 0;
             Columns["ekleyen"].DefaultValue = P.AktifKullanici;
             Columns["ekleme_tarih"].DefaultValue = DateTime.Now;
+            TableNewRow += (s, e) => e.Row["ekleme_tarih"] = DateTime.Now;
         }
         public void Add(StokFiyatRw row)
         {

@@ -199,6 +199,7 @@ namespace VelroVia
             this.Columns[ "yeni_ravipos" ].DefaultValue = EH.Evet;
             this.Columns[ "ekleyen" ].DefaultValue = P.AktifKullanici;
             this.Columns[ "ekleme_tarih" ].DefaultValue = VelroVia.Fonksiyon.fn.TarihSaatX();
+            this.TableNewRow += ( s, e ) => { e.Row[ "ekleme_tarih" ] = VelroVia.Fonksiyon.fn.TarihSaatX(); };
         }
 
         public void Add( PosRw row ) { this.Rows.Add( row ); }
