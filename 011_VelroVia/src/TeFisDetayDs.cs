@@ -109,7 +109,7 @@ namespace VelroVia
 			{
 				tr.Rollback();
 				// On failure the total rows are deleted, so a retry rebuilds them.
-				foreach (FisDetayRw rw in DetayD.Rows) if ((SatirTip)IntX(rw["dr_tip"]) == SatirTip.Toplam) rw.Delete();
+				foreach (FisDetayRw rw in DetayD.Rows.Cast<FisDetayRw>().ToList()) if (rw.RowState != DataRowState.Deleted && (SatirTip)IntX(rw["dr_tip"]) == SatirTip.Toplam) rw.Delete();
 				DetayD.Guncelle();
 				fn.MesajUyari("Uyarı", "Fiş Kayıt", "Fiş Kayıtlamada Hata oluştu.\n\n" + ex.Message + "\n" + ex.StackTrace);
 			}
@@ -159,7 +159,11 @@ namespace VelroVia
 
 				tr.Commit(); return 1;
 			}
-			catch { tr.Rollback(); }
+			catch (Exception ex)
+			{
+				tr?.Rollback();
+				fn.LogYaz("(TEntegre.Hata):" + DateTime.Now.ToString() + "; Msg:" + ex.Message + ex.StackTrace, "MobelAktar");
+			}
 			return 0;
 		}
 		/// <summary>
@@ -355,11 +359,10 @@ GROUP BY posno, tipi, tarih, aktarim, entegre, carino, belge_tip, bankano, suben
 				}
 				var pos = new PosTb(sirket).Getir(fKey.posno);
 				var cr = new CariTb(sirket).Getir(IntX(fis.DataRw["carino"]));
-				// cr is read here without a null check, so a slip whose customer is missing throws
-				// and rolls back the whole batch.
-				if ((IntX(cr["e_fatura"]) == 1 || P.EArsivVar) && (fis.FK.tipi == FisTip.FaturaSatis || fis.FK.tipi == FisTip.HizmetSatis || fis.FK.tipi == FisTip.FaturaAlisIade || fis.FK.tipi == FisTip.HizmetAlisIade))
+				// A slip whose customer is missing gets no e-document.
+				if (cr != null && (IntX(cr["e_fatura"]) == 1 || P.EArsivVar) && (fis.FK.tipi == FisTip.FaturaSatis || fis.FK.tipi == FisTip.HizmetSatis || fis.FK.tipi == FisTip.FaturaAlisIade || fis.FK.tipi == FisTip.HizmetAlisIade))
 				{ EFaturaEkle(fis, cr); }
-				else if ((IntX(cr["e_irsaliye"]) == 1 || P.EMustahsilVar) && (fis.FK.tipi == FisTip.IrsaliyeSatis || fis.FK.tipi == FisTip.KonsinyeSatis || fis.FK.tipi == FisTip.IrsaliyeAlisIade || fis.FK.tipi == FisTip.KonsinyeAlisIade || fis.FK.tipi == FisTip.Mustahsil))
+				else if (cr != null && (IntX(cr["e_irsaliye"]) == 1 || P.EMustahsilVar) && (fis.FK.tipi == FisTip.IrsaliyeSatis || fis.FK.tipi == FisTip.KonsinyeSatis || fis.FK.tipi == FisTip.IrsaliyeAlisIade || fis.FK.tipi == FisTip.KonsinyeAlisIade || fis.FK.tipi == FisTip.Mustahsil))
 				{ EIrsaliyeEkle(fis, cr); }
 
 				fis.Guncelle(); detay.Guncelle();
