@@ -309,9 +309,9 @@ namespace VelroVia
         {
             // Transfer slips are stored as paired lines, so only lines with gc_tip 1 are loaded
             // for them; every other slip type loads all of its lines.
-            string kosul = fKey.tipi == FisTip.StokTransfer ? "AND gc_tip= 1" : "";
+            string kosul = fKey.tipi == FisTip.StokTransfer ? "AND gc_tip= 1 " : "";
 
-            // kosul already ends with no space, so "ORDER BY" follows it directly; when kosul is
+            // kosul ends with a space, so "ORDER BY" is separated from it; when kosul is
             // empty the space before it comes from the fixed text.
             sirket.cmd.CommandText = "SELECT * FROM vw_uretis_detay WHERE subeno= @subeno AND tipi= @tipi AND fisno= @fisno " + kosul + "ORDER BY sirano";
 
