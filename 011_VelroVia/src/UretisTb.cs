@@ -364,9 +364,9 @@ namespace VelroVia
             sirket.cmd.CommandText = @"SELECT * FROM vw_uretis_detay WHERE tipi=" + (short)FK.tipi + " AND fisno=fisno";
             sirket.dap.Fill(ds, "detay");
 
-            DataColumn[] dc1 = { ds.Tables["fis"].Columns["tipi"], ds.Tables["fis"].Columns["fisno"] };
-            DataColumn[] dc2 = { ds.Tables["detay"].Columns["tipi"], ds.Tables["detay"].Columns["fisno"] };
-            // The relation pairs header and detail on tipi and fisno only, without subeno. With
+            DataColumn[] dc1 = { ds.Tables["fis"].Columns["subeno"], ds.Tables["fis"].Columns["tipi"], ds.Tables["fis"].Columns["fisno"] };
+            DataColumn[] dc2 = { ds.Tables["detay"].Columns["subeno"], ds.Tables["detay"].Columns["tipi"], ds.Tables["detay"].Columns["fisno"] };
+            // The relation pairs header and detail on subeno, tipi and fisno. With
             // true, a foreign key constraint is created, so Relations.Add fails if a detail row
             // has no matching header or if the header pairs are not unique.
             DataRelation relA = new DataRelation("detaylar", dc1, dc2, true);
