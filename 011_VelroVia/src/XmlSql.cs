@@ -572,8 +572,10 @@ namespace VelroVia
         // Normal Gridler
         private void XColEsitle(Control cnt, string list)
         {
+            string liste = list;
             foreach (Control gc in cnt.Controls)
             {
+                list = liste;
                 if (gc is FlowLayoutPanel || gc is GroupPanel || gc is Panel || gc is SuperTabControl) XColEsitle(gc, list);
                 else
                     if (gc is GridEX)
@@ -659,8 +661,10 @@ namespace VelroVia
 
         private void JanusColEkle(Control cnt, string list)
         {
+            string liste = list;
             foreach (Control gc in cnt.Controls)
             {
+                list = liste;
                 if (gc is FlowLayoutPanel || gc is GroupPanel || gc is Panel || gc is SuperTabControl) JanusColEkle(gc, list);
                 else
                     if (gc is GridEX && gc.Name.Substring(0, 3) != "grs")
@@ -727,8 +731,10 @@ namespace VelroVia
 
         private void XColOzellik(Control cnt, string list)
         {
+            string liste = list;
             foreach (Control gc in cnt.Controls)
             {
+                list = liste;
                 if (gc is FlowLayoutPanel || gc is GroupPanel || gc is Panel || gc is SuperTabControl) XColOzellik(gc, list);
                 else
                     if (gc is GridEX && gc.Name.Substring(0, 3) != "grs")
@@ -754,8 +760,10 @@ namespace VelroVia
 
         private void XColKullanici(Control cnt, string list)
         {
+            string liste = list;
             foreach (Control gc in cnt.Controls)
             {
+                list = liste;
                 if (gc is FlowLayoutPanel || gc is GroupPanel || gc is Panel || gc is SuperTabControl) XColKullanici(gc, list);
                 else
                     if (gc is GridEX && gc.Name.Substring(0, 3) != "grs")
@@ -786,8 +794,10 @@ namespace VelroVia
 
         private void JanusXCol(Control cnt, string list)
         {
+            string liste = list;
             foreach (Control gc in cnt.Controls)
             {
+                list = liste;
                 if (gc is FlowLayoutPanel || gc is GroupPanel || gc is Panel || gc is SuperTabControl) JanusXCol(gc, list);
                 else
                     if (gc is GridEX && gc.Name.Substring(0, 3) != "grs")
