@@ -103,7 +103,7 @@ namespace VelroVia
                 while (true)
                 {
                     ilkindeks = lblMesaj.Text.IndexOf('£', ilkindeks);
-                    sonindeks = lblMesaj.Text.IndexOf('#', sonindeks);
+                    sonindeks = ilkindeks > -1 ? lblMesaj.Text.IndexOf('#', ilkindeks) : sonindeks;
                     if (ilkindeks > -1)
                     {
                         lblMesaj.Select(ilkindeks, sonindeks - ilkindeks + 1);
