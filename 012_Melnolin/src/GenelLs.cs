@@ -42,6 +42,7 @@ namespace Melnolin
             friMusteriSec frm = new friMusteriSec(sirket, VelroVia.P.CariSecR);
             frm.ShowDialog();
             dr = frm.MusBilgi;
+            frm.Dispose();
             // SendKeys goes to whichever window is active once the modal dialog closes, which is
             // normally the calling form. The TAB is sent even when the user cancelled.
             SendKeys.Send("{TAB}");
@@ -64,6 +65,7 @@ namespace Melnolin
             frm.TumSec = tx.Text;
             frm.ShowDialog();
             dr = frm.PersonelBilgi;
+            frm.Dispose();
             SendKeys.Send("{TAB}");
         }
         public string PersonelListe()
@@ -89,6 +91,7 @@ namespace Melnolin
             frm.TumSec = tx.Text;
             frm.ShowDialog();
             dr = frm.BankaBilgi;
+            frm.Dispose();
             SendKeys.Send("{TAB}");
         }
 
@@ -106,6 +109,7 @@ namespace Melnolin
             frm.TumSec = tx.Text;
             frm.ShowDialog();
             dr = frm.KasaBilgi;
+            frm.Dispose();
             SendKeys.Send("{TAB}");
         }
         public string KullaniciListe()
@@ -146,6 +150,7 @@ namespace Melnolin
             frm.TumSec = tx.Text;
             frm.ShowDialog();
             dr = frm.SaticiBilgi;
+            frm.Dispose();
             SendKeys.Send("{TAB}");
         }
 
@@ -172,6 +177,7 @@ namespace Melnolin
             frm.TumSec = tx.Text;
             frm.ShowDialog();
             dr = frm.SubeBilgi;
+            frm.Dispose();
             // Unlike most overloads, TAB is sent only after a real selection, so on cancel focus
             // stays on the same field.
             if (dr != null) SendKeys.Send("{TAB}");
@@ -182,6 +188,7 @@ namespace Melnolin
             frm.TumSec = tx.Text;
             frm.ShowDialog();
             dr = frm.DepoBilgi;
+            frm.Dispose();
             if (dr != null) SendKeys.Send("{TAB}");
         }
 
@@ -259,6 +266,7 @@ namespace Melnolin
             friFiyatListSec frm = new friFiyatListSec(sirket);
             frm.ShowDialog();
             dr = frm.FiyatListBilgi;
+            frm.Dispose();
             if (dr != null) SendKeys.Send("{TAB}");
         }
 
@@ -284,7 +292,7 @@ namespace Melnolin
             // A cari_sec of 0 means the default selection type P.CariSec is used.
             friCariSec frm = new friCariSec(sirket, cari_sec == 0 ? VelroVia.P.CariSec : cari_sec);
             new Thread(frm.BekleGoster).Start();
-            frm.KartTb = new CariTb(sirket).GetListe(VelroVia.P.CariSec, "");
+            frm.KartTb = new CariTb(sirket).GetListe(cari_sec == 0 ? VelroVia.P.CariSec : cari_sec, "");
             frm.ShowDialog();
             // The box is filled and TAB sent only after a selection. On cancel the box keeps its
             // old text and Tag, and null is returned.
@@ -294,7 +302,9 @@ namespace Melnolin
                 tx.Tag = frm.CariBilgi.Carino;
                 SendKeys.Send("{TAB}");
             }
-            return frm.CariBilgi;
+            CariRw res = frm.CariBilgi;
+            frm.Dispose();
+            return res;
         }
 
 
@@ -342,12 +352,14 @@ namespace Melnolin
             friCariFisSec frm = new friCariFisSec(sirket, fkey);
             frm.ShowDialog();
             dr = frm.CariFisBilgi;
+            frm.Dispose();
         }
         public void BasvuruFisListe(ref BasvuruRw brw)
         {
             friBasvuruFisSec frm = new friBasvuruFisSec(sirket);
             frm.ShowDialog();
             brw = frm.BasvuruBilgi;
+            frm.Dispose();
         }
         public string SubeListe() { return ""; }
         /// <summary>
