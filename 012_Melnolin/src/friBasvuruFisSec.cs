@@ -101,7 +101,7 @@ namespace Melnolin
             // 
             // grdGrid
             // 
-            this.grdGrid.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.True;
+            this.grdGrid.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.False;
             this.grdGrid.AlternatingRowFormatStyle.BackColor = System.Drawing.Color.Azure;
             grdGrid_DesignTimeLayout.LayoutString = resources.GetString("grdGrid_DesignTimeLayout.LayoutString");
             this.grdGrid.DesignTimeLayout = grdGrid_DesignTimeLayout;
