@@ -82,8 +82,9 @@ namespace Melnolin
                 foreach (DataColumn dc in ((DurumCTb)grdGrid.DataSource).Columns)
                     rw[dc.ColumnName] = drv[dc.ColumnName];
 
-                // Unlike the account dialog, CurrentColumn is not checked for null here.
-                grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                // As in the account dialog, CurrentColumn is checked for null here.
+                if (grdGrid.CurrentColumn != null)
+                    grdGrid.Tag = grdGrid.CurrentColumn.Key;
                 foreach (GridEXColumn fc in grdGrid.RootTable.Columns)
                     fc.NullText = fn.StrX(grdGrid.FilterRow.Cells[fc.Key].Value);
 
