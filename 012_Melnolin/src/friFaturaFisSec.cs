@@ -68,6 +68,7 @@ namespace Melnolin
                     grdGrid.RootTable.ChildTables["detay"].Columns[cmbBul.Text], Janus.Windows.GridEX.ConditionOperator.Contains, txtBul.Text);
                 fe.FilterCondition = n;
                 fe.ApplyFilter();
+                fe.Dispose();
             };
 
             base.OnYukleme();
@@ -103,6 +104,8 @@ namespace Melnolin
                 grdGrid.UpdateData();
                 grdGrid.SelectCurrentCellText();
             }
+
+            base.OnShown(e);
         }
 
         protected override void OnClosed(EventArgs e)
