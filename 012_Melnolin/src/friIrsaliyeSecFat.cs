@@ -50,6 +50,7 @@ namespace Melnolin
 			// however many of its lines are copied.
 			_fds.FisSipIrsDat.PrimaryKey = new DataColumn[] {_fds.FisSipIrsDat.Columns["tipi_sip"],_fds.FisSipIrsDat.Columns["fisno_sip"]} ;
 			if(P.AyniStokEkle == EH.Evet)   _fds.FisDetayDat.PrimaryKey = new DataColumn[] {_fds.FisDetayDat.Columns["stokno"]} ;
+			bool satirEklendi = false;
 
 			foreach(GridEXSelectedItem itm in grdGrid.SelectedItems) {
 				// Only header records that have lines are taken; a selected line on its own adds
@@ -67,6 +68,7 @@ namespace Melnolin
 					// r_gr is reused for the child line; the header row is not needed after
 					// StokBaslik.
 					r_gr = ((DataRowView)irec.DataRow).Row;
+					satirEklendi = true;
 					if(P.AyniStokEkle == EH.Evet) {
 						DataRow r = _fds.FisDetayDat.Rows.Find(r_gr["stokno"]);
 						if(r != null){
@@ -90,7 +92,7 @@ namespace Melnolin
 					_fds.FisDetayDat.Rows.Add(sr);
 				} //foreach
 			} //foreach
-			return _fds.FisDat.Rows.Count > 0;
+			return satirEklendi;
 		}
 		private void StokSipIrsBagla(DataRow gr)
 		{

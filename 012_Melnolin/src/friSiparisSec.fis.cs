@@ -58,6 +58,7 @@ namespace Melnolin
             // the same stokno being added.
             if (P.AyniStokEkle == EH.Evet)
                 fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] };
+            bool eklendi = false;
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {
                 // Only record rows of the child "detay" table are copied; selected header rows and
@@ -71,6 +72,7 @@ namespace Melnolin
                     fds.fKey.carino = r_sip["carino"].IntX();
                 else if (fds.fKey.carino != r_sip["carino"].IntX())
                     continue;
+                eklendi = true;
 
                 // The header is filled once, from the first line copied, while the detail table is
                 // still empty.
@@ -120,9 +122,7 @@ namespace Melnolin
                     fds.FisDetayDat.Rows.Add(r_fd);
                 }
             }
-            // Returns whether the document has a header row; it does not check that any line was
-            // copied.
-            return fds.FisDat.Rows.Count > 0;
+            return eklendi;
         }
 
         /// <summary>
@@ -292,6 +292,7 @@ namespace Melnolin
             fds.FisSipIrsDat.PrimaryKey = new DataColumn[] { fds.FisSipIrsDat.Columns["tipi_sip"], fds.FisSipIrsDat.Columns["fisno_sip"], fds.FisSipIrsDat.Columns["sirano_sip"] };
             if (P.AyniStokEkle == EH.Evet)
                 fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] };
+            bool eklendi = false;
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {                
                 // Only record rows of the "detay" child table are copied; header and group rows
@@ -305,6 +306,7 @@ namespace Melnolin
                     fds.fKey.carino = r_sip["carino"].IntX();
                 else if (fds.fKey.carino != r_sip["carino"].IntX())
                     continue;
+                eklendi = true;
 
                 if (fds.FisDetayDat.Rows.Count == 0)
                 {                    
@@ -339,7 +341,7 @@ namespace Melnolin
                     fds.FisDetayDat.Rows.Add(r_fd);
                 }
             }
-            return fds.FisDat.Rows.Count > 0;
+            return eklendi;
         }
 
         private void StokSipIrsBagla(DataRow r_sip, object sirano)
