@@ -67,6 +67,7 @@ namespace Melnolin
             // becomes its own row, and the stokno key is never set.
             if (P.AyniStokEkle == EH.Evet)
                 _fds.FisDetayDat.PrimaryKey = new DataColumn[] { _fds.FisDetayDat.Columns["stokno"] };
+            bool eklendi = false;
             foreach (GridEXSelectedItem grItem in grdGrid.SelectedItems)
             {
                 GridEXRow gr = grItem.GetRow();
@@ -82,6 +83,7 @@ namespace Melnolin
                     continue;
                 }
 
+                eklendi = true;
                 if (_fds.FisDetayDat.Rows.Count < 1)
                     StokBaslik(k);
                 foreach (GridEXRow gX in gr.GetChildRecords())
@@ -116,7 +118,7 @@ namespace Melnolin
                     _fds.FisDetayDat.Rows.Add(detayRw);
                 }
             }
-            return (_fds.FisDat.Rows.Count > 0);
+            return eklendi;
 
         }
 
