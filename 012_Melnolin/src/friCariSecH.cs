@@ -63,7 +63,9 @@ namespace Melnolin
                 cmbDovizT.DataSource = dvz;
                 cmbDovizT.DisplayMember = "doviz_kodu";
                 cmbDovizT.ValueMember = "dovizno";
-                cmbDovizT.SelectedIndex = fn.IntX(XmlSql.VallavexAyar("DovizSec", "Cari", "0"));
+                int dovizSec = fn.IntX(XmlSql.VallavexAyar("DovizSec", "Cari", "0"));
+                if (dovizSec >= -1 && dovizSec < cmbDovizT.Items.Count)
+                    cmbDovizT.SelectedIndex = dovizSec;
             }
             cmbDovizT.SelectionChangeCommitted += (object o, EventArgs a) =>
             {

@@ -59,7 +59,7 @@ namespace Melnolin
                         KasaBilgi[dc.ColumnName] = dw[dc.ColumnName];
                     }
                     
-                    grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                    if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
                     
                     foreach (Janus.Windows.GridEX.GridEXColumn clm in grdGrid.RootTable.Columns)
                     {
@@ -141,7 +141,9 @@ namespace Melnolin
                 cmbDovizT.ValueMember = "dovizno";
                 // The saved setting is a list position, not a dovizno, so it only matches while
                 // the currency list keeps the same order and length.
-                cmbDovizT.SelectedIndex = XmlSql.VallavexAyar("DovizSec", "Cari", "0").IntX();
+                int dovizSecIndex = XmlSql.VallavexAyar("DovizSec", "Cari", "0").IntX();
+                if (dovizSecIndex >= -1 && dovizSecIndex < cmbDovizT.Items.Count)
+                    cmbDovizT.SelectedIndex = dovizSecIndex;
             }
 
             cmbDovizT.SelectionChangeCommitted += (o, a) => {
