@@ -85,7 +85,7 @@ namespace Melnolin
                         BagisciBilgi[dc.ColumnName] = dr[dc.ColumnName];
 
 
-                    grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                    if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
 
                     // The filter text moves into NullText so it stays visible after the dialog
                     // closes.

@@ -68,7 +68,7 @@ namespace Melnolin
 					rw[cl.ColumnName]=rV[cl.ColumnName];
 				// The grid keeps the current column key, and each column keeps its filter-row text
 				// as NullText, so the filter values are remembered.
-				grdGrid.Tag=grdGrid.CurrentColumn.Key;
+				if(grdGrid.CurrentColumn!=null) grdGrid.Tag=grdGrid.CurrentColumn.Key;
 				foreach(GridEXColumn cl in grdGrid.RootTable.Columns)
 					cl.NullText=fn.StrX(grdGrid.FilterRow.Cells[cl.Key].Value);
 			}

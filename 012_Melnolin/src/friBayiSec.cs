@@ -69,7 +69,7 @@ namespace Melnolin
                         BayiBilgi[dc.ColumnName] = dr[dc.ColumnName];
 
 
-                    grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                    if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
 
                     // Filter cell text is stored as NullText so the filter stays visible.
                     foreach (GridEXColumn gc in grdGrid.RootTable.Columns)

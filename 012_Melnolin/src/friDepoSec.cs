@@ -75,7 +75,7 @@ namespace Melnolin {
 
                 // Keeps the current column key and turns the filter-row values into column
                 // NullText, leaving the user's last filter visible.
-                grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
 
                 foreach (Janus.Windows.GridEX.GridEXColumn column in grdGrid.RootTable.Columns)
                     column.NullText = fn.StrX(grdGrid.FilterRow.Cells[column.Key].Value);

@@ -86,7 +86,7 @@ namespace Melnolin
                 // column must therefore exist in a KisiTb row.
                 foreach (DataColumn dc in ((KisiTb)grdGrid.DataSource).Columns)
                     rw[dc.ColumnName] = drv[dc.ColumnName];
-                grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
                 foreach (GridEXColumn grw in grdGrid.RootTable.Columns)
                     grw.NullText = fn.StrX(grdGrid.FilterRow.Cells[grw.Key].Value);
             }

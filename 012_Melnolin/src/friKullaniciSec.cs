@@ -72,7 +72,7 @@ namespace Melnolin
 
             // Keeps the current column's key and the filter row's values as column NullText, so
             // the last search can be read back from the grid.
-            grdGrid.Tag = grdGrid.CurrentColumn.Key;
+            if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
 
             foreach (GridEXColumn g in grdGrid.RootTable.Columns)
                 g.NullText = fn.StrX(grdGrid.FilterRow.Cells[g.Key].Value);

@@ -127,7 +127,8 @@ namespace Melnolin
                 {
                     MusBilgi[dc.ColumnName] = drv[dc.ColumnName];
                 }
-                grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                if (grdGrid.CurrentColumn != null)
+                    grdGrid.Tag = grdGrid.CurrentColumn.Key;
                 foreach (GridEXColumn grw in grdGrid.RootTable.Columns)
                     grw.NullText = fn.StrX(grdGrid.FilterRow.Cells[grw.Key].Value);
                 DialogResult = DialogResult.OK;

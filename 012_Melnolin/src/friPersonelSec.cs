@@ -92,7 +92,7 @@ namespace Melnolin {
 
                 // The current column key and the filter texts are kept on the grid for its next
                 // display.
-                grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
 
                 foreach (Janus.Windows.GridEX.GridEXColumn column in grdGrid.RootTable.Columns)
                     column.NullText = fn.StrX(grdGrid.FilterRow.Cells[column.Key].Value);

@@ -70,7 +70,7 @@ namespace Melnolin {
 
 
                 // The current column key and the filter-row texts are stored before closing.
-                grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
 
                 foreach (Janus.Windows.GridEX.GridEXColumn column in grdGrid.RootTable.Columns)
                     column.NullText = fn.StrX(grdGrid.FilterRow.Cells[column.Key].Value);

@@ -76,7 +76,7 @@ namespace Melnolin
 
 
                     // The current column key is kept in Tag.
-                    grdGrid.Tag = grdGrid.CurrentColumn.Key;
+                    if (grdGrid.CurrentColumn != null) grdGrid.Tag = grdGrid.CurrentColumn.Key;
 
                     // Each filter cell's text becomes the column's NullText, so the typed filter
                     // stays visible.

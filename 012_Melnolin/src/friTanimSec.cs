@@ -65,7 +65,7 @@ namespace Melnolin
             {
                 DataRowView dataRow = (DataRowView) this.grdGrid.CurrentRow.DataRow;
                 base.TumSec = fn.StrX(dataRow["refkodu"]);
-                this.grdGrid.Tag = this.grdGrid.CurrentColumn.Key;
+                if (this.grdGrid.CurrentColumn != null) this.grdGrid.Tag = this.grdGrid.CurrentColumn.Key;
                 foreach (GridEXColumn column in this.grdGrid.RootTable.Columns)
                 {
                     // Copies the current filter values into each column's NullText before closing.
