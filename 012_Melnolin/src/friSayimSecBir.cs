@@ -116,6 +116,7 @@ namespace Melnolin
 
             // Rows[0] must already exist, because the header row is expected to be created by the
             // caller.
+            if (fisno == "0," || _fds.FisDat.Rows.Count < 1) return false;
             _fds.FisDat.Rows[0]["bag_sayim"] = fisno.TrimEnd(',');
             _fds.FisDat.Rows[0].EndEdit();
             return (_fds.FisDat.Rows.Count > 0);
