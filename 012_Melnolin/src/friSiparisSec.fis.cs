@@ -88,10 +88,10 @@ namespace Melnolin
                     DataRow r_fda = fds.FisDetayDat.Rows.Find(r_sip["stokno"]);
                     if (r_fda != null)
                     {
-                        // Merged quantity adds the raw remaining amount, so a negative remainder
-                        // lowers the total. Example: 4 already on the line plus 3 remaining gives
+                        // Merged quantity adds the remaining amount clamped to 0, so a negative
+                        // remainder adds nothing. Example: 4 already on the line plus 3 remaining gives
                         // 7, and btutar becomes 7 times the line's own bfiyat.
-                        r_fda["miktar"] = r_fda["miktar"].DblX() + r_sip["kalan"].DblX();
+                        r_fda["miktar"] = r_fda["miktar"].DblX() + (r_sip["kalan"].DblX() < 0 ? 0 : r_sip["kalan"].DblX());
                         r_fda["kalan_sip"] = r_fda["miktar"];
                         r_fda["btutar"] = r_fda["miktar"].DblX() * r_fda["bfiyat"].DblX();
                         StokSipIrsBagla(r_sip, r_fda["sirano"]);
@@ -318,8 +318,8 @@ namespace Melnolin
                     DataRow r_fda = fds.FisDetayDat.Rows.Find(r_sip["stokno"]);
                     if (r_fda != null)
                     {
-                        // Merging adds the raw remaining amount, unclamped, unlike new lines.
-                        r_fda["miktar"] = r_fda["miktar"].DblX() + r_sip["kalan"].DblX();
+                        // Merging adds the remaining amount, clamped to 0 like new lines.
+                        r_fda["miktar"] = r_fda["miktar"].DblX() + (r_sip["kalan"].DblX() < 0 ? 0 : r_sip["kalan"].DblX());
                         r_fda["kalan_sip"] = r_fda["miktar"];
                         r_fda["btutar"] = r_fda["miktar"].DblX() * r_fda["bfiyat"].DblX();
                         StokSipIrsBagla(r_sip, r_fda["sirano"]);
