@@ -49,7 +49,11 @@ namespace Melnolin
 			// Keys the link table on source type and number, so each delivery note is linked once
 			// however many of its lines are copied.
 			_fds.FisSipIrsDat.PrimaryKey = new DataColumn[] {_fds.FisSipIrsDat.Columns["tipi_sip"],_fds.FisSipIrsDat.Columns["fisno_sip"]} ;
-			if(P.AyniStokEkle == EH.Evet)   _fds.FisDetayDat.PrimaryKey = new DataColumn[] {_fds.FisDetayDat.Columns["stokno"]} ;
+			bool birlestir = P.AyniStokEkle == EH.Evet;
+			if(birlestir) {
+				try { _fds.FisDetayDat.PrimaryKey = new DataColumn[] {_fds.FisDetayDat.Columns["stokno"]} ; }
+				catch(ArgumentException) { birlestir = false; }
+			}
 			bool satirEklendi = false;
 
 			foreach(GridEXSelectedItem itm in grdGrid.SelectedItems) {
@@ -69,7 +73,7 @@ namespace Melnolin
 					// StokBaslik.
 					r_gr = ((DataRowView)irec.DataRow).Row;
 					satirEklendi = true;
-					if(P.AyniStokEkle == EH.Evet) {
+					if(birlestir) {
 						DataRow r = _fds.FisDetayDat.Rows.Find(r_gr["stokno"]);
 						if(r != null){
 							// Merged lines add the delivered quantity, not a remainder, and keep

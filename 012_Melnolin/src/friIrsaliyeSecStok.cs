@@ -65,8 +65,12 @@ namespace Melnolin
             _fds.FisSipIrsDat.PrimaryKey = new DataColumn[]{_fds.FisSipIrsDat.Columns["tipi_sip"],_fds.FisSipIrsDat.Columns["fisno_sip"]};
             // Same items are merged only when AyniStokEkle is E. Otherwise every source line
             // becomes its own row, and the stokno key is never set.
-            if (P.AyniStokEkle == EH.Evet)
-                _fds.FisDetayDat.PrimaryKey = new DataColumn[] { _fds.FisDetayDat.Columns["stokno"] };
+            bool birlestir = P.AyniStokEkle == EH.Evet;
+            if (birlestir)
+            {
+                try { _fds.FisDetayDat.PrimaryKey = new DataColumn[] { _fds.FisDetayDat.Columns["stokno"] }; }
+                catch (ArgumentException) { birlestir = false; }
+            }
             bool eklendi = false;
             foreach (GridEXSelectedItem grItem in grdGrid.SelectedItems)
             {
@@ -89,7 +93,7 @@ namespace Melnolin
                 foreach (GridEXRow gX in gr.GetChildRecords())
                 {
                     k = ((DataRowView)gX.DataRow).Row;
-                    if (P.AyniStokEkle == EH.Evet)
+                    if (birlestir)
                     {
                         DataRow md = _fds.FisDetayDat.Rows.Find(k["stokno"]);
                         if (md != null)

@@ -56,8 +56,12 @@ namespace Melnolin
             // Keying detail lines by stokno makes Rows.Find return the line already holding that
             // item, so repeated items merge into one line. The key also rejects a second row with
             // the same stokno being added.
-            if (P.AyniStokEkle == EH.Evet)
-                fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] };
+            bool birlestir = P.AyniStokEkle == EH.Evet;
+            if (birlestir)
+            {
+                try { fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] }; }
+                catch (ArgumentException) { birlestir = false; }
+            }
             bool eklendi = false;
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {
@@ -83,7 +87,7 @@ namespace Melnolin
                 }
 
                 StokFisDetayRw r_fd;
-                if (P.AyniStokEkle == EH.Evet)
+                if (birlestir)
                 {
                     DataRow r_fda = fds.FisDetayDat.Rows.Find(r_sip["stokno"]);
                     if (r_fda != null)
@@ -290,8 +294,12 @@ namespace Melnolin
         bool SiparisFisOlustur()
         {
             fds.FisSipIrsDat.PrimaryKey = new DataColumn[] { fds.FisSipIrsDat.Columns["tipi_sip"], fds.FisSipIrsDat.Columns["fisno_sip"], fds.FisSipIrsDat.Columns["sirano_sip"] };
-            if (P.AyniStokEkle == EH.Evet)
-                fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] };
+            bool birlestir = P.AyniStokEkle == EH.Evet;
+            if (birlestir)
+            {
+                try { fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] }; }
+                catch (ArgumentException) { birlestir = false; }
+            }
             bool eklendi = false;
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {                
@@ -313,7 +321,7 @@ namespace Melnolin
                     StokBaslik(r_sip);
                 }
                 StokFisDetayRw r_fd;
-                if (P.AyniStokEkle == EH.Evet)
+                if (birlestir)
                 {
                     DataRow r_fda = fds.FisDetayDat.Rows.Find(r_sip["stokno"]);
                     if (r_fda != null)

@@ -50,9 +50,14 @@ namespace Melnolin
 		}
 		private bool SiparisFisOlustur()
 		{			
-			// With merging on, stokno becomes the primary key, so a note that already holds two
-			// lines for one stock item cannot take this key.
-			if(P.AyniStokEkle == EH.Evet)   fds.FisDetayDat.PrimaryKey = new DataColumn[] {fds.FisDetayDat.Columns["stokno"]} ;
+			// With merging on, stokno becomes the primary key; a note that already holds two
+			// lines for one stock item cannot take this key, and then lines are not merged.
+			bool birlestir = P.AyniStokEkle == EH.Evet;
+			if(birlestir) {
+				try { fds.FisDetayDat.PrimaryKey = new DataColumn[] {fds.FisDetayDat.Columns["stokno"]} ; }
+				catch(ArgumentException) { birlestir = false; }
+			}
+			bool eklendi = false;
 			foreach(GridEXSelectedItem itm in grdGrid.SelectedItems) {
 				// Only detail records are copied; header rows, and group rows that selecting a
 				// header pulls in, are skipped.
@@ -64,17 +69,18 @@ namespace Melnolin
 					fds.fKey.carino   = fn.IntX(r_sip["carino"]);
 				}
 				else if(fds.fKey.carino != fn.IntX(r_sip["carino"])) continue;
+				eklendi = true;
 
 				// The header is copied only while the note has no lines, so the first accepted
 				// order supplies it.
 				if(fds.FisDetayDat.Rows.Count == 0) StokBaslik(r_sip);
 				DataRow r = null;
-				if(P.AyniStokEkle == EH.Evet) {
+				if(birlestir) {
                     r = fds.FisDetayDat.Rows.Find(r_sip["stokno"]);
 					if(r != null) {
 						// Merging adds the order's remaining quantity, for example 5 + 3 = 8, then
 						// recomputes the amount at the existing line's price.
-						r["miktar"]    = fn.DblX(r["miktar"]) + fn.DblX(r_sip["kalan"]);
+						r["miktar"]    = fn.DblX(r["miktar"]) + (fn.DblX(r_sip["kalan"]) < 0 ? 0 : fn.DblX(r_sip["kalan"]));
 						r["kalan_sip"] = r["miktar"]  ;
 						r["btutar"]    = fn.DblX(r["miktar"]) * fn.DblX(r["bfiyat"]) ;						
 						StokSipIrsBagla(r_sip,r["sirano"]);
@@ -96,9 +102,7 @@ namespace Melnolin
 				StokSipIrsBagla(r_sip,sr["sirano"]);
 				fds.FisDetayDat.Rows.Add(sr);
 			}
-			// Reports only whether a header row exists, so the dialog still closes when every
-			// selected line was skipped.
-			return fds.FisDat.Rows.Count > 0;
+			return eklendi;
 		}
 		private void StokSipIrsBagla(DataRow r_sip,object sirano)
 		{
