@@ -59,9 +59,14 @@ namespace Melnolin
             // KartTb is shown until a combo box is changed; the combos then replace it with a list
             // read through GetListe.
             grdGrid.DataSource = KartTb;
+            grdGrid.DoubleClick -= btnSec_Click;
             grdGrid.DoubleClick += btnSec_Click;
+            grdGrid.FormattingRow -= grdGrid_FormattingRow;
             grdGrid.FormattingRow += new RowLoadEventHandler(grdGrid_FormattingRow);
+            btnSec.Click -= btnSec_Click;
             btnSec.Click += btnSec_Click;
+            cmbSFiyatS.SelectionChangeCommitted -= cmbSFiyatS_SelectionChangeCommitted;
+            cmbDepo.SelectedValueChanged -= cmbDepo_SelectedValueChanged;
             cmbSFiyatS.DataSource = sirket.fiyat(1);
             cmbSFiyatS.DisplayMember = "fiyat_kodu";
             cmbSFiyatS.ValueMember = "fiyatno";
@@ -144,6 +149,7 @@ namespace Melnolin
             };
             // Each OnShown starts a new result table; rows from a previous selection are dropped.
             SecTb = new StokTb();
+            StokBilgi = null;
         } // OnShown
 
         protected override void OnClosed(EventArgs e)
