@@ -35,7 +35,10 @@ namespace Melnolin
             this.grdGrid.DoubleClick += new EventHandler(this.btnSec_Click);
             this.btnSec.Click += new EventHandler(this.btnSec_Click);
             this.btnEkle.Click += delegate (object o, EventArgs a) {
-                new friTanimKayit(base.sirket, this._anaTip, this._anaKod, this._tip).ShowDialog();
+                using (friTanimKayit frmKayit = new friTanimKayit(base.sirket, this._anaTip, this._anaKod, this._tip))
+                {
+                    frmKayit.ShowDialog();
+                }
                 // Reloads the list after the add dialog closes, so a newly saved entry can be
                 // picked at once.
                 this.grdGrid.DataSource = ((TanimTb) base.list).GetListe(this._anaTip, this._anaKod, this._tip);
