@@ -90,9 +90,10 @@ namespace Melnolin
                         grdGrid.RootTable.Columns[_c.Key].Tag = "";
                 }
             }
+            else
+                return;
 
-            // With no record row current, the dialog still closes and hands back the row it
-            // already held.
+            // Only a record row closes the dialog and hands back the chosen slip.
             this.RowBilgi = rw;
             this.Close();
         }
