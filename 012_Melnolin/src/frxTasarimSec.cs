@@ -95,6 +95,7 @@ namespace Melnolin
         }
 
         private void BtnEkle_Click(object sender, EventArgs e) {
+            if (grdSec.CurrentRow == null) return;
             string alan = grdSec.CurrentRow.Cells["alan"].Text;
             // The same design is listed only once in the personal grid, but the file is copied
             // again anyway so the personal copy is refreshed from the shared one.
