@@ -236,35 +236,40 @@ namespace Melnolin
             else
             {
                 this.report = new Report();
-                this.report.Load(rpr_frx);
-                this.report.PrintSettings.ShowDialog = true;
-                // An empty printer name together with ShowDialog = true lets the user choose the
-                // printer in the print dialog.
-                this.report.PrintSettings.Printer = "";
+                try
+                {
+                    this.report.Load(rpr_frx);
+                    this.report.PrintSettings.ShowDialog = true;
+                    // An empty printer name together with ShowDialog = true lets the user choose the
+                    // printer in the print dialog.
+                    this.report.PrintSettings.Printer = "";
 
-                // The design file must define a connection named "cnn_" and a table source named
-                // "sql0_". If either is absent, the cast result is null and the next line throws,
-                // and btn_yazdir_Click reports that exception as a print error.
-                database = (FastReport.Data.MsSqlDataConnection)report.Dictionary.FindObject("cnn_");
-                database.LoginPrompt = false;
-                // The template's own connection string is replaced with the application's
-                // connection string, and the login prompt is turned off so the user is not asked
-                // for credentials.
-                database.ConnectionString = bg.cnn_ac.ConnectionString;
+                    // The design file must define a connection named "cnn_" and a table source named
+                    // "sql0_". If either is absent, the cast result is null and the next line throws,
+                    // and btn_yazdir_Click reports that exception as a print error.
+                    database = (FastReport.Data.MsSqlDataConnection)report.Dictionary.FindObject("cnn_");
+                    database.LoginPrompt = false;
+                    // The template's own connection string is replaced with the application's
+                    // connection string, and the login prompt is turned off so the user is not asked
+                    // for credentials.
+                    database.ConnectionString = bg.cnn_ac.ConnectionString;
 
-                query = ((FastReport.Data.TableDataSource)(report.Dictionary.FindObject("sql0_")));
-                query.SelectCommand = rpr_sql;
-                // The table is refreshed after SelectCommand is set, so the report reads rows for
-                // the current selection and not the query saved in the design file.
-                query.RefreshTable();
+                    query = ((FastReport.Data.TableDataSource)(report.Dictionary.FindObject("sql0_")));
+                    query.SelectCommand = rpr_sql;
+                    // The table is refreshed after SelectCommand is set, so the report reads rows for
+                    // the current selection and not the query saved in the design file.
+                    query.RefreshTable();
 
-                // When the design checkbox is ticked, the designer opens on the live data instead
-                // of the preview.
-                if (chk_tasarim.Checked) this.report.Design(true);
-                else this.report.Show(true);
-
-                report.Clear();
-                report = null;
+                    // When the design checkbox is ticked, the designer opens on the live data instead
+                    // of the preview.
+                    if (chk_tasarim.Checked) this.report.Design(true);
+                    else this.report.Show(true);
+                }
+                finally
+                {
+                    report.Dispose();
+                    report = null;
+                }
 
                 // The flags on the custom-label records are cleared only after the report has been
                 // shown or designed.
