@@ -79,9 +79,11 @@ namespace Melnolin
 				grdCariSec.RetrieveStructure();
 			else
 			{
-				var fluenstream = File.Open(grdCariSec.Name + ".xml", FileMode.Open);
-				grdCariSec.LoadLayoutFile(fluenstream);
-				fluenstream.Close();
+				using (var fluenstream = File.Open(grdCariSec.Name + ".xml", FileMode.Open))
+				{
+					grdCariSec.LoadLayoutFile(fluenstream);
+					fluenstream.Close();
+				}
 			}
 		}
 		private void grdCariSec_DoubleClick(object sender, EventArgs e)
