@@ -98,6 +98,7 @@ namespace Melnolin
 			if (dt.TableName == "tbl_satis" || dt.TableName == "tbl_siparis")
 			{
 				grd_satis.BringToFront();
+				if (dt_s.TableName != dt.TableName) { dt_s = new DataTable(); grd_satis.DataSource = dt_s; }
 				dt_s.Rows.Clear();
 				using (XmlReader okuyucu = XmlAc(dscn)) dt_s.ReadXml(okuyucu);
 			}
