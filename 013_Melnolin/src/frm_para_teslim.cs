@@ -152,6 +152,11 @@ namespace Melnolin
             {
                 components.Dispose();
             }
+            if (disposing && (tg != null))
+            {
+                tg.Dispose();
+                tg = null;
+            }
             base.Dispose(disposing);
         }
 
