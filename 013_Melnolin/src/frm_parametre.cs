@@ -35,15 +35,14 @@ namespace Melnolin
         {
             base.OnFormClosing(e);
             prm.aa.st_tarih_ayrac = txt_tarih_ayrac.Text;
-            // Convert.ToChar needs a one-character string; an empty or longer text throws here
-            // before anything is saved.
-            prm.aa.ch_basamak = Convert.ToChar(cmb_basamak.Text);
-            prm.aa.ch_ondalik = Convert.ToChar(cmb_ondalik.Text);
+            // Only a one-character text is taken; an empty or longer text keeps the loaded value.
+            if (cmb_basamak.Text.Length == 1) prm.aa.ch_basamak = cmb_basamak.Text[0];
+            if (cmb_ondalik.Text.Length == 1) prm.aa.ch_ondalik = cmb_ondalik.Text[0];
             prm.aa.d_aktarim = chc_aktarim.Checked.ToString();
-            // Short codes are right-padded with zeros: "1" becomes "100", and "5" becomes "50" for
+            // Short codes are left-padded with zeros: "1" becomes "001", and "5" becomes "05" for
             // the period. Longer input is kept as is.
-            prm.aa.d_firma = textBox1.Text.PadRight(3, '0');
-            prm.aa.d_donem = textBox2.Text.PadRight(2, '0');
+            prm.aa.d_firma = textBox1.Text.PadLeft(3, '0');
+            prm.aa.d_donem = textBox2.Text.PadLeft(2, '0');
             prm.aa.barkod_ozel = cmb_ozel.SelectedIndex;
             prm.aa.fatura = cmb_fatura.SelectedIndex;
             prm.aa.faturano = txt_faturano.Text;
