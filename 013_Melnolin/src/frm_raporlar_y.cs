@@ -125,8 +125,14 @@ namespace Melnolin
             // Double-click restores the starting layout kept in the .xmx copy; it throws if that
             // file is absent.
             Stream s = File.Open(prm.pp.kullanici + @"\" + this.grd_tiger.Name + ".xmx", FileMode.Open);
-            this.grd_tiger.LoadLayoutFile(s);
-            s.Close();
+            try
+            {
+                this.grd_tiger.LoadLayoutFile(s);
+            }
+            finally
+            {
+                s.Close();
+            }
         }
 
         private void grd_tiger_MouseClick(object sender, MouseEventArgs e)
@@ -604,8 +610,14 @@ namespace Melnolin
             else
             {
                 Stream s = File.Open(prm.pp.kullanici + @"\" + this.grd_tiger.Name + ".xml", FileMode.Open);
-                this.grd_tiger.LoadLayoutFile(s);
-                s.Close();
+                try
+                {
+                    this.grd_tiger.LoadLayoutFile(s);
+                }
+                finally
+                {
+                    s.Close();
+                }
             }
         }
 
