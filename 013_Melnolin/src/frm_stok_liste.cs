@@ -73,9 +73,10 @@ namespace Melnolin
             }
             else
             {
-                Stream fileStream = File.Open(this.grdStokSec.Name + ".xml", FileMode.Open);
-                this.grdStokSec.LoadLayoutFile(fileStream);
-                fileStream.Close();
+                using (Stream fileStream = File.Open(this.grdStokSec.Name + ".xml", FileMode.Open))
+                {
+                    this.grdStokSec.LoadLayoutFile(fileStream);
+                }
             }
         }
 
@@ -89,7 +90,7 @@ namespace Melnolin
         {
             // Closes only when the current row is a data row, so a click on a header or filter row
             // leaves the form open.
-            if (this.grdStokSec.CurrentRow.DataRow != null)
+            if (this.grdStokSec.CurrentRow != null && this.grdStokSec.CurrentRow.DataRow != null)
             {
                 this.rw = (DataRowView)this.grdStokSec.CurrentRow.DataRow;
                 base.Close();
