@@ -90,7 +90,7 @@ namespace Melnolin
             if (grd_tiger.CurrentRow.DataRow == null)
                 melnolin.fonksiyon.fn.uyari_mesaj("Güncelleme yapılabilmesi için " + firma + "'da kayıtlı bir müşteri seçilmelidir...");
             else
-                if (grd_data.CurrentRow.DataRow == null)
+                if (grd_data.CurrentRow == null || grd_data.CurrentRow.DataRow == null)
                 melnolin.fonksiyon.fn.uyari_mesaj("Güncellemesi yapılacak Terminalde kayıt edilen müşteri bilgisi olmalıdır...");
             else
             {
@@ -105,7 +105,7 @@ namespace Melnolin
 
         private void btn_aktar_Click(object sender, EventArgs e)
         {
-            if (grd_data.CurrentRow.DataRow == null)
+            if (grd_data.CurrentRow == null || grd_data.CurrentRow.DataRow == null)
                 melnolin.fonksiyon.fn.uyari_mesaj("EKLEME yapılabilmesi için Terminalden kayıt edilen bir müşteri seçilmelidir...");
             else
             {
