@@ -66,7 +66,7 @@ namespace Melnolin
                         + fn.ondalik(drv["miktar"]) + ", " + fn.ondalik(birfiyat) + ", " + fn.ondalik(tfiyat)
                         + ", " + fn.ondalik(kdv_son) + ", " + fn.ondalik(ara_toplam) + ", @depo_kodu, " + birim_ref + ", " + fn.ondalik(birim_oran) + ", 1, 0, " + (fn.int_s(dtb.Rows[0]["tipi"]) == 250 ? 1 : 0) + ",@kdv,"
                         + (fn.int_s(dtb.Rows[0]["tipi"]) == 250 ? "0,0,0," + fn.ondalik(fn.dbl_s(drv["miktar"]) * birim_oran) + ", " + fn.ondalik((ara_toplam / (fn.dbl_s(drv["miktar"]) * birim_oran))) + "," + fn.ondalik(ara_toplam) : fn.ondalik(fn.dbl_s(drv["miktar"]) * birim_oran) + ", " + fn.ondalik(ara_toplam / (fn.dbl_s(drv["miktar"]) * birim_oran)) + ", " + fn.ondalik(ara_toplam) + ",0,0,0")
-                        + ", " + fn.ondalik((ara_toplam / (fn.dbl_s(drv["miktar"]) * birim_oran))) + ", 0, " + isk_toptut + ", " + 1 + ",@satici_kodu," + isk1 + "," + isk2 + "," + isk3 + "," + isk4 + "," + isk5 + "," + iskonto_1 + "," + iskonto_2 + "," + iskonto_3 + "," + iskonto_4 + "," + iskonto_5 + "," + isk_toptut + ")";
+                        + ", " + fn.ondalik((ara_toplam / (fn.dbl_s(drv["miktar"]) * birim_oran))) + ", 0, " + fn.ondalik(isk_toptut) + ", " + 1 + ",@satici_kodu," + fn.ondalik(isk1) + "," + fn.ondalik(isk2) + "," + fn.ondalik(isk3) + "," + fn.ondalik(isk4) + "," + fn.ondalik(isk5) + "," + fn.ondalik(iskonto_1) + "," + fn.ondalik(iskonto_2) + "," + fn.ondalik(iskonto_3) + "," + fn.ondalik(iskonto_4) + "," + fn.ondalik(iskonto_5) + "," + fn.ondalik(isk_toptut) + ")";
                         cmd.Parameters.AddWithValue("@stok_adi", fn.str(drv["stkadi"]));
                         cmd.Parameters.AddWithValue("@birim", fn.str(drv["birim"]));
                         cmd.Parameters.AddWithValue("@depo_kodu", fn.str(dtb.Rows[0]["ambar"]));
@@ -350,7 +350,7 @@ namespace Melnolin
                                     "Values (" + dtb.Rows[0]["tipi"] + ","
                                         + dtb.Rows[0]["fis_no"] + "," + satir_sayisi + ",@carino,@tarih,@testarih,@ambar,@stokno,"
                                          + "@stok_adi," + fn.ondalik(drv["miktar"]) + ",0,@birim," + fn.ondalik(birfiyat) + "," + fn.ondalik(tfiyat) + ",@barkod"
-                                        + ",'" + mef + "',LEFT(@aciklama,100),1,1,1,0," + isk1 + "," + isk2 + "," + isk3 + ")";
+                                        + ",'" + mef + "',LEFT(@aciklama,100),1,1,1,0," + fn.ondalik(isk1) + "," + fn.ondalik(isk2) + "," + fn.ondalik(isk3) + ")";
                                 cmd.Parameters.AddWithValue("@tarih", drb["tarih"]);
                                 cmd.Parameters.AddWithValue("@testarih", drb.IsNull("teslim_tarih") ? drb["tarih"] : drb["teslim_tarih"]);
                                 cmd.Parameters.AddWithValue("@stok_adi", fn.str(drv["stkadi"]));
