@@ -473,10 +473,11 @@ namespace LorveRio
         public IRRenkBedenTeX() { }
 
         /// <summary>
-        /// BedenLst and the ToList result are lists, not simple values, and they are not marked
-        /// Write(false). Check that any insert or update of this type still produces the column
-        /// list the table expects.
+        /// BedenLst and the ToList result are lists, not simple values; BedenLst is marked
+        /// Write(false), so an insert or update of this type writes only the table's own
+        /// columns.
         /// </summary>
+        [Write(false)]
         public List<IRRenkBedenTeX> BedenLst { get; set; } = new List<IRRenkBedenTeX>();
 
         /// <summary>
