@@ -3,8 +3,8 @@ using System;
 namespace LorveRio
 {
     /// <summary>
-    /// sirano is not a key column, so Update and Delete act on every row that shares subeno, tipi
-    /// and fisno.
+    /// sirano is a key column together with subeno, tipi and fisno, so Update and Delete act on a
+    /// single line.
     /// </summary>
     [Dapper.Contrib.Extensions.Table("tb_uretis_isemri")]
     public class IRUretisIsemriTb
@@ -15,6 +15,7 @@ namespace LorveRio
         public short tipi { get; set; }
         [Dapper.Contrib.Extensions.ExplicitKey]
         public int fisno { get; set; }
+        [Dapper.Contrib.Extensions.ExplicitKey]
         public short sirano { get; set; }
         public string iscilik_kod { get; set; }
         public int? carino { get; set; }
