@@ -398,14 +398,14 @@ namespace LorveRio
             {
                 new GridCols() { jKey = "stok_kodu",       jValue = "1" },
                 new GridCols() { jKey = "stok_adi",        jValue = "1" },
-                new GridCols() { jKey = "stok_tanim " },
-                new GridCols() { jKey = "aciklama " },
-                new GridCols() { jKey = "barkodu " },
-                new GridCols() { jKey = "seri_kodu " },
-                new GridCols() { jKey = "seri_detay " },
+                new GridCols() { jKey = "stok_tanim" },
+                new GridCols() { jKey = "aciklama" },
+                new GridCols() { jKey = "barkodu" },
+                new GridCols() { jKey = "seri_kodu" },
+                new GridCols() { jKey = "seri_detay" },
                 new GridCols() { jKey = "miktar",          jValue = "1" },
                 new GridCols() { jKey = "birim_kodu",      jValue = "1" },
-                new GridCols() { jKey = "etki_yok " },
+                new GridCols() { jKey = "etki_yok" },
                 new GridCols() { jKey = "fiyat_kodu",      jValue = "1" },
                 new GridCols() { jKey = "bfiyat",          jValue = "1" },
                 new GridCols() { jKey = "isk_1" },
@@ -419,7 +419,7 @@ namespace LorveRio
                 new GridCols() { jKey = "isk_g4" },
                 new GridCols() { jKey = "isk_g5" },
                 new GridCols() { jKey = "btutar" },
-                new GridCols() { jKey = "ind_tutar " },
+                new GridCols() { jKey = "ind_tutar" },
                 new GridCols() { jKey = "isk_tutar",       jValue = "1" },
                 new GridCols() { jKey = "isk_tutar_g" },
                 new GridCols() { jKey = "ara_tutar" },
@@ -617,7 +617,7 @@ namespace LorveRio
                 new GridCols() { jKey = "t_bakiye" },
                 new GridCols() { jKey = "t_bakiye_tip" },
                 new GridCols() { jKey = "guncel_bakiye" },
-                new GridCols() { jKey = "durum ",      jFiltre = "0" }
+                new GridCols() { jKey = "durum",       jFiltre = "0" }
             };
         }
     }

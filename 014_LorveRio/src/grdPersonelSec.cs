@@ -26,16 +26,14 @@ namespace LorveRio
     /// </summary>
     public grdPersonelSec()
     {
-      // Several keys here carry a trailing space ("cari_unvani ", "tc_kimlikno ", "adres2 "), and
-      // they are stored exactly as written.
       grdCols = new List<GridCols>()
       {
         new GridCols(){ jKey="carino",jChoose="0"},
         new GridCols(){ jKey="cari_kodu", jText="Personel Kodu", jValue="1"},
-        new GridCols(){ jKey="cari_unvani "        , jText="Adı Soyadı"},
+        new GridCols(){ jKey="cari_unvani"         , jText="Adı Soyadı"},
         new GridCols(){ jKey="yetkili"             , jText="Adı"        , jValue="1"},
         new GridCols(){ jKey="yetkili_tanim"       , jText="Soyadı"     , jValue="1"},
-        new GridCols(){ jKey="tc_kimlikno "        },
+        new GridCols(){ jKey="tc_kimlikno"         },
         new GridCols(){ jKey="ihbar"               , jValue="1"         },
         new GridCols(){ jKey="durum"               , jFiltre="0" },
         new GridCols(){ jKey="borc"                },
@@ -48,7 +46,7 @@ namespace LorveRio
         new GridCols(){ jKey="ozel_koduC"          },
         new GridCols(){ jKey="ozel_adiC"           },
         new GridCols(){ jKey="adres1"              , jValue="1" },
-        new GridCols(){ jKey="adres2 "             },
+        new GridCols(){ jKey="adres2"              },
         new GridCols(){ jKey="telefon_is"          },
         new GridCols(){ jKey="telefon_cep"         },
         new GridCols(){ jKey="telefon_ev"          },
@@ -145,8 +143,7 @@ namespace LorveRio
     } // grdSayimSec
 
     /// <summary>
-    /// Count line columns. The stok_tanim, aciklama and barkodu keys keep a trailing space as
-    /// written.
+    /// Count line columns.
     /// </summary>
     public class grdSayimDtySec
     {
@@ -164,9 +161,9 @@ namespace LorveRio
       {
         new GridCols(){jKey="stok_kodu", jValue="1"},
         new GridCols(){jKey="stok_adi", jValue="1"},
-        new GridCols(){jKey="stok_tanim "},
-        new GridCols(){jKey="aciklama "},
-        new GridCols(){jKey="barkodu "},
+        new GridCols(){jKey="stok_tanim"},
+        new GridCols(){jKey="aciklama"},
+        new GridCols(){jKey="barkodu"},
         new GridCols(){jKey="miktar", jValue="1"},
         new GridCols(){jKey="birim_kodu", jValue="1"},
         new GridCols(){jKey="fiyat_kodu", jValue="1"},
@@ -268,27 +265,23 @@ namespace LorveRio
         {
             return grdCols;
         }
-        /// <summary>
-        /// Several keys keep a trailing space as written (stok_tanim, aciklama, barkodu, seri_kodu,
-        /// seri_detay, etki_yok, ind_tutar).
-        /// </summary>
         public grdSiparisDtySec()
         {
             grdCols = new List<GridCols>()
       {
         new GridCols(){jKey="stok_kodu", jValue="1"},
         new GridCols(){jKey="stok_adi", jValue="1"},
-        new GridCols(){jKey="stok_tanim "},
-        new GridCols(){jKey="aciklama "},
-        new GridCols(){jKey="barkodu "},
-        new GridCols(){jKey="seri_kodu "},
+        new GridCols(){jKey="stok_tanim"},
+        new GridCols(){jKey="aciklama"},
+        new GridCols(){jKey="barkodu"},
+        new GridCols(){jKey="seri_kodu"},
 
-        new GridCols(){jKey="seri_detay "},
+        new GridCols(){jKey="seri_detay"},
         new GridCols(){jKey="miktar", jValue="1"},
         new GridCols(){jKey="teslim", jValue="1"},
         new GridCols(){jKey="kalan", jValue="1"},
         new GridCols(){jKey="birim_kodu", jValue="1"},
-        new GridCols(){jKey="etki_yok "},
+        new GridCols(){jKey="etki_yok"},
 
         new GridCols(){jKey="fiyat_kodu", jValue="1"},
         new GridCols(){jKey="bfiyat", jValue="1"},
@@ -306,7 +299,7 @@ namespace LorveRio
 
         new GridCols(){jKey="btutar"},
 
-        new GridCols(){jKey="ind_tutar "},
+        new GridCols(){jKey="ind_tutar"},
         new GridCols(){jKey="isk_tutar", jValue="1"},
         new GridCols(){jKey="isk_tutar_g"},
         new GridCols(){jKey="ara_tutar"},
