@@ -415,9 +415,11 @@ namespace Melnolin
         /// </summary>
         public string KartDegistir(KartKey kKey)
         {
-            frmKartKopya f = new frmKartKopya(kds.sirket, kKey);
-            if (f.ShowDialog() == DialogResult.OK)
-                return frmKartKopya.Kodu;
+            using (frmKartKopya f = new frmKartKopya(kds.sirket, kKey))
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                    return frmKartKopya.Kodu;
+            }
             return "";
         }
         
@@ -502,13 +504,13 @@ namespace Melnolin
             CariRw cr = new CariTb(kds.sirket).Getir(cari_kodu);
             // As in KisiKontrol, edits in progress are committed before the row is changed.
             Bs.EndEdit();
-            if (Bs.Current != null)
+            if (Bs.Current != null && cr != null)
             {
                 DataRowView dr = (DataRowView)Bs.Current;
                 dr.BeginEdit();
                 dr["carino"] = cr.Carino;
-                dr["cari_kodu"] = cr.CariKodu;
-                dr["cari_unvani"] = cr.CariUnvani;
+                dr["bagisci_kodu"] = cr.CariKodu;
+                dr["bagisci_unvani"] = cr.CariUnvani;
                 dr.EndEdit();
                 return true;
             }
@@ -561,9 +563,11 @@ namespace Melnolin
         /// </summary>
         public void AdresGSec(AdresT adrG,long arefno_b,bool kisi = false)
         {
-            frmAdresGLst f = new frmAdresGLst(kds.sirket, (short)adrG, arefno_b);
-            f.ShowDialog();
-            AdresGAktar(adrG, f.AdresGBilgi, kisi);
+            using (frmAdresGLst f = new frmAdresGLst(kds.sirket, (short)adrG, arefno_b))
+            {
+                f.ShowDialog();
+                AdresGAktar(adrG, f.AdresGBilgi, kisi);
+            }
         }
         /// <summary>
         /// The typed-code path: the code is looked up directly under the parent, and a miss clears
@@ -580,8 +584,8 @@ namespace Melnolin
         /// </summary>
         void AdresGAktar(AdresT adrG,AdresGRw r,bool kisi = false)
         {
-            DataRowView dr = (DataRowView)BsAdres.Current;
-            // Nothing is written when the address list has no current row.
+            DataRowView dr = (DataRowView)(kisi ? Bs.Current : BsAdres.Current);
+            // Nothing is written when the target list has no current row.
             if (dr != null)
             {
                 dr.BeginEdit();
@@ -604,10 +608,11 @@ namespace Melnolin
                         kl = "mahalle" + (kisi == true ? "K" : "");
                         break;
                 }
-                // A null lookup result writes DBNull into all three columns, so a stale code never
+                // A null lookup result writes DBNull into each mapped column, so a stale code never
                 // stays paired with a new name.
-                dr[kl + "_kodu"] = r == null ? DBNull.Value : r["kodu"];
-                dr[kl + "no"] = r == null ? DBNull.Value : r["arefno"];
+                dr[kisi ? kl.Remove(kl.Length - 1) + "_koduK" : kl + "_kodu"] = r == null ? DBNull.Value : r["kodu"];
+                if (!kisi)
+                    dr[kl + "no"] = r == null ? DBNull.Value : r["arefno"];
                 dr[kl] = r == null ? DBNull.Value : r["aciklama"];
                 dr.EndEdit();
             }
