@@ -26,7 +26,8 @@ namespace Melnolin
         }
         void fg_FileSave(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            byte[] d = (byte[])grsDosya.GetValue("dosya");
+            byte[] d = grsDosya.GetValue("dosya") as byte[];
+            if (d == null) return;
             // The stored bytes are written to the chosen path and replace any existing file.
             File.WriteAllBytes(((SaveFileDialog)sender).FileName, d);
         }

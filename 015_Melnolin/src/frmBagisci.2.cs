@@ -80,8 +80,12 @@ namespace Melnolin
 
 		private void fg_FileSave(object sender, CancelEventArgs e)
 		{
-			// A row without file bytes holds DBNull, and this cast would throw on it.
-			byte[] contents = (byte[])grsDosya.GetValue("dosya");
+			// A row without file bytes holds DBNull, so nothing is written for it.
+			byte[] contents = grsDosya.GetValue("dosya") as byte[];
+			if (contents == null)
+			{
+				return;
+			}
 			System.IO.File.WriteAllBytes(((SaveFileDialog)sender).FileName, contents);
 		}
 
@@ -336,7 +340,10 @@ namespace Melnolin
 				{
 					return;
 				}
-				kart.CariKayit(VelroVia.Iptal.Hayir);
+				if (!kart.CariKayit(VelroVia.Iptal.Hayir))
+				{
+					return;
+				}
 			}
 			kart.AnalizEtiket(YTip(sender), true);
 		}

@@ -75,7 +75,8 @@ namespace Melnolin
 
         private void fg_FileSave(object sender, CancelEventArgs e)
         {
-            byte[] imageBuffer = (byte[])grsDosya.GetValue("dosya");
+            byte[] imageBuffer = grsDosya.GetValue("dosya") as byte[];
+            if (imageBuffer == null) return;
             File.WriteAllBytes(((SaveFileDialog)sender).FileName, imageBuffer);
         }
 

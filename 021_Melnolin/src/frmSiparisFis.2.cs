@@ -541,7 +541,8 @@ namespace Melnolin
 
         private void fg_FileSave(object sender, CancelEventArgs e)
         {
-            var dsy = (byte[])grsDosya.GetValue("dosya");
+            var dsy = grsDosya.GetValue("dosya") as byte[];
+            if (dsy == null) return;
             File.WriteAllBytes(((SaveFileDialog)sender).FileName, dsy);
         }
 

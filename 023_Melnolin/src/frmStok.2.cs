@@ -247,7 +247,8 @@ namespace Melnolin
 
         private void fg_FileSave(object sender, CancelEventArgs e)
         {
-            byte[] arrByte = (byte[])grsDosya.GetValue("dosya");
+            byte[] arrByte = grsDosya.GetValue("dosya") as byte[];
+            if (arrByte == null) return;
             File.WriteAllBytes(((SaveFileDialog)sender).FileName, arrByte);
         }
         #endregion

@@ -395,7 +395,8 @@ $"{ (i <= -2 ? "" : "AND d.depono = " + (i == -1 ? P.AktifDepo : i)) }\n" +
 
         private void fg_FileSave(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            byte[] bytes = (byte[])grsDosya.GetValue("dosya");
+            byte[] bytes = grsDosya.GetValue("dosya") as byte[];
+            if (bytes == null) return;
             File.WriteAllBytes(((SaveFileDialog)sender).FileName, bytes);
         }
     }
