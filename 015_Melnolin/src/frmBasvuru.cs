@@ -70,7 +70,7 @@ namespace Melnolin
             txtIhtiyacEsya.ButtonCustomClick += new EventHandler(txtIhtiyacEsya_ButtonCustomClick);
             txtYardimSekli.ButtonCustomClick += new EventHandler(txtYardimSekli_ButtonCustomClick);
             cmtTespitDrm.ButtonCustomClick += new EventHandler(cmtTespitDrm_ButtonCustomClick);
-            cmtTespitDrc.ButtonCustomClick += new EventHandler(cmtKurulDerece_ButtonCustomClick);
+            cmtTespitDrc.ButtonCustomClick += new EventHandler(cmtTespitDrc_ButtonCustomClick);
             cmtKurulDrm.ButtonCustomClick += new EventHandler(cmtKurulDrm_ButtonCustomClick);
             cmtKurulDrc.ButtonCustomClick += new EventHandler(cmtKurulDerece_ButtonCustomClick);
             cmtYardimAralik.ButtonCustomClick += new EventHandler(cmtYardimAralik_ButtonCustomClick);
@@ -325,6 +325,11 @@ namespace Melnolin
         private void cmtKurulDerece_ButtonCustomClick(object sender, EventArgs e)
         {
             fis.GD.GSecTanit(0, null, fn.IntsX(KisiTanim.KurulKrDrc), cmtKurulDrc);
+        }
+
+        private void cmtTespitDrc_ButtonCustomClick(object sender, EventArgs e)
+        {
+            fis.GD.GSecTanit(0, null, fn.IntsX(KisiTanim.KurulKrDrc), cmtTespitDrc);
         }
 
         private void cmtYardimAralik_ButtonCustomClick(object sender, EventArgs e)
