@@ -299,7 +299,7 @@ namespace Melnolin
                 // kKey.yeni is always true inside this branch, so the permission checked here is
                 // always Uygula.
                 if (!sirket.MYetki((MelnolinRapor.MenuYetki)Tag, (kKey.yeni) ? YetkiSec.Uygula : YetkiSec.Degistir)) return;
-                kart.KisiKayit(Iptal.Kapat);
+                if (!kart.KisiKayit(Iptal.Kapat)) return;
             }
             kart.AnalizEtiket(YTip(sender), true);
         }
@@ -336,12 +336,13 @@ namespace Melnolin
 
         void btnResim_Click(object sender, EventArgs e)
         {
-            frmResimCek frm = new frmResimCek();
-
-            if (frm.ShowDialog(this) == DialogResult.OK)
+            using (frmResimCek frm = new frmResimCek())
             {
-                kart.ResimEkle(frm.ResimBilgi);
-                pibResim.Image = frm.ResimBilgi;
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    kart.ResimEkle(frm.ResimBilgi);
+                    pibResim.Image = frm.ResimBilgi;
+                }
             }
         }
 
@@ -359,9 +360,9 @@ namespace Melnolin
             txtTCKimlikNo.ReadOnly = false;
             txtTCKimlikNo.Text = text;
             txtTCKimlikNo.SelectAll();
-            // Disposes the error provider, which removes any validation marks left from the
+            // Clears the error provider, which removes any validation marks left from the
             // previous record.
-            err.Dispose();
+            err.Clear();
         }
 
         void cmtSaglikDrm_ButtonCustomClick(object sender, EventArgs e)
@@ -449,6 +450,7 @@ namespace Melnolin
         void fg_FileSave(object sender, CancelEventArgs e)
         {
 
+            if (grsDosya.GetValue("dosya") == DBNull.Value) return;
             byte[] dosya = (byte[])grsDosya.GetValue("dosya");
             File.WriteAllBytes(((SaveFileDialog)sender).FileName, dosya);
 
