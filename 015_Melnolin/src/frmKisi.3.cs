@@ -141,7 +141,7 @@ namespace Melnolin
 
         private void txtTCKimlikNo_ButtonCustom2Click(object sender, EventArgs e)
         {
-            frmKimlikListe frmKimlik = new frmKimlikListe(sirket);
+            using (frmKimlikListe frmKimlik = new frmKimlikListe(sirket))
             if (frmKimlik.ShowDialog() == DialogResult.OK)
             {
                 txtTCKimlikNo.Text = frmKimlik.KimlikBilgi["tc_kimlikno"].StrX();
@@ -176,7 +176,7 @@ namespace Melnolin
                 // When no identity row exists, the registration dialog opens; closing it without
                 // OK resets the form through btnYeni_Click and stops here, so no card is started
                 // for an unregistered number.
-                if (dtKimlik.DataRw == null && new frmKimlikKayit(sirket, txtTCKimlikNo.Text).ShowDialog() != DialogResult.OK)
+                if (dtKimlik.DataRw == null && ModalGoster(new frmKimlikKayit(sirket, txtTCKimlikNo.Text)) != DialogResult.OK)
                 {
                     btnYeni_Click(sender, e);
                     return;
@@ -218,6 +218,14 @@ namespace Melnolin
         }
 
         #endregion
+
+        private static DialogResult ModalGoster(Form frm)
+        {
+            using (frm)
+            {
+                return frm.ShowDialog();
+            }
+        }
 
         protected override void Dispose(bool disposing)
         {
