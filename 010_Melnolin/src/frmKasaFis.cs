@@ -342,6 +342,7 @@ namespace Melnolin
             else
             {
                 fis.YeniFis();
+                fKey.yeni = true;
                 lblIslem.Text = XmlSql.IslemDil("YeniF");
             }
             e.Cancel = !ok && !fKey.yeni;

@@ -268,7 +268,10 @@ namespace Melnolin
                 lblIslem.Text = IslemDil("IptalF", "@1", txtFisNo.Text);
             }
             else
+            {
+                fKey.yeni = true;
                 lblIslem.Text = IslemDil("YeniF");
+            }
             e.Cancel = !ok && !fKey.yeni;
             txtFisNo.Text = fn.StrX(fKey.fisno);
             txtFisNo.ReadOnly = ok;

@@ -344,9 +344,12 @@ namespace Melnolin
         private void txtFisNo_ButtonCustomClick(object sender, EventArgs e)
         {
             this.txtFisNo.Focus();
-            if (new friKasaFisSec(this.sirket, this.fKey).ShowDialog(this) == DialogResult.OK)
+            using (friKasaFisSec fisSec = new friKasaFisSec(this.sirket, this.fKey))
             {
-                this.txtFisNo.Text = this.fKey.fisno.ToString();
+                if (fisSec.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.txtFisNo.Text = this.fKey.fisno.ToString();
+                }
             }
             SendKeys.Send("{TAB}");
         }
@@ -378,6 +381,7 @@ namespace Melnolin
                 else
                 {
                     this.fis.YeniFis();
+                    this.fKey.yeni = true;
                     this.lblIslem.Text = XmlSql.IslemDil("YeniF", new object[0]);
                 }
                 // Only the refused-number case cancels. A loaded voucher has flag true, and a new
