@@ -121,7 +121,7 @@ namespace Melnolin
                 {
                     fis.SatirBagisci();
                 }
-                else e.Cancel = (e.InitialValue != e.Value);
+                else e.Cancel = (e.InitialValue.StrX() != e.Value.StrX());
             }
         }
 
@@ -398,6 +398,7 @@ namespace Melnolin
             {
                 btnToplam.Text = btnToplam.Checked == true ? "Toplam" : "Döviz Toplam";
                 double kur = (btnToplam.Checked == true) ? gRow.Cells["dkur"].Value.DblX() : 1;
+                if (kur == 0) kur = 1;
                 tTutar += gRow.Cells["tutar"].Value.DblX() / kur;
                 iTutar += gRow.Cells["isk_tutar"].Value.DblX() / kur;
                 ig_tutar += gRow.Cells["isk_tutar_g"].Value.DblX() / kur;
