@@ -177,6 +177,7 @@ namespace Melnolin
                 if (iRet == 0) // if connection is fail
                 {
                     MessageBox.Show("Cihaz bulunamadı");
+                    FKAttendDLL.FK_DisConnect(FKAttendDLL.nCommHandleIndex);
                     return;
                 }
 
