@@ -184,6 +184,7 @@ namespace Melnolin {
             if (sirket.MYetki((MenuYetki)Tag, YetkiSec.Duzenleme)) {
                 if (persC.MaasKaydet(rpr.DsRapor.Tables["fis"])) {
                     Close();
+                    return;
                 }
             }
             Application.DoEvents();
