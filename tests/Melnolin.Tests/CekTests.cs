@@ -174,6 +174,26 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Yeniden açılan fişin ilk çeki silinir, ikincisinin tutarı düzeltilir: fiş kaydedilir.</summary>
+        [Fact]
+        public void IlkCekiSilinenFisKaydedilir()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-K2", "CR-K2D");
+            int fisno = CekEkran.TopluGir(veri, 10401, "grdCek", "CR-K2D", "K2D-00", 2, 30, 100);
+            using (var f = (frmCekFisToplu)GenelBEkran.MenudenAc(veri, 10401))
+            {
+                GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text = fisno.ToString();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                var g = GenelAEkran.Alan<GridEX>(f, "grdCek");
+                GenelAEkran.SatiraGit(g, v => v["serino"].StrX() == "K2D-002");
+                g.SetValue("tutar", 250.0);
+                GenelAEkran.SatiraGit(g, v => v["serino"].StrX() == "K2D-001");
+                GenelBEkran.Pencereler(() => g.Delete(), GenelFEkran.Evet);
+                Assert.Empty(GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet));
+            }
+            Assert.Equal("K2D-002:250", veri.sirket.GetirCmd("SELECT serino + ':' + cast(alacak as nvarchar) FROM tb_ceksnt_fisdetay WHERE tipi = 301 AND fisno = @f", "@f", fisno).StrX());
+        }
+
         [Fact]
         public void CarisizVeTutarsizSatirEklenmez()
         {

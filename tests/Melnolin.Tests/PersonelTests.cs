@@ -240,5 +240,45 @@ namespace Melnolin.Tests
             }
             Assert.Equal(2125.0, veri.sirket.GetirCmd("SELECT sum(borc + alacak) FROM tb_cari_fisdetay WHERE tipi = @t AND carino = @c", "@t", (short)FisTip.PersonelMaas, "@c", no[0]).DblX());
         }
+
+        /// <summary>Maaşa yalnız o yılın o ayındaki mesai girer; geçen yılın aynı ayı sayılmaz.</summary>
+        [Fact]
+        public void MaasaGecenYilinAyniAyindakiMesaiGirmez()
+        {
+            int[] no = Personeller(veri, "H3-002");
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
+            {
+                GenelAEkran.Goster(f);
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H3-002")));
+                var maas = A<DevComponents.Editors.DoubleInput>(f, "txdMaasTutar");
+                Gir(maas, () => maas.Value = 30000, "Value");
+                foreach (var (kutu, deger) in new[] { ("txtIsGun", "30"), ("txtIsSaat", "8") })
+                {
+                    TextBox t = A<TextBox>(f, kutu);
+                    Gir(t, () => t.Text = deger, "Text");
+                }
+                Assert.Empty(StokKartTests.Kaydet(f));
+            }
+            // Bu ayın ilk günü 08:00–17:00 (9 saat); geçen yılın aynı günü 08:00–16:00.
+            DateTime ay = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            var mt = new MesaiTakip(veri.sirket);
+            foreach (var (gun, cikis) in new[] { (ay, 17), (ay.AddYears(-1), 16) })
+            {
+                Assert.True(mt.MesaiEkle(gun.AddHours(8), no[0], true));
+                Assert.True(mt.MesaiEkle(gun.AddHours(cikis), no[0], false));
+            }
+            using (var f = (fraMaasHesap)GenelBEkran.MenudenAc(veri, 11603))
+            {
+                CariEkran.Al<ComboBoxEx>(f, "cmbSaatYer").SelectedValue = (byte)SaatYer.Islem;
+                string rapor = CariEkran.RaporCalistir(f, "btnGetir");
+                DataTable d = CariEkran.Al<Janus.Windows.GridEX.GridEX>(f, "grdGrid").DataSource as DataTable;
+                Assert.True(d != null, rapor);
+                DataRow r = d.Select("carino = " + no[0]).Single();
+                // Saatlik 30000 / 30 / 8 = 125; 9 saat: 1125.
+                Assert.Equal(9, r["is_saat"].IntX());
+                Assert.Equal(1125.0, r["net_gelir"].DblX());
+            }
+        }
     }
 }
