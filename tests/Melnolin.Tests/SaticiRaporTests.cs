@@ -104,7 +104,7 @@ namespace Melnolin.Tests
             string tahsil = "A2P-S  CR-A2P  Kasa Tahsilat (" + fisno + ":Fatura Satis)  0.0000  ";
             Assert.Contains(tahsil + "150.0000  45.0000  %1.0000 1.5000", prim);
             Assert.Contains(tahsil + "50.0000  45.0000  %1.0000 0.5000", prim);
-            Assert.Contains("A2P-S  CR-A2P    0.0000  50.0000  1.0000  %2.0000 1.0000", prim);
+            Assert.Contains("A2P-S  CR-A2P  Kasa Tahsilat  0.0000  50.0000  1.0000  %2.0000 1.0000", prim);
         }
     }
 }
