@@ -46,6 +46,22 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void FirmaAdindaKesmeIsaretiOlanRaporDolar()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KN-R5D", "CR-KNR5");
+            OlcutYaz("KN-R5D");
+            string eski = P.FirmaTanim;
+            try
+            {
+                // Girilen firmanın adı kesme işareti taşır.
+                P.FirmaTanim = "Ayşe'nin Ticaret";
+                string y = BankaTests.RaporOnizle(veri, 10501, null, null, null);
+                Assert.True(y.Contains("Merkez Kasa KN-R5D"), y);
+            }
+            finally { P.FirmaTanim = eski; }
+        }
+
+        [Fact]
         public void TasarimiOlmayanRaporUyarir()
         {
             OlcutYaz("");
