@@ -57,6 +57,24 @@ namespace Melnolin.Tests
             }
         }
 
+        [Fact]
+        public void KamerasizCekResimDondurmez()
+        {
+            // Kamera yokken Çek'e basılır: pencere açık kalır, çağırana boş resimle OK dönmez.
+            using (frmResimCek frm = new frmResimCek())
+            {
+                DialogResult sonuc = DialogResult.None;
+                GenelBEkran.Pencereler(() => sonuc = frm.ShowDialog(), f =>
+                {
+                    if (f != frm) return;
+                    GenelBEkran.Cagir(frm, "btnCek_Click", null, EventArgs.Empty);
+                    if (frm.Visible) GenelBEkran.Cagir(frm, "btnCikis_Click", null, EventArgs.Empty);
+                });
+                Assert.NotEqual(DialogResult.OK, sonuc);
+                Assert.Null(frm.ResimBilgi);
+            }
+        }
+
         /// <summary>Dosya penceresinin ad kutusuna yazar ve onay düğmesine basar.</summary>
         internal static void DosyaYaz(Form d, string dosya)
         {
