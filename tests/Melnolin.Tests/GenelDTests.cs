@@ -159,6 +159,18 @@ namespace Melnolin.Tests
                 Kaydet(f);
                 Assert.Equal(1, veri.sirket.GetirCmd("SELECT form_tip FROM et_ana_grup WHERE aciklama = @a", "@a", "GD Web").IntX());
             }
+            // Bağlantı sekmesine ikinci kez geçilince ana grup listesi yine iki sütunludur.
+            using (Form f = GenelBEkran.MenudenAc(veri, 10813))
+            {
+                SuperTabControl t = GenelBEkran.Alan<SuperTabControl>(f, "tabAnaGrup");
+                foreach (string sekme in new[] { "tbiAnaGrupS", "tbiAnaGrup", "tbiAnaGrupS" })
+                {
+                    t.SelectedTab = GenelBEkran.Alan<SuperTabItem>(f, sekme);
+                    Application.DoEvents();
+                }
+                GridEX g = GenelBEkran.Alan<GridEX>(f, "grdAnaGrupS");
+                Assert.Equal(new[] { "arefno", "aciklama" }, g.DropDowns.Single().Columns.Cast<GridEXColumn>().Select(c => c.Key).ToArray());
+            }
 
             veri.sirket.UpdateCmd("INSERT INTO te_adres_g (tipi, arefno_b, kodu, aciklama) VALUES (@t, 0, @k, @a)", "@t", (short)AdresT.Ulke, "@k", "GDA", "@a", "GD Bölge");
             using (Form f = GenelBEkran.MenudenAc(veri, 10814))
