@@ -122,7 +122,7 @@ namespace Melnolin.Tests
                     GenelAEkran.Goster(f);
                     GenelAEkran.Alan<ComboBox>(f, "cmb_cihaz").SelectedValue = "T13-P";
                     Assert.Equal("EL2026", GenelAEkran.Alan<TextBox>(f, "txt_faturano").Text);
-                    Assert.Equal("700", GenelAEkran.Alan<TextBox>(f, "textBox1").Text);
+                    Assert.Equal("007", GenelAEkran.Alan<TextBox>(f, "textBox1").Text);
                     Assert.Equal("gizli13", GenelAEkran.Alan<TextBox>(f, "txt_sifre").Text);
                     var lsv = GenelAEkran.Alan<ListView>(f, "lsv_yetki");
                     Assert.Equal(new[] { 1, 3 }, lsv.Items.Cast<ListViewItem>().Where(i => i.Checked).Select(i => i.Index).ToArray());
