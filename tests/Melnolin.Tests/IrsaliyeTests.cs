@@ -130,6 +130,23 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Issue 100: kuru olmayan (yerel para) satırlı irsaliyede Döviz Toplam'a basılınca toplamlar sayı kalır, düğme yazısı değişir.</summary>
+        [Fact]
+        public void DovizToplamiKursuzSatirlaSayiGosterir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-W1T", "2222222228", ("STK-W1T", "Sigorta", 5, 20));
+            using (var f = IrsaliyeEkran.Ac(veri, 501))
+            {
+                IrsaliyeEkran.Baslik(f, "CR-W1T");
+                Assert.Empty(IrsaliyeEkran.Satir(f, "STK-W1T", 2));
+                var b = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnToplam");
+                GenelAEkran.Cagir(f, "btnToplam_Click", b, EventArgs.Empty);
+                Assert.Equal("Toplam", b.Text);
+                double net = GenelAEkran.Alan<IrsaliyeFis>(f, "fis").fds.FisDetayDat.Select().Sum(r => r["net_tutar"].DblX());
+                Assert.Equal(net.ToString("N" + P.KurusHane), GenelAEkran.Alan<Control>(f, "lblNetToplam").Text);
+            }
+        }
+
         [Fact]
         public void SatirsizIrsaliyeKaydedilmez()
         {
@@ -263,6 +280,33 @@ namespace Melnolin.Tests
                 Assert.Equal("CR-W2", FaturaEkran.T(f, "txtCariKodu").Text);
                 List<string> acilan = FaturaEkran.Bas(f, "btnYazdir_Click");
                 Assert.Contains(acilan, a => a.StartsWith("frmYazdir"));
+            }
+        }
+
+        /// <summary>Issue 100: kayıtlı servis fişinin bir satırı silinip tevkifat seçilince kalan satır tevkifat oranını alır.</summary>
+        [Fact]
+        public void SatirSilinenFisteTevkifatSecilir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-W2T", "2222222229", ("STK-W2T", "Yağ", 30, 20), ("STK-W2U", "Hortum", 12, 20));
+            int fisno;
+            using (var f = (frmServisFis)IrsaliyeEkran.Ac(veri, 509))
+            {
+                fisno = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                IrsaliyeEkran.Baslik(f, "CR-W2T");
+                Assert.Empty(IrsaliyeEkran.Satir(f, "STK-W2T", 1));
+                Assert.Empty(IrsaliyeEkran.Satir(f, "STK-W2U", 1));
+                Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+            }
+            using (var f = (frmServisFis)IrsaliyeEkran.Ac(veri, 509, fisno))
+            {
+                var g = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdStok");
+                g.ClearSelection(); g.Rows[0].Selected = true; g.Delete();
+                Assert.Single(GenelAEkran.Alan<IrsaliyeFis>(f, "fis").fds.FisDetayDat.Select());
+                var cmb = GenelAEkran.Alan<ComboBox>(f, "cmbTevkifat");
+                cmb.SelectedValue = (byte)EH.Evet;
+                GenelAEkran.Cagir(cmb, "OnSelectionChangeCommitted", EventArgs.Empty);
+                var fis = GenelAEkran.Alan<IrsaliyeFis>(f, "fis");
+                Assert.Equal(new[] { "STK-W2U:" + P.Tevkifat }, fis.fds.FisDetayDat.Select().Select(r => r["stok_kodu"] + ":" + r["tev_orn"].DblX()).ToArray());
             }
         }
 
