@@ -138,6 +138,24 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Kişi kartının Bağışçı kutusuna bağışçının kodu yazılıp çıkılır: unvanı gösterilir, kart bağışçısıyla kaydedilir.</summary>
+        [Fact]
+        public void BagisciKoduYazilincaKisiyeBaglanir()
+        {
+            BagisciKartTests.BagisciGir(veri, "D2-BG1", "Kişinin Bağışçısı");
+            using (var f = (frmKisi)GenelBEkran.MenudenAc(veri, 11502))
+            {
+                KisiAc(f, "15015015468", "Ali", "Bağışlı");
+                var b = GenelAEkran.Alan<TextBoxX>(f, "txtBagisci");
+                GenelAEkran.Yaz(b, "D2-BG1");
+                GenelAEkran.Cagir(f, "txtBagisci_Validating", b, new CancelEventArgs());
+                Assert.Equal("Kişinin Bağışçısı", GenelAEkran.Alan<LabelX>(f, "lblBagisciUnvan").Text);
+                var ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click", f, EventArgs.Empty), GenelFEkran.Evet);
+                Assert.True(ileti.Count == 0, string.Join("\n", ileti));
+            }
+            Assert.Equal("D2-BG1", veri.sirket.GetirCmd("SELECT c.cari_kodu FROM tb_kisi k, tb_cari c WHERE c.carino = k.carino AND k.tc_kimlikno = '15015015468'").StrX());
+        }
+
         /// <summary>
         /// Issue 80: yüklü kişi kartının gösterilen Analiz düğmesi kişinin raporunu (friKisiSec), Etiket düğmesi etiketini
         /// yazdırır: yazıcısız makinede Mono'nun yazdırma penceresi hiç yazıcı listelemez, Tamam "yazıcı yok" iletisiyle biter.
@@ -285,6 +303,29 @@ namespace Melnolin.Tests
             int b3 = BasvuruGir(veri, "15015016212", "Kişisiz D3", ileti);
             Assert.True(ileti.Any(i => i.Contains("15015016212") && i.Contains("bilgisi geçersiz")), string.Join("\n", ileti));
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_basvuru WHERE b_nedeni = @n", "@n", "Kişisiz D3").IntX());
+        }
+
+        /// <summary>Başvurunun tespit derecesi kutusunun * düğmesi: tanım listesinden seçilen derece tespit derecesine yazılır, kurul derecesi değişmez.</summary>
+        [Fact]
+        public void TespitDerecesiSecimdenGirilir()
+        {
+            Kisi(veri, "15015016762", "Derya");
+            using (var f = (frmBasvuru)GenelBEkran.MenudenAc(veri, 801))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                var t = GenelAEkran.Alan<TextBoxX>(f, "txtTCKimlikNo");
+                t.Text = "15015016762";
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "txtTCKimlikNo_Validating", t, new CancelEventArgs()));
+                var tespit = GenelAEkran.Alan<ComboTree>(f, "cmtTespitDrc");
+                var kurul = GenelAEkran.Alan<ComboTree>(f, "cmtKurulDrc");
+                var sekme = GenelAEkran.Alan<SuperTabControl>(f, "tabBasvuru");
+                sekme.SelectedTab = sekme.Tabs.OfType<SuperTabItem>().First(x => x.AttachedControl.Contains(tespit));
+                Application.DoEvents();
+                string kurulDerece = kurul.Text;
+                GenelBEkran.Pencereler(() => tespit.Controls.OfType<Button>().Single().PerformClick(), l => StokKartTests.TanimEkleSec(l, "D3TD", "Tespit Derecesi D3"));
+                Assert.Equal("Tespit Derecesi D3", tespit.Text);
+                Assert.Equal(kurulDerece, kurul.Text);
+            }
         }
     }
 
