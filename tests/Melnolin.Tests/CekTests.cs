@@ -194,6 +194,33 @@ namespace Melnolin.Tests
             Assert.Equal("K2D-002:250", veri.sirket.GetirCmd("SELECT serino + ':' + cast(alacak as nvarchar) FROM tb_ceksnt_fisdetay WHERE tipi = 301 AND fisno = @f", "@f", fisno).StrX());
         }
 
+        /// <summary>İptal edilmiş fişin numarasından sonra yazılan sıradaki numara yeni fiş olarak kabul edilir.</summary>
+        [Fact]
+        public void IptalNumarasindanSonraSiradakiNumaraYeniFisOlur()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-K2", "CR-K2");
+            int iptal = CekEkran.TopluGir(veri, 10401, "grdCek", "CR-K2", "K2I-00", 1, 30, 100);
+            using (var f = (frmCekFisToplu)GenelBEkran.MenudenAc(veri, 10401))
+            {
+                GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text = iptal.ToString();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnIptal_Click"), GenelFEkran.Evet);
+            }
+            using (var f = (frmCekFisToplu)GenelBEkran.MenudenAc(veri, 10401))
+            {
+                var no = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo");
+                string sirada = no.Text;
+                var e = new CancelEventArgs();
+                no.Text = iptal.ToString();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
+                Assert.True(e.Cancel);
+                e = new CancelEventArgs();
+                no.Text = sirada;
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
+                Assert.False(e.Cancel);
+            }
+        }
+
         [Fact]
         public void CarisizVeTutarsizSatirEklenmez()
         {
@@ -342,6 +369,32 @@ namespace Melnolin.Tests
             }
             Assert.Equal(1, Durumda("K49-A123", "PR"));
             Assert.Equal(1, Durumda("K49-B456", "CR"));
+        }
+
+        /// <summary>Çek seçiminde boş dönen yeni liste, önceki listenin çeklerini ızgarada bırakmaz.</summary>
+        [Fact]
+        public void BosDonenListeOncekiCekleriBirakmaz()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "K3C-KS", "K3C-CR");
+            CekEkran.CekGir(veri, 301, "K3C-CR", 10, 150, "K3C-0001");
+            using (var f = (frmCekIslemToplu)GenelBEkran.MenudenAc(veri, 303))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                var sayilar = new List<int>();
+                GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnSec_Click"), p =>
+                {
+                    if (!(p is fraCekSecim s)) return;
+                    GenelAEkran.Alan<ComboTree>(s, "cmtCekDurum").SelectedValue = "BT";
+                    foreach (var cari in new[] { "K3C-CR", "K3C-YOK" })
+                    {
+                        GenelAEkran.Alan<TextBoxX>(s, "txtCariI").Text = cari;
+                        GenelAEkran.Alan<TextBoxX>(s, "txtCariS").Text = cari;
+                        GenelBEkran.Pencereler(() => s.btnGetir_Click(s, EventArgs.Empty));
+                        sayilar.Add(GenelAEkran.Alan<GridEX>(s, "grdGrid").RecordCount);
+                    }
+                });
+                Assert.Equal(new[] { 1, 0 }, sayilar);
+            }
         }
 
         [Fact]
