@@ -154,6 +154,42 @@ namespace Melnolin.Tests
                 Assert.Equal(1, veri.sirket.GetirCmd("SELECT efat_yaz FROM tb_efatura_fis WHERE uuid_no = @u", "@u", uuid).IntX());
             }
         }
+
+        /// <summary>Satıcı kodu yazılınca giden e-faturalar yalnız o satıcının faturalarını listeler.</summary>
+        [Fact]
+        public void SaticiKoduylaYalnizOSaticininFaturalariListelenir()
+        {
+            EBelge.Baslat();
+            SaticiKartTests.SaticiGir(veri, "E1S-S1", "Nur", 1);
+            SaticiKartTests.SaticiGir(veri, "E1S-S2", "Can", 1);
+            FaturaEkran.Kartlar(veri.sirket, "CR-E1S", "4444444446", ("STK-E1S", "Silgi", 5, 20));
+            veri.sirket.UpdateCmd("UPDATE tb_cari SET e_fatura = 1, senaryo_fat = 1 WHERE cari_kodu = @k", "@k", "CR-E1S");
+            FaturaEkran.Seri(veri.sirket, 542, "EFA", 1);
+            int Gir(string satici)
+            {
+                using (var f = FaturaEkran.Ac(veri, 542))
+                {
+                    int no = FaturaEkran.T(f, "txtFisNo").Text.IntX();
+                    FaturaEkran.Baslik(f, "CR-E1S");
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtSaticiKodu"), satici);
+                    GenelAEkran.Cagir(FaturaEkran.T(f, "txtSaticiKodu"), "OnValidating", new CancelEventArgs());
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeSeri"), "EFA");
+                    GenelAEkran.Yaz(FaturaEkran.T(f, "txtBelgeNo"), "EFA" + DateTime.Today.Year + no.ToString("D9"));
+                    FaturaEkran.Satir(f, "STK-E1S", 1);
+                    Assert.Empty(FaturaEkran.Bas(f, "btnKaydet_Click"));
+                    return no;
+                }
+            }
+            int s1 = Gir("E1S-S1"), s2 = Gir("E1S-S2");
+            using (var f = (fraEFaturaSatis)GenelBEkran.MenudenAc(veri, 10601))
+            {
+                GenelAEkran.Alan<DevComponents.DotNetBar.Controls.TextBoxX>(f, "txtSatici").Text = "E1S-S1";
+                EBelge.Getir(f);
+                var fisler = GenelAEkran.Alan<Janus.Windows.GridEX.GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["fisno"].IntX()).ToList();
+                Assert.Contains(s1, fisler);
+                Assert.DoesNotContain(s2, fisler);
+            }
+        }
     }
 
     /// <summary>E3: başka mükelleften gelen ticari e-faturalar alınır, biri kabul biri ret edilir; gönderen yanıtı görür.</summary>
