@@ -301,6 +301,23 @@ namespace Melnolin.Tests
             Assert.Equal(787.5, Oku("SELECT kalan FROM vw_banka WHERE banka_kodu = @k", "@k", "BN-B4").DblX());
         }
 
+        /// <summary>Toplu fişte ızgaraya satır girilir, ızgarada Escape'e basılır: ızgaranın düzenlemesi bırakılır, girilmiş satır fişte kalır.</summary>
+        [Fact]
+        public void TopluFisIzgarasindaEscapeSatirlariSilmez()
+        {
+            KartlarB("BN-B7", "Denizbank", "CR-B7");
+            using (var f = GenelBEkran.MenudenAc(veri, 10102))
+            {
+                GridEX g = A<GridEX>(f, "grdBanka");
+                g.Focus(); Application.DoEvents();
+                GenelAEkran.YeniSatir(g, "aciklama", "Açılış B7");
+                GenelAEkran.SatiraGit(g, v => v["aciklama"].StrX() == "Açılış B7");
+                Assert.False(A<BankaFis>(f, "fis").KodEkle(g, "banka_kodu", "BN-B7"));
+                SecimTests.Tus(Keys.Escape);
+                Assert.Equal(new[] { "Açılış B7" }, g.GetRows().Select(r => ((DataRowView)r.DataRow)["aciklama"].StrX()));
+            }
+        }
+
         [Fact]
         public void BankaEkstresiYuruyenBakiyeyleListelenir()
         {
