@@ -102,6 +102,17 @@ namespace Melnolin.Tests
             Assert.Equal(0, Oku("SELECT count(*) FROM tb_banka WHERE banka_kodu = @k", "@k", "BN-B1B").IntX());
         }
 
+        /// <summary>Yeni kartta döviz seçilmeden kur kutusuna yazılır: ekran hatasız kalır.</summary>
+        [Fact]
+        public void DovizSecilmedenKurYazilir()
+        {
+            using (var f = (frmBanka)GenelBEkran.MenudenAc(veri, 10101))
+            {
+                GenelAEkran.Yaz(A<TextBoxX>(f, "txtDKur"), "30");
+                Assert.Equal("", A<Control>(f, "lblTTutar").Text);
+            }
+        }
+
         /// <summary>Kutunun sekmesi açılıp kutuya girilir; verilirse * düğmesinin listesinde Ekle ile yazılıp seçilir; Tab'la çıkılır.</summary>
         private static void KutuSec(Form f, string kutu, string kodu, string adi = null)
         {
@@ -274,6 +285,27 @@ namespace Melnolin.Tests
             Assert.Equal(0, Oku("SELECT iptal FROM tb_banka_fisdetay WHERE tipi = 264 AND fisno = @f", "@f", f1).IntX());
             Assert.Equal(1500.0, Oku("SELECT kalan FROM vw_banka WHERE banka_kodu = @k", "@k", "BN-B3").DblX());
             Assert.Equal(1, Oku("SELECT count(*) FROM tb_banka_fisdetay WHERE tipi = 264 AND fisno = @f", "@f", f2).IntX());
+        }
+
+        /// <summary>Açılamayan eski numaradan sonra son numaradan büyük numara yazılınca yeni fiş girilir.</summary>
+        [Fact]
+        public void IptalNumarasindanSonraYeniNumaraGirilir()
+        {
+            KartlarB("BN-B9", "Şekerbank", "CR-B9");
+            FisGir(264, "BN-B9", "CR-B9", "Havale B9", 100);
+            using (var f = (frmBankaFis)GenelBEkran.MenudenAc(veri, 264))
+            {
+                var no = A<TextBoxX>(f, "txtFisNo");
+                string yeni = no.Text;
+                var e = new CancelEventArgs();
+                no.Text = "0";
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
+                Assert.True(e.Cancel);
+                e = new CancelEventArgs();
+                no.Text = yeni;
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
+                Assert.False(e.Cancel);
+            }
         }
 
         [Fact]
