@@ -435,6 +435,20 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Kaydı reddedilen (carisiz) fiş Yazdır'la da yazdırılmaz, ekran temizlenmez.</summary>
+        [Fact]
+        public void CarisizFisYazdirilmaz()
+        {
+            using (var f = (frmCariFis)GenelBEkran.MenudenAc(veri, 102))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                GenelAEkran.Yaz(CariEkran.Al<TextBoxX>(f, "txtAciklama"), "Yazdırılmayan C4");
+                List<string> ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnYazdir_Click"), GenelFEkran.Evet);
+                Assert.DoesNotContain(ileti, i => i.StartsWith("frmYazdir"));
+                Assert.Equal("Yazdırılmayan C4", CariEkran.Al<TextBoxX>(f, "txtAciklama").Text);
+            }
+        }
+
         [Fact]
         public void TopluCariFisiSatirlariylaKaydedilipAcilir()
         {
