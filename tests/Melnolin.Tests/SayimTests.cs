@@ -101,6 +101,30 @@ namespace Melnolin.Tests
                 Assert.Equal(4, StokFisTests.DepoMiktar(veri.sirket, "A38-KLM", o.Depo1));
             }
         }
+
+        /// <summary>Sıfırla aktarımı: sayılan depodakinden fazla olsa da depo stoğu sıfırlanır (depoda 4, sayım 6).</summary>
+        [Fact]
+        public void SifirlaAktarimiSayimFazlaysaDaStoguSifirlar()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "A8S-KLM");
+                if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_depo WHERE depo_kodu = 'A8S-D'").IntX() == 0) StokOrtam.Depo(veri.sirket, "A8S-D", "Sayım Depo");
+                int depono = veri.sirket.GetirCmd("SELECT depono FROM tb_depo WHERE depo_kodu = 'A8S-D'").IntX();
+                StokRaporTests.FisGir(veri, FisTip.StokGiris, "A8S-D", "4*A8S-KLM");
+                using (var f = (frmSayimFis)GenelBEkran.MenudenAc(veri, 641))
+                {
+                    GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                    var depo = GenelAEkran.Alan<TextBoxX>(f, "txtDepoKodu");
+                    depo.Text = "A8S-D";
+                    GenelAEkran.Cagir(depo, "OnValidating", new CancelEventArgs());
+                    Assert.Empty(KodYaz(f, "6*A8S-KLM"));
+                    CariEkran.Sec(GenelAEkran.Alan<ComboBox>(f, "cmtAktarimTip"), (byte)AktarimTip.Sifirla);
+                    GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnAktar_Click", f, EventArgs.Empty), GenelFEkran.Evet);
+                }
+                Assert.Equal(0, StokFisTests.DepoMiktar(veri.sirket, "A8S-KLM", depono));
+            }
+        }
     }
 }
 

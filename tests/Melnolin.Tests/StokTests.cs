@@ -44,7 +44,7 @@ namespace Melnolin.Tests
             return s.GetirCmd(sql, "@k", kodu).IntX();
         }
 
-        private static void Depo(Sirket s, string kodu, string adi)
+        internal static void Depo(Sirket s, string kodu, string adi)
         {
             var d = new DepoKartDs(s, new KartKey { tablo = Tablo.DepoKart, kodu = kodu });
             DataRow r = d.DepoDat.NewRow(); r["depo_kodu"] = kodu; r["depo_adi"] = adi; d.DepoDat.Rows.Add(r);
