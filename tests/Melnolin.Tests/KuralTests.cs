@@ -31,6 +31,16 @@ namespace Melnolin.Tests
             Assert.Equal(net, h.net_tutar);
         }
 
+        /// <summary>KDV dahil satırda indirim tutarı KDV ayrılmadan önce düşülür: 120 - 12 = 108, KDV'siz 90.</summary>
+        [Fact]
+        public void KdvDahilSatirdaIndirimTutariDusulur()
+        {
+            TKdvHesap h = new TKdvHesap { kdv_tip = 0, miktar = 1, bfiyat = 120, kdv_orn = 20, ind_tutar = 12 };
+            h.TutarHesapla(false);
+            Assert.Equal(90, h.ara_tutar);
+            Assert.Equal(108, h.net_tutar);
+        }
+
         [Theory]
         [InlineData(0, 10, 9, 20)]         // genel iskonto oranı: her satıra aynı oran
         [InlineData(1, 27, 8.38, 18.62)]   // genel iskonto tutarı: satırlara ara tutarları oranında dağılır
