@@ -294,18 +294,22 @@ namespace Melnolin.Tests
             KartlarB("BN-B9", "Şekerbank", "CR-B9");
             FisGir(264, "BN-B9", "CR-B9", "Havale B9", 100);
             using (var f = (frmBankaFis)GenelBEkran.MenudenAc(veri, 264))
-            {
-                var no = A<TextBoxX>(f, "txtFisNo");
-                string yeni = no.Text;
-                var e = new CancelEventArgs();
-                no.Text = "0";
-                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
-                Assert.True(e.Cancel);
-                e = new CancelEventArgs();
-                no.Text = yeni;
-                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
-                Assert.False(e.Cancel);
-            }
+                RedSonraSiradaki(f, "0");
+        }
+
+        /// <summary>Açılamayan numara yazılınca kutu bırakılmaz; ardından ekranın verdiği sıradaki numara yeni fiş olarak kabul edilir.</summary>
+        internal static void RedSonraSiradaki(Form f, string red)
+        {
+            var no = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo");
+            string sirada = no.Text;
+            var e = new CancelEventArgs();
+            no.Text = red;
+            GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
+            Assert.True(e.Cancel);
+            e = new CancelEventArgs();
+            no.Text = sirada;
+            GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
+            Assert.False(e.Cancel);
         }
 
         [Fact]

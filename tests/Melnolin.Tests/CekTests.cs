@@ -207,18 +207,7 @@ namespace Melnolin.Tests
                 GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnIptal_Click"), GenelFEkran.Evet);
             }
             using (var f = (frmCekFisToplu)GenelBEkran.MenudenAc(veri, 10401))
-            {
-                var no = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo");
-                string sirada = no.Text;
-                var e = new CancelEventArgs();
-                no.Text = iptal.ToString();
-                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
-                Assert.True(e.Cancel);
-                e = new CancelEventArgs();
-                no.Text = sirada;
-                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, e);
-                Assert.False(e.Cancel);
-            }
+                BankaTests.RedSonraSiradaki(f, iptal.ToString());
         }
 
         [Fact]

@@ -193,15 +193,15 @@ namespace Melnolin.Tests
             foreach (Binding b in c.DataBindings) if (b.PropertyName == ozellik) b.WriteValue();
         }
 
-        [Fact]
-        public void MaasKarttanVeMesaidenHesaplanirPersonelHesabinaIslenir()
+        /// <summary>Personel kartına aylık 30000, 30 gün, günde 8 saat yazılıp kaydedilir.</summary>
+        private int[] MaasliPersonel(string kod)
         {
-            int[] no = Personeller(veri, "H3-001");
+            int[] no = Personeller(veri, kod);
             using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
             using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
             {
                 GenelAEkran.Goster(f);
-                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H3-001")));
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", kod)));
                 var maas = A<DevComponents.Editors.DoubleInput>(f, "txdMaasTutar");
                 Gir(maas, () => maas.Value = 30000, "Value");
                 foreach (var (kutu, deger) in new[] { ("txtIsGun", "30"), ("txtIsSaat", "8") })
@@ -211,21 +211,40 @@ namespace Melnolin.Tests
                 }
                 Assert.Empty(StokKartTests.Kaydet(f));
             }
+            return no;
+        }
+
+        /// <summary>İki günün mesaisi: 08:00–17:00 ve 08:00–16:00.</summary>
+        private void Mesai(int carino, DateTime gun1, DateTime gun2)
+        {
+            var mt = new MesaiTakip(veri.sirket);
+            foreach (var (gun, cikis) in new[] { (gun1, 17), (gun2, 16) })
+            {
+                Assert.True(mt.MesaiEkle(gun.AddHours(8), carino, true));
+                Assert.True(mt.MesaiEkle(gun.AddHours(cikis), carino, false));
+            }
+        }
+
+        /// <summary>Maaş hesabı işlem saatleriyle getirilir; personelin satırı döner.</summary>
+        private static DataRow MaasSatiri(fraMaasHesap f, int carino)
+        {
+            CariEkran.Al<ComboBoxEx>(f, "cmbSaatYer").SelectedValue = (byte)SaatYer.Islem;
+            string rapor = CariEkran.RaporCalistir(f, "btnGetir");
+            DataTable d = CariEkran.Al<Janus.Windows.GridEX.GridEX>(f, "grdGrid").DataSource as DataTable;
+            Assert.True(d != null, rapor);
+            return d.Select("carino = " + carino).Single();
+        }
+
+        [Fact]
+        public void MaasKarttanVeMesaidenHesaplanirPersonelHesabinaIslenir()
+        {
+            int[] no = MaasliPersonel("H3-001");
             // Ayın ilk iki günü mesai: 08:00–17:00 ve 08:00–16:00, 17 saat.
             DateTime ay = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            var mt = new MesaiTakip(veri.sirket);
-            foreach (var (gun, cikis) in new[] { (ay, 17), (ay.AddDays(1), 16) })
-            {
-                Assert.True(mt.MesaiEkle(gun.AddHours(8), no[0], true));
-                Assert.True(mt.MesaiEkle(gun.AddHours(cikis), no[0], false));
-            }
+            Mesai(no[0], ay, ay.AddDays(1));
             using (var f = (fraMaasHesap)GenelBEkran.MenudenAc(veri, 11603))
             {
-                CariEkran.Al<ComboBoxEx>(f, "cmbSaatYer").SelectedValue = (byte)SaatYer.Islem;
-                string rapor = CariEkran.RaporCalistir(f, "btnGetir");
-                DataTable d = CariEkran.Al<Janus.Windows.GridEX.GridEX>(f, "grdGrid").DataSource as DataTable;
-                Assert.True(d != null, rapor);
-                DataRow r = d.Select("carino = " + no[0]).Single();
+                DataRow r = MaasSatiri(f, no[0]);
                 // Günlük 30000 / 30 = 1000, saatlik 1000 / 8 = 125; mesaiden 17 saat: 2125.
                 Assert.Equal(17, r["is_saat"].IntX());
                 Assert.Equal(2125.0, r["net_gelir"].DblX());
@@ -245,36 +264,13 @@ namespace Melnolin.Tests
         [Fact]
         public void MaasaGecenYilinAyniAyindakiMesaiGirmez()
         {
-            int[] no = Personeller(veri, "H3-002");
-            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
-            using (var f = Assert.IsType<frmPersonel>(m.EkranAc(11601)))
-            {
-                GenelAEkran.Goster(f);
-                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.KutuGir(f, "txtCariKodu", "H3-002")));
-                var maas = A<DevComponents.Editors.DoubleInput>(f, "txdMaasTutar");
-                Gir(maas, () => maas.Value = 30000, "Value");
-                foreach (var (kutu, deger) in new[] { ("txtIsGun", "30"), ("txtIsSaat", "8") })
-                {
-                    TextBox t = A<TextBox>(f, kutu);
-                    Gir(t, () => t.Text = deger, "Text");
-                }
-                Assert.Empty(StokKartTests.Kaydet(f));
-            }
+            int[] no = MaasliPersonel("H3-002");
             // Bu ayın ilk günü 08:00–17:00 (9 saat); geçen yılın aynı günü 08:00–16:00.
             DateTime ay = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            var mt = new MesaiTakip(veri.sirket);
-            foreach (var (gun, cikis) in new[] { (ay, 17), (ay.AddYears(-1), 16) })
-            {
-                Assert.True(mt.MesaiEkle(gun.AddHours(8), no[0], true));
-                Assert.True(mt.MesaiEkle(gun.AddHours(cikis), no[0], false));
-            }
+            Mesai(no[0], ay, ay.AddYears(-1));
             using (var f = (fraMaasHesap)GenelBEkran.MenudenAc(veri, 11603))
             {
-                CariEkran.Al<ComboBoxEx>(f, "cmbSaatYer").SelectedValue = (byte)SaatYer.Islem;
-                string rapor = CariEkran.RaporCalistir(f, "btnGetir");
-                DataTable d = CariEkran.Al<Janus.Windows.GridEX.GridEX>(f, "grdGrid").DataSource as DataTable;
-                Assert.True(d != null, rapor);
-                DataRow r = d.Select("carino = " + no[0]).Single();
+                DataRow r = MaasSatiri(f, no[0]);
                 // Saatlik 30000 / 30 / 8 = 125; 9 saat: 1125.
                 Assert.Equal(9, r["is_saat"].IntX());
                 Assert.Equal(1125.0, r["net_gelir"].DblX());
