@@ -28,7 +28,6 @@ namespace Melnolin
         private Sirket sirket;
         private DataTableM dmAnaGrupS;
         private DataTableM dmAnaGrup;
-        private bool anaGrupDropDownEklendi;
 
 
         BalloonTip bao;
@@ -169,12 +168,11 @@ namespace Melnolin
                 GetAnaGrupSSec();
                 // The drop-down and its columns are added only on the first switch to the link
                 // tab. The combo stores arefno and shows the group's aciklama.
-                if (!anaGrupDropDownEklendi)
+                if (grdAnaGrupS.DropDowns["ana_grup"] == null)
                 {
                     grdAnaGrupS.DropDowns.Add("ana_grup");
                     grdAnaGrupS.DropDowns["ana_grup"].Columns.Add("arefno").Caption = "Arefno";
                     grdAnaGrupS.DropDowns["ana_grup"].Columns.Add("aciklama").Caption = "Açıklama";
-                    anaGrupDropDownEklendi = true;
                 }
                 grdAnaGrupS.DropDowns["ana_grup"].AlternatingColors = true;
                 grdAnaGrupS.DropDowns["ana_grup"].DisplayMember = "aciklama";

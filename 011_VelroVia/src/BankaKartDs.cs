@@ -14,7 +14,6 @@ public class BankaKartDs
     public  BankaTb             BankaDat    { get; }
     public  BankaOranTb         BankaOranDat  { get; }
     public  Sirket              sirket      = null;
-    private bool                iptalTamam  = false;
     
     public  BankaKartDs(Sirket sirket, KartKey kartKey)
     {
@@ -36,13 +35,14 @@ public class BankaKartDs
             dbTrn = sirket.cmd.Connection.BeginTransaction();
             sirket.cmd.Transaction = dbTrn;
             //
+            bool tamam = true;
             if (iptal == Iptal.Evet)                
-                KayitIptal();
+                tamam = KayitIptal();
             else                
                 KayitGuncelle();
             
             dbTrn.Commit();
-            Sonuc = (iptal != Iptal.Evet) || iptalTamam;
+            Sonuc = tamam;
         }
         catch (Exception XX)
         {
@@ -59,11 +59,10 @@ public class BankaKartDs
         return (Sonuc);
     }
 //BKT KayitIptal    
-    private void KayitIptal()
+    private bool KayitIptal()
     {
         // Cancellation is refused once any statement line references this bankano; a non-negative
-        // scalar means such a line exists.
-        iptalTamam = false;
+        // scalar means such a line exists. Returns whether the card was deleted.
         sirket.cmd.CommandText = "SELECT TOP 1 bankano FROM vr_banka_ekstre_detay WHERE bankano = " + kKey.refno.ToString();
         if (fn.IntnoX(sirket.cmd.ExecuteScalar()) < 0)
         {
@@ -72,10 +71,11 @@ public class BankaKartDs
             sirket.cmd.CommandText = "DELETE FROM tb_banka_oran WHERE subeno = " + kKey.subeno.ToString() + " AND bankano = " + kKey.refno.ToString() + "\n" +
                                      "DELETE FROM tb_banka WHERE subeno = " + kKey.subeno.ToString()  + " AND bankano = " + kKey.refno.ToString() + "\n";
             sirket.cmd.ExecuteNonQuery();
-            iptalTamam = true;
+            return true;
         }
         else
             fn.MesajUyari("Hatalı İşlem", "Kart İptal", "Kart İptal İşleminde Hata oluştu.\n" + "\n" + "İptal edilecek Banka kodu bilgisi hareket gördüğü için İptal İşlemi yapılamadı.");
+        return false;
     }
 //BKT KayitGuncelle    
     private void KayitGuncelle()

@@ -30,7 +30,6 @@ namespace VelroVia
 		public string cmdSQL { get { return sirket.cmd.CommandText; } set { dtSql = value; sirket.cmd.CommandText = value; } }
         public bool KayitVar { get; private set; }
 		public DataRow DataRw { get; private set; }
-        private string dtAdi = "";
 		private string dtSql = "";
 		#endregion variables
 		#region DataTableMs
@@ -56,12 +55,10 @@ namespace VelroVia
 		}
 		public DataTableM(Sirket sirket, string dtName) : base() {
 			TableName = dtName;
-			dtAdi = dtName;
 			this.sirket = sirket;
 		}
 		public DataTableM(Sirket sirket, string dtName, string sqlCmd) : base() {
 			TableName = dtName;
-			dtAdi = dtName;
 			dtSql = sqlCmd;
 			this.sirket = sirket;
 			// Writes to the shared command right away, so creating a second instance replaces the
@@ -174,7 +171,6 @@ namespace VelroVia
 				// taken as the new arefno.
 				sirket.cmd.CommandText = "SELECT @@IDENTITY";
 				sirket.cmd.Parameters.Clear();
-				sirket.cmd.Parameters.AddWithValue("@tablo_adi", dtAdi);
 				e.Row["arefno"] = sirket.cmd.ExecuteScalar();
 				sirket.cmd.Parameters.Clear();
 				e.Row.AcceptChanges();

@@ -293,14 +293,7 @@ namespace VelroVia
 
             // Delivered amounts on each linked order line are recomputed as the full sum over all
             // link rows, not added to, so saving again does not count twice.
-            System.Collections.Generic.List<object[]> sipSatirlar = new System.Collections.Generic.List<object[]>();
-            foreach (DataRow rw1 in FisSipIrsDat.Rows)
-            {
-                // Deleted rows can only be read through their original version.
-                DataRowVersion rwt = rw1.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
-                sipSatirlar.Add(new object[] { rw1[StokSipIrsTb.key.tipi_sip, rwt], rw1[StokSipIrsTb.key.fisno_sip, rwt], rw1[StokSipIrsTb.key.sirano_sip, rwt] });
-            }
-
+            System.Collections.Generic.List<object[]> sipSatirlar = FisSipIrsDat.SipSatirlari();
             if (FisSipIrsDat.Guncelle())
             {
                 foreach (object[] sip in sipSatirlar)

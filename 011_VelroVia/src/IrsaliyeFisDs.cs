@@ -249,11 +249,7 @@ namespace VelroVia
             // not just this one.
             // Removed links are read before saving, through their original version, so their order
             // lines are recomputed too.
-            System.Collections.Generic.List<object[]> sipSatirlar = new System.Collections.Generic.List<object[]>();
-            foreach (DataRow drw in FisSipIrsDat.Rows) {
-                DataRowVersion drwv = drw.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
-                sipSatirlar.Add(new object[] { drw["tipi_sip", drwv], drw["fisno_sip", drwv], drw["sirano_sip", drwv] });
-            }
+            System.Collections.Generic.List<object[]> sipSatirlar = FisSipIrsDat.SipSatirlari();
             if (FisSipIrsDat.Guncelle()) {
                 foreach (object[] sip in sipSatirlar) {
                     sirket.UpdateCmd(

@@ -329,12 +329,7 @@ namespace VelroVia
             fn.IslemYaz(IslemTip.StokFisYenile, fKey.tipi, fKey.fisno);
             // The order totals are recalculated only when the link rows were saved. Each order
             // line's teslim_miktar is set again from the sum over all its links, not increased.
-            List<object[]> sipList = new List<object[]>();
-            foreach (DataRow r2 in FisSipIrsDat.Rows)
-            {
-                DataRowVersion rv = r2.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
-                sipList.Add(new object[] { r2["tipi_sip", rv], r2["fisno_sip", rv], r2["sirano_sip", rv] });
-            }
+            List<object[]> sipList = FisSipIrsDat.SipSatirlari();
             if (FisSipIrsDat.Guncelle())
             {
                 // Bagli Oldugu Siparislerin Teslim Miktari Guncelleniyor

@@ -81,6 +81,22 @@ namespace VelroVia
             StokSipIrsK();
         }
 
+        /// <summary>
+        /// The order line (tipi_sip, fisno_sip, sirano_sip) of every link row, removed rows read
+        /// through their original version. Taken before saving, so the order lines of removed
+        /// links are recounted too.
+        /// </summary>
+        public List<object[]> SipSatirlari()
+        {
+            List<object[]> satirlar = new List<object[]>();
+            foreach (DataRow r in Rows)
+            {
+                DataRowVersion v = r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                satirlar.Add(new object[] { r[key.tipi_sip, v], r[key.fisno_sip, v], r[key.sirano_sip, v] });
+            }
+            return satirlar;
+        }
+
         void StokSipIrsK()
         {
             // arefno is a local auto-increment key, letting several links for the same delivery

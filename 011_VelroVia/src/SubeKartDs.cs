@@ -18,8 +18,6 @@ namespace VelroVia
 
         public Sirket sirket = null;
 
-        private bool iptalYapilmadi;
-
         public SubeKartDs(Sirket sirket, KartKey kartKey)
         {
             this.sirket = sirket;
@@ -45,15 +43,16 @@ namespace VelroVia
                 // of.
                 sirket.cmd.Transaction = bastbl;
 
+                bool tamam = true;
                 if (iptal == Iptal.Evet)
-                    KayitIptal();
+                    tamam = KayitIptal();
                 else
                     KayitGuncelle();
 
                 // KayitIptal refuses a branch with movements by showing a warning, not by
                 // throwing, so that path still reaches the commit but returns false.
                 bastbl.Commit();
-                durum = !(iptal == Iptal.Evet && iptalYapilmadi);
+                durum = tamam;
             }
             catch (Exception ex)
             {
@@ -83,9 +82,9 @@ namespace VelroVia
         /// value below zero, as interpreted by fn.IntnoX. Otherwise the branch is kept and a
         /// warning is shown.
         /// </summary>
-        private void KayitIptal()
+        private bool KayitIptal()
         {
-            iptalYapilmadi = false;
+            bool silindi = false;
             sirket.cmd.Parameters.Clear();
             sirket.cmd.Parameters.AddWithValue("@subeno", kartKey.refno);
             // TOP 1 is enough because only the existence of a movement for this branch matters,
@@ -97,15 +96,16 @@ namespace VelroVia
                 // number that was checked.
                 sirket.cmd.CommandText = "DELETE FROM tb_sube WHERE subeno = @subeno\n";
                 sirket.cmd.ExecuteNonQuery();
+                silindi = true;
             }
             else
             {
                 fn.MesajUyari("Hatalı İşlem", "Kart İptal", "Kart İptal İşleminde Hata oluştu.\n\nİptal edilecek Şube kodu bilgisi hareket gördüğü için İptal İşlemi yapılamadı.");
-                iptalYapilmadi = true;
             }
             // Parameters are cleared on both branches so later commands on the shared object do
             // not inherit @subeno.
             sirket.cmd.Parameters.Clear();
+            return silindi;
         }
 
         /// <summary>

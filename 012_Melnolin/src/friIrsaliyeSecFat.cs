@@ -49,11 +49,7 @@ namespace Melnolin
 			// Keys the link table on source type and number, so each delivery note is linked once
 			// however many of its lines are copied.
 			_fds.FisSipIrsDat.PrimaryKey = new DataColumn[] {_fds.FisSipIrsDat.Columns["tipi_sip"],_fds.FisSipIrsDat.Columns["fisno_sip"]} ;
-			bool birlestir = P.AyniStokEkle == EH.Evet;
-			if(birlestir) {
-				try { _fds.FisDetayDat.PrimaryKey = new DataColumn[] {_fds.FisDetayDat.Columns["stokno"]} ; }
-				catch(ArgumentException) { birlestir = false; }
-			}
+			bool birlestir = P.AyniStokEkle == EH.Evet && fn.StokAnahtari(_fds.FisDetayDat);
 			bool satirEklendi = false;
 
 			foreach(GridEXSelectedItem itm in grdGrid.SelectedItems) {

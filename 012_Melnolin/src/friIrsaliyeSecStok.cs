@@ -65,12 +65,7 @@ namespace Melnolin
             _fds.FisSipIrsDat.PrimaryKey = new DataColumn[]{_fds.FisSipIrsDat.Columns["tipi_sip"],_fds.FisSipIrsDat.Columns["fisno_sip"]};
             // Same items are merged only when AyniStokEkle is E. Otherwise every source line
             // becomes its own row, and the stokno key is never set.
-            bool birlestir = P.AyniStokEkle == EH.Evet;
-            if (birlestir)
-            {
-                try { _fds.FisDetayDat.PrimaryKey = new DataColumn[] { _fds.FisDetayDat.Columns["stokno"] }; }
-                catch (ArgumentException) { birlestir = false; }
-            }
+            bool birlestir = P.AyniStokEkle == EH.Evet && fn.StokAnahtari(_fds.FisDetayDat);
             bool eklendi = false;
             foreach (GridEXSelectedItem grItem in grdGrid.SelectedItems)
             {

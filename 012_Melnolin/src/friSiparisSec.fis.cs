@@ -56,12 +56,7 @@ namespace Melnolin
             // Keying detail lines by stokno makes Rows.Find return the line already holding that
             // item, so repeated items merge into one line. The key also rejects a second row with
             // the same stokno being added.
-            bool birlestir = P.AyniStokEkle == EH.Evet;
-            if (birlestir)
-            {
-                try { fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] }; }
-                catch (ArgumentException) { birlestir = false; }
-            }
+            bool birlestir = P.AyniStokEkle == EH.Evet && fn.StokAnahtari(fds.FisDetayDat);
             bool eklendi = false;
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {
@@ -294,12 +289,7 @@ namespace Melnolin
         bool SiparisFisOlustur()
         {
             fds.FisSipIrsDat.PrimaryKey = new DataColumn[] { fds.FisSipIrsDat.Columns["tipi_sip"], fds.FisSipIrsDat.Columns["fisno_sip"], fds.FisSipIrsDat.Columns["sirano_sip"] };
-            bool birlestir = P.AyniStokEkle == EH.Evet;
-            if (birlestir)
-            {
-                try { fds.FisDetayDat.PrimaryKey = new DataColumn[] { fds.FisDetayDat.Columns["stokno"] }; }
-                catch (ArgumentException) { birlestir = false; }
-            }
+            bool birlestir = P.AyniStokEkle == EH.Evet && fn.StokAnahtari(fds.FisDetayDat);
             bool eklendi = false;
             foreach (var item in grdGrid.SelectedItems) //Fis Detay
             {                

@@ -52,11 +52,7 @@ namespace Melnolin
 		{			
 			// With merging on, stokno becomes the primary key; a note that already holds two
 			// lines for one stock item cannot take this key, and then lines are not merged.
-			bool birlestir = P.AyniStokEkle == EH.Evet;
-			if(birlestir) {
-				try { fds.FisDetayDat.PrimaryKey = new DataColumn[] {fds.FisDetayDat.Columns["stokno"]} ; }
-				catch(ArgumentException) { birlestir = false; }
-			}
+			bool birlestir = P.AyniStokEkle == EH.Evet && fn.StokAnahtari(fds.FisDetayDat);
 			bool eklendi = false;
 			foreach(GridEXSelectedItem itm in grdGrid.SelectedItems) {
 				// Only detail records are copied; header rows, and group rows that selecting a

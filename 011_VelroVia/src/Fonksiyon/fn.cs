@@ -342,6 +342,13 @@ namespace VelroVia.Fonksiyon
         /// <summary>Zamandan üretilen, yedek adlarını tekil tutan ek: önek + yyyyMMddHHmmss.</summary>
         public static string ZBarkod(string onek) => (onek ?? "") + DateTime.Now.ToString("yyyyMMddHHmmss");
 
+        /// <summary>Satırları stokno ile anahtarlar, aynı stok tek satırda birleşsin diye; tabloda bir stok iki satırda duruyorsa anahtar kurulamaz, false döner.</summary>
+        public static bool StokAnahtari(System.Data.DataTable tablo)
+        {
+            try { tablo.PrimaryKey = new[] { tablo.Columns["stokno"] }; return true; }
+            catch (ArgumentException) { return false; }
+        }
+
         /// <summary>Metindeki @alan yer tutucularını satırın aynı adlı sütun değerleriyle değiştirir.</summary>
         public static string BilgiAra(this string metin, System.Data.DataColumnCollection kolonlar, System.Data.DataRow satir)
         {
