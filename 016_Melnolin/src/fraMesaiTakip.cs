@@ -105,7 +105,7 @@ namespace Melnolin
                     // column shows "8:20", with no zero padding.
                     int d = (int)(fn.DtmX(((GridEX)o).GetValue("duzeltme_tarih")) - fn.DtmX(((GridEX)o).GetValue("ekleme_tarih"))).TotalMinutes % 60;
                     ((GridEX)o).SetValue("mesai_saat", fn.StrX(s) + ":" + fn.StrX(d));
-                    ((GridEX)o).SetValue("mesai_hesap", s + ((d > 30) ? 1 : 0.5));
+                    ((GridEX)o).SetValue("mesai_hesap", s + ((d == 0) ? 0 : (d > 30) ? 1 : 0.5));
                 }
             };
             grdGrid.FormattingRow += (o, a) =>

@@ -422,10 +422,10 @@ WHERE kart_tip=" + ((int)aCrdRef.Personel).ToString() + " " + kos2;
             else
             {
                 // mesai_saat shows whole hours and leftover minutes, so 135 minutes gives "2:15".
-                // mesai_hesap adds a full hour when more than 30 minutes are left over, and half
-                // an hour otherwise, including when nothing is left over. So 135 minutes gives
-                // 2.5, 151 gives 3 and 120 gives 2.5.
-                sirket.cmd.CommandText = @"SELECT *, (cast((datediff(minute,ekleme_tarih,duzeltme_tarih)/60)as varchar)+':'+cast((datediff(minute,ekleme_tarih,duzeltme_tarih)%60)as varchar))mesai_saat, (datediff(minute,ekleme_tarih,duzeltme_tarih)/60 + IIF((datediff(minute,ekleme_tarih,duzeltme_tarih)%60) >30, 1, 0.5))mesai_hesap FROM vw_mesai_takip WHERE 0=0 " + joins + " " + kos2;
+                // mesai_hesap adds a full hour when more than 30 minutes are left over, half an
+                // hour when fewer are, and nothing when none are. So 135 minutes gives 2.5, 151
+                // gives 3 and 120 gives 2.
+                sirket.cmd.CommandText = @"SELECT *, (cast((datediff(minute,ekleme_tarih,duzeltme_tarih)/60)as varchar)+':'+cast((datediff(minute,ekleme_tarih,duzeltme_tarih)%60)as varchar))mesai_saat, (datediff(minute,ekleme_tarih,duzeltme_tarih)/60 + IIF((datediff(minute,ekleme_tarih,duzeltme_tarih)%60) >30, 1, IIF((datediff(minute,ekleme_tarih,duzeltme_tarih)%60) = 0, 0, 0.5)))mesai_hesap FROM vw_mesai_takip WHERE 0=0 " + joins + " " + kos2;
             }
             sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
             sirket.dap.Fill(DsRapor, "cari");

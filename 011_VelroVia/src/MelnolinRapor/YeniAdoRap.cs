@@ -443,9 +443,10 @@ WHERE kart_tip= " + 2.ToString() + where2;
                 int dakika = (int)fn.DtmX(row["duzeltme_tarih"]).Subtract(fn.DtmX(row["ekleme_tarih"])).TotalMinutes % 60;
                 // Minutes are not zero-padded, so 2 hours 5 minutes shows as "2:5".
                 row["mesai_saat"] = fn.StrX(saat) + ":" + fn.StrX(dakika);
-                // Leftover minutes above 30 add a full hour, and anything else adds half an hour,
-                // even 0 minutes. For example, 135 minutes gives 2.5, and 45 minutes gives 1.
-                row["mesai_hesap"] = saat + (dakika > 30 ? 1 : 0.5);
+                // Leftover minutes above 30 add a full hour, other leftover minutes add half an
+                // hour, and none add nothing. For example, 135 minutes gives 2.5, 45 gives 1 and
+                // 120 gives 2.
+                row["mesai_hesap"] = saat + (dakika == 0 ? 0 : dakika > 30 ? 1 : 0.5);
                 // A zero ek_saat is replaced by the txtEkSaat value from the conditions, which
                 // then flows into is_saat.
                 if (fn.DblX(row["ek_saat"]) == 0) row["ek_saat"] = fn.DblX(kos["txtEkSaat"].Deger);
