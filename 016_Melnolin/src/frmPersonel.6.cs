@@ -30,14 +30,14 @@ namespace Melnolin
         private void txtMahalle_Validating(object o, System.ComponentModel.CancelEventArgs a) { kart.AdresGKontrol(AdresT.mahalle, fn.LngX(txtSemt.Tag), txtMahalle.Text); }
         private void grsDosya_KeyDown(object o, KeyEventArgs a) { if (a.KeyCode == Keys.Escape) grsDosya.CancelCurrentEdit(); }
         /// <summary>
-        /// The remaining days come from the label text just formatted with "N0". That text is
-        /// parsed back rather than the summed number being reused.
+        /// The earned total is shown formatted with "N0"; the remaining days are computed from
+        /// the summed number itself rather than from that label text.
         /// </summary>
-        private void grsIzinHakedis_Changed(object o, EventArgs a) { lblIzinGun.Text = fn.DblX(grsIzinHakedis.GetTotal(grsIzinHakedis.RootTable.Columns["izin_gun"], Janus.Windows.GridEX.AggregateFunction.Sum)).ToString("N0"); lblKalan.Text = (fn.IntX(lblIzinGun.Text) - fn.IntX(lblGidilen.Text)).ToString(); }
+        private void grsIzinHakedis_Changed(object o, EventArgs a) { double t = fn.DblX(grsIzinHakedis.GetTotal(grsIzinHakedis.RootTable.Columns["izin_gun"], Janus.Windows.GridEX.AggregateFunction.Sum)); lblIzinGun.Text = t.ToString("N0"); lblKalan.Text = (t - fn.IntX(lblGidilen.Text)).ToString(); }
         /// <summary>
         /// Same computation as the Changed handler, so editing a column and changing rows both keep
         /// the earned and remaining totals current.
         /// </summary>
-        private void grsIzinHakedis_ColumnChanged(object o, Janus.Windows.GridEX.ColumnActionEventArgs a) { lblIzinGun.Text = fn.DblX(grsIzinHakedis.GetTotal(grsIzinHakedis.RootTable.Columns["izin_gun"], Janus.Windows.GridEX.AggregateFunction.Sum)).ToString("N0"); lblKalan.Text = (fn.IntX(lblIzinGun.Text) - fn.IntX(lblGidilen.Text)).ToString(); }
+        private void grsIzinHakedis_ColumnChanged(object o, Janus.Windows.GridEX.ColumnActionEventArgs a) { double t = fn.DblX(grsIzinHakedis.GetTotal(grsIzinHakedis.RootTable.Columns["izin_gun"], Janus.Windows.GridEX.AggregateFunction.Sum)); lblIzinGun.Text = t.ToString("N0"); lblKalan.Text = (t - fn.IntX(lblGidilen.Text)).ToString(); }
     }
 }
