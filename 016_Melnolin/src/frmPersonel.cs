@@ -430,9 +430,9 @@ namespace Melnolin
         {
             if (fn.srw == null) return;
             base.OnClick(e);
-            // The cast assumes the shared selection row is a CariRw; any other row type throws
-            // InvalidCastException.
-            CariRw fSrw = (CariRw)fn.srw;
+            // Only a shared selection row of type CariRw is loaded; anything else is ignored.
+            CariRw fSrw = fn.srw as CariRw;
+            if (fSrw == null) return;
             fn.srw = null;
             // New is performed first because it resets the form, then the code is written. The
             // queued Enter keystroke loads the record after this handler returns.
