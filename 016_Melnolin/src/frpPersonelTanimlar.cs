@@ -108,7 +108,8 @@ namespace Melnolin
             base.Bw_DoWork(sender, e);
             // Each entry is keyed by the control's Name, so renaming a control in the designer
             // changes the key the report sees for that condition.
-            MelnolinRapor.GetKosul pr = new MelnolinRapor.GetKosul() {
+            MelnolinRapor.GetKosul pr = null;
+            Invoke((MethodInvoker)delegate { pr = new MelnolinRapor.GetKosul() {
 
                     // Personel Kodu
                     { txtCariI.Name, new MelnolinRapor.Kosul(txtCariI.Text, DegerIsle.Ise, DegerTip.String, DegerYon.BuGocu) },
@@ -129,8 +130,8 @@ namespace Melnolin
                     { txtMaasS.Name, new MelnolinRapor.Kosul(txtMaasS.Text, DegerIsle.Ise, DegerTip.String, DegerYon.SonaKadar) },
 
 
-                };
-            // The conditions are read from the controls on the worker thread, just before the
+                }; });
+            // The conditions are read from the controls on the UI thread, just before the
             // report runs.
             rpr.FrxPersonelTanim(pr);
         }
