@@ -182,10 +182,14 @@ namespace EvdeRo
                         saleItem.unitPrice = (ulong)Math.Round(kisimTutar * 100.0, 0);
                         saleItem.multiplier = 1000u;
                         saleItem.discountAmount = (ulong)(kisimIskonto * 100m);
-                        // An error from this intermediate department add is only logged and is not
-                        // checked.
+                        // An error from this intermediate department add stops the receipt.
                         inposExtError = Inpos.InposExt.AddSaleItem(1000u, ref saleItem, ref totals);
                         Fonksiyon.fn.LogYaz("(II04)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + "; itm:" + saleItem.name, "Inpos");
+                        if (inposExtError != 0)
+                        {
+                            new frmMBox(F.Ok, B.YazarKasa, M.YazarKasa_hatasi, "@1", inposExtError, "@2", "Inpos").ShowDialog();
+                            return false;
+                        }
                         kisimAdi = Fonksiyon.fn.StrX(satirView["kisim_adi"]);
                         kisimKodu = Fonksiyon.fn.ByteX(satirView["kisim_kodu"]);
                         // toplamMiktar is summed but never sent; the multiplier is fixed at 1000,
@@ -250,6 +254,7 @@ namespace EvdeRo
             double nakit = 0.0;
             double iaTutar = 0.0;
             bool odemeGirildi = false;
+            bool belgeKapandi = false;
             // Payment rows: cash amounts and ia_tip 4 card amounts are only summed here and paid
             // in cash further down. Each other card row starts a card payment on the register and
             // then polls until the sale is settled, cancelled or paid manually.
@@ -312,11 +317,12 @@ namespace EvdeRo
                             Fonksiyon.fn.LogYaz("(YF02c)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + ";" + totals.amountToPay + ";" + totals.creditCardPaymentAmount, "Inpos");
                             inposExtError = Inpos.InposExt.EcrState(timeout, out var ecrState);
                             Fonksiyon.fn.LogYaz("(YF02d)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + ";" + ecrState.ToString(), "Inpos");
-                            // The invoice is closed only while the register is waiting for card
-                            // approval.
-                            if (ecrState == InposEcrState.WaitingForCreditCardApproval)
+                            // An invoice sale not yet closed is closed here only while the
+                            // register is waiting for card approval.
+                            if (faturali && !belgeKapandi && ecrState == InposEcrState.WaitingForCreditCardApproval)
                             {
                                 inposExtError = BelgeYazdir();
+                                belgeKapandi = inposExtError == InposExtError.None;
                             }
                             Fonksiyon.fn.LogYaz("(YF02e)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + ";" + ecrState.ToString(), "Inpos");
                             inposExtError = Inpos.InposExt.ReceiptData(timeout, ref receipt, ref totals);
@@ -397,7 +403,7 @@ namespace EvdeRo
                             }
                             // nakit is in currency units while the totals are in minor units, so
                             // nakit is scaled ×100 before the comparison.
-                            if (nakit * 100.0 + (double)totals.creditCardPaymentAmount == (double)totals.amountToPay)
+                            if (Math.Round(nakit * 100.0, 0) + (double)totals.creditCardPaymentAmount == (double)totals.amountToPay)
                             {
                                 break;
                             }
@@ -429,8 +435,8 @@ namespace EvdeRo
                 }
             }
             // The cash amount is sent once. If it fails, the sale state is polled every 100 ms
-            // until it reports None, or until 20 tries that did not end in NoResponse, about 2 s.
-            // NoResponse only reconnects and does not count toward the 20.
+            // until it reports None, or until a try that does not end in NoResponse is made once
+            // 20 tries, about 2 s, have passed. NoResponse reconnects and also counts as a try.
             int deneme = 0;
             if (nakit > 0.0)
             {
@@ -448,7 +454,7 @@ namespace EvdeRo
                         {
                             InposBaglan(ref inposExtError);
                         }
-                        else if (inposExtError == InposExtError.None || deneme == 20)
+                        else if (inposExtError == InposExtError.None || deneme >= 20)
                         {
                             break;
                         }
@@ -461,9 +467,9 @@ namespace EvdeRo
                 inposExtError = Inpos.InposExt.AddPayment(PaymentType.Cash, (ulong)Math.Round(iaTutar * 100.0, 0));
                 Fonksiyon.fn.LogYaz("(YN03)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + ";" + iaTutar, "Inpos");
             }
-            // A fiscal document opened with StartSaleWithInvoice has to be closed here, after all
-            // payments have been added.
-            if (faturali)
+            // A fiscal document opened with StartSaleWithInvoice and not yet closed has to be
+            // closed here, after all payments have been added.
+            if (faturali && !belgeKapandi)
             {
                 inposExtError = BelgeYazdir();
             }
@@ -521,9 +527,8 @@ namespace EvdeRo
                     row.EndEdit();
                 }
                 // New cash and card rows are built from the first removed payment row, with the
-                // register's actual amounts. At least one row must have been removed for Rows[0]
-                // to exist.
-                if (Cari.KKart != kartOdeme)
+                // register's actual amounts. Nothing is rebuilt when no row was removed.
+                if (Cari.KKart != kartOdeme && odemeSatirlari.Rows.Count > 0)
                 {
                     if (nakitOdeme > 0.0)
                     {
