@@ -353,7 +353,7 @@ namespace EvdeRo
 			// "02" is sales mode, logged in as the current cashier. "03" is fiscal mode, logged in
 			// as admin. Any other code returns the last rc unchanged.
 			if (md == "02") // Satış Modu
-				arc.loginCashier((int) cid, "1234");
+				rc = arc.loginCashier((int) cid, "1234");
 			else if (md == "03") // Mali Mod
 				rc = arc.loginAdmin(1234);
 			return rc;
