@@ -218,7 +218,7 @@ namespace EvdeRo
             // The next order number is the day's highest SPK order number plus one. It is read
             // with nolock and is not reserved, so two terminals reading at the same moment can get
             // the same number.
-            BI.Add("sip_fisno", sirket.GetirCmd("SELECT max(coalesce(sip_fisno,0))+1 FROM te_fis_detay with(nolock) WHERE tipi= @tipi AND tarih= @tarih", "@tipi", FisTip.SPK, "@tarih", DateTime.Today));
+            BI.Add("sip_fisno", sirket.GetirCmd("SELECT coalesce(max(sip_fisno),0)+1 FROM te_fis_detay with(nolock) WHERE tipi= @tipi AND tarih= @tarih", "@tipi", FisTip.SPK, "@tarih", DateTime.Today));
             BI.Add("seri_kodu", "");
             BI.Add("satir_not", "");
             BI.Add("fis_not", "");
@@ -513,11 +513,17 @@ namespace EvdeRo
                             // The select command is replaced so that Update writes the changed
                             // rows back to te_fis_detay.
                             tb.cmdSQL = "SELECT * FROM te_fis_detay WHERE arefno=0";
-                            tb.Update(); tb.Dispose();
-                            // Every line in memory is marked printed and accepted, and is not
-                            // written back from here.
-                            foreach (DataRow dr1 in fds.DetayD.Rows) dr1["sip_yaz"] = ipt == EH.Evet ? "2" : "1";
-                            fds.DetayD.AcceptChanges();
+                            tb.Update();
+                            // The printed lines in memory are marked too; those without other
+                            // pending edits are accepted so they are not written back from here.
+                            foreach (DataRow dr1 in tb.Rows)
+                                foreach (DataRow dr2 in fds.DetayD.Select("arefno= " + dr1["arefno"]?.ToString()))
+                                {
+                                    bool degismedi = dr2.RowState == DataRowState.Unchanged;
+                                    dr2["sip_yaz"] = ipt == EH.Evet ? "2" : "1";
+                                    if (degismedi) dr2.AcceptChanges();
+                                }
+                            tb.Dispose();
                         }
                     }
                 }
