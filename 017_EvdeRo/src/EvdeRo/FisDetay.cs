@@ -491,7 +491,7 @@ namespace EvdeRo
                             // With single print on, an ordinary slip returns right after saving
                             // and skips the print switch below, because the device has already
                             // printed it.
-                            if (P.BirkezYaz == EH.Evet && (Cari.AktifBelge != AktifBelge.Perakende_OkcFatura && 
+                            if (asKaydedildi && P.BirkezYaz == EH.Evet && (Cari.AktifBelge != AktifBelge.Perakende_OkcFatura && 
                                                            Cari.AktifBelge != AktifBelge.Perakende_EFatura &&
                                                            Cari.AktifBelge != AktifBelge.Perakende_EArsiv))
                             {
@@ -499,9 +499,9 @@ namespace EvdeRo
                                 return System.Threading.Tasks.Task.FromResult(asKaydedildi);
                             }
                         }
-                        else
+                        if (!asKaydedildi)
                         {
-                            // When the device fails, all dr_tip 10 rows (the total and payment
+                            // When the device or the save fails, all dr_tip 10 rows (the total and payment
                             // rows) are deleted. A retry then adds them again once instead of
                             // twice. The item lines stay.
                             for (int i = 0; i < ((DataTable)fds.DetayD).Rows.Count; i++)
