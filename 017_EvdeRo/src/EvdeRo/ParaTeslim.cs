@@ -221,9 +221,12 @@ FROM ve_kasa_teslim WHERE ekleyen = @kullanicino AND tarih = @tarih";
             if (fds.FKey.yeni)
             {
                 DataRow kasa = new DataTableM(sirket, "", "SELECT * FROM tb_kasa with(nolock) WHERE kasano= @kasano").Getir("@kasano", P.GKasaNo);
-                row["kasano"] = kasa["kasano"];
-                row["kasa_kodu"] = kasa["kasa_kodu"];
-                row["kasa_adi"] = kasa["kasa_adi"];
+                if (kasa != null)
+                {
+                    row["kasano"] = kasa["kasano"];
+                    row["kasa_kodu"] = kasa["kasa_kodu"];
+                    row["kasa_adi"] = kasa["kasa_adi"];
+                }
             }
 
             row.EndEdit();
