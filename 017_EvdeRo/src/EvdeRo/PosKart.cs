@@ -193,7 +193,7 @@ namespace EvdeRo
         /// </summary>
         public void BelgeSec(string ebelge, int ftip)
         {
-            frmSeriBelge frmSeriBelge = new frmSeriBelge(Kds.sirket, ftip, Kds.kKey.refno);
+            using (frmSeriBelge frmSeriBelge = new frmSeriBelge(Kds.sirket, ftip, Kds.kKey.refno))
             if (frmSeriBelge.ShowDialog() == DialogResult.OK)
             {
                 // Pending edits are committed first, so the current row holds the form's values
