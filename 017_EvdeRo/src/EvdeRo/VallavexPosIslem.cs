@@ -74,7 +74,7 @@ namespace EvdeRo
             catch(Exception ex)
             {
                 fn.LogYaz("(VallavexPos.Hata):" + DateTime.Now.ToString() + "; Msg:" + ex.Message + "; Stck:" + ex.StackTrace, "_kayit");
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
             }
             return false;
         }
@@ -144,9 +144,10 @@ GROUP BY posno,tarih,tipi,fisno,belge_tip,belge_no,bag_fisno,pesin";
             // pozet_tutar then stay 0.0, and its receipts can be flagged as differing.
             foreach (DataRow dr in dtPos.Rows)
             {
+                Sirket sirket1 = null;
                 try
                 {
-                    Sirket sirket1 = new Sirket(fn.StrX(dr["baglanti"]));
+                    sirket1 = new Sirket(fn.StrX(dr["baglanti"]));
                     sirket1.Baglan();
 
                     DataTableM dt3 = new DataTableM(sirket1);
@@ -184,6 +185,10 @@ GROUP BY posno,tarih,tipi,fisno,belge_tip,belge_no,bag_fisno,pesin";
                 catch (Exception ex)
                 {
                     new frmMBox(F.Hata, B.Tamam, M.SirketBaglanilmadi, new object[] { "@1", dr["pos_kodu"] + " nolu kasa", "@2", "; Msg:" + ex.Message + "; Stck:" + ex.StackTrace }).ShowDialog();
+                }
+                finally
+                {
+                    if (sirket1 != null) sirket1.cmd.Connection.Close();
                 }
             }
 
@@ -232,7 +237,7 @@ GROUP BY posno,tarih,tipi,fisno,belge_tip,belge_no,bag_fisno,pesin";
                         {5}logo_nakit,
                         {6}logo_kkart
                         FROM te_fis_detay f with(nolock) WHERE dr_tip in ({7},{8},{9}) AND tarih BETWEEN @tarihI AND @tarihS
-                        GROUP BY posno,tipi,fisno,bag_fisno) d ON p.posno=d.posno
+                        GROUP BY posno,tarih,tipi,fisno,bag_fisno) d ON p.posno=d.posno
                         WHERE kart_tip in ({10},{11})
                         GROUP BY p.posno,p.pos_kodu,p.pos_adi,p.baglanti", 10,10,8,10,net_tutar,pays_tutar,nkit_tutar,0,7,8,5,4);
             dt.Getir(new object[] { "@tarihI", tarihI, "@tarihS", tarihS });
@@ -241,9 +246,10 @@ GROUP BY posno,tarih,tipi,fisno,belge_tip,belge_no,bag_fisno,pesin";
             // keep 0.0.
             foreach (DataRow rw in dt.Rows)
             {
+                Sirket sirket1 = null;
                 try
                 {
-                    Sirket sirket1 = new Sirket(fn.StrX(rw["baglanti"]));
+                    sirket1 = new Sirket(fn.StrX(rw["baglanti"]));
                     sirket1.Baglan();
 
                     DataTableM dt1 = new DataTableM(sirket1);
@@ -255,7 +261,7 @@ SELECT posno,sum(net_tutar)pos_tutar,
 (SELECT sum(net_tutar) FROM te_fis_detay d with(nolock) WHERE d.posno = f.posno AND d.tarih = f.tarih AND d.tipi = f.tipi AND d.fisno = f.fisno AND d.dr_tip = " + (10) + " AND (coalesce(kasano,-1)>-1 OR belge_tip=" + (8) + @"))pos_nakit, 
 (SELECT sum(net_tutar) FROM te_fis_detay d with(nolock) WHERE d.posno = f.posno AND d.tarih = f.tarih AND d.tipi = f.tipi AND d.fisno = f.fisno AND d.dr_tip = " + (10) + @" AND coalesce(bankano,-1)>-1)pos_kkart 
 FROM te_fis_detay f with(nolock) WHERE dr_tip in (" + (0) + "," + (7) + "," + (8) + @") AND posno= @posno AND tarih BETWEEN @tarihI AND @tarihS 
-GROUP BY posno,tipi,fisno,bag_fisno) d ON p.posno=d.posno 
+GROUP BY posno,tarih,tipi,fisno,bag_fisno) d ON p.posno=d.posno 
 WHERE p.posno=@posno 
 GROUP BY p.posno,p.pos_kodu,p.pos_adi,p.baglanti";
                     dt1.Getir(new object[] { "@posno", rw["posno"], "@tarihI", tarihI, "@tarihS", tarihS });
@@ -270,6 +276,10 @@ GROUP BY p.posno,p.pos_kodu,p.pos_adi,p.baglanti";
                 catch (Exception ex)
                 {
                     new frmMBox(F.Hata, B.Tamam, M.SirketBaglanilmadi, new object[] { "@1", rw["pos_kodu"] + " nolu kasa", "@2", "; Msg:" + ex.Message + "; Stck:" + ex.StackTrace }).ShowDialog();
+                }
+                finally
+                {
+                    if (sirket1 != null) sirket1.cmd.Connection.Close();
                 }
             }
             return dt;
@@ -290,9 +300,10 @@ GROUP BY p.posno,p.pos_kodu,p.pos_adi,p.baglanti";
                 // Rows are matched on posno, fisno and tarih only. Every tipi with that receipt
                 // number is affected, both here and on the till.
                 sirket.UpdateCmd("DELETE FROM te_fis_detay WHERE posno = @posno AND fisno = @fisno AND tarih = @tarih", new object[] { "@posno", rwPos["posno"], "@fisno", rw["fisno"], "@tarih", rw["tarih"] });
+                Sirket sirket1 = null;
                 try
                 {
-                    Sirket sirket1 = new Sirket(rwPos.Baglanti);
+                    sirket1 = new Sirket(rwPos.Baglanti);
                     sirket1.Baglan();
 
                     sirket1.UpdateCmd("UPDATE te_fis_detay SET aktarim = 0, entegre = 0 WHERE posno = @posno AND fisno = @fisno AND tarih = @tarih", new object[] { "@posno", rwPos["posno"], "@fisno", rw["fisno"], "@tarih", rw["tarih"] });
@@ -300,6 +311,10 @@ GROUP BY p.posno,p.pos_kodu,p.pos_adi,p.baglanti";
                 catch (Exception ex)
                 {
                     new frmMBox(F.Hata, B.Tamam, M.UygulamadaHataOldu, new object[] { "@1", "; Msg:" + ex.Message + "; Stck:" + ex.StackTrace }).ShowDialog();
+                }
+                finally
+                {
+                    if (sirket1 != null) sirket1.cmd.Connection.Close();
                 }
             }
         }
