@@ -46,7 +46,8 @@ namespace EvdeRo
             // item is ignored.
             if (!((sender as MtiX).Tag is TArayan ms)) return;
 
-            DialogResult dialogResult = new frmMBox(F.AramalarEkrani, B.EvetHayir, M.TBlokeFisi).ShowDialog();
+            DialogResult dialogResult;
+            using (var mbox = new frmMBox(F.AramalarEkrani, B.EvetHayir, M.TBlokeFisi)) dialogResult = mbox.ShowDialog();
             // Abort cancels the call: its te_arayan row is stamped with PaketTip.Iptal and the
             // current time, then the tiles are rebuilt so the list matches the updated data.
             if (dialogResult == DialogResult.Abort)
@@ -61,7 +62,8 @@ namespace EvdeRo
                 // frmAramaAc confirmation first; no order is opened unless that dialog returns OK.
                 if (ms.Yeni || P.AdresDegis == EH.Esit)
                 {
-                    if (new frmAramaAc(fis.sirket, ms).ShowDialog(this) == DialogResult.OK) YeniPaketAc(ms);
+                    using (var aramaAc = new frmAramaAc(fis.sirket, ms))
+                        if (aramaAc.ShowDialog(this) == DialogResult.OK) YeniPaketAc(ms);
                 }
                 else YeniPaketAc(ms);
             }
