@@ -34,7 +34,7 @@ namespace EvdeRo
             bao.SetBalloonText        (btnCikis, tESC.Replace("%", "ESC"));
             txtFirma.Text = VelroVia.P.FirmaUnvan;
             txtBanka.Text = P.Banka;
-            txtIban.Text = VelroVia.P.IbanNo.Insert(4, " ").Insert(9, " ").Insert(14, " ").Insert(19, " ").Insert(24, " ").Insert(29, " ");
+            txtIban.Text = IbanBosluk(VelroVia.P.IbanNo);
             txtFirma.SelectAll();
             txtFirma.AutoSelectAll = true;
             txtFirma.MouseUp += delegate(object o, MouseEventArgs a)
@@ -58,6 +58,13 @@ namespace EvdeRo
             };
         }
         void txtYeni_KeyDown    (object sender, KeyEventArgs e) { e.SuppressKeyPress = (e.KeyCode == Keys.Return || e.KeyCode == Keys.Escape); }
+
+        private static string IbanBosluk(string iban)
+        {
+            for (int i = 4; i <= 29 && i <= iban.Length; i += 5)
+                iban = iban.Insert(i, " ");
+            return iban;
+        }
 
         protected override void OnKeyUp(KeyEventArgs e)
         {            
