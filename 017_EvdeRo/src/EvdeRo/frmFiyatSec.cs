@@ -60,7 +60,7 @@ namespace EvdeRo
             foreach (System.Data.DataRow dr in fis.sirket.fiyat(1).Rows)
             {
                 MGrup mg = new MGrup(dr["fiyat_kodu"], dr["fiyat_adi"], dr["fiyatno"]);
-                mg.Adi = "<font color=\"Navy\">" + mg.Kodu + "</font>";
+                mg.Adi = "<font color=\"Navy\">" + mg.Adi + "</font>";
                 CheckBoxItem dd = new CheckBoxItem(mg.Kodu, mg.Adi) { Tag = mg };
                 dd.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
                 dd.CheckSignSize = new Size(32, 32);
