@@ -127,7 +127,7 @@ namespace EvdeRo
 
 
                     }
-                    else new frmMBox(F.LOKAL, B.Tamam, M.msjXM, "@1", m.MKodu).ShowDialog();
+                    else using (var mb = new frmMBox(F.LOKAL, B.Tamam, M.msjXM, "@1", m.MKodu)) mb.ShowDialog();
                 }
                 else
                 {
