@@ -191,6 +191,12 @@ namespace EvdeRo
             {
                 components.Dispose();
             }
+            if (disposing && pnlResim.Style.BackgroundImage != null)
+            {
+                Image img = pnlResim.Style.BackgroundImage;
+                pnlResim.Style.BackgroundImage = null;
+                img.Dispose();
+            }
             base.Dispose(disposing);
         }
 
