@@ -348,7 +348,7 @@ namespace EvdeRo
             // click.
             btnSiparisAlan.Click += (o, a) =>
             {
-                new freSiparisAlan(sirket).ShowDialog(this);
+                using (var frm = new freSiparisAlan(sirket)) frm.ShowDialog(this);
             };
 
             // Address levels form a chain: country, province, district, area, neighbourhood. Each
