@@ -1004,6 +1004,7 @@ namespace EvdeRo
             adres1 = txtAdres1.Text,
             adres2 = txtAdres2.Text
           };
+          btnKaydet.Enabled = false;
           var client= await sirket.ClientBaglan();
           var json = JsonConvert.SerializeObject(_cari);
           // The current user number is sent in the query string and the customer is sent as UTF-8
@@ -1079,6 +1080,10 @@ namespace EvdeRo
           trs?.Rollback();
           (new frmMBox(F.Hata, B.Kapat, M.Ox_Hata, "@1", e.Message)).ShowDialog();
         }
+        finally
+        {
+          btnKaydet.Enabled = true;
+        }
       }
     }
     private void btnGib_Click(object o,EventArgs a) 
@@ -1101,6 +1106,12 @@ namespace EvdeRo
       // Shown until a local or registry match replaces it. When neither matches, the form stays as
       // a new customer.
       lblCariUnvani.Text = "YENİ Müşteri";
+      lblGibKayit.Text = "";
+      lblPostaKutu.Text = "";
+      txtVNo.Tag = null;
+      txtTCKNo.Tag = null;
+      senaryo_f = 0;
+      senaryo_i = 0;
       // A passed check allows saving for every firm type. An existing local customer turns this
       // off again below, except for VallavexYazilim.
       btnKaydet.Enabled = true;
@@ -1163,9 +1174,10 @@ namespace EvdeRo
         lblIl.Text = frm.AdresGBilgi==null?"": frm.AdresGBilgi["aciklama"].StrX();
         lblIl.Tag = frm.AdresGBilgi == null ? 0 : frm.AdresGBilgi["arefno"];
         btnIl.Tag = frm.AdresGBilgi == null ? "" : frm.AdresGBilgi["kodu"];
-        // A new province makes the chosen district id stale, so it is reset. The district text and
-        // code are kept as they are.
+        // A new province makes the chosen district stale, so its text, code and id are reset.
         lblIlce.Tag = 0;
+        lblIlce.Text = "";
+        btnIlce.Tag = "";
       }
     }
     private void btnIlce_Click(object o,EventArgs a)
