@@ -151,10 +151,10 @@ namespace EvdeRo
                     new frmMBox(F.Hata, B.Secim, M.ters_secim_1, new object[] { "@1", "Ödeme" }).ShowDialog();
                     return false;
                 }
-            // A card payment may not make cash plus card exceed the total, so change can only come
+            // A card payment may not exceed the amount due after discount, so change can only come
             // from cash.
             if (Math.Round(fis.Cari.KKart, 2) > 0 &&
-                Math.Round(fis.Cari.Toplam, 2) < Math.Round(fis.Cari.KKart + fis.Cari.Nakit, 2))
+                Math.Round(fis.Cari.Toplam - fis.Cari.IskTut, 2) < Math.Round(fis.Cari.KKart, 2))
             {
                 new frmMBox(F.Hata, B.Odeme, M.para_gonder, new object[] { }).ShowDialog();
                 return false;
