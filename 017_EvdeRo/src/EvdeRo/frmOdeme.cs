@@ -392,10 +392,10 @@ namespace EvdeRo
 
         private void btnPara_Click(object sender, EventArgs e)
         {
-            // The note value replaces the focused box's text and is added at once as a payment for
+            // The note value replaces the payment box's text and is added at once as a payment for
             // the selected type.
             if (!(ActiveControl is TextBoxX tbx)) return;
-            tbx.Text = ((ButtonX)sender).Text;
+            txtOdeme.Text = ((ButtonX)sender).Text;
             btnEkle.PerformClick();
             txtOdeme.Focus();
         }
