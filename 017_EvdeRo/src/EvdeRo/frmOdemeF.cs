@@ -66,10 +66,11 @@ namespace EvdeRo
             {
                 if (paket != null)
                 {
-                    // islem_tarih is reread from the database rather than taken from the tile,
-                    // because the tile list can be up to five seconds old and another station may
-                    // have changed the package.
+                    // islem and islem_tarih are reread from the database rather than taken from
+                    // the tile, because the tile list can be up to five seconds old and another
+                    // station may have changed the package.
                     paket.ITarih = fn.DtmX(sirket.GetirCmd("SELECT islem_tarih FROM te_arayan with(nolock) WHERE arefno = @arefno", new object[] { "@arefno", paket.Arefno }));
+                    PaketTip islem = (PaketTip)Convert.ToInt32(sirket.GetirCmd("SELECT islem FROM te_arayan with(nolock) WHERE arefno = @arefno", new object[] { "@arefno", paket.Arefno }));
 
                     // A package with an empty SMarket skips the wait; any other must have been in
                     // its current state for at least five minutes, e.g. a state set at 12:00 can
@@ -78,7 +79,7 @@ namespace EvdeRo
                     {
                         // Only online packages that are dispatched (Islemde) or delivered (Teslim)
                         // may be closed; every other case shows the warning below.
-                        if ((paket.ETicaret) && ((paket.Islem == PaketTip.Islemde) || ( paket.Islem == PaketTip.Teslim)))
+                        if ((paket.ETicaret) && ((islem == PaketTip.Islemde) || ( islem == PaketTip.Teslim)))
                         {
                             sirket.UpdateCmd(string.Format("UPDATE te_arayan SET islem={0}, islem_tarih= @islem_tarih WHERE arefno= @arefno", (byte)PaketTip.Kapatildi), new object[] { "@arefno", paket.Arefno, "@islem_tarih", fn.TarihSaatX() });
                             // Marks the sales lines of this receipt on the active POS for sync

@@ -52,10 +52,11 @@ namespace EvdeRo
             {
                 if (paket != null)
                 {
-                    // Reloads the status time from the database rather than trusting the tile's
-                    // copy, which can be up to one refresh (5 s) old or changed by another
+                    // Reloads the status and its time from the database rather than trusting the
+                    // tile's copy, which can be up to one refresh (5 s) old or changed by another
                     // station.
                     paket.ITarih = Fonksiyon.fn.DtmX(sirket.GetirCmd("SELECT islem_tarih FROM te_arayan with(nolock) WHERE arefno = @arefno", "@arefno", paket.Arefno));
+                    PaketTip islem = (PaketTip)Convert.ToInt32(sirket.GetirCmd("SELECT islem FROM te_arayan with(nolock) WHERE arefno = @arefno", "@arefno", paket.Arefno));
                     // An order with an empty SMarket skips the five-minute wait. Example: status
                     // stamped 12:00, a close at 12:04 is refused and at 12:05 is allowed.
                     if (DateTime.Now.Subtract(paket.ITarih).TotalMinutes >= 5 || paket.SMarket == "")
@@ -63,7 +64,7 @@ namespace EvdeRo
                         // Only e-commerce or caller-ID orders that already reached Odeme or
                         // Adisyon may move to Teslim; anything earlier shows the courier message
                         // below.
-                        if ((paket.ETicaret || P.CallerId) && (paket.Islem == PaketTip.Odeme || paket.Islem == PaketTip.Adisyon))
+                        if ((paket.ETicaret || P.CallerId) && (islem == PaketTip.Odeme || islem == PaketTip.Adisyon))
                         {
                             sirket.UpdateCmd($"UPDATE te_arayan SET islem={(byte)PaketTip.Teslim}, islem_tarih= @islem_tarih WHERE arefno= @arefno", "@arefno", paket.Arefno, "@islem_tarih", Fonksiyon.fn.TarihSaatX());
                             // For e-commerce orders the matching order slip on the active POS is
