@@ -232,7 +232,7 @@ namespace EvdeRo
             {
                 // The check is a plain text search in the semicolon-joined list of earlier arefno
                 // values.
-                if (onceki_arefno.Contains(Fonksiyon.fn.StrX(e.Row.Cells["arefno"].Value)))
+                if ((";" + onceki_arefno).Contains(";" + Fonksiyon.fn.StrX(e.Row.Cells["arefno"].Value) + ";"))
                     e.Row.RowStyle = new GridEXFormatStyle() { FontBold = Janus.Windows.GridEX.TriState.True, FontStrikeout = Janus.Windows.GridEX.TriState.True, BackColor = Color.LightGray };
                 else
                     e.Row.RowStyle = new GridEXFormatStyle() { FontBold = Janus.Windows.GridEX.TriState.True, FontStrikeout = Janus.Windows.GridEX.TriState.True, BackColor = Color.LightYellow };
@@ -406,9 +406,9 @@ namespace EvdeRo
                 new frmMBox(EGorunum.Standart, EButon.TamamBilgi, EMesaj.C_130, new object[] { "@1", "Ödeme" }).ShowDialog();
                 return false;
             }
-            // When a card is used, the total received may not exceed the menu amount, because
-            // change cannot be given on a card.
-            if (Math.Round(cari.KKart, 2) > 0 && Math.Round(cari.Toplam, 2) < Math.Round(cari.KKart + cari.Nakit, 2))
+            // A card payment may not exceed the menu amount due after discount, because change
+            // cannot be given on a card; change can only come from cash.
+            if (Math.Round(cari.KKart, 2) > 0 && Math.Round(cari.Toplam - cari.IskTut, 2) < Math.Round(cari.KKart, 2))
             {
                 new frmMBox(EGorunum.Standart, EButon.Tamam, EMesaj.C_115, new object[0]).ShowDialog();
                 return false;
