@@ -138,9 +138,9 @@ namespace EvdeRo
 			};
 			btiTemizle.Click += delegate
 			{
-				if (ActiveControl is TxtX)
+				if (ActiveControl is TextBoxX)
 				{
-					((TxtX)ActiveControl).Text = "";
+					((TextBoxX)ActiveControl).Text = "";
 				}
 			};
 
@@ -156,8 +156,8 @@ namespace EvdeRo
 
 			txtCariKodu.Leave += delegate
 			{
-				// If the lookup fails, only the label and its Tag are cleared. The box keeps its
-				// previous account-number Tag.
+				// If the lookup fails, the label, its Tag and the box's account-number Tag are
+				// cleared.
 				fis.CrhRw = new CariTb(sirket).Getir(txtCariKodu.Text, true);
 				if (fis.CrhRw != null)
 				{
@@ -173,6 +173,7 @@ namespace EvdeRo
 				{
 					lblCari.Text = "Tanımsız Cari";
 					lblCari.Tag = null;
+					txtCariKodu.Tag = null;
 				}
 			};
 
@@ -226,7 +227,7 @@ namespace EvdeRo
 		{
 			// Keypad digits and the separator are typed only into the amount box. They are sent as
 			// keystrokes to whatever has focus.
-			if (ActiveControl as TxtX == txtOdeme)
+			if (ActiveControl == txtOdeme)
 				SendKeys.Send(((ButtonX)sender).Text);
 		}
 		private void btnCari_Click(object sender, EventArgs e)
