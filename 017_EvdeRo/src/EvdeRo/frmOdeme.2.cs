@@ -55,7 +55,8 @@ namespace EvdeRo
             lblPUstu.Text = fis.Cari.PUstu.ToString("N2");
             // Cash is cut by the change here, so the display and later checks see only the cash
             // actually kept. Example: 80 tendered with 10 change leaves cash at 70.
-            fis.Cari.Nakit -= fis.Cari.PUstu;
+            if (fis.Cari.PUstu > 0)
+                fis.Cari.Nakit -= fis.Cari.PUstu;
 
             // Shows the unpaid part as a positive number, and zero once the payment covers the
             // total.

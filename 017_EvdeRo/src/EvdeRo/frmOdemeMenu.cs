@@ -351,7 +351,7 @@ namespace EvdeRo
             // From here on Nakit holds the cash actually kept (100 - 30 = 70 in the example
             // above). The customer display and KontrolTamam read this net figure, not the amount
             // handed over.
-            cari.Nakit -= cari.PUstu;
+            if (cari.PUstu > 0) cari.Nakit -= cari.PUstu;
             // Pre-fills the entry box with the amount still owed, or 0.00 when nothing is owed.
             txtOdeme.Text = Math.Abs(cari.PUstu < 0 ? cari.PUstu : 0).ToString("N2");
 

@@ -273,14 +273,14 @@ namespace EvdeRo
 				// The direction of the conversion depends on where the cashier is typing. Editing
 				// the rate or the foreign amount sets the local total; for example, a rate of 30
 				// times 5 gives 150. Any other change sets the foreign amount from the total
-				// instead. A negative rate is treated as 1.
+				// instead. A rate of zero or below is treated as 1.
 				if (base.ActiveControl == txtDTutar || base.ActiveControl == txtDKur)
 				{
 					txtToplam.Text = (txtDKur.Text.DblX() * txtDTutar.Text.DblX()).ToString("N" + P.KurusHane);
 				}
 				else
 				{
-					txtDTutar.Text = (txtToplam.Text.DblX() / ((txtDKur.Text.DblX() < 0.0) ? 1.0 : txtDKur.Text.DblX())).ToString("N" + P.KurusHane);
+					txtDTutar.Text = (txtToplam.Text.DblX() / ((txtDKur.Text.DblX() <= 0.0) ? 1.0 : txtDKur.Text.DblX())).ToString("N" + P.KurusHane);
 				}
 			}
 			else
@@ -510,7 +510,10 @@ namespace EvdeRo
 			// Cash is reduced by the change so that the amount held in Cari.Nakit is what stays in
 			// the till. If cash is 200 against a total of 150, change is 50 and Nakit ends at 150.
 			// Later code reads this net figure.
-			fis.Cari.Nakit -= fis.Cari.PUstu;
+			if (fis.Cari.PUstu > 0.0)
+			{
+				fis.Cari.Nakit -= fis.Cari.PUstu;
+			}
 			// The entry box is pre-filled with the amount still owed, so the next tender can be
 			// added as is. When nothing is owed it shows 0.00.
 			txtOdeme.Text = Math.Abs((fis.Cari.PUstu < 0.0) ? fis.Cari.PUstu : 0.0).ToString("N2");
@@ -596,9 +599,9 @@ namespace EvdeRo
 				new frmMBox(F.Hata, B.Uyari, M.TabloEkraninizUygun, "@1", "Ödeme").ShowDialog();
 				return false;
 			}
-			// Card payments may not push the total tendered above the sale total, because the card
-			// amount cannot produce change.
-			if (Math.Round(fis.Cari.KKart, 2) > 0.0 && Math.Round(fis.Cari.Toplam, 2) < Math.Round(fis.Cari.KKart + fis.Cari.Nakit, 2))
+			// A card payment may not exceed the amount due after discount, because the card amount
+			// cannot produce change; change can only come from cash.
+			if (Math.Round(fis.Cari.KKart, 2) > 0.0 && Math.Round(fis.Cari.Toplam - fis.Cari.IskTut, 2) < Math.Round(fis.Cari.KKart, 2))
 			{
 				new frmMBox(F.Hata, B.Yetersiz, M.KaliteTestRaporNo).ShowDialog();
 				return false;
