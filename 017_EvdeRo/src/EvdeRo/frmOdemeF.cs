@@ -239,12 +239,20 @@ namespace EvdeRo
 
         /// <summary>
         /// Rebuilds every tile from fis.PaketGetir; the previous tiles and their click handlers are
-        /// dropped, so each tile is wired only once.
+        /// dropped and disposed with their images, so each tile is wired only once.
         /// </summary>
         private void PaketEkle()
         {
             itmB.Refresh();
+            List<BaseItem> eski = new List<BaseItem>();
+            for (int i = 0; i < itmB.SubItems.Count; i++) eski.Add(itmB.SubItems[i]);
             itmB.SubItems.Clear();
+            foreach (BaseItem b in eski)
+            {
+                MtiX t = b as MtiX;
+                if (t != null && t.Image != null) { Image img = t.Image; t.Image = null; img.Dispose(); }
+                b.Dispose();
+            }
 
             List<TPaket> pk = fis.PaketGetir();
 

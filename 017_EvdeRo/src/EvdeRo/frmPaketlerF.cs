@@ -213,7 +213,15 @@ namespace EvdeRo
             // Clearing and rebuilding every tile discards the selection highlight, while the paket
             // field keeps pointing at the last clicked order.
             itmB.Refresh();
+            List<BaseItem> eski = new List<BaseItem>();
+            for (int i = 0; i < itmB.SubItems.Count; i++) eski.Add(itmB.SubItems[i]);
             itmB.SubItems.Clear();
+            foreach (BaseItem b in eski)
+            {
+                MtiX t = b as MtiX;
+                if (t != null && t.Image != null) { Image img = t.Image; t.Image = null; img.Dispose(); }
+                b.Dispose();
+            }
             List<TPaket> c = fis.PaketGetir();
             foreach (TPaket m in c)
             {
