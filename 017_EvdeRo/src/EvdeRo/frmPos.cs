@@ -293,9 +293,9 @@ namespace EvdeRo
 		/// </summary>
 		private bool BaglantiKontol()
 		{
-			using (SqlConnection cnn = new SqlConnection(txtBaglanti.Text))
+			try
 			{
-				try
+				using (SqlConnection cnn = new SqlConnection(txtBaglanti.Text))
 				{
 					cnn.Open();
 					cnn.Close();
@@ -303,14 +303,13 @@ namespace EvdeRo
 					btnParametre.Visible = true;
 					return true;
 				}
-				catch (Exception ex)
-				{
-					btnPKasa.Visible = false;
-					btnParametre.Visible = false;
-					new frmMBox(F.Hata, B.Tamam, M.IslemHata, "@1", "Bağlantı", "@2", ex.Message + "\n" + ex.StackTrace).ShowDialog();
-					return false;
-				}
-
+			}
+			catch (Exception ex)
+			{
+				btnPKasa.Visible = false;
+				btnParametre.Visible = false;
+				new frmMBox(F.Hata, B.Tamam, M.IslemHata, "@1", "Bağlantı", "@2", ex.Message + "\n" + ex.StackTrace).ShowDialog();
+				return false;
 			}
 		}
 
@@ -383,7 +382,8 @@ namespace EvdeRo
 			MenuYetki myetki = this.Tag == null ? new MenuYetki() { Ekle = true, Duzelt = true, Adi = "Pos Tanıtım" } : (MenuYetki)this.Tag;
 			if (!sirket.MYetki(myetki, kKey.yeni ? YetkiSec.Ekleme : YetkiSec.Duzeltme)) return;
 			// After a successful save the form resets for the next entry.
-			if (kart.PosKayit(Iptal.Kayit)) btnYeni_Click(sender, e);
+			if (!kart.PosKayit(Iptal.Kayit)) return;
+			btnYeni_Click(sender, e);
 
 			if (!txtBaglanti.Enabled) Close();
 		}
