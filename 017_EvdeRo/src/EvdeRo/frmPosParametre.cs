@@ -170,10 +170,9 @@ namespace EvdeRo
             FolderBrowserDialog f = new FolderBrowserDialog();
             f.RootFolder = Environment.SpecialFolder.MyComputer;
             f.SelectedPath = sirket.AnaDizin;
-            // The dialog result is not checked; on cancel SelectedPath keeps its starting value,
-            // so the field is set to the company main folder.
-            f.ShowDialog(this);
-            txtDosyaYolG.Text = f.SelectedPath;
+            // The field is changed only when the user confirms a folder; on cancel it keeps its
+            // current value.
+            if (f.ShowDialog(this) == DialogResult.OK) txtDosyaYolG.Text = f.SelectedPath;
         }
 
         private void btnCikis_Click(object sender, EventArgs e)
