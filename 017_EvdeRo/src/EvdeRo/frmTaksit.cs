@@ -131,6 +131,7 @@ namespace EvdeRo
             // Commits the cell still being edited, so the total and the row checks below include
             // the value just typed.
             grdTaksit.UpdateData();
+            lblKalan.Text = fn.DblX(grdTaksit.GetTotal(grdTaksit.RootTable.Columns["tutar"], AggregateFunction.Sum)).ToString("N2");
             if (fn.IntX(txtTAdet.Text) < 1)
             {
                 new frmMBox(F.HataInfo, B.Tamam, M.TaksitAdetGirmelisiniz, new object[0]).ShowDialog();
@@ -603,7 +604,7 @@ namespace EvdeRo
             this.btn200.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(8);
             this.btn200.Size = new System.Drawing.Size(104, 60);
             this.btn200.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.btn200.Symbol = "\u20ac";
+            this.btn200.Symbol = "\u20ba";
             this.btn200.SymbolSize = 12f;
             this.btn200.TabIndex = 388;
             this.btn200.Text = "200";
