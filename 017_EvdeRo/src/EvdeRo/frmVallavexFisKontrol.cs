@@ -95,12 +95,12 @@ namespace EvdeRo
             // untouched.
             if (e.Column.Key == "islem" && grdDetay.CurrentRow != null && fn.IntX(grdDetay.GetValue("islem")) != 0)
             {
-                rps.YenidenAktar((DataRowView)grdDetay.CurrentRow.DataRow);
+                DataRowView drv = (DataRowView)grdDetay.CurrentRow.DataRow;
+                rps.YenidenAktar(drv);
 
-                // Sends a Delete keystroke to the grid after re-sending the row, so the row is
-                // removed from view through the grid's delete handling rather than by editing the
-                // data source here.
-                SendKeys.Send("{DELETE}");
+                // Deletes the row from the bound view after re-sending it, so the row is
+                // removed from view and cannot be re-sent again.
+                drv.Delete();
             }
         }
 
