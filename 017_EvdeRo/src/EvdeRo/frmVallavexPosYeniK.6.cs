@@ -359,7 +359,7 @@ namespace EvdeRo
             }
             if (P.TeraziPort.Length > 0)
             {
-                if (P.TeraziTip == TeraziTip.Melnolin)
+                if (P.TeraziTip == TeraziTip.Melnolin && this.sr.IsOpen)
                 {
                     // Thread.Sleep here runs on the UI thread, so each tick freezes the screen for
                     // 200 ms while a scale is set.

@@ -123,7 +123,7 @@ namespace EvdeRo
             // The smart-till connection is released while the other form runs and reconnected on
             // return, except in kiosk mode.
             if (!kiosk) AkilliKasaKapat();
-            new frmVallavexPosYeniK(sirket, true).ShowDialog();
+            using (var frm = new frmVallavexPosYeniK(sirket, true)) frm.ShowDialog();
             if (!kiosk) AkilliKasaBaglan();
             if (P.PaketOnc == EH.Evet) btnPaketler.PerformClick();
             else btnMasalar.PerformClick();
@@ -176,7 +176,7 @@ namespace EvdeRo
             if (P.TeraziPort.Length <= 0) return;
             {
                 string veri;
-                if (P.TeraziTip == TeraziTip.Root)
+                if (P.TeraziTip == TeraziTip.Root && sr.IsOpen)
                 {
                     // This scale type answers only on request, so "$" is sent and the reply is
                     // read after a fixed wait; the wait blocks the UI thread on every tick.
