@@ -468,7 +468,7 @@ namespace EvdeRo
 
                     if (P.TeraziPort.Length > 0)
                     {
-                        if (P.TeraziTip == TeraziTip.Ntek)
+                        if (P.TeraziTip == TeraziTip.Ntek && sr != null && sr.IsOpen)
                         {
                             sr.Write("$");
                             System.Threading.Thread.Sleep(200);

@@ -115,8 +115,12 @@ namespace EvdeRo
                     Sonuc = sr.ReadLine();
                     if (Sonuc.Contains("S"))
                     {
-                        btnMiktar.Text = fn.DblX(Sonuc.Substring(1, 7).Replace('.', ',')).ToString("N3");
-                        lblTartim.Text = "Tutar: " + (fn.DblX(grdPosFis.GetValue("bfiyat")) * fn.DblX(btnMiktar.Text)).ToString("N" + P.KurusHane);
+                        var miktar = fn.DblX(Sonuc.Substring(1, 7).Replace('.', ',')).ToString("N3");
+                        BeginInvoke((Action)(() =>
+                        {
+                            btnMiktar.Text = miktar;
+                            lblTartim.Text = "Tutar: " + (fn.DblX(grdPosFis.GetValue("bfiyat")) * fn.DblX(btnMiktar.Text)).ToString("N" + P.KurusHane);
+                        }));
                     }
                 }
             }

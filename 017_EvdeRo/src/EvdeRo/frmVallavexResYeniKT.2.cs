@@ -301,7 +301,7 @@ namespace EvdeRo
 
                 if (P.TeraziPort.Length > 0)
                 {
-                    if (P.TeraziTip == TeraziTip.RadwagMAS_MA)
+                    if (P.TeraziTip == TeraziTip.RadwagMAS_MA && sr != null && sr.IsOpen)
                     {
                         // RadwagMAS_MA is polled: writing "$" asks the scale for a reading, then
                         // the 200 ms sleep gives it time to answer before ReadExisting. The sleep
@@ -492,8 +492,12 @@ namespace EvdeRo
                     {
                         // The value is reformatted with three decimals, so for example "0001.250"
                         // is shown as "1,250" when the separator is a comma.
-                        btnMiktar.Text = Sonuc.Substring(1, 7).Replace('.', ',').DblX().ToString("N3");
-                        lblTartim.Text = "Tutar: " + (grdPosFis.GetValue("bfiyat").DblX() * btnMiktar.Text.DblX()).ToString("N" + P.KurusHane);
+                        var miktar = Sonuc.Substring(1, 7).Replace('.', ',').DblX().ToString("N3");
+                        BeginInvoke((Action)(() =>
+                        {
+                            btnMiktar.Text = miktar;
+                            lblTartim.Text = "Tutar: " + (grdPosFis.GetValue("bfiyat").DblX() * btnMiktar.Text.DblX()).ToString("N" + P.KurusHane);
+                        }));
                     }
                 }
             }
