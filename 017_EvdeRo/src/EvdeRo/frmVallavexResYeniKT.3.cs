@@ -174,7 +174,10 @@ namespace EvdeRo
             if (kapa && P.CikisY != YetkiOncelik.Hayır)
                 kapa = true;
             else
+            {
+                kapa = false;
                 new frmMBox(F.Uyari, B.Kapanis, M.TümüİzinVer, "@1", "ÇIKIŞ").ShowDialog();
+            }
             // Cancel is the inverse of kapa, so every refusal path above leaves the form open.
             e.Cancel = !kapa;
         }
