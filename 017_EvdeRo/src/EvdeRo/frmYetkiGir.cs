@@ -87,7 +87,7 @@ namespace EvdeRo
 				Kullanicino = fn.IntX(tb.DataRw["kullanicino"]);
 				this.DialogResult = DialogResult.OK;
 			} else
-				new frm(F.Hata,B.Tamam,M.GirilenSifrePosUserFarkli).ShowDialog(this);
+				using (var mb = new frm(F.Hata,B.Tamam,M.GirilenSifrePosUserFarkli)) mb.ShowDialog(this);
 		}
 
 		#region Dispose
