@@ -74,8 +74,9 @@ namespace Melnolin
             btnCikis.Click += new EventHandler(btnTumu_Click);
 
             grdFiyatX.DoubleClick += new EventHandler(btnSec_Click);
-            // Grid key-ups are routed through the form's shortcut handler.
-            grdFiyatX.KeyUp += delegate(object o, KeyEventArgs a) { OnKeyDown(a); };
+            // Grid key-ups are routed through the form's shortcut handler when key preview does not
+            // already pass them.
+            grdFiyatX.KeyUp += delegate(object o, KeyEventArgs a) { if (!KeyPreview) OnKeyDown(a); };
 
             grdFiyatX.AddingRecord += new CancelEventHandler(grdGenel_AddingRecord);
             grdFiyatX.UpdatingCell += new UpdatingCellEventHandler(grdGenel_UpdatingCell);

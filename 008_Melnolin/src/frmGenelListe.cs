@@ -72,9 +72,9 @@ namespace Melnolin
             grdGenelLX.DoubleClick += btnSec_Click;
             grdGenelLX.ColumnButtonClick += grdGenelX_ColumnButtonClick;
 
-            // Grid key presses are forwarded to OnKeyDown on key-up, so a shortcut can fire once
-            // from the form's KeyPreview and again from this forwarding.
-            grdGenelLX.KeyUp += (o, a) => { OnKeyDown(a); };
+            // Grid key presses are forwarded to OnKeyDown on key-up only when the form's
+            // KeyPreview does not already pass them, so a shortcut fires once.
+            grdGenelLX.KeyUp += (o, a) => { if (!KeyPreview) OnKeyDown(a); };
             grdGenelLX.AddingRecord += grdGenel_AddingRecord;
             grdGenelLX.UpdatingCell += grdGenel_UpdatingCell;
             grdGenelLX.MouseClick += grdGenel_MouseClick;

@@ -52,7 +52,7 @@ namespace Melnolin
             btnYazdir.Click += this.btnTumu_Click;
             btnCikis.Click += this.btnTumu_Click;
             grdKisimX.DoubleClick += btnSec_Click;
-            grdKisimX.KeyUp += delegate(object o, KeyEventArgs a) { OnKeyDown(a); };
+            grdKisimX.KeyUp += delegate(object o, KeyEventArgs a) { if (!KeyPreview) OnKeyDown(a); };
             grdKisimX.AddingRecord += grdGenel_AddingRecord;
             grdKisimX.UpdatingCell += grdGenel_UpdatingCell;
             grdKisimX.MouseClick += grdGenel_MouseClick;

@@ -84,15 +84,16 @@ namespace Melnolin
                 {
                     // Tables are regenerated only when no live table of this section has a
                     // non-zero m_durum; otherwise the click does nothing and shows no message.
-                    if (sirket.GetirCmd("SELECT COUNT(*) FROM tb_masa WHERE bolumno = " + grdBolumMasa.GetValue("bolumno").IntX() + " AND iptal=" + 0 + " AND m_durum <> " + 0).IntX() == 0)
+                    if (sirket.GetirCmd("SELECT COUNT(*) FROM tb_masa WHERE bolumno = " + grdBolumMasa.GetValue("bolumno").IntX() + " AND iptal=" + 0 + " AND m_durum <> " + 0).IntX() == 0
+                        && grdBolumMasa.GetValue("masa_son").IntX() >= grdBolumMasa.GetValue("masa_ilk").IntX())
                     {
                         // Existing tables are marked iptal=1 rather than deleted, so old rows stay
                         // in tb_masa; the inserts below then add a fresh set alongside them.
                         sirket.UpdateCmd("UPDATE tb_masa SET iptal= " + 1 + " WHERE bolumno = @bolumno", "@bolumno", grdBolumMasa.GetValue("bolumno"));
 
                         // The range is inclusive at both ends: masa_ilk 5 and masa_son 8 insert
-                        // m_kodu 5, 6, 7 and 8. If masa_son is below masa_ilk, nothing is
-                        // inserted, yet the old tables have already been marked iptal.
+                        // m_kodu 5, 6, 7 and 8. If masa_son is below masa_ilk, the old tables
+                        // are left as they are and nothing is inserted.
                         for (int i = grdBolumMasa.GetValue("masa_ilk").IntX(); i <= grdBolumMasa.GetValue("masa_son").IntX(); i++)
                             sirket.UpdateCmd("INSERT INTO tb_masa (bolumno,m_durum,m_kodu,ads_yaz,carino,tipi,fisno,iptal) VALUES (@bolumno,0,@m_kodu,0,0,0,0,0)", "@bolumno", grdBolumMasa.GetValue("bolumno"), "@m_kodu", i);
                     }
@@ -101,9 +102,9 @@ namespace Melnolin
             grdBolumMasa.UpdatingCell += (o, a) =>
             {
             };
-            // Grid key presses are sent on to the form's shortcut handling; Escape also cancels
-            // the current edit, and the form then closes.
-            grdBolumMasa.KeyUp += (o, a) => { OnKeyDown(a); if (a.KeyCode == Keys.Escape) grdBolumMasa.CancelCurrentEdit(); };
+            // Grid key presses reach the form's shortcut handling through key preview; Escape also
+            // cancels the current edit, and the form then closes.
+            grdBolumMasa.KeyUp += (o, a) => { if (a.KeyCode == Keys.Escape) grdBolumMasa.CancelCurrentEdit(); };
 
             grdBolumMasa.AddingRecord += (o, a) =>
             {

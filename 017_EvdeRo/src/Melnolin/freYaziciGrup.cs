@@ -103,9 +103,8 @@ namespace Melnolin
 
             grdYaziciGrup.KeyUp += (o, a) =>
             {
-                // The grid handles keys itself, so the form shortcuts are forwarded here on KeyUp.
-                // Escape then also drops the half-edited row.
-                OnKeyDown(a);
+                // Form shortcuts reach the form through key preview; Escape here also drops the
+                // half-edited row.
                 if (a.KeyCode == Keys.Escape) grdYaziciGrup.CancelCurrentEdit();
             };
 
