@@ -78,11 +78,13 @@ namespace Melnolin
                 {
                     // Opens the general list filtered to stock group definitions. Only an OK
                     // result copies the chosen code and its description into the row.
-                    Melnolin.frmGenelListe f = new frmGenelListe(sirket, 0, 0, VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup));
-                    if (f.ShowDialog(this) == DialogResult.OK)
+                    using (Melnolin.frmGenelListe f = new frmGenelListe(sirket, 0, 0, VelroVia.Fonksiyon.fn.IntsX(VelroVia.StokTanim.Grup)))
                     {
-                        grdYaziciGrup.SetValue(a.Column, f.GenelBilgi["refkodu"]);
-                        grdYaziciGrup.SetValue("grup_adiS", f.GenelBilgi["aciklama"]);
+                        if (f.ShowDialog(this) == DialogResult.OK)
+                        {
+                            grdYaziciGrup.SetValue(a.Column, f.GenelBilgi["refkodu"]);
+                            grdYaziciGrup.SetValue("grup_adiS", f.GenelBilgi["aciklama"]);
+                        }
                     }
                 }
             };
@@ -224,7 +226,7 @@ namespace Melnolin
                     lblIslem.Text = sonuc ? "Yazıcı Grup Kaydı yapıldı." : "";
                     // A failed save leaves lblIslem empty and shows an error box naming the
                     // printer group.
-                    if (!sonuc) new VelroVia.frmMBox(VelroVia.F.Hata, VelroVia.B.Tamam, VelroVia.M.Belirle, "@1", "", "@2", "Yazıcı Grup ").ShowDialog();
+                    if (!sonuc) using (var mb = new VelroVia.frmMBox(VelroVia.F.Hata, VelroVia.B.Tamam, VelroVia.M.Belirle, "@1", "", "@2", "Yazıcı Grup ")) mb.ShowDialog();
                     break;
 
                 case "btnExcel":
