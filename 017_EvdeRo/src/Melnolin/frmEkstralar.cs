@@ -52,11 +52,11 @@ namespace Melnolin
                 grsEkstra.CellValueChanged += grsEkstra_CellValueChanged;
                 grsEkstra.Click += grsEkstra_Click;
                 grsEkstra.EditingCell += grsEkstra_EditingCell;
-                // Only the first '{' and first '}' are used; if '}' is missing or comes before
-                // '{', the Substring length is negative and throws.
+                // Only the first '{' and the first '}' after it are used; if no '}' follows
+                // '{', no extras text is shown.
                 int bas = fn.StrX(rw["aciklama"]).IndexOf('{');
-                int son = fn.StrX(rw["aciklama"]).IndexOf('}');
-                lblEkstra.Text = "<b>" + rw["stok_adi"] + "</b>:<br></br><font color=\"black\">" + (bas > -1 ? fn.StrX(rw["aciklama"]).Substring(bas, son - bas + 1) : "") + "</font>";
+                int son = fn.StrX(rw["aciklama"]).IndexOf('}', bas + 1);
+                lblEkstra.Text = "<b>" + rw["stok_adi"] + "</b>:<br></br><font color=\"black\">" + (bas > -1 && son > bas ? fn.StrX(rw["aciklama"]).Substring(bas, son - bas + 1) : "") + "</font>";
             }
             else
                 Close();
