@@ -192,7 +192,7 @@ namespace Melnolin {
             dtmRSaat.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             dtmRSaat.ButtonClear.Visible = true;
             dtmRSaat.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
-            dtmRSaat.CustomFormat = "dd/MM/yyyy hh:mm:ss";
+            dtmRSaat.CustomFormat = "dd/MM/yyyy HH:mm:ss";
             dtmRSaat.Font = new Font("Nina", 14.25F);
             dtmRSaat.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             highlighter1.SetHighlightOnFocus(dtmRSaat, true);
