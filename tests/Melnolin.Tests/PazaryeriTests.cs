@@ -430,13 +430,14 @@ namespace Melnolin.Tests
         {
             Pazar.Panel("getircarsi", "/urun", new { barkod = "22013", ad = "Süt", fiyat = 30, stok = 5 });
             var pazarlar = new[] { "getiryemek", "getircarsi", "trendyolyemek", "migrosyemek" };
-            // Sanal Market Açma/Kapama (11710) ilk firmanın pazaryerlerini listeler; açılırken TÜMÜ'ye kendisi basar
-            // (hepsi açılır), kullanıcının TÜMÜ KAPAT'ı hepsini kapatır, TÜMÜ AÇ yeniden açar.
+            // Sanal Market Açma/Kapama (11710) ilk firmanın pazaryerlerini listeler; kullanıcının TÜMÜ AÇ'ı hepsini açar,
+            // TÜMÜ KAPAT hepsini kapatır, TÜMÜ AÇ yeniden açar.
             using (Form m = PosEkran.MenudenAc(veri, 11710))
             {
                 var satirlar = GenelAEkran.Alan<BindingSource>(m, "bs").Cast<DataRowView>().ToList();
                 Assert.Equal(new[] { 15, 20, 26, 27, 31, 35, 50 }, satirlar.Select(r => r["smarketno"].IntX()).OrderBy(x => x));
                 var tumu = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam");
+                BarkodTests.Bas(tumu);
                 PazaryeriEkranTests.Bekle(() => satirlar.All(r => r["durumS"].StrX() == "Kapat"));
                 // Izgara kodun doldurduğunu gösterir: pazaryeri, durumu (satırın düğmesi) ve cevabı; anahtarlar gizli.
                 var grid = GenelAEkran.Alan<GridEX>(m, "grxSMarket");

@@ -933,7 +933,8 @@ namespace Melnolin.Tests
                     var bs = GenelAEkran.Alan<BindingSource>(m, "bs");
                     var satir = bs.Cast<System.Data.DataRowView>().Single(r => fn.IntX(r["smarketno"]) == (int)SMarketTip.GetirYemek);
                     var cevapsiz = bs.Cast<System.Data.DataRowView>().Single(r => fn.IntX(r["smarketno"]) == (int)SMarketTip.YemekSepeti);
-                    // Ekran açılırken TÜMÜ'ye kendisi basar: pazaryerleri açılır. Satırlar o geçişin sonunda (durumS yazılınca) okunur.
+                    // Kullanıcı TÜMÜ'ye basar: pazaryerleri açılır. Satırlar o geçişin sonunda (durumS yazılınca) okunur.
+                    BarkodTests.Bas(GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(m, "btnTamam"));
                     PazaryeriEkranTests.Bekle(() => bs.Cast<System.Data.DataRowView>().All(r => fn.StrX(r["durumS"]) == "Kapat"));
                     Assert.Equal("Kapat", satir["durumS"]);
                     Assert.Equal(1, fn.IntX(satir["durum"]));

@@ -61,9 +61,12 @@ namespace Melnolin
                     r["durumS"] = btnTamam.Checked ? "Kapat" : "AÇ";
                 }
             });
-            // Clicking here flips Checked from false to true as the form is shown, so every listed
-            // marketplace is sent true at once, before staff touch anything.
-            btnTamam.PerformClick();
+            // Fills the display columns for the loaded rows without contacting any marketplace.
+            foreach (DataRow r in f.Rows)
+            {
+                r["smarket"] = MelnolinRapor.sen.GetSValue((SMarketTip)fn.IntX(r["smarketno"]));
+                r["durumS"] = fn.IntX(r["durum"]) == 1 ? "Kapat" : "AÇ";
+            }
 
             grxSMarket.ColumnButtonClick+=new ColumnActionEventHandler( async (object o, ColumnActionEventArgs a) =>
             {
