@@ -589,8 +589,9 @@ namespace Melnolin
             try
             {
                 // For an order that reserves stock, the availability check must pass before
-                // anything is written. FisSiparis runs once before the save and once with true
-                // after it, and the second call's result replaces the save result.
+                // anything is written. FisSiparis runs once before the save and, only when the
+                // save succeeded, once with true after it; that call's result replaces the save
+                // result.
                 if (siparis)
                 {
                     if (!fisDs.SipKontrol())
@@ -602,7 +603,7 @@ namespace Melnolin
                 }
 
                 sonuc = fisDs.FisKayit(iptal);
-                if(siparis) sonuc = fisDs.FisSiparis(true);
+                if(siparis && sonuc) sonuc = fisDs.FisSiparis(true);
             }
             catch (Exception ex)
             {
@@ -1109,6 +1110,7 @@ namespace Melnolin
             // The base price comes from ilk_fiyat, not the edited bfiyat, and the result is
             // written back into bfiyat.
             hsp.bfiyat = GridStok.GetValue("ilk_fiyat").DblX();
+            hsp.otv_orn = GridStok.GetValue("otv_orn").DblX();
             hsp.kdv_orn = GridStok.GetValue("kdv_orn").DblX();
             hsp.kdv_tip = ft.KdvTip;
             hsp.isk_tip = ft.IskTip;

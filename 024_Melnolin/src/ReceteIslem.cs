@@ -511,6 +511,7 @@ namespace Melnolin
             hsp.miktar = fn.DblX(GridStok.GetValue("miktar"));
             hsp.ind_tutar = 0;
             hsp.bfiyat = fn.DblX(GridStok.GetValue("ilk_fiyat"));
+            hsp.otv_orn = fn.DblX(GridStok.GetValue("otv_orn"));
             hsp.kdv_orn = fn.DblX(GridStok.GetValue("kdv_orn"));
             hsp.kdv_tip = R.KdvTip;
 
