@@ -283,7 +283,7 @@ namespace Melnolin
       ftip = ftip.FisTipS(true);
       btnEkstre.Text = ftip.FisTipS();
       grdStok_SelectionChanged(grdStok, new EventArgs());      // Satır değişikliğini çalıştır
-      fn.KeyKaydet("Irsaliye", "FiyatEkstre." + ftip.StrX(), ftip.StrX());
+      fn.KeyKaydet("Irsaliye", "FiyatEkstre." + fKey.tipi.StrX(), ftip.StrX());
     }
     
     private void grsAciklama_ColumnButtonClick(object sender, ColumnActionEventArgs e)

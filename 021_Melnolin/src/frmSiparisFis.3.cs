@@ -193,7 +193,7 @@ namespace Melnolin
             ftip = fn.FisTipS(ftip, true);
             btnEkstre.Text = fn.FisTipS(ftip);
             grdStok_SelectionChanged(grdStok, new EventArgs());
-            fn.KeyKaydet("Siparis", "FiyatEkstre." + fn.StrX(ftip), fn.StrX(ftip));
+            fn.KeyKaydet("Siparis", "FiyatEkstre." + fn.StrX(fKey.tipi), fn.StrX(ftip));
         }
 
         private void grsAciklama_ColumnButtonClick(object sender, ColumnActionEventArgs e)
