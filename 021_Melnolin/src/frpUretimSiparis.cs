@@ -27,6 +27,7 @@ namespace Melnolin
         private ButtonX btnKapat;
         internal TextBoxX txtBarkodu;
         private IContainer components = null;
+        private int yukluFisno;
 
         public frpUretimSiparis(Sirket sirket)
         {
@@ -38,9 +39,9 @@ namespace Melnolin
         private void BarkodEkle(DataRow rw, int stokno)
         {
             // Characters 8 to 12 of the barcode hold the weight in thousandths. For example,
-            // "01250" at that position gives 1.25. A code shorter than 12 characters makes
-            // Substring throw.
-            double num = fn.DblX(this.txtBarkodu.Text.Substring(7, 5)) / 1000.0;
+            // "01250" at that position gives 1.25. A code shorter than 12 characters is
+            // padded with spaces before the weight is read.
+            double num = fn.DblX(this.txtBarkodu.Text.PadRight(12).Substring(7, 5)) / 1000.0;
             DataTableM grdBarkod = this.grdBarkod.DataSource as DataTableM;
             // Keeps grdBarkod selected on the serial just added, then recomputes the line's
             // produced quantity as the sum of every serial recorded for this item on this order,
@@ -78,6 +79,7 @@ namespace Melnolin
 
         private void SiparisGetirD(int fisno)
         {
+            this.yukluFisno = fisno;
             DataTableM m = new DataTableM(this.sirket);
             m.cmdSQL = "SELECT subeno,tipi,fisno,sirano,stokno,stok_kodu,barkodu,stok_adi,aciklama,mik_en,mik_by,mik_kn,mik_ad,miktar,coalesce(teslim_miktar,0)teslim_miktar,coalesce(uretim_miktar,0)uretim_miktar \nFROM vw_siparis_fisdetay D WHERE tipi=" + 421.ToString() + " AND fisno=" + fisno.ToString() + " AND (kalan > 0 OR coalesce(bag_miktar, 0) > 0) AND coalesce(sip_kapa,0)= 0 AND coalesce(uretim_miktar,0)< kalan";
             m.Getir();
@@ -417,8 +419,9 @@ namespace Melnolin
             };
             this.grdSiparis.CurrentCellChanged += delegate (object o, EventArgs a) {
                 GridEX grid = (GridEX) o;
-                // A null column means no cell is current, so the detail grids are not reloaded.
-                if (grid.CurrentColumn != null)
+                // A null column means no cell is current, so the detail grids are not reloaded;
+                // nor are they for the order already loaded, so unsaved scans stay.
+                if (grid.CurrentColumn != null && fn.IntX(grid.GetValue("fisno")) != this.yukluFisno)
                 {
                     this.SiparisGetirD(fn.IntX(grid.GetValue("fisno")));
                 }
@@ -448,7 +451,7 @@ namespace Melnolin
                             break;
                         }
                         // The item exists but is not an open line on the selected order.
-                        DataRow rw = grdSiparisD.Rows.Find(num);
+                        DataRow rw = grdSiparisD == null ? null : grdSiparisD.Rows.Find(num);
                         if (rw == null)
                         {
                             new frmMBox(F.Hata, B.Hata, M.Bulunamadi, new object[] { "@1", this.txtBarkodu.Text, "@2", "barkod" }).ShowDialog();
