@@ -56,7 +56,7 @@ namespace Melnolin
            var Liste = (await GetStokT( barkod_id)).FirstOrDefault();
             if (Liste == null) return null;
             // Price and barcode come from the first variation of the card.
-            var Stok = new Products{sm_tip=SMarketTip.Ticimax,stokno=Liste.ID,id=Liste.ID.ToString(),stok_tanim=Liste.Aciklama,satis_fiyat=Liste.Varyasyonlar[0].SatisFiyati,barkodu=Liste.Varyasyonlar[0].Barkod,stok_adi=Liste.UrunAdi};
+            var Stok = new Products{sm_tip=SMarketTip.Ticimax,stokno=Liste.ID,id=Liste.ID.ToString(),stok_tanim=Liste.Aciklama,satis_fiyat=Liste.Varyasyonlar?.FirstOrDefault()?.SatisFiyati ?? 0,barkodu=Liste.Varyasyonlar?.FirstOrDefault()?.Barkod,stok_adi=Liste.UrunAdi};
             return Stok;
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace Melnolin
             foreach (var item1 in Liste)
             {
                 // Here barkodu holds the card ID, not the variation barcode as in GetStok.
-                var Stok = new Products { sm_tip = SMarketTip.Ticimax, stokno = item1.ID, id = item1.ID.ToString(), stok_tanim = item1.Aciklama, satis_fiyat = item1.Varyasyonlar[0].SatisFiyati, barkodu = item1.ID.ToString(), stok_adi = item1.UrunAdi };
+                var Stok = new Products { sm_tip = SMarketTip.Ticimax, stokno = item1.ID, id = item1.ID.ToString(), stok_tanim = item1.Aciklama, satis_fiyat = item1.Varyasyonlar?.FirstOrDefault()?.SatisFiyati ?? 0, barkodu = item1.ID.ToString(), stok_adi = item1.UrunAdi };
                 Data.Add(Stok);
             }
             var p=new Product();
@@ -479,7 +479,7 @@ namespace Melnolin
 
                 while (dongu)
                 {
-                    var response = await client.GetAsync(URL + "orders?status=Created&orderByField=PackageLastModifiedDate&orderByDirection=DESC&size=50");
+                    var response = await client.GetAsync(URL + "orders?status=Created&orderByField=PackageLastModifiedDate&orderByDirection=DESC&size=50&page=" + page + "&startDate=" + new DateTimeOffset(startDate).ToUnixTimeMilliseconds() + "&endDate=" + new DateTimeOffset(endDate).ToUnixTimeMilliseconds());
                     var result = await response.Content.ReadAsStringAsync();
                     // These renames map Trendyol JSON keys onto the local SiparisResult property
                     // names. A plain string replace renames every occurrence of the key at any
@@ -506,13 +506,13 @@ namespace Melnolin
                         // orderListCount is the running total across all pages, not the size of
                         // this page.
                         Liste.orderListCount = Liste.supplierOrderListWithBranch.Count;
-                        // When a page holds exactly 100 orders, the next page is fetched
+                        // When a page holds exactly 50 orders, the next page is fetched
                         // recursively and appended to the same list.
-                        if (Yeni.supplierOrderListWithBranch.Count == 100)
+                        if (Yeni.supplierOrderListWithBranch.Count == 50)
                         {
                            
                                
-                               await SetSiparisListe(page + 1, startDate, endDate);
+                               return await SetSiparisListe(page + 1, startDate, endDate);
                                 
 
                         }
