@@ -35,7 +35,7 @@ namespace Melnolin
                         // longer than nine characters can match, so short or empty phones always
                         // lead to a new card.
                         if (sm_tip == SMarketTip.IlacEcza || sm_tip == SMarketTip.Yenikapi)
-                            tel = ALLFUNCTION.GetConnection().Query<IRCariTelefonTe>("select * from te_cari_telefon where telefon=@telefon and telefon is not null  and LEN(telefon)>9", new { telefon = gelencari.Adres.telefon_cep }).FirstOrDefault();
+                            tel = ALLFUNCTION.GetConnection().Query<IRCariTelefonTe>("select * from te_cari_telefon where (telefon=@telefon or telefon=LEFT(@telefon,11)) and telefon is not null  and LEN(telefon)>9", new { telefon = gelencari.Adres.telefon_cep }).FirstOrDefault();
 
                         // No match by code or phone: check the card table directly before creating
                         // anything.
@@ -151,8 +151,8 @@ namespace Melnolin
 
         private static void AdresGuncelle(Cari gelencari)
         {
-            // Overwrites every tb_adres row with this refno, forcing sirano to 1 and the name to
-            // 'MERKEZ'; the filter does not check the table code.
+            // Overwrites every customer tb_adres row with this refno, forcing sirano to 1 and the
+            // name to 'MERKEZ'.
             ALLFUNCTION.GetConnection().Execute($@"update tb_adres 
                                                         set  
                                                         subeno=0,
@@ -168,7 +168,7 @@ namespace Melnolin
                                                         ilceno=@ilceno,
                                                         adres1=@adres,
                                                         adres2=@adres2 
-                                                        where refno=@carino",
+                                                        where refno=@carino and tablo={(int)Tablo.Musteri}",
                 new
                 {
                     carino = gelencari.carino,
