@@ -20,6 +20,7 @@ namespace Melnolin
         SMarket Market { get; set; }
         SqlConnection DbCon { get; set; }
         SqlTransaction sqlTransaction { get; set; }
+        bool kendiTransaction;
 
         public CariIslemYeni(SqlConnection DbCon, SqlTransaction sqlTransaction, SMarket Market)
         {
@@ -28,24 +29,27 @@ namespace Melnolin
             this.Market = Market;
         }
         /// <summary>
-        /// Starts its own transaction on DbCon; this class never commits or rolls it back, so the
-        /// caller owns that.
+        /// Starts its own transaction on DbCon; CariKayit commits it on success and rolls it back
+        /// on failure.
         /// </summary>
         public CariIslemYeni(SqlConnection DbCon, SMarket Market)
         {
             this.DbCon = DbCon;
+            this.kendiTransaction = true;
             this.sqlTransaction = DbCon.BeginTransaction();
             this.Market = Market;
         }
         /// <summary>
-        /// Returns the found or created card, or null after logging on any exception. The
-        /// transaction is left open either way.
+        /// Returns the found or created card, or null after logging on any exception. A
+        /// caller-supplied transaction is left open either way.
         /// </summary>
         public Cari CariKayit(Cari gelencari, string cariid)
         {
             Cari cari = new Cari();
             try
             {
+                if (kendiTransaction && sqlTransaction == null)
+                    sqlTransaction = DbCon.BeginTransaction();
                 fn.LogYaz("(Cari):" + DateTime.Now.ToString() + "; ID: " + cariid + ", No: " + gelencari.carino, "SMarket");
                 {
                     // Lookup by code from tb_barkod with cari=1; a code of '0' never matches, so
@@ -147,13 +151,23 @@ namespace Melnolin
                     }
                 }
                 fn.LogYaz("(CariK.Son):" + DateTime.Now.ToString() + "; ID: " + cariid + ", No: " + gelencari.carino, "SMarket");
+                if (kendiTransaction)
+                {
+                    sqlTransaction.Commit();
+                    sqlTransaction = null;
+                }
             }
             catch (Exception err)
             {
                 ALLFUNCTION.LogDatayaKaydet("Cari Kaydı Sırasında Hata Oluştu", null, null, null, null, "SMarket Cari Kayıt", "0x000S149378");
                 fn.LogYaz("(CariK.Hata):" + DateTime.Now.ToString() + "; Durum." + err.Message + "; Konum." + err.StackTrace, "SMarket");
-                // On failure the caller gets null; pending statements stay in the open transaction
-                // for the caller to settle.
+                // On failure the caller gets null; pending statements stay in a caller-supplied
+                // transaction for the caller to settle, and one started here is rolled back.
+                if (kendiTransaction && sqlTransaction != null)
+                {
+                    try { sqlTransaction.Rollback(); } catch { }
+                    sqlTransaction = null;
+                }
                 cari = null;
             }
             return cari;
@@ -183,8 +197,8 @@ namespace Melnolin
 
         private void AdresGuncelle(Cari gelencari)
         {
-            // Rewrites every tb_adres row with this refno, forcing sirano 1 and name 'MERKEZ'; the
-            // filter does not check the table code.
+            // Rewrites every customer tb_adres row with this refno, forcing sirano 1 and name
+            // 'MERKEZ'.
             DbCon.Execute($@"update tb_adres 
                                                         set  
                                                         subeno=0,
@@ -200,7 +214,7 @@ namespace Melnolin
                                                         ilceno=@ilceno,
                                                         adres1=@adres,
                                                         adres2=@adres2 
-                                                        where refno=@carino",
+                                                        where refno=@carino and tablo={(int)Tablo.Musteri}",
                 new
                 {
                     carino = gelencari.carino,
