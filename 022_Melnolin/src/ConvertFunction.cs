@@ -124,12 +124,12 @@ namespace Melnolin
             }
             {
                 {
-                    // These fields receive the general discount rates, not amounts.
-                    data.isk_tutar_g1 = isk_g[0];
-                    data.isk_tutar_g2 = isk_g[1];
-                    data.isk_tutar_g3 = isk_g[2];
-                    data.isk_tutar_g4 = isk_g[3];
-                    data.isk_tutar_g5 = isk_g[4];
+                    // These fields receive the rounded general discount amounts.
+                    data.isk_tutar_g1 = isk_toplam_g[0];
+                    data.isk_tutar_g2 = isk_toplam_g[1];
+                    data.isk_tutar_g3 = isk_toplam_g[2];
+                    data.isk_tutar_g4 = isk_toplam_g[3];
+                    data.isk_tutar_g5 = isk_toplam_g[4];
                     data.isk_tutar_g = data.isk_tutar_g1 + data.isk_tutar_g2 + data.isk_tutar_g3 + data.isk_tutar_g4 + data.isk_tutar_g5;
                 }
             }
