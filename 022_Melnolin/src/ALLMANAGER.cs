@@ -453,10 +453,9 @@ namespace Melnolin
         public static string URL { get; set; } = VelriLin.Properties.Settings.Default.TrendyolURL;
      
       /// <summary>
-      /// Static, so every instance shares this list; GetSiparisListe replaces it at the start of
-      /// each fetch.
+      /// Belongs to this instance; GetSiparisListe replaces it at the start of each fetch.
       /// </summary>
-      private static SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
+      private SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
         public async Task<SiparisResult> GetSiparisListe()
         {
             Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
@@ -493,7 +492,7 @@ namespace Melnolin
                     result = result.Replace("\"phone\"", "\"TelefonCep\"");
                     result = result.Replace("\"lines\"", "\"product\"");
                     // A null result ends the loop; otherwise the new orders are appended to the
-                    // shared static list.
+                    // instance's list.
                     var Yeni = Newtonsoft.Json.JsonConvert.DeserializeObject<SiparisResult>(result);
                     Yeni?.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.Trendyol);
                     if (Yeni != null)

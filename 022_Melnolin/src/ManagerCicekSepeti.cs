@@ -23,12 +23,12 @@ namespace Melnolin
     {
         public SMarket MarketBilgi { get; set; }
         public static string URL { get; set; } = VelriLin.Properties.Settings.Default.CicekSepetiURL;
-        static SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
+        SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
         static Product StokListe = new Product() { products = new List<Products>() };
 
         public async Task<SiparisResult> GetSiparisListe(SIPARISDURUM statusId)
         {
-            // Liste is static, so every instance shares it. It is reset here before paging, and
+            // Liste belongs to this instance. It is reset here before paging, and
             // the pages of the new fetch are then appended into it.
             Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
             // The window is the last seven days up to now, starting at page 0. The bool result is

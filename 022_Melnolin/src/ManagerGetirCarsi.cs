@@ -62,10 +62,10 @@ namespace Melnolin
         /// </summary>
         bool TarihFarkiHesapla(int gereken_sure, DateTime baslangic_tarih) => DateTime.Now.Subtract(baslangic_tarih).Minutes > gereken_sure;
         /// <summary>
-        /// Static and shared by all instances: GetSiparisListe resets it, then SetSiparisListe and
+        /// Belongs to this instance: GetSiparisListe resets it, then SetSiparisListe and
         /// GetIptalSiparisler append into it, so the three must run in that order within one call.
         /// </summary>
-        static SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
+        SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
         public async Task<SiparisResult> GetSiparisListe()
         {
             // Reset first so orders from a previous poll are not returned again.

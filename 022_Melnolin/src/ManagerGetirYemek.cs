@@ -31,7 +31,7 @@ namespace Melnolin
         }
         private SMarket MB { get; set; } = new SMarket();
         public static string URL { get; set; } = "https://food-external-api-gateway.development.getirapi.com/";
-        static SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
+        SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
         static string TOKEN = "";
         static DateTime TOKENTARIHI = DateTime.Now;
         public async Task<string> TokenUret()
