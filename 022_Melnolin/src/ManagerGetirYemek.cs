@@ -87,7 +87,10 @@ namespace Melnolin
             try
             {
                 Liste = await GetAsync<Product>(TOKEN, "", URL + "restaurants/menu", ClientTipi.GETIRYEMEK);
+                if (Liste == null)
+                    Liste = new Product();
                 Liste.products = new List<Products>();
+                if (Liste.productCategories != null)
                 foreach (var item in Liste.productCategories)
                 {
                     foreach (var detay in item.products)
@@ -96,8 +99,6 @@ namespace Melnolin
                         Liste.products.Add(detay);
                     }
                 }
-                if (Liste == null)
-                    Liste = new Product();
             }
             catch (Exception ex)
             {
