@@ -31,7 +31,7 @@ namespace Melnolin
         private SMarket MB { get; set; } = new SMarket();
         public static string URL { get; set; } = "https://gourmet.migrosonline.com/";
 
-        static SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
+        SiparisResult Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
         public async Task<SiparisResult> GetSiparisListe()
         {
             Liste = new SiparisResult()
@@ -166,6 +166,8 @@ namespace Melnolin
                                       ""warehouseId"": """ + MarketBilgi.firma_id.Substring(MarketBilgi.firma_id.Length - 6, 6) + @"""
                                     }");
             var cevap = await PostAsync<HataGetirYemek>(MarketBilgi.api_key, MarketBilgi.api_secret, URL + (durum == true ? "Store/ActivateStore" : "Store/DeActivateStore"), json, ClientTipi.xapikey1);
+            if (cevap == null)
+                return "Yanıt alınamadı";
 
             fn.LogYaz("(MigrosYemek.FirmaDurumDegistir):" + DateTime.Now.ToString() + "; Durum." + cevap.success.ToString() + "; Konum.ManagerMigrosYemek.FirmaDurumGuncelle", "SMarket");
             return fn.BoolX(cevap.success) ? "" : cevap.message;
