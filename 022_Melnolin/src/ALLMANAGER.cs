@@ -459,8 +459,9 @@ namespace Melnolin
         public async Task<SiparisResult> GetSiparisListe()
         {
             Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
-           // Orders are requested for a seven-day window; the success flag returned is not used.
+           // Orders are requested for a seven-day window; a failed fetch returns an empty result.
            var set= await SetSiparisListe(0, DateTime.Now.AddDays(-7), DateTime.Now);
+            if (!set) return new SiparisResult();
             // Stamps the market type again over everything gathered, including items added by
             // recursive page calls.
             Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.Trendyol);

@@ -31,9 +31,10 @@ namespace Melnolin
             // Liste belongs to this instance. It is reset here before paging, and
             // the pages of the new fetch are then appended into it.
             Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
-            // The window is the last seven days up to now, starting at page 0. The bool result is
-            // not used, so a failed fetch still returns whatever was collected before the error.
+            // The window is the last seven days up to now, starting at page 0. A failed fetch
+            // returns an empty result rather than the orders collected before the error.
             var da = await SetSiparisListe(0, DateTime.Now.AddDays(-7), DateTime.Now, statusId);
+            if (!da) return new SiparisResult();
             // Each order is tagged with the marketplace type, so callers can tell these orders
             // apart from other markets' orders.
             Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.CicekSepeti);

@@ -39,6 +39,7 @@ namespace Melnolin
                 supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>()
             };
             var result = await SetSiparisListe(0, DateTime.Now.AddDays(-7), DateTime.Now);
+            if (!result) return new SiparisResult();
             Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.MigrosYemek);
             return Liste == null ? new SiparisResult() : Liste;
         }

@@ -42,6 +42,7 @@ namespace Melnolin
             Liste = new SiparisResult() { supplierOrderListWithBranch = new List<SupplierOrderListWithBranch>() };
             // Paging starts at page 0. The seven-day window is passed along with it.
             var dongu = await SetSiparisListe(0,DateTime.Now.AddDays(-7),DateTime.Now);
+            if (!dongu) return new SiparisResult();
             // Every order is tagged with the platform type so callers can tell which platform it
             // came from.
             Liste.supplierOrderListWithBranch.ForEach(i => i.sm_tip = SMarketTip.TrendyolYemek);
@@ -71,7 +72,7 @@ namespace Melnolin
                             Liste.orderListCount = Liste.supplierOrderListWithBranch.Count;
                             // The next page is fetched recursively into the same Liste. pageCount
                             // ends up holding the last page that added orders.
-                            await SetSiparisListe(page + 1, startDate, endDate);
+                            if (!await SetSiparisListe(page + 1, startDate, endDate)) return false;
                         }
                         return true;
                     }
@@ -112,14 +113,15 @@ namespace Melnolin
                         break;
                     case PaketTip.SiparisDurum:
                         // The "preparing" state reuses the acceptance call. That inner call writes
-                        // its own log line. This call's result stays empty, so res becomes true.
-                        await SiparisDurumuGuncelle(PaketTip.Yeni, data,hazirla);
+                        // its own log line. If it fails, this call returns false as well.
+                        if (!await SiparisDurumuGuncelle(PaketTip.Yeni, data,hazirla)) return false;
                         mesaj = $"Sipariş Hazırlanıyor(Trendyol Yemek)(FişNo:{data.fisno})";
                         break;
                     case PaketTip.SiparisYolda:
-                        // The package is invoiced first and then marked as manually shipped. Only
-                        // the shipped call's response is kept in result.
+                        // The package is invoiced first and then marked as manually shipped. If
+                        // invoicing returns an error, it is kept in result and shipping is skipped.
                         result = await PutAsync(MarketBilgi.api_secret, MarketBilgi.api_key, $"{URL}packages/invoiced", "{\"packageId\": \"" + data.fisno2 + "\"}", ClientTipi.TRENDYOLYEMEK);
+                        if (!string.IsNullOrEmpty(result)) break;
                         result = await PutAsync(MarketBilgi.api_secret, MarketBilgi.api_key, $"{URL}packages/{data.fisno2}/manual-shipped", "{\"packageId\": \"" + data.fisno2 + "\"}", ClientTipi.TRENDYOLYEMEK);
                         mesaj = $"Sipariş Hazırlığı Bitti -> Sipariş Yolda(Trendyol Yemek)(FişNo:{data.fisno})";
                         break;
