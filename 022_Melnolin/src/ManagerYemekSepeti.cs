@@ -5,6 +5,7 @@ using LorveRio;
 using VelriLin.ws_yemeksepeti;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net.Http;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Threading.Tasks;
@@ -51,9 +52,11 @@ namespace Melnolin
                 {
                     XmlDocument doc = new XmlDocument();
                     doc.LoadXml(dataXml);
-                    // The XML is turned into JSON and "@" is removed, so XML attributes map onto
-                    // plain property names during deserialization.
-                    string dataJson = JsonConvert.SerializeXmlNode(doc)?.Replace("@", "");
+                    // The XML is turned into JSON and the leading "@" is removed from attribute names,
+                    // so XML attributes map onto plain property names during deserialization.
+                    var jDoc = JToken.ReadFrom(new JsonTextReader(new StringReader(JsonConvert.SerializeXmlNode(doc))) { DateParseHandling = DateParseHandling.None });
+                    AttributeAdlariniDuzelt(jDoc);
+                    string dataJson = jDoc.ToString(Newtonsoft.Json.Formatting.None);
                     Liste = DeserializeObject<SiparisResult>(dataJson);
                     Liste.messages.supplierOrderListWithBranch().ForEach(i => i.sm_tip = SMarketTip.YemekSepeti);
                     // Orders are lifted out of messages into supplierOrderListWithBranch, which is
@@ -69,6 +72,22 @@ namespace Melnolin
                 fn.LogYaz("(YemekSepeti.Hata):" + DateTime.Now.ToString() + "; Durum." + ex.Message + "; Konum." + ex.StackTrace, "SMarket");
             }
             return Task.FromResult(Liste);
+        }
+        private static void AttributeAdlariniDuzelt(JToken token)
+        {
+            var obj = token as JObject;
+            if (obj != null)
+            {
+                foreach (var p in new List<JProperty>(obj.Properties()))
+                {
+                    AttributeAdlariniDuzelt(p.Value);
+                    if (p.Name.StartsWith("@")) p.Replace(new JProperty(p.Name.Substring(1), p.Value));
+                }
+                return;
+            }
+            var arr = token as JArray;
+            if (arr != null)
+                foreach (var c in arr) AttributeAdlariniDuzelt(c);
         }
         public Task<bool> GetFirmaDurumu()
         {
