@@ -73,9 +73,10 @@ namespace Melnolin
                         {
                             var manager = new ManagerTicimax { MarketBilgi = this.Market };
                             var stk = await manager.GetStok(barkod.id);
-                            await StokKayit(stk, barkod.satis_fiyat);
-                            // Returns the fetched stock number even when StokKayit failed or found
-                            // the card already present.
+                            string kayitSonuc = await StokKayit(stk, barkod.satis_fiyat);
+                            // Returns the new stock number only when StokKayit created the card.
+                            if (!string.IsNullOrEmpty(kayitSonuc))
+                                return -1;
                             return stk.stokno;
                         }
                         result = -1;
@@ -92,8 +93,8 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// Returns an empty string on success or when an exception is logged, and a message when
-        /// the card exists or no code can be made.
+        /// Returns an empty string on success, and a message when the card exists, no code can be
+        /// made or an exception is logged.
         /// </summary>
         public async Task<string> StokKayit(Products Stok, double sfiyat)
         {
@@ -104,7 +105,7 @@ namespace Melnolin
                 var tbS = new StokTb(ALLFUNCTION.sirket);
                 // Looks up by the barcode without its two-character prefix, the same key that
                 // GetStokNo uses.
-                var stokRw = tbS.GetirPos(Stok.barkodu.Substring(2));
+                var stokRw = tbS.GetirPos(string.IsNullOrEmpty(Stok.barkodu) ? string.Empty : Stok.barkodu.Substring(2));
                 if (!tbS.KayitVar)
                 {
                     tbS.Bosalt();
@@ -152,28 +153,23 @@ namespace Melnolin
                         sbtb.Guncelle();
                     }
 
-                    // Eğer barkod boşsa stok koduna eşitliyoruz
-                    if (string.IsNullOrEmpty(Stok.barkodu))
-                    {
-                        // This assignment comes after the stock row is saved, so it is not stored
-                        // with that row.
-                        stokRw.Barkodu = stokRw.StokKodu;
-                    }
-                    else
+                    // Eğer barkod boşsa stok koduna eşitliyoruz: the stock code is then stored as the
+                    // card's barcode row.
+                    string kayitBarkodu = string.IsNullOrEmpty(Stok.barkodu) ? stokRw.StokKodu : Stok.barkodu.Substring(2);
                     {
                         // Barkod kaydını atıyoruz
                         var brtb = new BarkodTb(ALLFUNCTION.sirket);
-                        // The existence check uses the full barcode, but the saved row drops the
-                        // first two characters, so the check may not find the stored row.
-                        var barkodRw = brtb.Getir(Stok.barkodu);
+                        // The existence check uses the barcode without its first two characters,
+                        // the same value the saved row stores.
+                        var barkodRw = brtb.Getir(kayitBarkodu);
                         if (!brtb.KayitVar)
                         {
                             barkodRw = brtb.GetNewRow();
-                            barkodRw.Barkodu = Stok.barkodu.Substring(2);
+                            barkodRw.Barkodu = kayitBarkodu;
                             barkodRw.Refno = stokRw.Stokno;
                             // The barcode type is taken from the full length, prefix included; for
                             // example, a 15-character value gives 15.
-                            barkodRw.Bartip = (byte)Stok.barkodu.Length;
+                            barkodRw.Bartip = (byte)(string.IsNullOrEmpty(Stok.barkodu) ? kayitBarkodu : Stok.barkodu).Length;
                             barkodRw.Birimno = P.AktifBirim;
                             barkodRw.Fiyatno = P.AktifSfiyat;
                             barkodRw.Oncelik = 1;
@@ -211,6 +207,7 @@ namespace Melnolin
             {
                 ALLFUNCTION.LogDatayaKaydet("Stok Kaydı Sırasında Hata Oluştu", null, null, null, null, "SMarket Stok İşlem", "0x000SI149378");
                 LogYaz("(StokK.Hata):" + DateTime.Now + Environment.NewLine + "Hata Kodu:0x000SI149378; Durum." + ex.Message + "; Konum." + ex.StackTrace, "SMarket");
+                result = "Stok Kaydı Sırasında Hata Oluştu";
             }
             return result;
         }
