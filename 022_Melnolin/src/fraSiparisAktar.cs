@@ -81,7 +81,7 @@ namespace Melnolin
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.KeyCode == Keys.F3 && grdGrid.Focused && (grdGrid.CurrentColumn.Key == "il" || grdGrid.CurrentColumn.Key == "ilce"))
+            if (e.KeyCode == Keys.F3 && grdGrid.Focused && grdGrid.CurrentColumn != null && (grdGrid.CurrentColumn.Key == "il" || grdGrid.CurrentColumn.Key == "ilce"))
             {
                 string kod = grdGrid.CurrentColumn.Key;
                 AdresT adr = kod == "il" ? AdresT.il : AdresT.ilce;
