@@ -1840,8 +1840,8 @@ namespace Melnolin
             for (int i = 0; i < 5; i++)
                 hsp.isk_g[i] = fn.DblX(ft["isk_g" + (i + 1).ToString()]);
 
-            // Recalculates with false. The grid recalculation passes alis_satis instead.
-            hsp.YTutarHesapla(false);
+            // Recalculates with alis_satis, as the grid recalculation does.
+            hsp.YTutarHesapla(alis_satis);
 
             rw["net_fiyat"] = hsp.net_fiyat;
             rw["btutar"] = hsp.btutar;
