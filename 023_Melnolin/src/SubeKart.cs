@@ -63,18 +63,18 @@ namespace Melnolin
                 new frmMBox(F.HATA, B.TAMAM, M.KART_YOK, "@1", "Şube Kart").ShowDialog();
                 return bRet;
             }
-            String sSubeKodu = Fonksiyon.fn.StrX(((DataRowView)Bs.Current)["sube_kodu"]);
-            if (sSubeKodu.Equals(string.Empty))
-            {
-                new frmMBox(F.UYARI, B.TAMAM, M.KART_BOS, "@1", sSubeKodu, "@2", "Şube Kart").ShowDialog();
-                return bRet;
-            }
-
             try
             {
                 // EndEdit pushes edits still pending in bound controls into the row; without it
                 // the save could miss the last typed value.
                 Bs.EndEdit();
+
+                String sSubeKodu = Fonksiyon.fn.StrX(((DataRowView)Bs.Current)["sube_kodu"]);
+                if (sSubeKodu.Equals(string.Empty))
+                {
+                    new frmMBox(F.UYARI, B.TAMAM, M.KART_BOS, "@1", sSubeKodu, "@2", "Şube Kart").ShowDialog();
+                    return bRet;
+                }
 
                 bRet = kartDs.SubeKayit(iptal);
             }
@@ -92,7 +92,7 @@ namespace Melnolin
             tx.Tag = null;
             lbAd.Text = "";
 
-            DepoRw r = kartDs.DepoTbl.Getir(tx.Text);
+            DepoRw r = kartDs.DepoTbl.Getir(sKodu);
             if (r == null) return false;
 
             // Tag carries the warehouse number, while Text is replaced with the stored code.
