@@ -192,6 +192,7 @@ namespace Melnolin
 
                                                                this.lblFiyatTip.Visible = cmbFListYeri.SelectedIndex != 0;
                                                                this.cmbFiyatTip.Visible = cmbFListYeri.SelectedIndex != 0;
+                                                               this.cmbFiyatTip.Enabled = cmbFListYeri.SelectedIndex != 0;
 
                                                                this.lblFiyatTipY.Visible = cmbFListYeri.SelectedIndex != 0;
                                                                this.cmbFiyatTipY.Visible = cmbFListYeri.SelectedIndex != 0;
