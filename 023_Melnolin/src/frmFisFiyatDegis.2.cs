@@ -260,7 +260,7 @@ namespace Melnolin
 			ftip = fn.FisTipS(ftip, true);
 			btnEkstre.Text = fn.FisTipS(ftip);
 			grdStok_SelectionChanged(grdStok, new EventArgs());
-			fn.KeyKaydet("Fatura", "FiyatEkstre." + fn.StrX(ftip), fn.StrX(ftip));
+			fn.KeyKaydet("Fatura", "FiyatEkstre." + fn.StrX(fKey.tipi), fn.StrX(ftip));
 		}
 
 		private void txtVade_TextChanged(object sender, EventArgs e)
