@@ -410,7 +410,7 @@ namespace Melnolin
                 kKey.refno = txtCariKodu.TagX();
                 kKey.kodu = txtCariKodu.Text;
                 kKey.tanim = lblCariUnvan.Text;
-                kKey.yeni = false;
+                kKey.yeni = flist.fds.KKey.yeni;
                 // The heading tells a new list apart from an existing one and, for an existing
                 // one, shows its row count.
                 if (flist.fds.KKey.yeni) lblIslem.Text = XmlSql.IslemDil("YeniF", "@1", txtCariKodu.Text);
@@ -676,9 +676,9 @@ namespace Melnolin
             btnEtiket.Size = new System.Drawing.Size(44, 58);
             btnEtiket.Style = DevComponents.DotNetBar.eDotNetBarStyle.Windows7;
             btnEtiket.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            buttonItem1,
-            buttonItem2,
-            buttonItem3});
+            btnEtiketS,
+            btnEtiketT,
+            btnEtiketY});
             btnEtiket.Symbol = "58702";
             btnEtiket.SymbolColor = System.Drawing.Color.Black;
             btnEtiket.SymbolSet = DevComponents.DotNetBar.eSymbolSet.Material;
