@@ -101,7 +101,10 @@ namespace Melnolin
 				{
 					// Entering a total derives quantity from it: btutar 50 at bfiyat 10 gives
 					// miktar 5.
-					grdStokO.SetValue("miktar", fn.DblX(currentCell.Value) / fn.DblX(grdStokO.GetValue("bfiyat")));
+					if (fn.DblX(grdStokO.GetValue("bfiyat")) != 0.0)
+					{
+						grdStokO.SetValue("miktar", fn.DblX(currentCell.Value) / fn.DblX(grdStokO.GetValue("bfiyat")));
+					}
 				}
 				else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat)
 				{
@@ -139,7 +142,7 @@ namespace Melnolin
 				this.fis.TutarHesapla();
 				// Only purchase waybills carry the sale price forward, and only when the grid
 				// shows that column.
-				if (this.ftip == FisTip.AlisIrsaliyesi && this.grdStok.RootTable.Columns.Contains("sfiyat"))
+				if (this.fKey.tipi == FisTip.AlisIrsaliyesi && this.grdStok.RootTable.Columns.Contains("sfiyat"))
 				{
 					grdStokO.SetValue("sfiyat", fn.DblX(grdStokO.GetValue("net_fiyat")) * (1.0 + fn.DblX(grdStokO.GetValue("kar_orn")) / 100.0));
 				}
@@ -376,7 +379,7 @@ namespace Melnolin
 			this.ftip = fn.FisTipS(this.ftip, true);
 			((Control)this.btnEkstre).Text = fn.FisTipS(this.ftip);
 			this.grdStok_SelectionChanged(this.grdStok, new EventArgs());
-			fn.KeyKaydet("Stok", "FiyatEkstre." + fn.StrX(this.ftip), fn.StrX(this.ftip));
+			fn.KeyKaydet("Stok", "FiyatEkstre." + fn.StrX(this.fKey.tipi), fn.StrX(this.ftip));
 		}
 
 		private void txtVade_TextChanged(object sender, EventArgs e)
