@@ -361,11 +361,11 @@ namespace Melnolin
                         if (!txtFisNo.Focused) btnYeni_Click(btnYeni, new EventArgs());
                         else btnCikis_Click(btnCikis, new EventArgs());
                         break;
-                // These keys are handled here but do nothing, so they take no action in this
-                // switch. F10 does not call btnKopya even though its balloon text names it.
+                // F4, F9 and F11 are handled here but do nothing, so they take no action in this
+                // switch. F10 clicks btnKopya, as its balloon text names it.
                 case Keys.F4: break;
                 case Keys.F9: break;
-                case Keys.F10: break;
+                case Keys.F10: btnKopya.PerformClick(); break;
                 case Keys.F11: break;
             }
 		}
