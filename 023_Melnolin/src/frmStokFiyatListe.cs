@@ -391,6 +391,7 @@ namespace Melnolin
 			openFileDialog.InitialDirectory = new FileInfo(sirket.TEtiket).DirectoryName;
 			openFileDialog.FileName = fn.KeyOku("friStokSec", "frmStokFiyatListe", "Fiyat List Barkodu.frx");
 			openFileDialog.ShowDialog(this);
+			openFileDialog.Dispose();
 		}
 
 		private void btnEtiket_Click(object sender, EventArgs e)
@@ -431,7 +432,7 @@ namespace Melnolin
 			}
 			// An empty code keeps focus in the box.
 			e.Cancel = (txtFListKodu.TextLength == 0);
-			if (!e.Cancel)
+			if (!e.Cancel && !txtFListKodu.ReadOnly)
 			{
 				kKey.kodu = txtFListKodu.Text;
 				kKey.yeni = false;
