@@ -139,8 +139,9 @@ namespace Melnolin
             txtPluNo.Validating += (o, a) =>
             {
                 // Any existing item with the same PLU number blocks leaving the box, including
-                // this item's own saved record.
-                a.Cancel = sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno", new { pluno = txtPluNo.Text.IntX() }) > 0;
+                // this item's own saved record; an empty or zero entry means no PLU and is not
+                // looked up.
+                a.Cancel = txtPluNo.Text.IntX() != 0 && sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno", new { pluno = txtPluNo.Text.IntX() }) > 0;
                 if (a.Cancel) new frmMBox(F.Uyari, B.Tamam, M.Kullanilmistir, "@1", txtPluNo.Text, "@2", "Plu No").ShowDialog();
             };
             txtBarkodu.ButtonCustomClick += (o, a) =>

@@ -55,10 +55,10 @@ namespace Melnolin
 		}
 		void txtPluNo_Validating(object o, System.ComponentModel.CancelEventArgs a)
 		{
-			// The edit is blocked while any stock row already holds this PLU number; an empty or
-			// non-numeric entry is looked up through IntX, and the query uses nolock so it can see
+			// The edit is blocked while another stock row already holds this PLU number; an empty or
+			// zero entry means no PLU and is not looked up, and the query uses nolock so it can see
 			// uncommitted rows.
-			a.Cancel = sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno", new { pluno = txtPluNo.Text.IntX() }) > 0;
+			a.Cancel = txtPluNo.Text.IntX() != 0 && sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno AND stokno<> @stokno", new { pluno = txtPluNo.Text.IntX(), stokno = kKey.refno }) > 0;
 			if (a.Cancel)
 				new frmMBox(F.Uyari, B.Tamam, M.Kullanilmistir, "@1", txtPluNo.Text, "@2", "Plu No").ShowDialog();
 		}
