@@ -88,8 +88,8 @@ namespace Melnolin
                     if (txtKampKodu.Focused)
                         txtKampKodu.PerformButtonCustomClick();
                     else
-                        if (grdStok.Focused && (grdStok.CurrentColumn.Key == "stok_kodu" || grdStok.CurrentColumn.Key == "stok_adi") ||
-                             grdStok.CurrentColumn.Key == "kosul_stok_adi" || grdStok.CurrentColumn.Key == "kosul_stok_kodu")
+                        if (grdStok.Focused && grdStok.CurrentColumn != null && (grdStok.CurrentColumn.Key == "stok_kodu" || grdStok.CurrentColumn.Key == "stok_adi" ||
+                             grdStok.CurrentColumn.Key == "kosul_stok_adi" || grdStok.CurrentColumn.Key == "kosul_stok_kodu"))
                     {
                         // F2 opens the cell for editing, and DoEvents lets that key be handled
                         // before the product list is shown.
