@@ -146,12 +146,14 @@ namespace Melnolin
         }
 
         /// <summary>
-        /// The base work runs first, and the report is then built from the current field values.
+        /// The base work runs first, and the report is then built from the current field values,
+        /// read on the UI thread.
         /// </summary>
         public override void Bw_DoWork(object sender, DoWorkEventArgs e)
         {
             base.Bw_DoWork(sender, e);
             VelroVia.MelnolinRapor.GetKosul kosul = new VelroVia.MelnolinRapor.GetKosul();
+            Invoke((MethodInvoker)delegate {
             // Code ranges are a pair of conditions. The first field is the lower bound (BuyukEsit)
             // and the second is the upper bound (KucukEsit), both inclusive. For example, "100" to
             // "199" keeps codes from 100 through 199 in text order.
@@ -189,6 +191,7 @@ namespace Melnolin
             // SelectedValue is the Key member of the bound pair, not the displayed text.
             kosul.Add(cmtIslemTur.Name, new VelroVia.MelnolinRapor.Kosul(cmtIslemTur.SelectedValue, DegerIsle.Esit));
             kosul.Add(cmtIadeTur.Name, new VelroVia.MelnolinRapor.Kosul(cmtIadeTur.SelectedValue, DegerIsle.Esit));
+            });
             // Every condition is keyed by the control's Name, so renaming a control in the
             // designer changes the key the report receives.
             rpr.FrxStokAlislar(kosul);

@@ -146,7 +146,7 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// This runs on the worker thread and reads control values directly.
+        /// This runs on the worker thread and reads control values on the UI thread.
         /// </summary>
         public override void Bw_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -155,6 +155,7 @@ namespace Melnolin
             // Each condition key is the control's Name. Renaming a control changes the key the
             // report receives.
             MelnolinRapor.GetKosul kos = new MelnolinRapor.GetKosul();
+            Invoke((MethodInvoker)delegate {
             // Start and end of the stock code range are marked Basla and Sonu.
             kos.Add(txtStokI.Name, new Kosul(txtStokI.Text, DegerIsle.Birlestir, DegerTip.Metin, DegerYon.Basla));
             kos.Add(txtStokS.Name, new Kosul(txtStokS.Text, DegerIsle.Birlestir, DegerTip.Metin, DegerYon.Sonu));
@@ -181,6 +182,7 @@ namespace Melnolin
             kos.Add(cmbMaliyet.Name, new Kosul(cmbMaliyet.SelectedValue, DegerIsle.Yok));
             // Document types come from the ftur selector. Their choices were limited in OnShown.
             kos.Add("itmFisTur", new Kosul(rpr.FTurKosulSec(ftur.TurSec), DegerTip.Liste));
+            });
             rpr.FrxStokEnvanter(kos);
         }
         private void InitializeComponent()

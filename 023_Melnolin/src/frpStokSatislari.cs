@@ -270,8 +270,8 @@ namespace Melnolin
             }
         }
         /// <summary>
-        /// Called on the report worker. Filters are collected after the base step and before the
-        /// report runs.
+        /// Called on the report worker. Filters are collected on the UI thread after the base step
+        /// and before the report runs.
         /// </summary>
         public override void Bw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -279,7 +279,8 @@ namespace Melnolin
             // Keys are the control names, so renaming a control in the designer changes the key
             // the report receives. Range ends are marked Baslangic and Bitis, groups go as
             // numbers, and the two combos send their selected Key values.
-            GetKosul kosul = new GetKosul
+            GetKosul kosul = null;
+            Invoke((MethodInvoker)delegate { kosul = new GetKosul
             {
                 { txtStokI.Name, new Kosul(txtStokI.Text, DegerIsle.VeVe, DegerTip.Metin, DegerYon.Baslangic) },
                 { txtStokS.Name, new Kosul(txtStokS.Text, DegerIsle.VeVe, DegerTip.Metin, DegerYon.Bitis)},
@@ -317,7 +318,7 @@ namespace Melnolin
 
                 { cmtIslemTur.Name, new Kosul(cmtIslemTur.SelectedValue)},
                 { cmtIadeTur.Name, new Kosul(cmtIadeTur.SelectedValue)},
-            };
+            }; });
             // The whole filter set is passed in one call. An empty box still adds its entry, with
             // empty text.
             rpr.FrxStokSatislar(kosul);
