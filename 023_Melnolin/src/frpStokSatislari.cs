@@ -292,7 +292,7 @@ namespace Melnolin
                 { txtGrupS5.Name, new Kosul(txtGrupS5.Text, DegerTip.Sayi) },
                 { txtGrupS6.Name, new Kosul(txtGrupS6.Text, DegerTip.Sayi) },
 
-                { "txtSube", new Kosul("", DegerTip.Sayi) },
+                { txtSube.Name, new Kosul(txtSube.Text, DegerTip.Sayi) },
                 { txtDepo.Name, new Kosul(txtDepo.Text, DegerTip.Sayi) },
 
                 { txtCariI.Name, new Kosul(txtCariI.Text, DegerIsle.VeVe, DegerTip.Metin, DegerYon.Baslangic) },
