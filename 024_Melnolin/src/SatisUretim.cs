@@ -37,7 +37,7 @@ namespace Melnolin
 			// Commits when at least one voucher was saved, otherwise rolls back. An exception
 			// thrown by the consumption voucher is caught inside UretimKaydet and returns 0, so a
 			// saved intake is still committed on its own.
-			if (d > 0) pt.Commit(); else pt.Rollback();
+			if (d > 0) pt.Commit(); else if (pt != null) pt.Rollback();
 
 			return d > 0;
 		}
