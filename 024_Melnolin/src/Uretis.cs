@@ -664,9 +664,8 @@ namespace Melnolin
         void ReceteFiyat()
         {
             // Discount percent of the recipe over its gross total, e.g. 10 line discount plus 5
-            // slip discount on a total of 150 gives 10. A zero total divides by zero and yields a
-            // non-finite value.
-            KartRow["aisk1"] = (KartRow["isk_detay"].DblX() + KartRow["isk_toplam"].DblX()) * 100d / KartRow["tutar_toplam"].DblX();
+            // slip discount on a total of 150 gives 10. A zero total gives 0.
+            KartRow["aisk1"] = KartRow["tutar_toplam"].DblX() == 0 ? 0d : (KartRow["isk_detay"].DblX() + KartRow["isk_toplam"].DblX()) * 100d / KartRow["tutar_toplam"].DblX();
             KartRow["sisk1"] = KartRow["aisk1"];
             // The recipe total is used as both buy and sell price so the line price is the same
             // whatever the slip direction.
@@ -801,6 +800,7 @@ namespace Melnolin
             string filtre = bkd ? "barkodu" : "stok_kodu";
             foreach (DataRow rw in fds.UretisDetayDat.Rows)
             {
+                if (rw.RowState == DataRowState.Deleted) continue;
                 if (kod == rw[filtre].StrX())
                 {
                     // ft is refreshed because ArtirAzalt reads slip discounts and VAT type from
@@ -881,12 +881,12 @@ namespace Melnolin
             // bounds of the range.
             dm.cmdSQL = "SELECT * FROM vr_gelir_gider_detay WHERE tarih BETWEEN '" + Fn.TarihXI(utarih1) + "' AND '" + Fn.TarihXS(utarih2) + "' ORDER BY tarih DESC";
             dm.Getir();
+            fds.UretisGiderDat.Rows.Clear();
             if (dm.KayitVar)
             {
                 int sira = 0;
                 // The expense list is rebuilt on each load; rows with zero debit are skipped and
                 // the rest are numbered from 1.
-                fds.UretisGiderDat.Rows.Clear();
                 foreach (DataRow r in dm.Rows)
                 {
                     if (r["borc"].DblX() == 0) continue;
