@@ -73,7 +73,7 @@ namespace Melnolin
                 // × 3 × 4 = 24.
                 if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     grd.SetValue("miktar", grd.GetValue("mik_en").DblX() * grd.GetValue("mik_by").DblX() * grd.GetValue("mik_ad").DblX());
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar && grd.GetValue("bfiyat").DblX() != 0.0)
                     grd.SetValue("miktar", xCell.Value.DblX() / grd.GetValue("bfiyat").DblX());
                 else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.BirimFiyat)
                     grd.SetValue("ilk_fiyat", xCell.Value.DblX() / grd.GetValue("miktar").DblX());

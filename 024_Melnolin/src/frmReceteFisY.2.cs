@@ -397,7 +397,7 @@ namespace Melnolin
                 // three cells. For example, 2 * 3 * 4 gives 24.
                 if (P.MiktarEnBoy == EH.Acik && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     grd.SetValue("miktar", grd.GetValue("mik_en").DblX() * grd.GetValue("mik_by").DblX() * grd.GetValue("mik_ad").DblX());
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Varmi)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Varmi && grd.GetValue("bfiyat").DblX() != 0.0)
                     grd.SetValue("miktar", Cel.Value.DblX() / grd.GetValue("bfiyat").DblX());
                 else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.ToplamaYansit)
                     grd.SetValue("ilk_fiyat", Cel.Value.DblX() / grd.GetValue("miktar").DblX());
