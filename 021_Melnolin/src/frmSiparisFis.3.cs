@@ -513,8 +513,9 @@ namespace Melnolin
             if (e.Row.RowType == RowType.TotalRow) // Alt toplam
             {
                 // On the total row, alis_fiyat is overwritten with satis_fiyat divided by
-                // net_tutar.
-                e.Row.Cells["alis_fiyat"].Value = fn.DblX(e.Row.Cells["satis_fiyat"].Value) / fn.DblX(e.Row.Cells["net_tutar"].Value);
+                // net_tutar; a zero net total shows 0.
+                var netTop = fn.DblX(e.Row.Cells["net_tutar"].Value);
+                e.Row.Cells["alis_fiyat"].Value = netTop == 0 ? 0 : fn.DblX(e.Row.Cells["satis_fiyat"].Value) / netTop;
             }
             e.Row.EndEdit();
         }

@@ -106,9 +106,9 @@ namespace Melnolin
             if (e.Row.RowType == RowType.TotalRow)
             {
                 // The total row's purchase price is the sale total divided by the net total, e.g.
-                // 1,200 / 1,000 = 1.2. With doubles, a zero net total gives Infinity or NaN here
-                // rather than an exception.
-                e.Row.Cells["alis_fiyat"].Value = fn.DblX(e.Row.Cells["satis_fiyat"].Value) / fn.DblX(e.Row.Cells["net_tutar"].Value);
+                // 1,200 / 1,000 = 1.2; a zero net total shows 0.
+                var netTop = fn.DblX(e.Row.Cells["net_tutar"].Value);
+                e.Row.Cells["alis_fiyat"].Value = netTop == 0 ? 0 : fn.DblX(e.Row.Cells["satis_fiyat"].Value) / netTop;
                 
             }
             // Commits the cell values written above to the row.

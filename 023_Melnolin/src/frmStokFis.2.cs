@@ -276,8 +276,9 @@ namespace Melnolin
 			if (e.Row.RowType == RowType.TotalRow)
 			{
 				// On the total row the purchase-price cell shows sales total divided by net total
-				// instead of a sum.
-				e.Row.Cells["alis_fiyat"].Value = fn.DblX(e.Row.Cells["satis_fiyat"].Value) / fn.DblX(e.Row.Cells["net_tutar"].Value);
+				// instead of a sum; a zero net total shows 0.
+				var netTop = fn.DblX(e.Row.Cells["net_tutar"].Value);
+				e.Row.Cells["alis_fiyat"].Value = netTop == 0 ? 0 : fn.DblX(e.Row.Cells["satis_fiyat"].Value) / netTop;
 			}
 			e.Row.EndEdit();
 		}

@@ -210,8 +210,8 @@ namespace Melnolin
             ftip = fn.FisTipS(ftip, true);
             btnEkstre.Text = fn.FisTipS(ftip);
             grdStok_SelectionChanged(grdStok, new EventArgs());
-            // The setting key includes ftip, so each price statement type is stored separately.
-            fn.KeyKaydet("Recete", "FiyatEkstre." + ftip.StrX(), ftip.StrX());
+            // The setting key is the voucher's own type, which OnShown reads back on restart.
+            fn.KeyKaydet("Recete", "FiyatEkstre." + fKey.tipi.StrX(), ftip.StrX());
         }
 
         private void grsAciklama_ColumnButtonClick(object sender, Janus.Windows.GridEX.ColumnActionEventArgs e)
@@ -455,8 +455,9 @@ namespace Melnolin
             if (e.Row.RowType == Janus.Windows.GridEX.RowType.TotalRow)
             {
                 // On the total row, alis_fiyat becomes satis_fiyat / net_tutar, e.g. 1500 / 1200 =
-                // 1.25.
-                e.Row.Cells["alis_fiyat"].Value = e.Row.Cells["satis_fiyat"].Value.DblX() / e.Row.Cells["net_tutar"].Value.DblX();
+                // 1.25; a zero net total shows 0.
+                var netTop = e.Row.Cells["net_tutar"].Value.DblX();
+                e.Row.Cells["alis_fiyat"].Value = netTop == 0 ? 0 : e.Row.Cells["satis_fiyat"].Value.DblX() / netTop;
             }
             e.Row.EndEdit();
         }

@@ -115,7 +115,7 @@ namespace Melnolin
       ftip = fn.FisTipS(ftip, true);
       btnEkstre.Text = fn.FisTipS(ftip);
       grdStok_SelectionChanged(grdStok, new EventArgs());
-      fn.KeyKaydet("Recete", "FiyatEkstre." + fn.StrX(ftip), fn.StrX(ftip));
+      fn.KeyKaydet("Recete", "FiyatEkstre." + fn.StrX(fKey.tipi), fn.StrX(ftip));
     }
     private void grsAciklama_ColumnButtonClick(object sender, ColumnActionEventArgs e)
     {
@@ -329,8 +329,9 @@ namespace Melnolin
       if (e.Row.RowType == RowType.TotalRow)
       {
         // On the total row alis_fiyat shows satis_fiyat divided by net_tutar; a zero net total
-        // gives Infinity or NaN in double arithmetic. For example 1200 / 1000 shows 1.2.
-        e.Row.Cells["alis_fiyat"].Value = e.Row.Cells["satis_fiyat"].Value.DblX() / e.Row.Cells["net_tutar"].Value.DblX();
+        // shows 0. For example 1200 / 1000 shows 1.2.
+        var netTop = e.Row.Cells["net_tutar"].Value.DblX();
+        e.Row.Cells["alis_fiyat"].Value = netTop == 0 ? 0 : e.Row.Cells["satis_fiyat"].Value.DblX() / netTop;
       }
       e.Row.EndEdit();
     }
