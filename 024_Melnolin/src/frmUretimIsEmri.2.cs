@@ -119,7 +119,7 @@ namespace Melnolin
                 //Uygulama Ayarlarda Ölçü Sınır Seçiliyse
                 if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     grd.SetValue("miktar", fn.DblX(grd.GetValue("mik_en")) * fn.DblX(grd.GetValue("mik_by")) * fn.DblX(grd.GetValue("mik_ad")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.MiktarHesapla)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.MiktarHesapla && fn.DblX(grd.GetValue("bfiyat")) != 0)
                     grd.SetValue("miktar", fn.DblX(cell.Value) / fn.DblX(grd.GetValue("bfiyat")));
                 else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.FiyatHesapla)
                     grd.SetValue("ilk_fiyat", fn.DblX(cell.Value) / fn.DblX(grd.GetValue("miktar")));
