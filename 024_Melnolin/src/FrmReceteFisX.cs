@@ -100,7 +100,7 @@ namespace Melnolin
                         TanimRw t = fis.IscilikGetir(a.Value);
                         if (t != null)
                         {
-                            c["iscilik_kod"].Value = t.Refkodu;
+                            a.Value = t.Refkodu;
                             c["iscilik_adi"].Value = t.Aciklama;
                         }
                         else new frmMBox(F.Uyari, B.Tamam, M.KayitYok, new object[] { "@1", "İşçilik Kod" }).ShowDialog();
@@ -114,7 +114,7 @@ namespace Melnolin
                         if (d != null)
                         {
                             c["carino"].Value = d.Carino;
-                            c["cari_kodu"].Value = d.CariKodu;
+                            a.Value = d.CariKodu;
                             c["cari_unvani"].Value = d.CariUnvani;
                         }
                         else new frmMBox(F.Uyari, B.Tamam, M.KayitYok, new object[] { "@1", "Cari Kodu" }).ShowDialog();

@@ -91,7 +91,7 @@ namespace Melnolin
                         TanimRw Trw = fis.IscilikGetir(a.Value);
                         if (Trw != null)
                         {
-                            row["iscilik_kod"].Value = Trw.Refkodu;
+                            a.Value = Trw.Refkodu;
                             row["iscilik_adi"].Value = Trw.Aciklama;
                         }
                         else
@@ -105,7 +105,7 @@ namespace Melnolin
                         if (crw != null)
                         {
                             row["carino"].Value = crw.Carino;
-                            row["cari_kodu"].Value = crw.CariKodu;
+                            a.Value = crw.CariKodu;
                             row["cari_unvani"].Value = crw.CariUnvani;
                         }
                         else

@@ -273,7 +273,7 @@ namespace Melnolin
                         {
                             // The entered text is replaced with the stored reference code and
                             // name, so the row keeps the canonical values and not what was typed.
-                            hcoll["iscilik_kod"].Value = x.Refkodu;
+                            a.Value = x.Refkodu;
                             hcoll["iscilik_adi"].Value = x.Aciklama;
                         }
                         else new frmMBox(F.Veri, B.Tamam, M.İlişkiKırık, "@1", "İşçilik Kod").ShowDialog();
@@ -289,7 +289,7 @@ namespace Melnolin
                             // Account number, code and title are written together, so the row
                             // never holds a code that does not match its number.
                             hcoll["carino"].Value = x.Carino;
-                            hcoll["cari_kodu"].Value = x.CariKodu;
+                            a.Value = x.CariKodu;
                             hcoll["cari_unvani"].Value = x.CariUnvani;
                         }
                         else new frmMBox(F.Veri, B.Tamam, M.İlişkiKırık, "@1", "Cari Kodu").ShowDialog();
@@ -472,8 +472,8 @@ namespace Melnolin
         protected override void OnClosed(EventArgs e)
         {
             base.OnClosed(e);
-            // Only three grids are saved here, although four were loaded in OnShown.
-            jgrid.JSetGrid((int)ftip, grdStok, grsKdv, grsGider);
+            // All four grids loaded in OnShown are saved here.
+            jgrid.JSetGrid((int)ftip, grdStok, grsKdv, grsGider, grsIsEmri);
             // The two check box options are saved on close and read back in OnShown, with False as
             // the default when nothing is stored.
             XmlSql.VallavexAyarEkle("FisKayit", "DepoMiktar", chcDMiktar.Checked);
