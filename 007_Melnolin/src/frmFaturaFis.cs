@@ -625,9 +625,9 @@ namespace Melnolin
             {
                 if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains("." + e.Column.Key + "."))
                     g.SetValue("miktar", fn.DblX(g.GetValue("mik_en")) * fn.DblX(g.GetValue("mik_by")) * fn.DblX(g.GetValue("mik_ad")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar && fn.DblX(g.GetValue("bfiyat")) != 0)
                     g.SetValue("miktar", fn.DblX(cell.Value) / fn.DblX(g.GetValue("bfiyat")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat && fn.DblX(g.GetValue("miktar")) != 0)
                     g.SetValue("ilk_fiyat", fn.DblX(cell.Value) / fn.DblX(g.GetValue("miktar")));
                 else if (e.Column.Key == "bfiyat")
                 {

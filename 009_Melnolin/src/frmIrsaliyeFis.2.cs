@@ -82,9 +82,9 @@ namespace Melnolin
         // example, 2 x 3 x 4 gives 24.
         if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
           sen.SetValue("miktar", sen.GetValue("mik_en").DblX() * sen.GetValue("mik_by").DblX() * sen.GetValue("mik_ad").DblX());
-        else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.BilgiAlanindan)
+        else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.BilgiAlanindan && sen.GetValue("bfiyat").DblX() != 0)
           sen.SetValue("miktar", cell.Value.DblX() / sen.GetValue("bfiyat").DblX());
-        else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.GirdiAlanindan)
+        else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.GirdiAlanindan && sen.GetValue("miktar").DblX() != 0)
           sen.SetValue("ilk_fiyat", cell.Value.DblX() / sen.GetValue("miktar").DblX());
         else if (e.Column.Key == "bfiyat")
         {

@@ -62,8 +62,8 @@ namespace Melnolin
                 // * 3 * 4 = 24.
                 if ((P.MiktarEnBoy == EH.Evet) && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     tablo.SetValue("miktar", tablo.GetValue("mik_en").DblX() * tablo.GetValue("mik_by").DblX() * tablo.GetValue("mik_ad").DblX());
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar) tablo.SetValue("miktar", hucre.Value.DblX() / tablo.GetValue("bfiyat").DblX());
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.IlkFiyat) tablo.SetValue("ilk_fiyat", hucre.Value.DblX() / tablo.GetValue("miktar").DblX());
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar && tablo.GetValue("bfiyat").DblX() != 0) tablo.SetValue("miktar", hucre.Value.DblX() / tablo.GetValue("bfiyat").DblX());
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.IlkFiyat && tablo.GetValue("miktar").DblX() != 0) tablo.SetValue("ilk_fiyat", hucre.Value.DblX() / tablo.GetValue("miktar").DblX());
                 else if (e.Column.Key == "bfiyat")
                 {
                     // The foreign price is set only when the line has a currency and a positive

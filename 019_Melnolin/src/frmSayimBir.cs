@@ -290,10 +290,10 @@ namespace Melnolin
                 {
                     // Editing the line total works back to either quantity or price, depending on
                     // the setting. Example: btutar 50 with bfiyat 12.5 gives miktar 4; with miktar
-                    // 4 it gives ilk_fiyat 12.5. A zero divisor gives an infinite or NaN result.
-                    if(P.TutardanHes == TutardanHesap.Miktar)
+                    // 4 it gives ilk_fiyat 12.5. A zero divisor leaves the line as it is.
+                    if(P.TutardanHes == TutardanHesap.Miktar && fn.DblX(g.GetValue("bfiyat")) != 0)
                         g.SetValue("miktar", fn.DblX(miCell.Value) / fn.DblX(g.GetValue("bfiyat")));
-                    else if (P.TutardanHes == TutardanHesap.Fiyat)
+                    else if (P.TutardanHes == TutardanHesap.Fiyat && fn.DblX(g.GetValue("miktar")) != 0)
                         g.SetValue("ilk_fiyat", fn.DblX(miCell.Value) / fn.DblX(g.GetValue("miktar")));
                 }
                 else if (e.Column.Key == "bfiyat")

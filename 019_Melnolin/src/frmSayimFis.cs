@@ -326,8 +326,8 @@ namespace Melnolin
             {
                 if (e.Column.Key == "btutar")
                 {
-                    if (P.TutardanHes == TutardanHesap.Miktar) g.SetValue("miktar", fn.DblX(cell.Value) / fn.DblX(g.GetValue("bfiyat")));
-                    else if (P.TutardanHes == TutardanHesap.Fiyat) g.SetValue("ilk_fiyat", fn.DblX(cell.Value) / fn.DblX(g.GetValue("miktar")));
+                    if (P.TutardanHes == TutardanHesap.Miktar && fn.DblX(g.GetValue("bfiyat")) != 0) g.SetValue("miktar", fn.DblX(cell.Value) / fn.DblX(g.GetValue("bfiyat")));
+                    else if (P.TutardanHes == TutardanHesap.Fiyat && fn.DblX(g.GetValue("miktar")) != 0) g.SetValue("ilk_fiyat", fn.DblX(cell.Value) / fn.DblX(g.GetValue("miktar")));
                 }
                 else if (e.Column.Key == "bfiyat") g.SetValue("ilk_fiyat", fn.DblX(cell.Value));
                 fis.TutarHesapla();

@@ -65,9 +65,9 @@ namespace Melnolin
                 // so 500 / 25 = 20. In Bfiyat mode it sets price, so 500 / 20 = 25.
                 if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     grd.SetValue("miktar", (fn.DblX(grd.GetValue("mik_en")) * fn.DblX(grd.GetValue("mik_by")) * fn.DblX(grd.GetValue("mik_ad"))));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar && fn.DblX(grd.GetValue("bfiyat")) != 0)
                     grd.SetValue("miktar", (fn.DblX(cell.Value) / fn.DblX(grd.GetValue("bfiyat"))));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Bfiyat)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Bfiyat && fn.DblX(grd.GetValue("miktar")) != 0)
                     grd.SetValue("ilk_fiyat", (fn.DblX(cell.Value) / fn.DblX(grd.GetValue("miktar"))));
                 else if (e.Column.Key == "bfiyat")
                 {

@@ -79,9 +79,9 @@ namespace Melnolin
 				// editing any of the three overwrites miktar.
 				if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
 					grd.SetValue("miktar", fn.DblX(grd.GetValue("mik_en")) * fn.DblX(grd.GetValue("mik_by")) * fn.DblX(grd.GetValue("mik_ad")));
-				else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar)
+				else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar && fn.DblX(grd.GetValue("bfiyat")) != 0)
 					grd.SetValue("miktar", fn.DblX(cell.Value) / fn.DblX(grd.GetValue("bfiyat")));
-				else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat)
+				else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat && fn.DblX(grd.GetValue("miktar")) != 0)
 					grd.SetValue("ilk_fiyat", fn.DblX(cell.Value) / fn.DblX(grd.GetValue("miktar")));
 				else if (e.Column.Key == "bfiyat")
 				{

@@ -106,7 +106,7 @@ namespace Melnolin
 						grdStokO.SetValue("miktar", fn.DblX(currentCell.Value) / fn.DblX(grdStokO.GetValue("bfiyat")));
 					}
 				}
-				else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat)
+				else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat && fn.DblX(grdStokO.GetValue("miktar")) != 0.0)
 				{
 					// In price mode the total derives the unit price instead: btutar 50 over
 					// miktar 5 gives ilk_fiyat 10.

@@ -83,9 +83,9 @@ namespace Melnolin
                 // count.
                 if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     grd.SetValue("miktar", DblX(grd.GetValue("mik_en")) * DblX(grd.GetValue("mik_by")) * DblX(grd.GetValue("mik_ad")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar && DblX(grd.GetValue("bfiyat")) != 0)
                     grd.SetValue("miktar", DblX(gc.Value) / DblX(grd.GetValue("bfiyat")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Fiyat && DblX(grd.GetValue("miktar")) != 0)
                     grd.SetValue("ilk_fiyat", DblX(gc.Value) / DblX(grd.GetValue("miktar")));
                 else if (e.Column.Key == "bfiyat")
                     grd.SetValue("ilk_fiyat", DblX(gc.Value));

@@ -83,9 +83,9 @@ namespace Melnolin
                 // if any of the three is 0, the quantity becomes 0.
                 if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     Grid.SetValue("miktar", fn.DblX(Grid.GetValue("mik_en")) * fn.DblX(Grid.GetValue("mik_by")) * fn.DblX(Grid.GetValue("mik_ad")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktardan)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktardan && fn.DblX(Grid.GetValue("bfiyat")) != 0)
                     Grid.SetValue("miktar", fn.DblX(Cell.Value) / fn.DblX(Grid.GetValue("bfiyat")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.BFiyattan)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.BFiyattan && fn.DblX(Grid.GetValue("miktar")) != 0)
                     Grid.SetValue("ilk_fiyat", fn.DblX(Cell.Value) / fn.DblX(Grid.GetValue("miktar")));
                 else if (e.Column.Key == "bfiyat")
                     Grid.SetValue("ilk_fiyat", fn.DblX(Cell.Value));

@@ -75,7 +75,7 @@ namespace Melnolin
                     grd.SetValue("miktar", grd.GetValue("mik_en").DblX() * grd.GetValue("mik_by").DblX() * grd.GetValue("mik_ad").DblX());
                 else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Miktar && grd.GetValue("bfiyat").DblX() != 0.0)
                     grd.SetValue("miktar", xCell.Value.DblX() / grd.GetValue("bfiyat").DblX());
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.BirimFiyat)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.BirimFiyat && grd.GetValue("miktar").DblX() != 0.0)
                     grd.SetValue("ilk_fiyat", xCell.Value.DblX() / grd.GetValue("miktar").DblX());
                 else if (e.Column.Key == "bfiyat")
                 {

@@ -399,7 +399,7 @@ namespace Melnolin
                     grd.SetValue("miktar", grd.GetValue("mik_en").DblX() * grd.GetValue("mik_by").DblX() * grd.GetValue("mik_ad").DblX());
                 else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Varmi && grd.GetValue("bfiyat").DblX() != 0.0)
                     grd.SetValue("miktar", Cel.Value.DblX() / grd.GetValue("bfiyat").DblX());
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.ToplamaYansit)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.ToplamaYansit && grd.GetValue("miktar").DblX() != 0.0)
                     grd.SetValue("ilk_fiyat", Cel.Value.DblX() / grd.GetValue("miktar").DblX());
                 else if (e.Column.Key == "bfiyat")
                 {

@@ -121,7 +121,7 @@ namespace Melnolin
                     grd.SetValue("miktar", fn.DblX(grd.GetValue("mik_en")) * fn.DblX(grd.GetValue("mik_by")) * fn.DblX(grd.GetValue("mik_ad")));
                 else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.MiktarHesapla && fn.DblX(grd.GetValue("bfiyat")) != 0)
                     grd.SetValue("miktar", fn.DblX(cell.Value) / fn.DblX(grd.GetValue("bfiyat")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.FiyatHesapla)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.FiyatHesapla && fn.DblX(grd.GetValue("miktar")) != 0)
                     grd.SetValue("ilk_fiyat", fn.DblX(cell.Value) / fn.DblX(grd.GetValue("miktar")));
                 else if (e.Column.Key == "bfiyat")
                 {

@@ -72,9 +72,9 @@ namespace Melnolin
                 // 4 gives miktar 24.
                 if (P.MiktarEnBoy == EH.Evet && ".mik_en.mik_by.mik_ad.".Contains(e.Column.Key))
                     grd.SetValue("miktar", fn.DblX(grd.GetValue("mik_en")) * fn.DblX(grd.GetValue("mik_by")) * fn.DblX(grd.GetValue("mik_ad")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Sabit_BM)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Sabit_BM && fn.DblX(grd.GetValue("bfiyat")) != 0D)
                     grd.SetValue("miktar", fn.DblX(grdCell.Value) / fn.DblX(grd.GetValue("bfiyat")));
-                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Sabit_BF)
+                else if (e.Column.Key == "btutar" && P.TutardanHes == TutardanHesap.Sabit_BF && fn.DblX(grd.GetValue("miktar")) != 0D)
                     grd.SetValue("ilk_fiyat", fn.DblX(grdCell.Value) / fn.DblX(grd.GetValue("miktar")));
                 else if (e.Column.Key == "bfiyat")
                 {
