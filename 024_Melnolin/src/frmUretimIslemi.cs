@@ -345,12 +345,13 @@ namespace Melnolin
                     if (txtFisNo.Focused) txtFisNo.PerformButtonCustomClick();
                     else if (txtCariKodu.Focused) txtCariKodu.PerformButtonCustomClick();
                     else if (txtYetkiKodu.Focused) txtYetkiKodu.PerformButtonCustomClick();
-                    else if (txtBelgeNo.Focused) txtBelgeNo.PerformButtonCustomClick();
+                    else if (txtBelgeSeri.Focused) txtBelgeSeri.PerformButtonCustomClick();
                     else if (txtGDepoKodu.Focused) txtGDepoKodu.PerformButtonCustomClick();
                     else if (txtCDepoKodu.Focused) txtCDepoKodu.PerformButtonCustomClick();
                     else if (txtSaticiKodu.Focused) txtSaticiKodu.PerformButtonCustomClick();
                     else if (txtProjeKodu.Focused) txtProjeKodu.PerformButtonCustomClick();
                     else if (txtIslemKodu.Focused) txtIslemKodu.PerformButtonCustomClick();
+                    else if (txtRaporKodu.Focused) txtRaporKodu.PerformButtonCustomClick();
                     else if (txtKasaKodu.Focused) txtKasaKodu.PerformButtonCustomClick();
                     else if (grdStok.Focused && (grdStok.CurrentColumn.Key == "stok_kodu" || grdStok.CurrentColumn.Key == "stok_adi"))
                     {
