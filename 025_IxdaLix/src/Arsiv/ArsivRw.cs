@@ -32,7 +32,7 @@ namespace IxdaLix.Arsiv
 
 		public byte[] Dosya
 		{
-			get { return (byte[])this["dosya"]; }
+			get { return this["dosya"] as byte[]; }
 			set { this["dosya"] = value; }
 		}
 
