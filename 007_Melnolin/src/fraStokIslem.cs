@@ -213,11 +213,11 @@ namespace Melnolin
             {
                 // Any failure undoes every write made in this transaction and shows the message
                 // together with the stack trace.
-                myTran.Rollback();
+                if (myTran != null) myTran.Rollback();
                 new frmMBox(F.Hata, B.Tamam, M.KayitGonder, "@1", "Kayıt", "@2", exmess.Message + "; " + exmess.StackTrace).ShowDialog();
             }
 
-            myTran.Dispose();
+            if (myTran != null) myTran.Dispose();
             return onay;
         }
 
@@ -324,11 +324,11 @@ namespace Melnolin
             }
             catch (Exception exmess)
             {
-                myTran.Rollback();
+                if (myTran != null) myTran.Rollback();
                 new frmMBox(F.Hata, B.Tamam, M.KayitGonder, "@1", "Kayıt", "@2", exmess.Message + "; " + exmess.StackTrace).ShowDialog();
             }
 
-            myTran.Dispose();
+            if (myTran != null) myTran.Dispose();
             return onay;
         }
 

@@ -472,11 +472,10 @@ namespace Melnolin
             catch (Exception x) 
             { 
                 fn.LogYaz("(Excel Aktar):" + System.DateTime.Now.ToString() + "; cari.hata." + x.Message, "VallavexExcel");
-                // st is still null here if BeginTransaction itself threw, so Rollback would then
-                // raise a NullReferenceException out of the catch.
-                st.Rollback();
+                // st is still null here if BeginTransaction itself threw.
+                if (st != null) st.Rollback();
             }
-            st.Dispose();
+            if (st != null) st.Dispose();
             fn.LogYaz("(Excel Aktar):" + System.DateTime.Now.ToString() + "; cari.bitti.", "VallavexExcel");
             System.GC.Collect();
             System.GC.WaitForPendingFinalizers();

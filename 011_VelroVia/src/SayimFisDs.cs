@@ -61,9 +61,7 @@ namespace VelroVia
                 fn.MesajUyari("Uyarı", "Sayım Aktar", "Sayım Aktarımında Hata oluştu.\n\n" + Hata.Message);
                 if (trans != null) trans.Rollback();
             }
-            // Dispose is reached only when BeginTransaction succeeded; if it throws, trans is
-            // still null here.
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return tamam;
         }
 
@@ -275,11 +273,10 @@ namespace VelroVia
             }
             catch (Exception Hata)
             {
-                // Rollback assumes BeginTransaction succeeded; trans is not null-checked here.
-                trans.Rollback();                
+                if (trans != null) trans.Rollback();                
                 MessageBox.Show("Fiş Kayıtlamada Hata oluştu.\n\n" + Hata.Message + "\n" + Hata.StackTrace);
             }
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return tamam;
         }
 
@@ -397,10 +394,10 @@ namespace VelroVia
             }
             catch (Exception Hata)
             {
-                trans.Rollback();                
+                if (trans != null) trans.Rollback();                
                 MessageBox.Show("Fiş Kayıtlamada Hata oluştu.\n\n" + Hata.Message + "\n" + Hata.StackTrace);
             }
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return tamam;
         }
 
@@ -423,10 +420,10 @@ namespace VelroVia
             }
             catch (Exception Hata)
             {
-                trans.Rollback();                
+                if (trans != null) trans.Rollback();                
                 MessageBox.Show("Fiş Kayıtlamada Hata oluştu.\n\n" + Hata.Message + "\n" + Hata.StackTrace);
             }
-            trans.Dispose();
+            if (trans != null) trans.Dispose();
             return tamam;
         }
 

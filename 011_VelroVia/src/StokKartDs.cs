@@ -126,9 +126,9 @@ namespace VelroVia
             catch (Exception e)
             {
                 sirket.S.SetMesaj(F.U, B.R7, M.KayitHata, "@1", e.Message + "\n" + e.StackTrace);
-                sTran.Rollback();
+                if (sTran != null) sTran.Rollback();
             }
-            sTran.Dispose();
+            if (sTran != null) sTran.Dispose();
 
             if (sirket.S.Devam && P.KData.Length > 0 && P.KDataS)
             {
@@ -215,9 +215,9 @@ namespace VelroVia
             catch (Exception e)
             {
                 dSirket.S.SetMesaj(F.U, B.R7, M.KayitHata, "@1", e.Message + "\n" + e.StackTrace);
-                sTran.Rollback();
+                if (sTran != null) sTran.Rollback();
             }
-            sTran.Dispose();
+            if (sTran != null) sTran.Dispose();
             return dSirket.S;
         }
         public bool StokFiyat(DataTable dt,bool yeni)
@@ -237,7 +237,7 @@ namespace VelroVia
                 System.Windows.Forms.MessageBox.Show(e.Message);
                 if (sTran != null) sTran.Rollback();
             }
-            sTran.Dispose();
+            if (sTran != null) sTran.Dispose();
 
             return retValue;
         }

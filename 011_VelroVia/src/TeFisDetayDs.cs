@@ -432,7 +432,7 @@ GROUP BY posno, tipi, tarih, aktarim, entegre, carino, belge_tip, bankano, suben
 			}
 			catch (Exception ex)
 			{
-				tr.Rollback();
+				tr?.Rollback();
 				fn.LogYaz("(MEntegre.Hata):" + DateTime.Now.ToString() + "; pos." + fKey.posno + "; tip." + fKey.tipi + "; fis." + fKey.fisno + "; belge." + fKey.belge_no + "; tar." + fn.TarihX(fKey.tarih) + "; Msg:" + ex.Message + ex.StackTrace, "MobelAktar");
 			}
 

@@ -272,9 +272,9 @@ namespace IxdaLix.Cari
                 catch (Exception ex)
                 {
                     sirket.S.SetMesaj(F.Evet, B.n810, M.KayitHata, "@1", ex.Message + "\n" + ex.StackTrace);
-                    trans.Rollback();
+                    trans?.Rollback();
                 }
-                trans.Dispose();
+                trans?.Dispose();
             }
             return sirket.S;
         }
@@ -324,9 +324,9 @@ namespace IxdaLix.Cari
             catch (Exception ex)
             {
                 sirket.S.SetMesaj(F.Evet, B.n810, M.KayitHata, "@1", ex.Message + "\n" + ex.StackTrace);
-                trans.Rollback();
+                trans?.Rollback();
             }
-            trans.Dispose();
+            trans?.Dispose();
             return sirket.S;
         }
     }
