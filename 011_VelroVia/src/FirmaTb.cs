@@ -247,6 +247,13 @@ namespace VelroVia
 			// Trailing newlines are trimmed from ScriptDizin before the separator is added.
 			string diz = sirket.ScriptDizin.Length > 0 ? sirket.ScriptDizin.TrimEnd('\n') + "\\" : sirket.AnaDizin;
 			string[] dizin = System.IO.Directory.GetDirectories(diz + "Script");
+			Array.Sort(dizin, (a, b) =>
+			{
+				int x = System.IO.Path.GetFileName(a).IntX(), y = System.IO.Path.GetFileName(b).IntX();
+				if (x <= 0) x = int.MaxValue;
+				if (y <= 0) y = int.MaxValue;
+				return x != y ? x.CompareTo(y) : string.Compare(a, b, StringComparison.OrdinalIgnoreCase);
+			});
 			foreach (string dl in dizin)
 			{
 				string dno = System.IO.Path.GetFileName(dl);

@@ -190,6 +190,13 @@ namespace IxdaLix
             int scriptNo = Fn.IntX(sirket.GetCmd("SELECT coalesce(scriptno,0) FROM tb_parametre"));
 
             string[] dirs = System.IO.Directory.GetDirectories((sirket.ScriptDizin.Length > 0 ? sirket.ScriptDizin.TrimEnd('\n') + @"\" : sirket.AnaDizin) + "Script");
+            Array.Sort(dirs, (a, b) =>
+            {
+                int x = Fn.IntX(System.IO.Path.GetFileName(a)), y = Fn.IntX(System.IO.Path.GetFileName(b));
+                if (x <= 0) x = int.MaxValue;
+                if (y <= 0) y = int.MaxValue;
+                return x != y ? x.CompareTo(y) : string.Compare(a, b, StringComparison.OrdinalIgnoreCase);
+            });
             foreach (string dir in dirs)
             {
                 string dname = System.IO.Path.GetFileName(dir);
