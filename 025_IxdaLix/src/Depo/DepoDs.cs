@@ -69,9 +69,9 @@ namespace IxdaLix.Depo
         catch (Exception e)
         {
           sirket.S.SetMesaj(F.Error, B.Kayit, M.KayitHata, new object[] { "@1", e.Message + "\n" + e.StackTrace });
-          t.Rollback();
+          t?.Rollback();
         }
-        t.Dispose();
+        t?.Dispose();
       }
 
       return sirket.S;
@@ -107,9 +107,9 @@ namespace IxdaLix.Depo
       catch (Exception e)
       {
         sirket.S.SetMesaj(F.Error, B.Kayit, M.KayitHata, new object[] { "@1", e.Message + "\n" + e.StackTrace });
-        t.Rollback();
+        t?.Rollback();
       }
-      t.Dispose();
+      t?.Dispose();
 
       return sirket.S;
     }
