@@ -182,7 +182,7 @@ namespace IxdaLix.Genel
 
         public AdresGRw Getir(string kodu)
         {
-            CmdSQL = @"SELECT * FROM te_adres_g with(nolock) WHERE adres_g_kodu = @adres_g_kodu";
+            CmdSQL = @"SELECT * FROM te_adres_g with(nolock) WHERE kodu = @adres_g_kodu";
             return (AdresGRw)GetData("@adres_g_kodu", kodu);
         }
 
