@@ -69,9 +69,11 @@ namespace IxdaLix.Isyeri
         catch (Exception e)
         {
           sirket.S.SetMesaj(F.Error, B.Kayit, M.KayitHata, new object[] { "@1", e.Message + "\n" + e.StackTrace });
-          t.Rollback();
+          if (t != null)
+            t.Rollback();
         }
-        t.Dispose();
+        if (t != null)
+          t.Dispose();
       }
 
       return sirket.S;
@@ -99,9 +101,11 @@ namespace IxdaLix.Isyeri
       catch (Exception e)
       {
         sirket.S.SetMesaj(F.Error, B.Kayit, M.KayitHata, new object[] { "@1", e.Message + "\n" + e.StackTrace });
-        t.Rollback();
+        if (t != null)
+          t.Rollback();
       }
-      t.Dispose();
+      if (t != null)
+        t.Dispose();
 
       return sirket.S;
     }
