@@ -62,7 +62,7 @@ namespace IxdaLix
             var p = (ParametreRw)GetData("@kullanicino", kullanicino);
             if (!KayitVar)
             {
-                p = Getir(0);
+                p = kullanicino != 0 ? Getir(0) : GetNewRow();
                 p.Kullanicino = kullanicino;
                 p.AcceptChanges();
                 p.SetAdded();
