@@ -238,9 +238,9 @@ namespace IxdaLix.RPosRes
 
         }
 
-        public DateTime Duzelten
+        public String Duzelten
         {
-            get { return Fn.DtmX(this["duzelten"]); }
+            get { return Fn.StrX(this["duzelten"]); }
             set { this["duzelten"] = value; }
 
         }
@@ -252,9 +252,9 @@ namespace IxdaLix.RPosRes
 
         }
 
-        public DateTime FisNo
+        public String FisNo
         {
-            get { return Fn.DtmX(this["fis_no"]); }
+            get { return Fn.StrX(this["fis_no"]); }
             set { this["fis_no"] = value; }
 
         }
