@@ -75,9 +75,9 @@ namespace IxdaLix.Satici
                 catch (Exception ex)
                     {
                     sirket.S.SetMesaj(F.Hata, B.Uyari, M.KayitHata, "@1", ex.Message + '\n' + ex.StackTrace);
-                    t.Rollback();
+                    if (t != null) t.Rollback();
                     }
-                t.Dispose();
+                if (t != null) t.Dispose();
                 }
             return sirket.S;
             }
@@ -111,9 +111,9 @@ namespace IxdaLix.Satici
             catch (Exception ex)
                 {
                 sirket.S.SetMesaj(F.Hata, B.Uyari, M.KayitHata, "@1", ex.Message + '\n' + ex.StackTrace);
-                t.Rollback();
+                if (t != null) t.Rollback();
                 }
-            t.Dispose();
+            if (t != null) t.Dispose();
             return sirket.S;
             }
         }
