@@ -161,10 +161,10 @@ namespace IxdaLix.Stok
                 catch (Exception e)
                 {
                     sirket.S.SetMesaj(F.Bilgi, B.Stok_Fis, M.KayitHata, "@1", e.Message + "\n" + e.StackTrace);
-                    t.Rollback();
+                    t?.Rollback();
                 }
 
-                t.Dispose();
+                t?.Dispose();
             }
 
             return sirket.S;
@@ -225,10 +225,10 @@ namespace IxdaLix.Stok
             catch (Exception e)
             {
                 sirket.S.SetMesaj(F.Bilgi, B.Stok_Fis, M.KayitHata, "@1", e.Message + "\n" + e.StackTrace);
-                t.Rollback();
+                t?.Rollback();
             }
 
-            t.Dispose();
+            t?.Dispose();
 
             return sirket.S;
         }
