@@ -93,9 +93,9 @@ namespace IxdaLix.Stok
                         d.BeginEdit();
                         if (d.RowState == DataRowState.Added)
                         {
-                            // The voucher number is fetched again for every added line, so
-                            // FK.fisno ends up as the value from the last call.
-                            FK.fisno = sirket.GetSonFis(FK, true);
+                            // No new voucher number is fetched per line; FK.fisno is the
+                            // number saved on the header.
+                            if (FK.fisno <= 0) FK.fisno = Fn.IntX(dr["fisno"]);
                             d["arefno_b"] = dr["arefno"];
                             d["ia_tip"] = ia_tip;
                         }
@@ -324,10 +324,12 @@ namespace IxdaLix.Stok
                 catch (Exception e)
                 {
                     sirket.S.SetMesaj(F.Bilgi, B.Stok_Fis, M.KayitHata, "@1", e.Message + "\n" + e.StackTrace);
-                    t.Rollback();
+                    t?.Rollback();
                 }
-
-                t.Dispose();
+                finally
+                {
+                    t?.Dispose();
+                }
             }
 
             return sirket.S;
@@ -414,10 +416,12 @@ namespace IxdaLix.Stok
             catch (Exception e)
             {
                 sirket.S.SetMesaj(F.Bilgi, B.Stok_Fis, M.KayitHata, "@1", e.Message + "\n" + e.StackTrace);
-                t.Rollback();
+                t?.Rollback();
             }
-
-            t.Dispose();
+            finally
+            {
+                t?.Dispose();
+            }
 
             return sirket.S;
         }
