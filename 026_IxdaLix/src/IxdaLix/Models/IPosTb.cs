@@ -45,10 +45,10 @@ namespace IxdaLix.Models
         /// The CLR types here must match the actual column types, because Dapper throws when it
         /// reads a value that cannot convert to the declared property type.
         /// </summary>
-        public short? ekleme_tarih { get; set; }
-        public DateTime? duzelten { get; set; }
-        public short? duzeltme_tarih { get; set; }
-        public DateTime? fis_no { get; set; }
+        public DateTime? ekleme_tarih { get; set; }
+        public string duzelten { get; set; }
+        public DateTime? duzeltme_tarih { get; set; }
+        public string fis_no { get; set; }
         public string fatura_no { get; set; }
         public string eirsaliye_no { get; set; }
         public string efatura_no { get; set; }
