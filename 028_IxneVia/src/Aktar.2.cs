@@ -138,9 +138,9 @@ namespace IxneVia
                         fn.LogYaz("".PadRight(60, '-'), "_kayit");
                         await KayitIslemAsync(cariDs.CariLst, trs, false);
                         // The received customer numbers are joined into an IN list such as
-                        // "12,15,40". With an empty CariLst this becomes "IN ()", which SQL Server
-                        // rejects, so the whole batch rolls back.
-                        var cariler = string.Join(",", cariDs.CariLst.Select(x => x.carino));
+                        // "12,15,40". With an empty CariLst the list is "NULL", which matches no
+                        // rows.
+                        var cariler = cariDs.CariLst.Any() ? string.Join(",", cariDs.CariLst.Select(x => x.carino)) : "NULL";
                         // Child rows of the received customers are deleted before the child lists
                         // are inserted, so a detail removed on the server does not remain here and
                         // reinserted rows do not duplicate.
@@ -235,9 +235,9 @@ namespace IxneVia
                         }
                         fn.LogYaz("".PadRight(60, '-'), "_kayit");
                         await KayitIslemAsync(stokDs.StokLst, trs, false);
-                        // An empty StokLst produces "IN ()" in every query that uses stoklar and
-                        // rolls the batch back.
-                        var stoklar = string.Join(",", stokDs.StokLst.Select(x => x.stokno));
+                        // An empty StokLst produces "IN (NULL)" in every query that uses stoklar,
+                        // which matches no rows.
+                        var stoklar = stokDs.StokLst.Any() ? string.Join(",", stokDs.StokLst.Select(x => x.stokno)) : "NULL";
                         // tb_stok_birim is not cleared per item here, so on an incremental pull
                         // SBirimLst is stored on top of the existing rows.
                         await Dapper.SqlMapper.ExecuteAsync(sirket.cmd.Connection, $"DELETE FROM tb_stok_fiyat WHERE stokno in ({stoklar})", null, transaction: trs, sirket.cnn.ConnectionTimeout);
