@@ -138,15 +138,21 @@ namespace IxneVia
                 var tableAttribute = (TableAttribute)typeof(T).GetCustomAttributes(typeof(TableAttribute), true)[0];
                 string tname = tableAttribute.Name;
                 // id_set lets rows keep their own identity values on insert. identity_insert is
-                // turned off again only if the delete and insert both succeed.
+                // turned off again whether or not the delete and insert succeed.
                 if (id_set)
                     sirket.cmd.Connection.Execute("set identity_insert " + tname + " on", null, trs);
-                // Dapper.Contrib removes rows by key before re-inserting the same list, so the
-                // local copy ends up matching the list rather than piling up duplicates.
-                await sirket.cmd.Connection.DeleteAsync(list, trs, sirket.cnn.ConnectionTimeout);
-                await sirket.cmd.Connection.InsertAsync(list, trs, sirket.cnn.ConnectionTimeout);
-                if (id_set)
-                    sirket.cmd.Connection.Execute("set identity_insert " + tname + " off", null, trs);
+                try
+                {
+                    // Dapper.Contrib removes rows by key before re-inserting the same list, so the
+                    // local copy ends up matching the list rather than piling up duplicates.
+                    await sirket.cmd.Connection.DeleteAsync(list, trs, sirket.cnn.ConnectionTimeout);
+                    await sirket.cmd.Connection.InsertAsync(list, trs, sirket.cnn.ConnectionTimeout);
+                }
+                finally
+                {
+                    if (id_set)
+                        sirket.cmd.Connection.Execute("set identity_insert " + tname + " off", null, trs);
+                }
                 fn.LogYaz(("(SetKayit)").PadRight(15) + DateTime.Now.ToString() + "; adi t." + tname + "; aktarılan t." + list.Count, "_kayit");
             }
         }
@@ -228,7 +234,7 @@ namespace IxneVia
                     sirket.cmd.CommandText = "DELETE FROM tb_adres WHERE tablo = 101 AND refno in (" + liste + ") " +
                         "\nINSERT INTO tb_adres(subeno, tablo, refno, sirano, tanim, sorumlu, ulkeno, ilno, ilceno, semtno, mahalleno, cadde, sokak, site, binano, posta_kodu, adres1, adres2, eposta, web, telefon_is, telefon_cep, telefon_ev, ulke, il, ilce) " +
                         "\nSELECT(0)subeno, (101)tablo, (LOGICALREF)refno, (1)sirano, ('MERKEZ')tanim, LEFT(NAME, 30)sorumlu, (212)ulkeno, (NULL)ilno, (NULL)ilceno, (NULL)semtno, (NULL)mahalleno, (NULL)cadde, (NULL)sokak, (NULL)site, (NULL)binano, (NULL)posta_kodu, left(ltrim(rtrim(ADDR1)), 100)adres1, left(ltrim(rtrim(ADDR2)), 100)adres2, LEFT(EMAILADDR, 50)eposta, LEFT(WEBADDR, 50)web, LEFT(TELNRS2, 25)telefon_is, LEFT(TELNRS1, 25)telefon_cep, (NULL)telefon_ev, LEFT(COUNTRY,40)ulke, LEFT(CITY,20)il, LEFT(TOWN,20)ilce " +
-                        "\nFROM " + VelroVia.MelnolinRapor.sen.Lg() + "CLCARD with(nolock) WHERE ACTIVE = 0 And LOGICALREF in (" + liste + ")" + (P.EFirma == EYazilim.TgrAydin ? " AND LEFT(CODE,3) in ('N90','N80','N79','320')" : "");
+                        "\nFROM " + VelroVia.MelnolinRapor.sen.Lg() + "CLCARD with(nolock) WHERE ACTIVE = 0 And LOGICALREF in (" + liste + ") AND " + isnull;
 
                     sirket.cmd.ExecuteNonQuery();
 
