@@ -67,7 +67,7 @@ namespace IxneVia
 
                     //Stok
                     string rSritunu = "LEFT(coalesce(" + ((P.EFirma == EYazilim.SYLETRA || P.EFirma == EYazilim.TEST) ? "PROJECTREF" : (P.EFirma == EYazilim.TELTATIX) ? "MARKREF" : "PRODUCERCODE") + ",'1'),10)grup_koduS,('')ozel_koduS,LEFT(SPECODE, 10)rapor_grupS,LEFT(CYPHCODE, 10)ana_grupS,(NULL)tali_grupS,(MARKREF)alt_grupS";
-                    if (P.EFirma == EYazilim.ELSARIX || P.EFirma == EYazilim.ASIL || P.EFirma == EYazilim.LANSAVIK)
+                    if (P.EFirma == EYazilim.LANSAVIK)
                         rSritunu = "LEFT(coalesce(PRODUCERCODE,''),10)grup_koduS,LEFT(SPECODE2, 10)ozel_koduS,LEFT(SPECODE3, 10)rapor_grupS,LEFT(SPECODE4, 10)ana_grupS,(NULL)tali_grupS,(NULL)alt_grupS";
                     else if (P.EFirma == EYazilim.ELROTEC || P.EFirma == EYazilim.ELSARIX || P.EFirma == EYazilim.ASIL)
                         rSritunu = "(SELECT LOGICALREF FROM " + MelnolinRapor.sen.Lg(false) + "SPECODES with(nolock) WHERE SPECODE=STGRPCODE AND CODETYPE=4 AND DEFINITION_='1')grup_koduS,LEFT(SPECODE2, 10)ozel_koduS,LEFT(SPECODE3, 10)rapor_grupS,LEFT(SPECODE4, 10)ana_grupS,(NULL)tali_grupS,(NULL)alt_grupS";
@@ -245,7 +245,7 @@ FROM " + MelnolinRapor.sen.Lg(false) + "MARK G with(nolock) " +
 
         public void SmsGonder()
         {
-            using (DataTableM dt = new DataTableM(sirket, "tb_sms_giden", @"SELECT * FROM tb_sms_giden WHERE aktarim= 0"))
+            using (DataTableM dt = new DataTableM(sirket, "tb_sms_giden", @"SELECT * FROM tb_sms_giden WHERE aktarim= 0 AND (sms<> 0 OR sms IS NULL)"))
             {
                 dt.Getir();
 
@@ -277,12 +277,14 @@ FROM " + MelnolinRapor.sen.Lg(false) + "MARK G with(nolock) " +
                     {
                         if (fn.IntX(row["tipi"]) == 101)
                         {
-                            DataTableM cari = new DataTableM(sirket, "tb_cari", "SELECT * FROM tb_cari WHERE carino= @carino AND coalesce(epostaC,'')<>''");
-                            cari.Getir(new object[] { "@carino", row["fisno"] });
-                            if (cari.KayitVar)
+                            using (DataTableM cari = new DataTableM(sirket, "tb_cari", "SELECT * FROM tb_cari WHERE carino= @carino AND coalesce(epostaC,'')<>''"))
                             {
-                                MGonder(fn.StrX(row["aciklama"]), fn.StrX(row["mail_html"]), fn.StrX(cari.DataRw["epostaC"]));
-                                row["aktarim"] = 1;
+                                cari.Getir(new object[] { "@carino", row["fisno"] });
+                                if (cari.KayitVar)
+                                {
+                                    MGonder(fn.StrX(row["aciklama"]), fn.StrX(row["mail_html"]), fn.StrX(cari.DataRw["epostaC"]));
+                                    row["aktarim"] = 1;
+                                }
                             }
                         }
                         else if (fn.IntX(row["tipi"]) == 141)
@@ -324,7 +326,7 @@ FROM " + MelnolinRapor.sen.Lg(false) + "MARK G with(nolock) " +
 
 
             string sonuc = XmlPost(P.SmseAdres, xml);
-            if (sonuc.Substring(0, 2) == "2:")
+            if (sonuc.StartsWith("2:"))
                 return sonuc;
             else
             {
