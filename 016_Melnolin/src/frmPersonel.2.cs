@@ -146,7 +146,7 @@ namespace Melnolin
         }
         private void txtTCKimlikNo_ButtonCustomClick(object sender, EventArgs e)
         {
-            frmKimlikListe frmSec = new frmKimlikListe(sirket);
+            using (frmKimlikListe frmSec = new frmKimlikListe(sirket))
             if (frmSec.ShowDialog() == DialogResult.OK)
             {
                 txtTCKimlikNo.Text = VelroVia.Fonksiyon.fn.StrX(frmSec.KimlikBilgi["tc_kimlikno"]);
@@ -267,7 +267,7 @@ namespace Melnolin
 
         private void btnResim_Click(object sender, EventArgs e)
         {
-            frmResimCek frm = new frmResimCek();
+            using (frmResimCek frm = new frmResimCek())
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
                 // The image is stored on the card and shown only if the capture dialog returns OK.
