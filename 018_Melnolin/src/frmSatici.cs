@@ -237,7 +237,7 @@ namespace Melnolin
         //-------------------------------------------
         private void txtTCKimlikNo_ButtonCustomClick(object sender, EventArgs e)
         {
-            frmKimlikListe GtX = new frmKimlikListe(sirket);
+            using (frmKimlikListe GtX = new frmKimlikListe(sirket))
             if (GtX.ShowDialog() == DialogResult.OK)
             {
                 txtTCKimlikNo.Text = GtX.KimlikBilgi["tc_kimlikno"].StrX();
