@@ -103,6 +103,36 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM te_mesai_takip WHERE tarih = @t AND carino = @c", "@t", gun.AddDays(-1), "@c", no[0]).IntX());
         }
     
+        /// <summary>Mesai ekranında çıkış saati tam saate düzeltilir: artan dakika yoksa hesaba yarım saat eklenmez.</summary>
+        [Fact]
+        public void MesaiTamSaateDuzeltilinceYarimSaatEklenmez()
+        {
+            int[] no = Personeller(veri, "H2-010");
+            DateTime gun = DateTime.Today.AddDays(-6);
+            if (veri.sirket.GetirCmd("SELECT count(*) FROM te_mesai_takip WHERE carino = @c", "@c", no[0]).IntX() == 0)
+            {
+                var mt = new MesaiTakip(veri.sirket);
+                Assert.True(mt.MesaiEkle(gun.AddHours(8), no[0], true));
+                Assert.True(mt.MesaiEkle(gun.AddHours(16.5), no[0], false));
+            }
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<fraMesaiTakip>(m.EkranAc(11602)))
+            {
+                GenelAEkran.Goster(f);
+                A<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtmTarih").Value = gun;
+                GenelAEkran.Cagir(f, "btnGetir_Click", f, EventArgs.Empty);
+                BarkodTests.Bekle(f);
+                var g = CariEkran.Al<Janus.Windows.GridEX.GridEX>(f, "grdGrid");
+                GenelAEkran.SatiraGit(g, v => v["carino"].IntX() == no[0]);
+                g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells["duzeltme_tarih"];
+                // Çıkış 16:30'dan 16:00'ya: 8 saat, artan dakika yok.
+                CekirdekEkran.Yaz(g, gun.AddHours(16).ToString(), "ek_saat");
+                DataRowView r = (DataRowView)g.Rows[g.CurrentCell.RowIndex].DataBoundItem;
+                Assert.Equal(gun.AddHours(16), r["duzeltme_tarih"].DtmX());
+                Assert.Equal(8.0, r["mesai_hesap"].DblX());
+            }
+        }
+
         [Fact]
         public void PersonelVeMesaiRaporlariOlcutleListelenir()
         {
