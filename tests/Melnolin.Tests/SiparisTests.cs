@@ -137,6 +137,31 @@ namespace Melnolin.Tests
             Assert.Equal(new[] { "oku:" + fisno + ":" + carino, "iptal:" + fisno + ":" + carino }, olay.Distinct());
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_siparis_fisdetay WHERE tipi = 421 AND fisno = @f", "@f", fisno).IntX());
         }
+
+        /// <summary>ÖTV'li satırdan sonra ÖTV'siz satır girilir, sonra ÖTV'li satırın miktarı hücresine yazılarak değiştirilir: tutarları ÖTV'siyle yeniden hesaplanır.</summary>
+        [Fact]
+        public void OtvliSatirinMiktariDuzeltilinceOtvsiKalir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-A5O", "5555555554", ("STK-A5O", "Kolonya", 100, 20), ("STK-A5P", "Sabun", 10, 20));
+            veri.sirket.UpdateCmd("UPDATE tb_stok SET otv_oran = 10 WHERE stok_kodu = @k", "@k", "STK-A5O");
+            using (var f = SiparisEkran.Ac(veri, 421))
+            {
+                SiparisEkran.Baslik(f, "CR-A5O");
+                SiparisEkran.Satir(f, "STK-A5O", 2);
+                SiparisEkran.Satir(f, "STK-A5P", 1);
+                var g = GenelAEkran.Alan<GridEX>(f, "grdStok");
+                string[] tutarlar = { "tutar", "ara_tutar", "kdv_tutar", "net_tutar" };
+                GenelAEkran.SatiraGit(g, v => v["stok_kodu"].StrX() == "STK-A5O");
+                DataRowView r = (DataRowView)g.Rows[g.CurrentCell.RowIndex].DataBoundItem;
+                double[] once = tutarlar.Select(t => r[t].DblX()).ToArray();
+                CekirdekEkran.Tikla(g, g.CurrentCell.RowIndex, "miktar");
+                CekirdekEkran.Yaz(g, "4", null);
+                Assert.Equal(4, r["miktar"].DblX());
+                // Miktar iki katı: her tutar (kuruş yuvarlamasıyla) iki katı.
+                for (int i = 0; i < tutarlar.Length; i++)
+                    Assert.True(Math.Abs(once[i] * 2 - r[tutarlar[i]].DblX()) < 0.02, tutarlar[i] + ": " + once[i] + " x 2 <> " + r[tutarlar[i]].DblX());
+            }
+        }
     }
 
     /// <summary>021 A5: menüden gönderilen teklif; sipariş fişinin döngüsü, teklif konusu teklifin kendi alanında.</summary>
