@@ -279,6 +279,29 @@ namespace Melnolin.Tests
                 Assert.Equal(new[] { sa }, GenelAEkran.Alan<GridEX>(f, "grdSiparisD").GetDataRows().Select(r => r.Cells["sirano"].Value.IntX()).ToArray());
             }
         }
+
+        /// <summary>Okutulan seriden sonra aynı siparişin satırında başka hücreye tıklanır: okutulanlar kalır, Tamam'la işlenir.</summary>
+        [Fact]
+        public void AyniSiparisteBaskaHucreyeTiklamakOkutulanlariSilmez()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-A6T", "6666666662", ("A6T0001", "Kavurma", 100, 10));
+            int fisno = SiparisEkran.Gir(veri, 421, "CR-A6T", ("A6T0001", 4));
+            using (var f = (frpUretimSiparis)GenelBEkran.MenudenAc(veri, 12111))
+            {
+                var siparis = GenelAEkran.Alan<GridEX>(f, "grdSiparis");
+                GenelAEkran.SatiraGit(siparis, v => v["fisno"].IntX() == fisno);
+                GenelAEkran.Cagir(f, "SiparisGetirD", fisno);
+                TextBoxX barkod = GenelAEkran.Alan<TextBoxX>(f, "txtBarkodu");
+                Assert.Empty(GenelBEkran.Pencereler(() => { barkod.Text = "A6T000101250"; GenelAEkran.Cagir(barkod, "OnKeyDown", new KeyEventArgs(Keys.Return)); }));
+                int satir = siparis.CurrentCell.RowIndex;
+                string kolon = siparis.Columns.Cast<DataGridViewColumn>().First(c => c.Visible && c.Index != siparis.CurrentCell.ColumnIndex).Name;
+                CekirdekEkran.Tikla(siparis, satir, kolon);
+                Assert.Equal(1, GenelAEkran.Alan<GridEX>(f, "grdBarkod").RecordCount);
+                var tamam = GenelBEkran.Pencereler(() => GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btnTamam").PerformClick(), GenelFEkran.Evet);
+                Assert.True(tamam.Count == 1, string.Join(" / ", tamam));
+            }
+            Assert.Equal(1.25, Satir(veri.sirket, fisno, 1)["uretim_miktar"].DblX(), 3);
+        }
     }
 
     /// <summary>A6'nın dayandığı kural: QuaneNia.SiparisKapat yalnız işaretli (sip_kapa = 1) satırları kapatır; diğerleri açık kalır.</summary>
