@@ -302,6 +302,22 @@ namespace Melnolin.Tests
             }
             Assert.Equal(1.25, Satir(veri.sirket, fisno, 1)["uretim_miktar"].DblX(), 3);
         }
+
+        /// <summary>Tartı haneleri olmayan, 12 karakterden kısa stok kodu okutulur: ekran çökmez, seri eklenir.</summary>
+        [Fact]
+        public void KisaStokKoduOkutulabilir()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-A6K", "6666666663", ("A6K0001", "Lokum", 100, 10));
+            int fisno = SiparisEkran.Gir(veri, 421, "CR-A6K", ("A6K0001", 2));
+            using (var f = (frpUretimSiparis)GenelBEkran.MenudenAc(veri, 12111))
+            {
+                GenelAEkran.SatiraGit(GenelAEkran.Alan<GridEX>(f, "grdSiparis"), v => v["fisno"].IntX() == fisno);
+                GenelAEkran.Cagir(f, "SiparisGetirD", fisno);
+                TextBoxX barkod = GenelAEkran.Alan<TextBoxX>(f, "txtBarkodu");
+                Assert.Empty(GenelBEkran.Pencereler(() => { barkod.Text = "A6K0001"; GenelAEkran.Cagir(barkod, "OnKeyDown", new KeyEventArgs(Keys.Return)); }));
+                Assert.Equal(1, GenelAEkran.Alan<GridEX>(f, "grdBarkod").RecordCount);
+            }
+        }
     }
 
     /// <summary>A6'nın dayandığı kural: QuaneNia.SiparisKapat yalnız işaretli (sip_kapa = 1) satırları kapatır; diğerleri açık kalır.</summary>
