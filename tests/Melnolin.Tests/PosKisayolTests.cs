@@ -65,6 +65,12 @@ namespace Melnolin.Tests
                 okunan = null;
                 PosEkran.Restoran(veri, r => Kisayol(r, "11", p => { if (p is frmBankaBilgi b) okunan = new[] { GenelAEkran.Alan<TextBoxX>(b, "txtBanka").Text }; }));
                 Assert.Equal(new[] { "O8 Bankası" }, okunan);
+                // IBAN girilmemişse de banka bilgisi açılır, IBAN boş görünür.
+                PosEkran.Parametre(veri, "txtIbanNo", "");
+                okunan = null;
+                using (Form f = PosEkran.KasaAc(veri))
+                    Kisayol(f, "11", p => { if (p is frmBankaBilgi b) okunan = new[] { "txtBanka", "txtIban" }.Select(a => GenelAEkran.Alan<TextBoxX>(b, a).Text).ToArray(); });
+                Assert.Equal(new[] { "O8 Bankası", "" }, okunan);
             }
             finally { PosEkran.Parametre(veri, "txtBanka", banka, "txtIbanNo", iban); }
         }
