@@ -170,13 +170,15 @@ namespace Melnolin
 
         private void txtTCKimlikNo_ButtonCustomClick(object sender, EventArgs e)
         {
-            var fKimlik = new frmKimlikListe(sirket);
-            if (fKimlik.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (var fKimlik = new frmKimlikListe(sirket))
             {
-                txtTCKimlikNo.Text = fKimlik.KimlikBilgi["tc_kimlikno"].StrX();
-                // Tab moves focus away, so the chosen number also passes through
-                // txtTCKimlikNo_Validating.
-                SendKeys.Send("{TAB}");
+                if (fKimlik.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    txtTCKimlikNo.Text = fKimlik.KimlikBilgi["tc_kimlikno"].StrX();
+                    // Tab moves focus away, so the chosen number also passes through
+                    // txtTCKimlikNo_Validating.
+                    SendKeys.Send("{TAB}");
+                }
             }
         }
 

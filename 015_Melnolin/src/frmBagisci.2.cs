@@ -293,11 +293,13 @@ namespace Melnolin
 
 		private void txtTCKimlikNo_ButtonCustomClick(object sender, EventArgs e)
 		{
-			frmKimlikListe frmKimlikListe = new frmKimlikListe(sirket);
-			if (frmKimlikListe.ShowDialog() == DialogResult.OK)
+			using (frmKimlikListe frmKimlikListe = new frmKimlikListe(sirket))
 			{
-				txtTCKimlikNo.Text = fn.StrX(frmKimlikListe.KimlikBilgi["tc_kimlikno"]);
-				SendKeys.Send("{TAB}");
+				if (frmKimlikListe.ShowDialog() == DialogResult.OK)
+				{
+					txtTCKimlikNo.Text = fn.StrX(frmKimlikListe.KimlikBilgi["tc_kimlikno"]);
+					SendKeys.Send("{TAB}");
+				}
 			}
 		}
 

@@ -158,11 +158,13 @@ namespace EvdeRo
 
         private void txtTCKimlikNo_ButtonCustomClick(object sender, EventArgs e)
         {
-            frmKimlikListe frm = new frmKimlikListe(this.sirket);
-            if (frm.ShowDialog() != DialogResult.OK)
-                return;
+            using (frmKimlikListe frm = new frmKimlikListe(this.sirket))
+            {
+                if (frm.ShowDialog() != DialogResult.OK)
+                    return;
 
-            this.txtTCKimlikNo.Text = Fonksiyon.fn.StrX((object)frm.KimlikBilgi["tc_kimlikno"]);
+                this.txtTCKimlikNo.Text = Fonksiyon.fn.StrX((object)frm.KimlikBilgi["tc_kimlikno"]);
+            }
             SendKeys.Send("{TAB}");
 
         }
@@ -316,11 +318,13 @@ namespace EvdeRo
 
         private void btnResim_Click(object sender, EventArgs e)
         {
-            frmResimCek frmResimCek = new frmResimCek();
-            if (frmResimCek.ShowDialog((IWin32Window)this) != DialogResult.OK)
-                return;
-            this.kart.ResimEkle(frmResimCek.ResimBilgi);
-            this.pibResim.Image = (Image)frmResimCek.ResimBilgi;
+            using (frmResimCek frmResimCek = new frmResimCek())
+            {
+                if (frmResimCek.ShowDialog((IWin32Window)this) != DialogResult.OK)
+                    return;
+                this.kart.ResimEkle(frmResimCek.ResimBilgi);
+                this.pibResim.Image = (Image)frmResimCek.ResimBilgi;
+            }
         }
 
         private void btnYeni_Click(object sender, EventArgs e)
@@ -329,10 +333,10 @@ namespace EvdeRo
             // without retyping; SelectAll lets new typing replace it.
             string text = this.txtCariKodu.Text;
             this.kart.MusteriTemizle();
-            this.txtCariKodu.ReadOnly = false;
-            // Unchecking chcKod makes the code box editable again, the same as the ReadOnly line
-            // above.
+            // Unchecking chcKod locks the code box, so it is unchecked before the box is made
+            // editable again.
             this.chcKod.Checked = false;
+            this.txtCariKodu.ReadOnly = false;
             this.txtCariKodu.Focus();
             this.tabCari.SelectedTab = this.tbiCari;
             this.lblIslem.Text = XmlSql.IslemDil("YeniGir");
@@ -343,7 +347,7 @@ namespace EvdeRo
         private void txtCariKodu_Validating(object sender, CancelEventArgs e)
         {
             // Runs only when focus is not moving to the exit button, the code is non-empty or
-            // focus has left the code box, and automatic code entry (chcKod) is off; otherwise
+            // focus has left the code box, and code change (chcKod) is off; otherwise
             // leaving the field is never blocked.
             if (!(this.ActiveControl != this.btnCikis && (this.txtCariKodu.TextLength != 0 || this.ActiveControl != this.txtCariKodu)) || this.chcKod.Checked)
                 return;
