@@ -125,6 +125,31 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void O6_PesinEklemedenOnaylanincaKalanTutarNakitAlinir()
+        {
+            // PEŞİN: ödeme ekranı kalan tutarı tutar kutusuna yazar; kasiyer EKLE'ye basmadan yeşil onaya basar,
+            // o tutar nakit alınır ve fiş kaydedilir.
+            PosEkran.StokEkle(veri, "PO-EO", "8690170008105", 7.5, 10);
+            FisKey fk;
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                var fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(PosEkran.Okut(f, "8690170008105"));
+                fk = new FisKey { posno = fis.FKey.posno, tipi = fis.FKey.tipi, fisno = fis.FKey.fisno };
+                var acilan = GenelBEkran.Pencereler(() => Bas(f, "btnPesin"), p =>
+                {
+                    if (!(p is frmOdeme)) return;
+                    Assert.Equal(7.5.ToString("N2"), GenelAEkran.Alan<TextBoxX>(p, "txtOdeme").Text);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => Bas(p, "btnGirisR")));
+                });
+                Assert.Contains(acilan, a => a.Split(':')[0] == "frmOdeme");
+            }
+            var t = Toplam(fk);
+            Assert.Equal((int)OdemeIslem.FisPesin, t["pesin"].IntX());
+            Assert.Equal(7.5, t["net_tutar"].DblX(), 2);
+        }
+
+        [Fact]
         public void O9_YKasaFisiNakitOdenirYazarKasayaGider()
         {
             // Kasa kartında (11701) yazar kasa Inpos seçilir; program yeniden girişte kartı okur.
