@@ -946,6 +946,26 @@ namespace Melnolin.Tests
         }
     
         [Fact]
+        public void O5_SanalMarketEkraniAcilincaKapaliMagazalariAcmaz()
+        {
+            // Pazaryerlerindeki mağazalar kapalıyken ekran (11710) açılıp bakılır: satırlar AÇ gösterir, hiçbir mağaza açılmaz.
+            Pazar.Adres(veri);
+            var pazarlar = new[] { SMarketTip.GetirYemek, SMarketTip.GetirCarsi, SMarketTip.TrendyolYemek, SMarketTip.MigrosYemek };
+            foreach (var p in pazarlar) System.Threading.Tasks.Task.Run(() => Melnolin.ALLFUNCTION.FirmaDurumGuncelle(p, false)).Wait();
+            try
+            {
+                using (Form m = PosEkran.MenudenAc(veri, 11710))
+                {
+                    var satirlar = GenelAEkran.Alan<BindingSource>(m, "bs").Cast<System.Data.DataRowView>().ToList();
+                    PazaryeriEkranTests.Bekle(() => satirlar.All(r => fn.StrX(r["durumS"]) != ""));
+                    Assert.All(satirlar, r => Assert.Equal("AÇ", r["durumS"]));
+                }
+                Assert.All(new[] { "getiryemek", "getircarsi", "trendyolyemek", "migrosyemek" }, p => Assert.False(Pazar.Panel(p, "").Value<bool>("acik")));
+            }
+            finally { foreach (var p in pazarlar) System.Threading.Tasks.Task.Run(() => Melnolin.ALLFUNCTION.FirmaDurumGuncelle(p, true)).Wait(); }
+        }
+
+        [Fact]
         public void O4_GelenAramaPaketSiparisineDonusur()
         {
             PosEkran.StokEkle(veri, "O4-PIDE", "8690170000042", 60, 20);
