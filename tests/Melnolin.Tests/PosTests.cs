@@ -966,6 +966,16 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void O12_TersMasaAraligiBolumunMasalariniIptalEtmez()
+        {
+            // Bölümün 1-4 masası varken masa sekmesinde son masa ilkinden küçük yazılıp (5..2) Ekle'ye basılır: masalar yerinde kalır.
+            int bolum = PosEkran.BolumMasaEkle(veri, "O12 Teras", 1, 4);
+            using (Form f = PosEkran.MenudenAc(veri, 11704))
+                PosEkran.MasaEkle(PosEkran.Sekme(f, "tabBolum", "tbiBolumMasa", "grdBolumMasa"), "O12 Teras", 5, 2);
+            Assert.Equal(4, veri.sirket.GetirCmd("SELECT count(*) FROM tb_masa WHERE bolumno = @b AND iptal = 0", "@b", bolum).IntX());
+        }
+
+        [Fact]
         public void O4_GelenAramaPaketSiparisineDonusur()
         {
             PosEkran.StokEkle(veri, "O4-PIDE", "8690170000042", 60, 20);
