@@ -976,6 +976,32 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void O2_CikisYetkisiYokkenRestoranEkraniKapanmaz()
+        {
+            // Kullanıcının parametresinde çıkış yetkisi Hayır: restoran ekranı kapatılmak istenince ekranın iletisi gelir, ekran açık kalır.
+            object eski = veri.sirket.GetirCmd("SELECT cikis_y FROM tb_param WHERE kullanicino = @k", "@k", P.AktifKullanici);
+            Action yetki = () => new P(veri.sirket).Getir(P.VallavexKullanici);
+            veri.sirket.UpdateCmd("UPDATE tb_param SET cikis_y = @y WHERE kullanicino = @k", "@y", (byte)YetkiOncelik.Hayır, "@k", P.AktifKullanici);
+            yetki();
+            try
+            {
+                PosEkran.Restoran(veri, r =>
+                {
+                    Assert.NotEmpty(GenelAEkran.Uyarilar(() => r.Close()));
+                    Assert.False(r.IsDisposed);
+                    Assert.True(r.Visible);
+                    veri.sirket.UpdateCmd("UPDATE tb_param SET cikis_y = @y WHERE kullanicino = @k", "@y", eski, "@k", P.AktifKullanici);
+                    yetki();
+                });
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("UPDATE tb_param SET cikis_y = @y WHERE kullanicino = @k", "@y", eski, "@k", P.AktifKullanici);
+                yetki();
+            }
+        }
+
+        [Fact]
         public void O4_GelenAramaPaketSiparisineDonusur()
         {
             PosEkran.StokEkle(veri, "O4-PIDE", "8690170000042", 60, 20);
