@@ -92,13 +92,15 @@ namespace Melnolin
 
     public class BaseManager
     {
+        private static readonly HttpClientHandler ortakHandler = new HttpClientHandler { UseCookies = false };
+
         /// <summary>
         /// Builds an HttpClient whose default headers carry the credentials for the chosen
         /// platform. A tipi with no matching case, such as none, gets no authentication header.
         /// </summary>
         public Task<HttpClient> ClientBaglan(string api_key = "", string api_secret = "", ClientTipi tipi = ClientTipi.xapikey)
         {
-            HttpClient client = new HttpClient();
+            HttpClient client = new HttpClient(ortakHandler, false);
             client.DefaultRequestHeaders.Add("Accept", "Application/json");
             switch (tipi)
             {
@@ -141,9 +143,9 @@ namespace Melnolin
                     break;
             }
 
-            // A new HttpClient is created on every call and never disposed here, so each request
-            // opens its own connection pool; callers that pass their own client to the overloads
-            // taking HttpClient avoid this.
+            // A new HttpClient is created on every call, but all of them share one handler that is
+            // never disposed, so requests reuse a single connection pool; callers can also pass
+            // their own client to the overloads taking HttpClient.
             return Task.FromResult(client);
         }
         /// <summary>
