@@ -267,6 +267,18 @@ namespace Melnolin.Tests
             Assert.Equal("5321110161", Oku("SELECT telefon FROM te_arayan WHERE fisno= @f", "@f", fisno).StrX());
             Assert.Equal("Tantuni", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", no).StrX());
         }
+
+        [Fact]
+        public void YemekSepetiSiparisNotundakiEpostaAdresiFisteOlduguGibiKalir()
+        {
+            // Müşteri sipariş notuna e-posta adresini yazar: fişin notu onu "@" ile taşır.
+            string pide = Pazar.Panel("yemeksepeti", "/urun", new { barkod = "22163", ad = "Pide", fiyat = 120, stok = 10 })["id"].ToString();
+            Pazar.Stok(veri, "PZY-YPD", pide, "Pide");
+            string id = (string)Pazar.Panel("yemeksepeti", "/siparis", new { musteri = Pazar.Musteri("Not Alıcı", "05321110163"), odeme = "1", not = "Fatura ali@ornek.com adresine", satirlar = new[] { new { barkod = "22163", adet = 1 } } })["id"];
+            new Aktar(veri.sirket).Aktar_SMarket().Wait();
+            string no = id.Substring(id.IndexOf('-') + 1);
+            Assert.Equal("Fatura ali@ornek.com adresine", Oku("SELECT max(fis_not) FROM te_fis_detay WHERE ettn_no= @e AND smarketno= 20", "@e", no).StrX());
+        }
     }
 
     /// <summary>Y1 kuralları: müşterinin pazaryerinde iptal ettiği sipariş fişte iptal olur.</summary>
