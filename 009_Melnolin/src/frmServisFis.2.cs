@@ -73,7 +73,7 @@ namespace Melnolin
                 g.SetValue("isk_4", GFiyat.Isk4);
                 g.SetValue("isk_5", GFiyat.Isk5);
             }
-            else if (e.Column.Key == "dkur" && fn.IntX(Hucre.Value) == 0) 
+            else if (e.Column.Key == "dkur" && fn.DblX(Hucre.Value) == 0) 
             {
                 grdStok.SetValue("dkur", 0);
             }

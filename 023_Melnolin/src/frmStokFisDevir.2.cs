@@ -69,7 +69,7 @@ namespace Melnolin
                 grd.SetValue("isk_4", GFiyat.Isk4);
                 grd.SetValue("isk_5", GFiyat.Isk5);
             }
-            else if (e.Column.Key == "dkur" && IntX(gc.Value) == 0)
+            else if (e.Column.Key == "dkur" && DblX(gc.Value) == 0)
             {
                 grdStok.SetValue("dkur", 0);
             }

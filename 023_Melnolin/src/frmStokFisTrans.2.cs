@@ -69,9 +69,8 @@ namespace Melnolin
             }
             else if (e.Column.Key == "dkur")
             {
-                // Any rate whose integer part is zero is reset to 0, so fractional rates below 1
-                // are not kept.
-                if (fn.IntX(Cell.Value) == 0) grdStok.SetValue("dkur", 0);
+                // An empty or zero rate is stored as 0; fractional rates below 1 are kept.
+                if (fn.DblX(Cell.Value) == 0) grdStok.SetValue("dkur", 0);
             }
 
             // The key is matched as a substring of a dot-delimited list, so only keys listed
