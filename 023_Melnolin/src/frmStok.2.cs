@@ -127,10 +127,10 @@ namespace Melnolin
             {
                 // For a main stock, only the remaining quantity is shown, converted by the current
                 // unit row's katsayi2 with integer division. For example, 25 remaining with
-                // katsayi2 = 12 shows 2. A katsayi2 of zero makes this division fail.
+                // katsayi2 = 12 shows 2. A katsayi2 of zero leaves the quantity unconverted.
                 if (txtAnaStok.TextLength > 0)
                     lblKMiktar.Text =
-                        (Fonksiyon.IntX(dt.DataRw["kmiktar"]) / Fonksiyon.IntX(grsBirim.GetValue("katsayi2")))
+                        (Fonksiyon.IntX(dt.DataRw["kmiktar"]) / (Fonksiyon.IntX(grsBirim.GetValue("katsayi2")) == 0 ? 1 : Fonksiyon.IntX(grsBirim.GetValue("katsayi2"))))
                         .ToString("N0"); //anayedekse
                 else
                 {
@@ -428,6 +428,7 @@ namespace Melnolin
                 deger = f.KisimBilgi["kisimno"];
             if (deger != null)
                 cmtKisim.SelectedValue = deger;
+            f.Dispose();
         }
 
         private void cmtPKisim_ButtonCustomClick(object sender, EventArgs e)
@@ -440,12 +441,14 @@ namespace Melnolin
                 deger = f.KisimBilgi["kisimno"];
             if (deger != null)
                 cmtPKisim.SelectedValue = deger;
+            f.Dispose();
         }
 
         private void grsBirim_ColumnButtonClick(object sender, ColumnActionEventArgs e)
         {
             frmBirimKayit f = new frmBirimKayit(sirket, true);
             f.ShowDialog();
+            f.Dispose();
             grsBirim.RootTable.Columns["birim_kodu"].ValueList.PopulateValueList(sirket.birim().DefaultView, "birimno",
                 "birim_kodu");
         }
@@ -538,6 +541,7 @@ namespace Melnolin
         {
             frmFiyatKayit f = new frmFiyatKayit(sirket, true);
             f.ShowDialog();
+            f.Dispose();
             grsFiyat.RootTable.Columns["fiyat_kodu"].ValueList.PopulateValueList(sirket.fiyat(-1).DefaultView,
                 "fiyatno", "fiyat_kodu");
         }
@@ -575,13 +579,13 @@ namespace Melnolin
             if (e.Column.Key == "fiyat_kodu")
             {
                 // An unchanged price code is skipped. When no price is found the row is marked as
-                // a sale, since fiyat_tip_adi falls to "Satış" whenever f is null.
+                // a sale: fiyat_tip 1, and fiyat_tip_adi "Satış".
                 if (fValue == Fonksiyon.StrX(r.Value))
                     return;
                 FiyatRw f = new FiyatTb(sirket).Getir(r.Text);
                 grd.SetValue("fiyatno", Fonksiyon.IntX(r.Value));
                 grd.SetValue("fiyat_kodu", f == null ? "" : f.FiyatKodu);
-                grd.SetValue("fiyat_tip", f == null ? 0 : f.FiyatTip);
+                grd.SetValue("fiyat_tip", f == null ? 1 : f.FiyatTip);
                 grd.SetValue("fiyat_tip_adi", f != null && f.FiyatTip == 0 ? "Alış" : "Satış");
             }
             else if (e.Column.Key == "birim_kodu")
