@@ -176,7 +176,7 @@ namespace Melnolin
             double  nFisTutar = 0, nIskTutar = 0,nIskTutarG=0,
                 nIskTutarG1=0, nIskTutarG2=0, nIskTutarG3 = 0, nIskTutarG4 = 0, nIskTutarG5 = 0,
                 nAraTutar = 0, nKdvTutar = 0, nStpTutar = 0, nTevTutar = 0,nNetTutar=0,
-                nOtvTutar=0;
+                nOtvTutar=0, nSgkTutar = 0, nBorTutar = 0;
             // Each click flips between local and foreign totals. AltBilgi clears the flag, so
             // after it the first click shows foreign totals.
             btnToplam.Checked = !btnToplam.Checked;
@@ -206,6 +206,8 @@ namespace Melnolin
                 nAraTutar += fn.DblX(row.Cells["ara_tutar"].Value) / nDkur;
                 nOtvTutar += fn.DblX(row.Cells["otv_tutar"].Value)/ nDkur ;
                 nStpTutar += fn.DblX(row.Cells["stp_tutar"].Value) / nDkur;
+                nSgkTutar += fn.DblX(row.Cells["sgk_tutar"].Value) / nDkur;
+                nBorTutar += fn.DblX(row.Cells["bor_tutar"].Value) / nDkur;
                 nKdvTutar += fn.DblX(row.Cells["kdv_tutar"].Value) / nDkur; ;
                 nTevTutar += fn.DblX(row.Cells["tev_tutar"].Value) / nDkur; ;
                 nNetTutar += fn.DblX(row.Cells["net_tutar"].Value) / nDkur ;
@@ -221,6 +223,8 @@ namespace Melnolin
             lblAraToplam.Text = nAraTutar.ToString("N" + P.KurusHane);
             lblOtvToplam.Text = nOtvTutar.ToString("N" + P.KurusHane);
             lblStpToplam.Text = nStpTutar.ToString("N" + P.KurusHane);
+            lblSgkToplam.Text = nSgkTutar.ToString("N" + P.KurusHane);
+            lblBorToplam.Text = nBorTutar.ToString("N" + P.KurusHane);
             lblKdvToplam.Text = nKdvTutar.ToString("N" + P.KurusHane);
             lblTevToplam.Text = nTevTutar.ToString("N" + P.KurusHane);
             // The rounding amount is taken off after conversion, in whatever currency is shown.
