@@ -495,6 +495,8 @@ namespace Melnolin
 			EfaturaYetki();
 		}
 
+		private static readonly Font hatirlaBaslikFont = new Font("Trebuchet MS", 10, FontStyle.Bold);
+		private static readonly Font hatirlaYaziFont = new Font("Trebuchet MS", 9, FontStyle.Italic);
 		private void tmr_Tick(object sender, EventArgs e)
 		{
 			tmr.Stop();
@@ -503,9 +505,9 @@ namespace Melnolin
 			pop.Click += b_Click;
 			pop.CloseButtonClick += b_Click;
 			pop.Style = eBallonStyle.Balloon;
-			pop.CaptionFont = new Font("Trebuchet MS", 10, FontStyle.Bold);
+			pop.CaptionFont = hatirlaBaslikFont;
 			pop.CaptionText = "DİKKAT! Hatırlatma Bilgisi";
-			pop.Font = new Font("Trebuchet MS", 9, FontStyle.Italic);
+			pop.Font = hatirlaYaziFont;
 			pop.Text = "(" + lblCariUnvan.Text + ") adlı Carinin Hatırlatma bilgisi bulundu, detaylı inceleme için;" + "\n\n" + "{...Burayı Tıklayınız...}";
 			pop.AutoClose = true;
 			pop.AutoCloseTimeOut = 1;

@@ -126,6 +126,8 @@ namespace Melnolin
 			EfaturaYetki();
 		}
 		//
+		private static readonly Font hatirlaBaslikFont = new Font("Trebuchet MS", 10, FontStyle.Bold);
+		private static readonly Font hatirlaYaziFont = new Font("Trebuchet MS", 9, FontStyle.Italic);
 		private void tmr_Tick(object sender, EventArgs e)
 		{
 			// Stopping first means each tick shows exactly one balloon. It is only restarted when
@@ -137,9 +139,9 @@ namespace Melnolin
 			b.Click += b_Click;
 			b.CloseButtonClick += b_Click;
 			b.Style = eBallonStyle.Balloon;
-			b.CaptionFont = new Font("Trebuchet MS", 10, FontStyle.Bold);
+			b.CaptionFont = hatirlaBaslikFont;
 			b.CaptionText = "DİKKAT! Hatırlatma Bilgisi";
-			b.Font = new Font("Trebuchet MS", 9, FontStyle.Italic);
+			b.Font = hatirlaYaziFont;
 			b.Text = "(" + lblCariUnvan.Text + ") adlı Carinin Hatırlatma bilgisi bulundu, detaylı inceleme için;\n\n{...Burayı Tıklayınız...}";
 			b.AutoClose = true;
 			// The balloon closes on its own shortly after showing, which fires FormClosed and,
