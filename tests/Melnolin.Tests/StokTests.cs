@@ -690,6 +690,28 @@ namespace Melnolin.Tests
                 }
             }
         }
+
+        /// <summary>Transfer fişinin satırına 1'den küçük bir kur (0,25) yazılır; satır kuru tutar.</summary>
+        [Fact]
+        public void TransferFisindeBirdenKucukKurSatirdaKalir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                Kartlar(veri, o, "X2-K01");
+                using (Form f = GenelBEkran.MenudenAc(veri, (short)FisTip.StokTransfer))
+                {
+                    Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX())));
+                    KutuGir(f, "txtCDepoKodu", P.ADepoKodu);
+                    KutuGir(f, "txtGDepoKodu", "X-D2");
+                    Assert.Empty(SatirGir(f, "grdStok", "2*X2-K01"));
+                    GridEX g = A<GridEX>(f, "grdStok");
+                    CekirdekEkran.Tikla(g, 0, "dkur");
+                    CekirdekEkran.Yaz(g, 0.25.ToString(), "miktar");
+                    Assert.Equal(0.25, A<StokFis>(f, "fis").fds.FisDetayDat.Rows[0]["dkur"].DblX());
+                    GenelAEkran.Uyarilar(() => f.Close());
+                }
+            }
+        }
     }
 }
 
