@@ -137,9 +137,10 @@ namespace Melnolin
             txtPluNo.ButtonCustomClick += (o, a) => { txtPluNo.Text = kart.SonPluno(); };
             txtPluNo.Validating += (o, a) =>
             {
-                // Any existing item with the same PLU number blocks leaving the box; an empty or
-                // zero entry means no PLU and is not looked up.
-                a.Cancel = txtPluNo.Text.IntX() != 0 && sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno", new { pluno = txtPluNo.Text.IntX() }) > 0;
+                // Any other existing item with the same PLU number blocks leaving the box; this
+                // item's own saved record is not counted, and an empty or zero entry means no PLU
+                // and is not looked up.
+                a.Cancel = txtPluNo.Text.IntX() != 0 && sirket.cnn.QueryFirstOrDefault<int>("SELECT count(pluno)pluno FROM tb_stok with(nolock) WHERE pluno= @pluno AND stokno <> @stokno", new { pluno = txtPluNo.Text.IntX(), stokno = lblNo.Text.IntX() }) > 0;
                 if (a.Cancel) new frmMBox(F.Uyari, B.Tamam, M.Kullanilmistir, "@1", txtPluNo.Text, "@2", "Plu No").ShowDialog();
             };
             txtHizliMenu.ButtonCustomClick += (o, a) => { txtHizliMenu.Text = kart.SonHMenu(txtGrupKod1.Text); };
