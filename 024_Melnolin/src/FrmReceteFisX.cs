@@ -348,9 +348,9 @@ namespace Melnolin
         protected override void OnClosed(EventArgs e)
         {
             base.OnClosed(e);
-            // Grid layouts are saved for five grids, while OnShown loads and registers six,
+            // Grid layouts are saved for all six grids that OnShown loads and registers,
             // including grsIscilik.
-            jgrid.JSetGrid(gridTip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama });
+            jgrid.JSetGrid(gridTip, new GridEX[] { grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik });
             XmlSql.VallavexAyarEkle("FisKayit", "DepoMiktar", chcDMiktar.Checked);
             XmlSql.VallavexAyarEkle("FisKayit", "StokTopla", chcSTopla.Checked);
         }

@@ -290,7 +290,7 @@ namespace Melnolin
             base.OnClosed(e);
             // Grid layouts and the two checkbox options are stored on close and reloaded in
             // OnShown.
-            jgrid.JSetGrid(gridTip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama);
+            jgrid.JSetGrid(gridTip, grdStok, grsFiyatlar, grsFaturaKar, grsKdv, grsAciklama, grsIscilik);
             XmlSql.VallavexAyarEkle("FisKayit", "DepoMiktar", chcDMiktar.Checked);
             XmlSql.VallavexAyarEkle("FisKayit", "StokTopla", chcSTopla.Checked);
         }
