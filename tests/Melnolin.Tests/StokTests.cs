@@ -335,6 +335,36 @@ namespace Melnolin.Tests
             Assert.Equal("X1-102", veri.sirket.GetirCmd("SELECT stok_kodu FROM vw_stok_rpos WHERE barkodu = @b", "@b", "8690000000219").StrX());
         }
 
+        /// <summary>Hızlı stok kartı: kendi PLU numarasıyla kayıtlı kart açılıp PLU kutusundan Tab'la çıkılır; kullanılmış iletisi gelmez.</summary>
+        [Fact]
+        public void HizliKartKendiPluNumarasiylaKutudanCikilir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokHizli>(m.EkranAc(12302)))
+                {
+                    GenelAEkran.Goster(f);
+                    KodGir(f, "X1-PLU");
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtStokAdi"), "Peynir 1 kg");
+                    GenelAEkran.Yaz(A<TextBox>(f, "txtPluNo"), "4711");
+                    Assert.Empty(Kaydet(f));
+                }
+                Assert.Equal(4711, veri.sirket.GetirCmd("SELECT pluno FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-PLU").IntX());
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokHizli>(m.EkranAc(12302)))
+                {
+                    GenelAEkran.Goster(f);
+                    KodGir(f, "X1-PLU");
+                    TextBox t = A<TextBox>(f, "txtPluNo");
+                    Assert.Equal("4711", t.Text);
+                    f.Activate(); t.Focus(); Application.DoEvents();
+                    Assert.Empty(GenelAEkran.Uyarilar(() => SecimTests.Tus(Keys.Tab)));
+                    Assert.False(t.Focused);
+                }
+            }
+        }
+
         /// <summary>Adsız kart ve başka kartın barkodu kaydedilmez; kodun kendi iletisi gelir.</summary>
         [Fact]
         public void AdsizKartVeBaskaKartinBarkoduReddedilir()
