@@ -94,6 +94,30 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Liste bağlanıp satır girildikten sonra kilitli kod kutusuna girilip ızgaraya dönülür: girilen satır kalır ve kaydedilir.</summary>
+        [Fact]
+        public void KodKutusundanGecilinceGirilenSatirKalir()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "X4-011");
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFiyatListe>(m.EkranAc(12305)))
+                {
+                    GenelAEkran.Goster(f);
+                    StokFisTests.KutuGir(f, "txtFListKodu", "X4-GEZ");
+                    FiyatListDs ds = A<FiyatList>(f, "flist").fds;
+                    Assert.Empty(StokFisTests.SatirGir(f, "grdStok", "X4-011"));
+                    TextBox t = A<TextBox>(f, "txtFListKodu");
+                    f.Activate(); t.Focus(); Application.DoEvents();
+                    A<GridEX>(f, "grdStok").Focus(); Application.DoEvents();
+                    Assert.Equal(1, ds.FListDetayDat.Rows.Count);
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+                Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_fiyat_listdetay d INNER JOIN tb_fiyat_list l ON l.arefno = d.arefno_b WHERE l.flist_kodu = @k", "@k", "X4-GEZ").IntX());
+            }
+        }
+
         /// <summary>Kampanya kodu kutusu (ekran onu fiyat listesi kutusunun adıyla doğrular).</summary>
         private static void KampKodu(Form f, string kodu)
         {
