@@ -244,6 +244,26 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void KuyruktakiPostaSmsOlarakGitmez()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "vallavex-sms-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            File.WriteAllText(data + "/hesap.txt", $"kno={P.SmsKullanicino}\nkulad={P.SmsKullanici}\nsifre={P.SmsSifre}\nbakiye=5\n");
+            string adres = "http://127.0.0.1:" + Merkez.Sunucu("sms", data);
+            PosEkran.Parametre(veri, "txtSmseAdres", adres + "/panel/smsgonder1Npost.php");
+            VelroVia.MelnolinDil.re.SetVallavex("sms", "bakiye_adres", adres + "/panel/kullanicibilgipost.php");
+            veri.sirket.UpdateCmd("DELETE FROM tb_sms_giden", null);
+            veri.sirket.UpdateCmd("INSERT INTO tb_sms_giden (tipi, fisno, aciklama, ceptel, aktarim, sms, ekleme_tarih) VALUES (101, 1, N'Tahsilat', N'05550000003', 0, 1, @d)", new object[] { "@d", DateTime.Now });
+            veri.sirket.UpdateCmd("INSERT INTO tb_sms_giden (tipi, fisno, aciklama, mail_html, eposta, aktarim, sms, ekleme_tarih) VALUES (141, 0, N'Sipariş', N'<p>Sipariş hazır</p>', N'alici@firma.test', 0, 0, @d)", new object[] { "@d", DateTime.Now });
+            // Aktarım programı her turda önce SmsGonder'i, sonra MailGonder'i çalıştırır: posta kaydı SMS'e gitmez, postaya kalır.
+            new Aktar(veri.sirket).SmsGonder();
+            string[] giden = File.ReadAllLines(data + "/giden.txt");
+            Assert.Single(giden);
+            Assert.Contains("05550000003\tTahsilat (", giden[0]);
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms_giden WHERE aktarim = 0 AND sms = 0").IntX());
+        }
+
+        [Fact]
         public void GununKurlariMerkezBankasindanAlinir()
         {
             string data = Path.Combine(Path.GetTempPath(), "vallavex-kur-" + Guid.NewGuid().ToString("N"));
