@@ -326,6 +326,38 @@ namespace Melnolin.Tests
             Assert.Equal(no, s.GetirCmd("SELECT scriptno FROM tb_parametre").IntX());
             Assert.Equal(1, s.GetirCmd("SELECT count(*) FROM tb_c5_" + no).IntX());
         }
+
+        [Fact]
+        public void MenudenGuncelleKlasorleriNumaraSirasiylaUygular()
+        {
+            Sirket s = veri.sirket;
+            string kok = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vallavex-c5s-" + Guid.NewGuid().ToString("N"));
+            int no = System.IO.Directory.GetDirectories(System.IO.Path.Combine(Veri.Kok, "Script")).Select(d => System.IO.Path.GetFileName(d).IntX())
+                .Concat(new[] { s.GetirCmd("SELECT coalesce(scriptno,0) FROM tb_parametre").IntX() }).Max() + 1;
+            // Yeni numaralı beş klasör, ne artan ne azalan sırayla oluşturulur; dizin listesinin sırası numara sırası değildir.
+            foreach (int k in new[] { 2, 0, 4, 1, 3 })
+            {
+                string klasor = System.IO.Path.Combine(kok, "Script", (no + k).ToString());
+                System.IO.Directory.CreateDirectory(klasor);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(klasor, "01c5s.sql"), "CREATE TABLE tb_c5s_" + (no + k) + " (no int NULL)\n");
+            }
+            var ini = new IniFile(fn.ExePath() + "vallavex.ini");
+            string eski = ini.GetSetting("genel", "script_dizin");
+            try
+            {
+                ini.AddSetting("genel", "script_dizin", kok);
+                using (frmAnaMenu m = new frmAnaMenu(s))
+                using (var f = Assert.IsType<frsRGuncelle>(m.EkranAc(11102)))
+                {
+                    GenelAEkran.Goster(f);
+                    Assert.EndsWith("=> " + (no + 4), f.lblScript.Text);
+                }
+            }
+            finally { ini.AddSetting("genel", "script_dizin", eski); System.IO.Directory.Delete(kok, true); }
+            // Hiçbir klasör atlanmaz.
+            for (int k = 0; k < 5; k++)
+                Assert.Equal(1, s.GetirCmd("SELECT count(*) FROM sys.objects WHERE name = @n", "@n", "tb_c5s_" + (no + k)).IntX());
+        }
     }
 
     /// <summary>S10: kullanıcının ayar belgesi (sistem..tb_yetki xml_data) ekran kapanınca saklanır, yeni girişte okunur.</summary>
