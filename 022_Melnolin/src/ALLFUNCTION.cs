@@ -505,14 +505,14 @@ namespace Melnolin
             return sonuc;
         }
 
-        private static readonly HttpClientHandler ortakHandler = new HttpClientHandler { UseCookies = false };
         /// <summary>
         /// Creates a client with the headers each platform expects. The task is already completed
-        /// and only wraps the client. All clients share one handler, so they reuse its connections.
+        /// and only wraps the client. All clients share BaseManager's handler, so they reuse its
+        /// connections.
         /// </summary>
         public static Task<HttpClient> ClientBaglan(string api_key = "", string api_secret = "", ClientTipi tipi = ClientTipi.xapikey)
         {
-            HttpClient client = new HttpClient(ortakHandler, false);
+            HttpClient client = new HttpClient(BaseManager.ortakHandler, false);
             client.DefaultRequestHeaders.Add("Accept", "Application/json");
             switch (tipi)
             {

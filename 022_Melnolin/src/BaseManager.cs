@@ -92,7 +92,7 @@ namespace Melnolin
 
     public class BaseManager
     {
-        private static readonly HttpClientHandler ortakHandler = new HttpClientHandler { UseCookies = false };
+        internal static readonly HttpClientHandler ortakHandler = new HttpClientHandler { UseCookies = false };
 
         /// <summary>
         /// Builds an HttpClient whose default headers carry the credentials for the chosen

@@ -734,13 +734,14 @@ namespace Melnolin
             string[] dosyalar = System.IO.Directory.GetFiles(Fonksiyon.fn.ExePath() + "LResim");
             byte[][] icerikler = dosyalar.Select(System.IO.File.ReadAllBytes).ToArray();
             kartDs.sirket.cnn.Execute(string.Format("DELETE FROM te_arsiv WHERE tablo= {0}", (int)Tablo.StokList), commandTimeout: kartDs.sirket.cnn.ConnectionTimeout);
-            foreach (string dosya in dosyalar)
+            for (int i = 0; i < dosyalar.Length; i++)
             {
+                string dosya = dosyalar[i];
                 int refno = kartDs.sirket.cnn.QueryFirstOrDefault<int>(string.Format("SELECT stokno FROM tb_stok with(nolock) WHERE stokno= {0}", Fonksiyon.fn.IntX(System.IO.Path.GetFileNameWithoutExtension(dosya))));
                 if (refno > 0)
                 {
                     string dosyaAdi = System.IO.Path.GetFileName(dosya);
-                    byte[] bytes = icerikler[Array.IndexOf(dosyalar, dosya)];
+                    byte[] bytes = icerikler[i];
                     kartDs.sirket.cnn.Execute(string.Format(@"INSERT INTO te_arsiv (tablo, refno, sirano, oncelik, bilgi, dosya_adi, dosya, arsiv_tip, ekleyen, ekleme_tarih, duzelten, duzeltme_tarih)
                                             VALUES ({0},{1},1,NULL,@bilgi,@bilgi,@dosya_adi,NULL,{2},'{3}',NULL,NULL)", (int)Tablo.StokList, refno, P.AktifKullanici, Fonksiyon.fn.TarihSaatX(DateTime.Now, true)), new { dosya_adi = bytes, bilgi = dosyaAdi }, commandTimeout: kartDs.sirket.cnn.ConnectionTimeout);
                     // Short pause between inserts; a folder of 200 matching files adds about 10

@@ -495,8 +495,6 @@ namespace Melnolin
 			EfaturaYetki();
 		}
 
-		private static readonly Font hatirlaBaslikFont = new Font("Trebuchet MS", 10, FontStyle.Bold);
-		private static readonly Font hatirlaYaziFont = new Font("Trebuchet MS", 9, FontStyle.Italic);
 		private void tmr_Tick(object sender, EventArgs e)
 		{
 			tmr.Stop();
@@ -505,9 +503,9 @@ namespace Melnolin
 			pop.Click += b_Click;
 			pop.CloseButtonClick += b_Click;
 			pop.Style = eBallonStyle.Balloon;
-			pop.CaptionFont = hatirlaBaslikFont;
+			pop.CaptionFont = frmStokFis.hatirlaBaslikFont;
 			pop.CaptionText = "DİKKAT! Hatırlatma Bilgisi";
-			pop.Font = hatirlaYaziFont;
+			pop.Font = frmStokFis.hatirlaYaziFont;
 			pop.Text = "(" + lblCariUnvan.Text + ") adlı Carinin Hatırlatma bilgisi bulundu, detaylı inceleme için;" + "\n\n" + "{...Burayı Tıklayınız...}";
 			pop.AutoClose = true;
 			pop.AutoCloseTimeOut = 1;

@@ -129,9 +129,12 @@ namespace Melnolin
                 // unit row's katsayi2 with integer division. For example, 25 remaining with
                 // katsayi2 = 12 shows 2. A katsayi2 of zero leaves the quantity unconverted.
                 if (txtAnaStok.TextLength > 0)
+                {
+                    int katsayi2 = Fonksiyon.IntX(grsBirim.GetValue("katsayi2"));
                     lblKMiktar.Text =
-                        (Fonksiyon.IntX(dt.DataRw["kmiktar"]) / (Fonksiyon.IntX(grsBirim.GetValue("katsayi2")) == 0 ? 1 : Fonksiyon.IntX(grsBirim.GetValue("katsayi2"))))
+                        (Fonksiyon.IntX(dt.DataRw["kmiktar"]) / (katsayi2 == 0 ? 1 : katsayi2))
                         .ToString("N0"); //anayedekse
+                }
                 else
                 {
                     lblGMiktar.Text = Fonksiyon.DblX(dt.DataRw["giren"]).ToString("N0");

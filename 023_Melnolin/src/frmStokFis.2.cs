@@ -126,8 +126,8 @@ namespace Melnolin
 			EfaturaYetki();
 		}
 		//
-		private static readonly Font hatirlaBaslikFont = new Font("Trebuchet MS", 10, FontStyle.Bold);
-		private static readonly Font hatirlaYaziFont = new Font("Trebuchet MS", 9, FontStyle.Italic);
+		internal static readonly Font hatirlaBaslikFont = new Font("Trebuchet MS", 10, FontStyle.Bold);
+		internal static readonly Font hatirlaYaziFont = new Font("Trebuchet MS", 9, FontStyle.Italic);
 		private void tmr_Tick(object sender, EventArgs e)
 		{
 			// Stopping first means each tick shows exactly one balloon. It is only restarted when

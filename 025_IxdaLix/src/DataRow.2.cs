@@ -90,7 +90,7 @@ namespace IxdaLix
             GetData();
             Rcount = Rows.Count;
 
-            CmdSQL = CmdSQL + " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "firmano") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
+            CmdSQL = CmdSQL + " ORDER BY " + SiraKolonu(order, "firmano") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
             GetData();
 
             return this;

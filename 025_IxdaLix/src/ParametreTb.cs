@@ -50,7 +50,7 @@ namespace IxdaLix
             CmdSQL = "SELECT * FROM vw_parametre with(nolock) WHERE 0=0" + (kosul.Length > 0 ? " AND " + kosul : "");
             GetData();
             Rcount = Rows.Count;
-            CmdSQL = CmdSQL + " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "kullanicino") + " " + sort +
+            CmdSQL = CmdSQL + " ORDER BY " + SiraKolonu(order, "kullanicino") + " " + sort +
                 " OFFSET " + (page * count) + " ROWS FETCH FIRST " + count + " ROWS ONLY";
             GetData();
             return this;

@@ -244,15 +244,7 @@ namespace EvdeRo
         private void PaketEkle()
         {
             itmB.Refresh();
-            List<BaseItem> eski = new List<BaseItem>();
-            for (int i = 0; i < itmB.SubItems.Count; i++) eski.Add(itmB.SubItems[i]);
-            itmB.SubItems.Clear();
-            foreach (BaseItem b in eski)
-            {
-                MtiX t = b as MtiX;
-                if (t != null && t.Image != null) { Image img = t.Image; t.Image = null; img.Dispose(); }
-                b.Dispose();
-            }
+            frmPaketlerF.TileTemizle(itmB);
 
             List<TPaket> pk = fis.PaketGetir();
 

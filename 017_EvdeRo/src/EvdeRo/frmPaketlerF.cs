@@ -208,20 +208,28 @@ namespace EvdeRo
             fis.Arayan.ATarih = ms.ATarih;
             DialogResult = DialogResult.OK;
         }
-        private void PaketEkle()
+        /// <summary>
+        /// Removes every tile from the container and disposes it with its image; the package
+        /// screens rebuild their tiles every few seconds.
+        /// </summary>
+        internal static void TileTemizle(ItemContainer itm)
         {
-            // Clearing and rebuilding every tile discards the selection highlight, while the paket
-            // field keeps pointing at the last clicked order.
-            itmB.Refresh();
             List<BaseItem> eski = new List<BaseItem>();
-            for (int i = 0; i < itmB.SubItems.Count; i++) eski.Add(itmB.SubItems[i]);
-            itmB.SubItems.Clear();
+            for (int i = 0; i < itm.SubItems.Count; i++) eski.Add(itm.SubItems[i]);
+            itm.SubItems.Clear();
             foreach (BaseItem b in eski)
             {
                 MtiX t = b as MtiX;
                 if (t != null && t.Image != null) { Image img = t.Image; t.Image = null; img.Dispose(); }
                 b.Dispose();
             }
+        }
+        private void PaketEkle()
+        {
+            // Clearing and rebuilding every tile discards the selection highlight, while the paket
+            // field keeps pointing at the last clicked order.
+            itmB.Refresh();
+            TileTemizle(itmB);
             List<TPaket> c = fis.PaketGetir();
             foreach (TPaket m in c)
             {

@@ -79,7 +79,7 @@ namespace IxdaLix.Arsiv
 			CmdSQL = "SELECT * FROM vw_arsiv_fis WHERE tipi = @tipi" + (kosul.Length > 0 ? " AND " + kosul : "");
 			GetData("@tipi", tipi);
 			Rcount = Rows.Count;
-			CmdSQL = CmdSQL + " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "arefno") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
+			CmdSQL = CmdSQL + " ORDER BY " + SiraKolonu(order, "arefno") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
 			GetData("@tipi", tipi);
 			return this;
 		}

@@ -78,7 +78,7 @@ namespace IxdaLix.Arsiv
 			CmdSQL = "SELECT * FROM vw_arsiv WHERE 0=0" + (kosul.Length > 0 ? " AND " + kosul : "");
 			GetData();
 			Rcount = Rows.Count;
-			CmdSQL = CmdSQL + " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "arefno") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
+			CmdSQL = CmdSQL + " ORDER BY " + SiraKolonu(order, "arefno") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
 			GetData();
 			return this;
 		}

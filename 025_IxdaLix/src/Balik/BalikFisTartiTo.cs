@@ -84,7 +84,7 @@ namespace IxdaLix.Balik
 			CmdSQL = "SELECT * FROM vw_balik_fistarti with(nolock) WHERE tipi = @tipi" + (kosul.Length > 0 ? " AND " + kosul : "");
 			GetData(new object[] { "@tipi", tipi });
 			this.Rcount = Rows.Count;
-			CmdSQL += " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "arefno") + " "+ sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
+			CmdSQL += " ORDER BY " + SiraKolonu(order, "arefno") + " "+ sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
 			GetData(new object[] { "@tipi", tipi });
 			return this;
 		}

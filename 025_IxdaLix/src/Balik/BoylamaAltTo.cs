@@ -83,7 +83,7 @@ namespace IxdaLix.Balik
 			CmdSQL = "SELECT * FROM vw_boylama_alt with(nolock) WHERE tipi = @tipi" + (kosul.Length > 0 ? " AND " + kosul : "");
 			GetData(new object[] { "@tipi",tipi});
 			Rcount = Rows.Count;
-			CmdSQL+= " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "arefno") + " "+ sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
+			CmdSQL+= " ORDER BY " + SiraKolonu(order, "arefno") + " "+ sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() + " ROWS ONLY";
 			GetData(new object[] { "@tipi",tipi});
 			
 			return this;

@@ -92,7 +92,7 @@ namespace IxdaLix.Genel
             Rcount = Rows.Count;
 
             CmdSQL = CmdSQL +
-                " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "arefno") + " " + sort +
+                " ORDER BY " + SiraKolonu(order, "arefno") + " " + sort +
                 " OFFSET " + (page * count).ToString() + " ROWS" +
                 " FETCH FIRST " + count.ToString() + " ROWS ONLY";
             GetData(
@@ -114,7 +114,7 @@ namespace IxdaLix.Genel
             Rcount = Rows.Count;
 
             CmdSQL = CmdSQL +
-                " ORDER BY " + (order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "arefno") + " " + sort +
+                " ORDER BY " + SiraKolonu(order, "arefno") + " " + sort +
                 " OFFSET " + (page * count).ToString() + " ROWS" +
                 " FETCH FIRST " + count.ToString() + " ROWS ONLY";
             GetData(

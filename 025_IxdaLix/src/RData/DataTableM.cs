@@ -64,6 +64,10 @@ namespace IxdaLix.RData
             PrimaryKey = new[] { c };
         }
 
+        /// <summary>Sayfalı listelerin sıralama kolonu: tablonun bir kolonuysa o, değilse varsayılan.</summary>
+        protected string SiraKolonu(string order, string varsayilan) =>
+            order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : varsayilan;
+
         private SqlCommand Komut(string sql, object[] prm)
         {
             SqlCommand cmd = new SqlCommand(sql, sirket.Cnn, sirket.Cmd.Transaction) { CommandTimeout = sirket.Cmd.CommandTimeout };

@@ -79,8 +79,7 @@ public class StokFisTe : DataTableM
         GetData("@tipi", tipi);
         Rcount = this.Rows.Count;
         string yon = string.Equals(sort?.Trim(), "DESC", StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
-        string sira = order.Length > 0 && Columns.Contains(order.Trim()) ? Columns[order.Trim()].ColumnName : "arefno";
-        CmdSQL += " ORDER BY " + sira + " " + yon + " OFFSET " + (page * count) + " ROWS FETCH FIRST " + count + " ROWS ONLY";
+        CmdSQL += " ORDER BY " + SiraKolonu(order, "arefno") + " " + yon + " OFFSET " + (page * count) + " ROWS FETCH FIRST " + count + " ROWS ONLY";
         GetData("@tipi", tipi);
         return this;
     }

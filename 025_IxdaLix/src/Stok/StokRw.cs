@@ -947,7 +947,7 @@ namespace IxdaLix.Stok
       CmdSQL = "SELECT * FROM vw_stok with(nolock) WHERE 0=0" + (kosul.Length > 0 ? " AND " + kosul : "");
       GetData();
       Rcount = Rows.Count; 
-      CmdSQL += " ORDER BY " + (order.Length>0 && Columns.Contains(order.Trim())? Columns[order.Trim()].ColumnName:"stokno") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() +" ROWS ONLY" ;
+      CmdSQL += " ORDER BY " + SiraKolonu(order, "stokno") + " " + sort + " OFFSET " + (page * count).ToString() + " ROWS FETCH FIRST " + count.ToString() +" ROWS ONLY" ;
       GetData();
       return this;
     }
