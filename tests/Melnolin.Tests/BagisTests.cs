@@ -157,7 +157,7 @@ namespace Melnolin.Tests
         }
 
         /// <summary>
-        /// Issue 80: yüklü kişi kartının gösterilen Analiz düğmesi kişinin raporunu (friKisiSec), Etiket düğmesi etiketini
+        /// Yüklü kişi kartının gösterilen Analiz düğmesi kişinin raporunu (friKisiSec), Etiket düğmesi etiketini
         /// yazdırır: yazıcısız makinede Mono'nun yazdırma penceresi hiç yazıcı listelemez, Tamam "yazıcı yok" iletisiyle biter.
         /// </summary>
         [Fact]
@@ -225,7 +225,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 82: dosyası olan kişi kartı İptal ile silinince dosyası da silinir.</summary>
+        /// <summary>Dosyası olan kişi kartı İptal ile silinince dosyası da silinir.</summary>
         [Fact]
         public void DosyaliKisiKartiSilininceDosyasiKalmaz()
         {

@@ -126,7 +126,7 @@ namespace Melnolin.Tests
             Assert.Empty(GenelBEkran.Pencereler(() => SecimTests.Tus(Keys.Tab)));
         }
 
-        /// <summary>Issue 84: ülke ve il seçimle girilir, kart kaydedilir; yeniden açılınca il kodu ve adı görünür.</summary>
+        /// <summary>Ülke ve il seçimle girilir, kart kaydedilir; yeniden açılınca il kodu ve adı görünür.</summary>
         [Fact]
         public void IlSecilirKaydedilirYenidenAcilincaGorunur()
         {

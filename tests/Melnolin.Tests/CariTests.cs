@@ -139,7 +139,7 @@ namespace Melnolin.Tests
 
         private int Say(string sql, params object[] p) => veri.sirket.GetirCmd(sql, p).IntX();
 
-        /// <summary>Issue 82: plakanın Marka kutusunun * düğmesiyle bir marka girilip seçilir; kart kaydedilince plaka markasıyla okunur.</summary>
+        /// <summary>Plakanın Marka kutusunun * düğmesiyle bir marka girilip seçilir; kart kaydedilince plaka markasıyla okunur.</summary>
         [Fact]
         public void PlakaMarkasiSecimdenGirilirKaydedilir()
         {
@@ -712,7 +712,7 @@ namespace Melnolin.Tests
             Assert.Contains(acilan, a => a.StartsWith("frmYazdir"));
         }
 
-        /// <summary>Issue 93: Cari Kayıt Evet kaydedilen stok giriş fişi (466) carinin durumunda, analizinde ve ekstresinde; Hayır kaydedilen değil.</summary>
+        /// <summary>Cari Kayıt Evet kaydedilen stok giriş fişi (466) carinin durumunda, analizinde ve ekstresinde; Hayır kaydedilen değil.</summary>
         [Fact]
         public void CariyeKayitliStokFisiEkstreyeVeBakiyeyeGirer()
         {

@@ -60,7 +60,7 @@ namespace Melnolin.Tests
         }
     }
 
-    /// <summary>Issue 7: yeni satır çizgisine tıklayıp yazmak tek satır yapar; boş bırakılan çizgi kaydedilmez.</summary>
+    /// <summary>Yeni satır çizgisine tıklayıp yazmak tek satır yapar; boş bırakılan çizgi kaydedilmez.</summary>
     [Collection("veri")]
     public class CekirdekIzgaraTests
     {
@@ -180,7 +180,7 @@ namespace Melnolin.Tests
                 depo.Focus();
                 depo.Text = "DP-CR-C7S";
                 // Kartı olmayan kod ilk satıra yazılıp Tab ile çıkılır: fişin kendi sorusuna Evet denince stok kartı o kodla açılır, satır eklenmez.
-                // Karta ad yazılıp kaydedilir (issue 45): menüdeki Stok Kartı yetkisiyle, stok kartlarının sıradaki koduyla; yazılan kod barkodu olur.
+                // Karta ad yazılıp kaydedilir: menüdeki Stok Kartı yetkisiyle, stok kartlarının sıradaki koduyla; yazılan kod barkodu olur.
                 string kart = null;
                 GenelBEkran.Pencereler(() =>
                 {
@@ -197,7 +197,7 @@ namespace Melnolin.Tests
                 Assert.Equal("YOK-C7S", kart);
                 Assert.Equal(sonraki, veri.sirket.GetirCmd("SELECT s.stok_kodu FROM tb_stok s JOIN tb_barkod b ON b.refno = s.stokno WHERE s.stok_adi = N'Silgi C7S' AND b.barkodu = N'YOK-C7S'").StrX());
                 Assert.Equal(1, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", sonraki).IntX());
-                // Kartı olmayan kod Enter'la bırakılır, soruya Hayır denir: fiş açık kalır, satır eklenmez (issue 52).
+                // Kartı olmayan kod Enter'la bırakılır, soruya Hayır denir: fiş açık kalır, satır eklenmez.
                 GenelBEkran.Pencereler(() =>
                 {
                     CekirdekEkran.Tikla(g, g.Rows.Count - 1, "stok_kodu");
@@ -223,7 +223,7 @@ namespace Melnolin.Tests
         [Fact]
         public void StokToplaIsaretliyseAyniKodYeniSatiraIkiKezYazilincaTekSatirOlur()
         {
-            // Stok Topla işaretli: yeni satıra ikinci kez yazılan kod var olan satırın miktarını artırır (issue 53).
+            // Stok Topla işaretli: yeni satıra ikinci kez yazılan kod var olan satırın miktarını artırır.
             FaturaEkran.Kartlar(veri.sirket, "CR-C7S", "1111111177", ("STK-C7T", "Pul C7", 10, 20));
             using (Form f = GenelBEkran.MenudenAc(veri, 466))
             {

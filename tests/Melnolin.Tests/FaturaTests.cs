@@ -254,8 +254,8 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 27: Belge Seri düğmesinin ekranında yeni satıra yazılan seri kaydedilir, Seç ile fişe gelir; fiş onunla kaydedilir.
-        /// Issue 39: F5'le kaydedilen iki fatura serinin sıradaki numaralarını (…001, …002) alır; sonraki yeni fiş seriyle açılır.</summary>
+        /// <summary>Belge Seri düğmesinin ekranında yeni satıra yazılan seri kaydedilir, Seç ile fişe gelir; fiş onunla kaydedilir.
+        /// F5'le kaydedilen iki fatura serinin sıradaki numaralarını (…001, …002) alır; sonraki yeni fiş seriyle açılır.</summary>
         [Fact]
         public void BelgeSeriEkranindaYazilanSeriSecilirFisOnunlaKaydedilir()
         {
@@ -400,7 +400,7 @@ namespace Melnolin.Tests
             s.UpdateCmd("UPDATE tb_stok SET kart_tip = @t WHERE stok_kodu = N'STK-F2C'", "@t", (byte)StokTip.Urun);
             if (s.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = N'8690000000020'").IntX() == 0)
                 s.UpdateCmd("INSERT INTO tb_barkod (barkodu, refno, bartip, birimno, oncelik) SELECT N'8690000000020', stokno, 13, aktif_birim, 1 FROM tb_stok WHERE stok_kodu = N'STK-F2A'");
-            // Issue 54: menüden (12301) otomatik kodla bir kart girilir; kart sıradaki kodu önerir.
+            // Menüden (12301) otomatik kodla bir kart girilir; kart sıradaki kodu önerir.
             string sonraki = StokKartTests.OtomatikKodlaGir(veri, "Kalem F2");
             string uuid = Gelen("5550000021", "SAT2026000000021", ("STK-F2A", "Vida", 2, 5), ("8690000000021", "Yeni Pul", 4, 1.5), ("8690000000022", "Somun 8mm", 3, 4));
             using (var f = (fraEFaturaAlis)GenelBEkran.MenudenAc(veri, 10604))

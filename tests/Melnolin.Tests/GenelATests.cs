@@ -276,7 +276,7 @@ namespace Melnolin.Tests
             Assert.Equal(onek + "000000042", veri.sirket.SeriBelgeNo(FisTip.VallavexSatis, "GNA"));
         }
 
-        /// <summary>Issue 28: açılan Fiş Tipi listesi (tasarımcının OwnerDrawFixed kipinde) tiplerin adlarını yazar.</summary>
+        /// <summary>Açılan Fiş Tipi listesi (tasarımcının OwnerDrawFixed kipinde) tiplerin adlarını yazar.</summary>
         [Fact]
         public void FisTipiListesiAcilincaTipleriYazar()
         {

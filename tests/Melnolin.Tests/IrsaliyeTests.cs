@@ -109,7 +109,7 @@ namespace Melnolin.Tests
             Assert.Equal(1, veri.sirket.GetirCmd("SELECT iptal FROM tb_stok_fis WHERE tipi = 501 AND fisno = @f", "@f", fisno).IntX());
         }
 
-        /// <summary>Issue 34: satış irsaliyesinin satırı ızgaraya yazılır (CEO-A, MERKEZ deposundan STK-W34 x 2), kaydedilir, yeniden açılınca ızgarada okunur.</summary>
+        /// <summary>Satış irsaliyesinin satırı ızgaraya yazılır (CEO-A, MERKEZ deposundan STK-W34 x 2), kaydedilir, yeniden açılınca ızgarada okunur.</summary>
         [Fact]
         public void SatisIrsaliyesiSatiriIzgarayaYazilirYenidenAcilir()
         {
@@ -130,7 +130,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 100: kuru olmayan (yerel para) satırlı irsaliyede Döviz Toplam'a basılınca toplamlar sayı kalır, düğme yazısı değişir.</summary>
+        /// <summary>Kuru olmayan (yerel para) satırlı irsaliyede Döviz Toplam'a basılınca toplamlar sayı kalır, düğme yazısı değişir.</summary>
         [Fact]
         public void DovizToplamiKursuzSatirlaSayiGosterir()
         {
@@ -283,7 +283,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 100: kayıtlı servis fişinin bir satırı silinip tevkifat seçilince kalan satır tevkifat oranını alır.</summary>
+        /// <summary>Kayıtlı servis fişinin bir satırı silinip tevkifat seçilince kalan satır tevkifat oranını alır.</summary>
         [Fact]
         public void SatirSilinenFisteTevkifatSecilir()
         {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Melnolin.Tests
 {
-    /// <summary>Issue 71: yeni satıra yazılıp satırdan çıkılmadan başlıktaki Kaydet'e tıklanınca, odağını yitiren ızgara satırı işler.</summary>
+    /// <summary>Yeni satıra yazılıp satırdan çıkılmadan başlıktaki Kaydet'e tıklanınca, odağını yitiren ızgara satırı işler.</summary>
     [Collection("veri")]
     public class IzgaraOdakTests
     {

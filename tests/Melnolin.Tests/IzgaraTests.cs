@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Melnolin.Tests
 {
-    /// <summary>Issue 22: fişin satır ızgarası kodun adını andığı kolonları fiş sırasıyla gösterir, verinin diğer alanlarını göstermez.</summary>
+    /// <summary>Fişin satır ızgarası kodun adını andığı kolonları fiş sırasıyla gösterir, verinin diğer alanlarını göstermez.</summary>
     [Collection("veri")]
     public class IzgaraTests
     {
@@ -31,7 +31,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 28: stok fişinde satırın fiyat geçmişi (grsFiyatlar) tarih, fiş, cari ve fiyatla okunur; çift tıklanan fiyat satıra yazılır.</summary>
+        /// <summary>Stok fişinde satırın fiyat geçmişi (grsFiyatlar) tarih, fiş, cari ve fiyatla okunur; çift tıklanan fiyat satıra yazılır.</summary>
         [Fact]
         public void StokGirisFiyatGecmisiFiyatiGosterirCiftTiklayinaSatiraYazar()
         {

@@ -599,7 +599,7 @@ namespace Melnolin.Tests
             Assert.Equal(30.0, urunler.Single(u => (string)u["barkod"] == "22101").Value<double>("stok"));
         }
 
-        /// <summary>Issue 82: internette satılan stoğun kartında (12302) değiştirilen satış ve alış fiyatı aktarıcının Ticimax turunda pazaryerine gider.</summary>
+        /// <summary>İnternette satılan stoğun kartında (12302) değiştirilen satış ve alış fiyatı aktarıcının Ticimax turunda pazaryerine gider.</summary>
         [Fact]
         public void StokKartindaDegisenFiyatAktaricidaTicimaxaGider()
         {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Melnolin.Tests
 {
-    /// <summary>Issue 75: satış ekranının fiş tasarımları (önizleme, ödemeden sonraki fiş, belge menüsü).</summary>
+    /// <summary>Satış ekranının fiş tasarımları (önizleme, ödemeden sonraki fiş, belge menüsü).</summary>
     [Collection("veri")]
     public class PosTasarimTests
     {

@@ -854,7 +854,7 @@ namespace Melnolin.Tests
             using (var t = (frmTeslimFis)PosEkran.MenudenAc(veri, 200))
             {
                 fisno = fn.IntX(GenelAEkran.Alan<TextBoxX>(t, "txtFisNo").Text);
-                // Kasiyer kodu yazılıp Tab (issue 65): kaydetmeden önce günün nakdi (POS'un 30'u dahil) ve firmanın kasası görünür.
+                // Kasiyer kodu yazılıp Tab: kaydetmeden önce günün nakdi (POS'un 30'u dahil) ve firmanın kasası görünür.
                 TextBoxX kasa = GenelAEkran.Alan<TextBoxX>(t, "txtKasaKodu");
                 ParaTeslimTests.Gir(t, "txtKullanici", "yonetici");
                 Assert.Equal(nakit.ToString("N2"), GenelAEkran.Alan<Control>(t, "lblNakit").Text);
@@ -1212,7 +1212,7 @@ namespace Melnolin.Tests
         [Fact]
         public void O6_OdemeEkranindaAnalizMusterininRaporunuOnizler()
         {
-            // Issue 80: müşterili fişin ödeme ekranında ANALİZ, müşterinin aylık hesap raporunu (friMusteriSec) önizler.
+            // Müşterili fişin ödeme ekranında ANALİZ, müşterinin aylık hesap raporunu (friMusteriSec) önizler.
             int carino = veri.sirket.GetirCmd("SELECT coalesce(max(carino), 0) + 1 FROM tb_cari").IntX();
             veri.sirket.UpdateCmd("INSERT INTO tb_cari (carino, subeno, cari_kodu, cari_unvani, iptal, durum, kart_tip, cari_tip, ihbarno, vergi_no) VALUES (@c, 0, @k, N'Analiz Müşteri', 0, 0, 1, 0, 1, N'1234567890')",
                 "@c", carino, "@k", "O6-A" + carino);

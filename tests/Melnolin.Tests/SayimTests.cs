@@ -151,7 +151,7 @@ namespace Melnolin.Tests
                 GenelAEkran.Cagir(s, "btnSec_Click", s, EventArgs.Empty);
             });
 
-        /// <summary>Issue 92: sayım getirilen birleştirme fişinde satırın stok koduna tıklanıp F3'e basılır; satır listeden seçilen stoğu bir kez sayar.</summary>
+        /// <summary>Sayım getirilen birleştirme fişinde satırın stok koduna tıklanıp F3'e basılır; satır listeden seçilen stoğu bir kez sayar.</summary>
         [Fact]
         public void F3IleSecilenStokBirKezSayilir()
         {

@@ -303,8 +303,8 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 33: fişin yeni satırında stok koduna tıklanıp F2 ile düzenlemeye girilir, F3'e basılır: stok listesinden seçilen kart
-        /// fiyatıyla (faturada satış, stok girişinde alış) satıra gelir; stok fişi yazılan miktarla F5'le kaydedilir ve miktar depoya girer (issue 37).</summary>
+        /// <summary>Fişin yeni satırında stok koduna tıklanıp F2 ile düzenlemeye girilir, F3'e basılır: stok listesinden seçilen kart
+        /// fiyatıyla (faturada satış, stok girişinde alış) satıra gelir; stok fişi yazılan miktarla F5'le kaydedilir ve miktar depoya girer.</summary>
         [Theory]
         [InlineData(542, 10.0)]
         [InlineData(466, 6.0)]

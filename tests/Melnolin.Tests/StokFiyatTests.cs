@@ -405,7 +405,7 @@ namespace Melnolin.Tests
 namespace Melnolin.Tests
 {
     /// <summary>
-    /// Issue 16: stok kartının merkez stok çağrıları (StokKart.WebGetir → GetStokOku, WebKayit → SetStokYaz) ElmeFen'e
+    /// Stok kartının merkez stok çağrıları (StokKart.WebGetir → GetStokOku, WebKayit → SetStokYaz) ElmeFen'e
     /// (P.AktarimIp) gider: merkezdeki kart barkoduyla karta gelir, kaydedilen kart merkeze yazılır.
     /// </summary>
     [Collection("veri")]

@@ -212,7 +212,7 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_barkod WHERE barkodu = @k", "@k", "8690000000028").IntX());
         }
 
-        /// <summary>Issue 34: katsayısı 0 olduğu için giremeyen birim satırından sonra kaydedilen kart, aynı ekranda kodu
+        /// <summary>Katsayısı 0 olduğu için giremeyen birim satırından sonra kaydedilen kart, aynı ekranda kodu
         /// yeniden yazılınca birimlerini ızgarada gösterir.</summary>
         [Fact]
         public void ReddedilenBirimSatirindanSonraKartBirimleriyleAcilir()
@@ -239,7 +239,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 80: girişi olan stok kartında gösterilen Analiz düğmesi stokun raporunu (hareketleriyle), Etiket düğmesi etiketini önizler.</summary>
+        /// <summary>Girişi olan stok kartında gösterilen Analiz düğmesi stokun raporunu (hareketleriyle), Etiket düğmesi etiketini önizler.</summary>
         [Fact]
         public void AnalizVeEtiketDugmeleriStokunRaporunuVeEtiketiniOnizler()
         {
@@ -267,7 +267,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 91: yüklenen kartın Diğer sekmesine bakılıp Stok'a dönülür, Yeni'ye basılır; Stok Adı'na tuşlarla yazılan ad, kısa adı ve kaydı tutar.</summary>
+        /// <summary>Yüklenen kartın Diğer sekmesine bakılıp Stok'a dönülür, Yeni'ye basılır; Stok Adı'na tuşlarla yazılan ad, kısa adı ve kaydı tutar.</summary>
         [Fact]
         public void SekmeGezilenKarttanSonraYeniKartinAdiYazilir()
         {
@@ -388,7 +388,7 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok WHERE stok_kodu = @k", "@k", "X1-011").IntX());
         }
 
-        /// <summary>Issue 84: Renk/ Beden sekmesinde Model NO yazılıp kart kaydedilir; kart yeniden açılınca görünür.</summary>
+        /// <summary>Renk/ Beden sekmesinde Model NO yazılıp kart kaydedilir; kart yeniden açılınca görünür.</summary>
         [Fact]
         public void ModelNoKaydedilirYenidenAcilincaGorunur()
         {
@@ -585,7 +585,7 @@ namespace Melnolin.Tests
         [Fact]
         public void GirisFisindeCariKoduTabIleBirakilincaUnvaniGorunur()
         {
-            // Fişin kodu bulup satıra yazdığı ünvan, kod kutusundan Tab'la çıkılınca hemen görünür (issue 65).
+            // Fişin kodu bulup satıra yazdığı ünvan, kod kutusundan Tab'la çıkılınca hemen görünür.
             GenelFEkran.Kartlar(veri.sirket, "KS-X65", "CR-X65");
             using (Form f = GenelBEkran.MenudenAc(veri, (short)FisTip.StokGiris))
             {
@@ -598,7 +598,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 84: %10 genel iskonto yazılıp Kaydet'e basılır; satırlar ve net toplam iskontolu kaydedilir.</summary>
+        /// <summary>%10 genel iskonto yazılıp Kaydet'e basılır; satırlar ve net toplam iskontolu kaydedilir.</summary>
         [Fact]
         public void GenelIskontoSatirlaraVeNetToplamaIsler()
         {
@@ -631,7 +631,7 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Issue 82: devir fişinin (461) yeni satırına yazılan stok kodu satırı kartla doldurur, fiş kaydedilir.</summary>
+        /// <summary>Devir fişinin (461) yeni satırına yazılan stok kodu satırı kartla doldurur, fiş kaydedilir.</summary>
         [Fact]
         public void DevirFisineKodYazilanSatirDolarKaydedilir()
         {
@@ -653,7 +653,7 @@ namespace Melnolin.Tests
             Assert.Equal("STK-X82", veri.sirket.GetirCmd("SELECT s.stok_kodu FROM tb_stok_fisdetay d JOIN tb_stok s ON s.stokno = d.stokno WHERE d.tipi = 461 AND d.fisno = @f", "@f", fisno).StrX());
         }
 
-        /// <summary>Issue 82: fiyat değişim fişinin (12304) yeni satırına yazılan, kartı olmayan kod sorulur; satır eklenmez.</summary>
+        /// <summary>Fiyat değişim fişinin (12304) yeni satırına yazılan, kartı olmayan kod sorulur; satır eklenmez.</summary>
         [Fact]
         public void FiyatDegisimFisineBilinmeyenKodYazilincaSorulur()
         {
@@ -883,7 +883,7 @@ namespace Melnolin.Tests
             Assert.Equal((int)CaKartTip.Personel, veri.sirket.GetirCmd("SELECT kart_tip FROM tb_cari WHERE cari_kodu = @k", "@k", "H1-001").IntX());
         }
 
-        /// <summary>Issue 84: Grup Kod 6 seçimle girilir, Satış Fiyat listeden seçilir; kart yeniden açılınca ikisi de görünür.</summary>
+        /// <summary>Grup Kod 6 seçimle girilir, Satış Fiyat listeden seçilir; kart yeniden açılınca ikisi de görünür.</summary>
         [Fact]
         public void AltinciGrupVeSatisFiyatiKaydedilirYenidenAcilincaGorunur()
         {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Melnolin.Tests
 {
-    /// <summary>Issue 74: raporların grup süzgeçlerinin tanım seçimi (friTanimSec) kartların kaydettiği grupları listeler.</summary>
+    /// <summary>Raporların grup süzgeçlerinin tanım seçimi (friTanimSec) kartların kaydettiği grupları listeler.</summary>
     [Collection("veri")]
     public class TanimSecimTests
     {
