@@ -72,7 +72,7 @@ namespace VelroVia
         Siparis_Say = 88,
         StokAdi = 89,
         StokAktif = 90,
-        // StokAlisFiyat, StokFiyat: the agent's web-shop price push (Aktar.6) reads the purchase and sales price changes that
+        // StokAlisFiyat, StokFiyat: the agent's web-shop price push (Aktar.Aktar_SMarket) reads the purchase and sales price changes that
         // the stock card and the vouchers queue.
         StokAlisFiyat = StokAFiyatD,
         StokEkle = 92,
