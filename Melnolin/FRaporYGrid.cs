@@ -58,10 +58,10 @@ namespace Melnolin
             bw.RunWorkerCompleted += (o, a) => { if (Rapor && a.Error == null) rpr.DataGoster(true); };
         }
 
-        public FRaporYGrid(Sirket sirket, bool enayGrid = false, bool payload = false) : this()
+        public FRaporYGrid(Sirket sirket, bool gridAyar = false) : this()
         {
             this.sirket = sirket;
-            gridAyar = enayGrid || payload;
+            this.gridAyar = gridAyar;
             ls = new GenelLs(sirket);
             xms = new XmlSql(sirket);
             ftur = new friFisTurSec(sirket);

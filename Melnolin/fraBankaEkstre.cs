@@ -78,7 +78,7 @@ namespace Melnolin
 		internal TextBoxX txtBankaI;
 
 		public fraBankaEkstre(Sirket sirket, string bankaKod)
-			: base(sirket, enayGrid: true)
+			: base(sirket, gridAyar: true)
 		{
 			InitializeComponent();
 			banka = bankaKod;

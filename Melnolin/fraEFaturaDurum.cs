@@ -75,7 +75,7 @@ namespace Melnolin
 		private GridEXRow gc = null;
 
 		public fraEFaturaDurum(Sirket sirket)
-			: base(sirket, payload: true)
+			: base(sirket, gridAyar: true)
 		{
 			InitializeComponent();
 			// Set after InitializeComponent, which assigns "fraEFaturaDurum", so this name is the
