@@ -337,8 +337,8 @@ namespace Melnolin
 		private void EfaturaYetki()
 		{
 			object senaryo = fis.ft == null ? null : fis.ft["senaryo"];
-			bool elisha = fis.EfaturaVar();
-			lblEFaturaX.Visible = elisha || P.EArsivVar;
+			bool efaturaVar = fis.EfaturaVar();
+			lblEFaturaX.Visible = efaturaVar || P.EArsivVar;
 			txtEFatura.Visible = lblEFaturaX.Visible;
 			lblEFatura.Visible = lblEFaturaX.Visible;
 			grpGib.Visible = lblEFaturaX.Visible;
@@ -350,7 +350,7 @@ namespace Melnolin
 			cmbSenaryo.Enabled = lblEFaturaX.Visible && ((int)fKey.tipi == 541 || (int)fKey.tipi == 560 || (int)fKey.tipi == 544 || (int)fKey.tipi == 562 || (int)fKey.tipi == 542 || (int)fKey.tipi == 561);
 			// Scenario value 3 hides the e-archive panel and forces kdv_tip to 2.
 			pnlEArsiv.Visible = P.EArsivVar && fn.ByteX(senaryo) != 3;
-			if (elisha)
+			if (efaturaVar)
 				cmbSenaryo.DataSource = sen.GetGibSenaryoF().ToList();
 			else if (P.EArsivVar)
 				cmbSenaryo.DataSource = sen.GetGibSenaryoA().ToList();
