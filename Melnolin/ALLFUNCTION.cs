@@ -492,8 +492,8 @@ namespace Melnolin
             bool sonuc = false;
             try
             {
-                var decription = "SELECT * FROM  te_fis_detay WHERE (fisno=@fisnoint AND smarketno=@smarketno) OR (ettn_no=@fisnostr AND smarketno=@smarketno) ";
-                FisDetay row = new SqlConnection(sirket.Baglanti).Query<FisDetay>(decription, new { fisnoint = fn.IntX(orderId), fisnostr = fn.StrX(orderId), smarketno = (byte)sm_tip }).FirstOrDefault();
+                var sql = "SELECT * FROM  te_fis_detay WHERE (fisno=@fisnoint AND smarketno=@smarketno) OR (ettn_no=@fisnostr AND smarketno=@smarketno) ";
+                FisDetay row = new SqlConnection(sirket.Baglanti).Query<FisDetay>(sql, new { fisnoint = fn.IntX(orderId), fisnostr = fn.StrX(orderId), smarketno = (byte)sm_tip }).FirstOrDefault();
                 if (row == null) sonuc = false;
                 else sonuc = true;
             }
