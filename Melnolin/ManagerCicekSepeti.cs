@@ -215,7 +215,6 @@ namespace Melnolin
                 // price. For example, satis 80 and cizili 0 send a listPrice of 80.
                 items.listPrice = cizili_fiyat == 0 ? satis_fiyat : cizili_fiyat;
                 items.salesPrice = satis_fiyat;
-                var RRR = JsonConvert.SerializeObject(items);
                 HttpClient client = await ALLFUNCTION.ClientBaglan(MarketBilgi.api_key, MarketBilgi.firma_id, ClientTipi.xapikey);
                 HttpResponseMessage response = await client.PutAsync(URL + "Order/statusupdatewithsupplierintegration/", new StringContent(JsonConvert.SerializeObject(items), Encoding.UTF8, "application/json"));
                 result = await response.Content.ReadAsStringAsync();

@@ -171,7 +171,7 @@ namespace Melnolin
                         // The message is first acknowledged by its integer id, and then the order
                         // is approved by its decimal id.
                         service.MessageSuccessful(fn.IntX(data.fisno2));
-                        var resultss = service.UpdateOrder(fn.DecX(data.fisno2), OrderStates.Approved, message);
+                        service.UpdateOrder(fn.DecX(data.fisno2), OrderStates.Approved, message);
                         mesaj = $"Sipariş Onaylandı(Yemek Sepeti)(FişNo:{data.fisno})";
                         break;
                     case PaketTip.SiparisYolda:
