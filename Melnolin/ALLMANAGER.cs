@@ -56,8 +56,7 @@ namespace Melnolin
            var Liste = (await GetStokT( barkod_id)).FirstOrDefault();
             if (Liste == null) return null;
             // Price and barcode come from the first variation of the card.
-            var Stok = new Products{sm_tip=SMarketTip.Ticimax,stokno=Liste.ID,id=Liste.ID.ToString(),stok_tanim=Liste.Aciklama,satis_fiyat=Liste.Varyasyonlar?.FirstOrDefault()?.SatisFiyati ?? 0,barkodu=Liste.Varyasyonlar?.FirstOrDefault()?.Barkod,stok_adi=Liste.UrunAdi};
-            return Stok;
+            return new Products{sm_tip=SMarketTip.Ticimax,stokno=Liste.ID,id=Liste.ID.ToString(),stok_tanim=Liste.Aciklama,satis_fiyat=Liste.Varyasyonlar?.FirstOrDefault()?.SatisFiyati ?? 0,barkodu=Liste.Varyasyonlar?.FirstOrDefault()?.Barkod,stok_adi=Liste.UrunAdi};
         }
         /// <summary>
         /// The lookup tries the stock code first and tries the barcode only when that returns

@@ -189,8 +189,7 @@ namespace Melnolin
         }
         public string KodAl()
         {
-            string CariKod = kartDs.BankaDat.SonKod();
-            return CariKod;
+            return kartDs.BankaDat.SonKod();
 
         }
 

@@ -634,14 +634,12 @@ namespace Melnolin
 
         internal TanimRw IscilikGetir(object iscilik)
         {
-            TanimRw tRw = new TanimTb(sirket).Getir(GenelTanim.Iscilik, fn.StrX(iscilik));
-            return tRw;
+            return new TanimTb(sirket).Getir(GenelTanim.Iscilik, fn.StrX(iscilik));
         }
 
         internal CariRw CariGetir(object cari_kodu)
         {
-            CariRw cRw = new CariTb(sirket).Getir(fn.StrX(cari_kodu));
-            return cRw;
+            return new CariTb(sirket).Getir(fn.StrX(cari_kodu));
         }
     }
 }

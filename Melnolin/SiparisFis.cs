@@ -670,8 +670,7 @@ namespace Melnolin
             StokFiyatRw sfRw = fisDs.StokFiyatTbl.Getir(stokno, fiyatno);
             // Returns 1 when the stock has no such price or the price has no currency, so a
             // multiplier is never 0 for that case.
-            double d = Fonksiyon.fn.DblX(sfRw != null && Fonksiyon.fn.IntnoX(sfRw["dovizno"]) > 0 ? sfRw["doviz_sfiyat"] : "1");
-            return d;
+            return Fonksiyon.fn.DblX(sfRw != null && Fonksiyon.fn.IntnoX(sfRw["dovizno"]) > 0 ? sfRw["doviz_sfiyat"] : "1");
         }
 
         #endregion
