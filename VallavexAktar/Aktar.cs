@@ -89,7 +89,7 @@ namespace IxneVia
 
             // Each row is one slip (date, pos, type, number, creator), and "adet" is its line
             // count. Only saved lines not yet posted (entegre=0, kayit=1) are picked.
-            dtm.cmdSQL = $"SELECT TOP(50) tarih,posno,tipi,fisno,ekleyen,COUNT(fisno)adet FROM te_fis_detay WHERE tipi<>{(int)FisTip.KasaDevir} AND entegre={(int)0} AND kayit={(int)1} AND dr_tip in ({(int)FisDetayBD.borc},{(int)FisDetayBD.hak},{(int)FisDetayBD.Kasa}) GROUP BY tarih,posno,tipi,fisno,ekleyen";
+            dtm.cmdSQL = $"SELECT TOP(50) tarih,posno,tipi,fisno,ekleyen,COUNT(fisno)adet FROM te_fis_detay WHERE tipi<>{(int)FisTip.KasaDevir} AND entegre=0 AND kayit=1 AND dr_tip in ({(int)FisDetayBD.borc},{(int)FisDetayBD.hak},{(int)FisDetayBD.Kasa}) GROUP BY tarih,posno,tipi,fisno,ekleyen";
             while (true)
             {
                 dtm.Getir();
@@ -126,8 +126,8 @@ namespace IxneVia
                 // it, so the second query runs exactly once before the break.
                 dtm = new DataTableM(sirket);
                 dtm.cmdSQL = $"SELECT posno,tipi,fisno,tarih,ekleyen,COUNT(fisno)adet FROM te_fis_detay WHERE tipi in ({ (int)FisTip.SatisPerakende},{(int)FisTip.SatisToptan}," +
-                                      $"{(int)FisTip.Kasa2Kasa}, {(int)FisTip.Banka2Banka},{(int)FisTip.SatisSecenek}) AND entegre={(int)0} " +
-                             $"AND kayit={(int)1} AND dr_tip in ({(int)FisDetayBD.Fason}) GROUP BY posno,tipi,fisno,tarih,ekleyen";
+                                      $"{(int)FisTip.Kasa2Kasa}, {(int)FisTip.Banka2Banka},{(int)FisTip.SatisSecenek}) AND entegre=0 " +
+                             $"AND kayit=1 AND dr_tip in ({(int)FisDetayBD.Fason}) GROUP BY posno,tipi,fisno,tarih,ekleyen";
                 devamDongu = false;
             }
         }
