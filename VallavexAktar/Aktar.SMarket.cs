@@ -32,13 +32,13 @@ namespace IxneVia
 
                 if (sm.sm_tip == SMarketTip.YemekSepeti)
                 {
-                    var fis = ALLFUNCTION.GetConnection().Query<FisDetay>(string.Format("SELECT fisno FROM te_fis_detay with(nolock) WHERE tipi={0} AND smarketno=@smarketno AND entegre=0 AND dr_tip= 0 AND kayit= 0 AND sip_yaz= 0 GROUP BY fisno", (int)FisTip.PaketServis), new { smarketno = ((IRSmarketTb)sm).smarketno });
+                    var fis = ALLFUNCTION.GetConnection().Query<FisDetay>(string.Format("SELECT fisno FROM te_fis_detay with(nolock) WHERE tipi={0} AND smarketno=@smarketno AND entegre=0 AND dr_tip= 0 AND kayit= 0 AND sip_yaz= 0 GROUP BY fisno", (int)FisTip.PaketServis), new { smarketno = sm.smarketno });
 
                     // Each receipt is recorded with IslemYaz only when printing reports success.
                     if (fis != null)
                         foreach (var f in fis)
-                            if (await ALLFUNCTION.SiparisYazdir(Yazici.local_YORUM, FisTip.PaketServis.ToString() + "_SiparisS", (int)((IRFisDetayTeX)f).fisno, EH.Evet) == true)
-                                Fonksiyon.fn.IslemYaz(IslemTip.SiparisSuresindeMarket, FisTip.PaketServis, (int)((IRFisDetayTeX)f).fisno, 3);
+                            if (await ALLFUNCTION.SiparisYazdir(Yazici.local_YORUM, FisTip.PaketServis.ToString() + "_SiparisS", (int)f.fisno, EH.Evet) == true)
+                                Fonksiyon.fn.IslemYaz(IslemTip.SiparisSuresindeMarket, FisTip.PaketServis, (int)f.fisno, 3);
                 }
                 // Yemek Sepeti's orders are pulled and its status changes pushed like every other market's.
                 {
@@ -48,7 +48,7 @@ namespace IxneVia
 
                     sonuc = null;
 
-                    fn.LogYaz($"(SMarket) {DateTime.Now}; {(SMarketTip)((IRSmarketTb)sm).smarketno}", "SMarket");
+                    fn.LogYaz($"(SMarket) {DateTime.Now}; {(SMarketTip)sm.smarketno}", "SMarket");
 
                     if (liste != null && liste.Count > 0)
                         await ALLFUNCTION.SiparisEsitle(liste, sm);
