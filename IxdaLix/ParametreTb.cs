@@ -29,9 +29,9 @@ namespace IxdaLix
         public ParametreTb() : base(typeof(IParametreTb)) { }
         public ParametreTb(Sirket sirket) : base(sirket, typeof(IParametreTb)) { }
 
-        public void Add(ParametreRw r) { Rows.Add((DataRow)r); }
-        public void Remove(ParametreRw r) { Rows.Remove((DataRow)r); }
-        public ParametreRw GetNewRow() { var r = (ParametreRw)NewRow(); Rows.Add((DataRow)r); return r; }
+        public void Add(ParametreRw r) { Rows.Add(r); }
+        public void Remove(ParametreRw r) { Rows.Remove(r); }
+        public ParametreRw GetNewRow() { var r = (ParametreRw)NewRow(); Rows.Add(r); return r; }
 
         protected override Type GetRowType() { return typeof(ParametreRw); }
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParametreRw(builder); }
