@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the ElmeFen web service (part 027) on this machine: builds it, copies it into a run folder
+# Starts the ElmeFen web service on this machine: builds it, copies it into a run folder
 # with a vallavex.ini pointing at the SQL Server stand-in, creates the licence register's database
 # (vallavex_lisans, from Script/lisans) when it is missing, then starts Mono's FastCGI server and
 # nginx in front of it. The service answers under http://127.0.0.1:$ELMEFEN_PORT/elmefen/...

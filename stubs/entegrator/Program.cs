@@ -1,5 +1,5 @@
 // Stand-in for the e-document integrator's SOAP services (e-invoice/e-archive, e-waybill, producer receipt), written
-// from the calls of part 006's generated clients (SyteTra.ws_fatura, ws_irsaliye, ws_mustahsil and their test_* copies)
+// from the calls of the generated clients (SyteTra.ws_fatura, ws_irsaliye, ws_mustahsil and their test_* copies)
 // and their callers in EFaturaIslem. One document/literal SOAP endpoint on 127.0.0.1 answers every path; the operation
 // is the body's first element. Documents sent are kept in the data folder (belgeler/<uuid>.xml as sent, <uuid>.json its
 // state); the registrant list is mukellefler.txt there ("vkn;posta kutusu;unvan;FATURA|IRSALIYE[;registration date]" a line).

@@ -1,4 +1,4 @@
-// Marketplace services stand-in, written from the calls of part 022's managers (Melnolin.Manager*,
+// Marketplace services stand-in, written from the calls of the marketplace managers (Melnolin.Manager*,
 // ALLFUNCTION) and of the transfer agent (IxneVia.Aktar.Aktar_SMarket). One store per marketplace,
 // kept in <data>/<marketplace>.json: its open/closed state, categories, products (price, purchase
 // price, stock, active), and orders with their status and the history of the status changes the
