@@ -85,10 +85,10 @@ namespace IxdaLix
                 {
                     foreach (var pi in typeof(IParametreTb).GetProperties())
                     {
-                        var bc = p.DataRw.Table.Columns[pi.Name].DataType == typeof(string);
-                        var vpc = bc ? p.DataRw[pi.Name].ToString() : p.DataRw[pi.Name];
-                        var vpp = bc ? DataRw[pi.Name].ToString() : DataRw[pi.Name];
-                        pi.SetValue(P, DataRw.IsNull(pi.Name) ? p.DataRw.IsNull(pi.Name) ? null : vpc : vpp);
+                        var metin = p.DataRw.Table.Columns[pi.Name].DataType == typeof(string);
+                        var genelDeger = metin ? p.DataRw[pi.Name].ToString() : p.DataRw[pi.Name];
+                        var kullaniciDeger = metin ? DataRw[pi.Name].ToString() : DataRw[pi.Name];
+                        pi.SetValue(P, DataRw.IsNull(pi.Name) ? p.DataRw.IsNull(pi.Name) ? null : genelDeger : kullaniciDeger);
                     }
                 }
                 else
