@@ -362,8 +362,7 @@ FROM " + MelnolinRapor.sen.Lg(false) + "MARK G with(nolock) " +
                 byte[] bPostDaten = Encoding.UTF8.GetBytes(xmlData);
                 byte[] rawResult = (wUpload.UploadData(PostAddress, "POST", bPostDaten));
                 char[] cSonuc = Encoding.UTF8.GetChars(rawResult);
-                string sonuc = new string(cSonuc);
-                return sonuc;
+                return new string(cSonuc);
             }
         }
         private partial class Kticimax
