@@ -19,10 +19,6 @@ namespace IxneVia
 {
     public partial class Aktar
     {
-        /// <summary>
-        /// Returns whether the machine reports any internet connection; the description flags come
-        /// back through the out parameter and are ignored.
-        /// </summary>
         Sirket sirket;
         [System.Runtime.InteropServices.DllImport("wininet.dll")]
         private extern static bool InternetGetConnectedState(out int Description, int ReservedValue);
@@ -39,6 +35,10 @@ namespace IxneVia
         {
             System.GC.Collect();
         }
+        /// <summary>
+        /// Returns whether the machine reports any internet connection; the description flags come
+        /// back through the out parameter and are ignored.
+        /// </summary>
         public static bool InternetVar()
         {
             return InternetGetConnectedState(out int Desc, 0);
