@@ -50,7 +50,7 @@ namespace EvdeRo
 			// line with quantity 1 and the summed net_tutar of its normal item rows.
 			if (P.AkilliYazTip == AkilliYazTip.YzRaporda)
 			{
-				dg = ((DataTable) fds.DetayD).Copy();
+				dg = fds.DetayD.Copy();
 				dg.DefaultView.RowFilter = "dr_tip= " + ((byte) SatirTip.NormalMal) + " AND aktif_kisim is NOT null";
 				// ToTable with distinct=true keeps one row per department triple. The summed
 				// net_tutar column is added to that reduced table afterwards.
@@ -60,7 +60,7 @@ namespace EvdeRo
 				foreach (DataRow dr in dg.Rows)
 				{
 					if (!dr.IsNull("aktif_kisim"))
-						dr["net_tutar"] = ((DataTable) fds.DetayD).Compute("SUM(net_tutar)",
+						dr["net_tutar"] = fds.DetayD.Compute("SUM(net_tutar)",
 							"dr_tip= " + ((byte) SatirTip.NormalMal) + " AND aktif_kisim=" +
 							dr["aktif_kisim"]);
 				}
@@ -79,7 +79,7 @@ namespace EvdeRo
 			}
 			else
 			{
-				dg = ((DataTable) fds.DetayD).Copy();
+				dg = fds.DetayD.Copy();
 				dg.DefaultView.RowFilter = "dr_tip=" + ((byte) SatirTip.NormalMal);
 				foreach (DataRowView dr in dg.DefaultView)
 				{
@@ -95,7 +95,7 @@ namespace EvdeRo
 					rc = arc.printProductItem(k);
 				}
 			}
-			dg = ((DataTable) fds.DetayD).Copy();
+			dg = fds.DetayD.Copy();
 			dg.DefaultView.RowFilter = "dr_tip=" + ((byte) SatirTip.Odeme);
 			List<object> bankLst = new List<object>();
 			List<double> bankTut = new List<double>();
@@ -188,7 +188,7 @@ namespace EvdeRo
 			// one card line was converted. Otherwise the database keeps the card rows as entered.
 			if ((rc == ARStatus.Success) && (bankTut.Count > 0))
 			{
-				foreach (DataRow dr in ((DataTable) fds.DetayD).Rows)
+				foreach (DataRow dr in fds.DetayD.Rows)
 				{
 					if (Fonksiyon.fn.ByteX(dr["dr_tip"]) == ((byte) SatirTip.Odeme))
 					{
@@ -362,7 +362,7 @@ namespace EvdeRo
 		public List<TBekFis> BekletGetir(DateTime dtm)
 		{
 			List<TBekFis> ret = new List<TBekFis>();
-			foreach (FisDetayRw dr in ((DataTable) new FisDetayTb(sirket).GetirBeklet(dtm)).Rows)
+			foreach (FisDetayRw dr in new FisDetayTb(sirket).GetirBeklet(dtm).Rows)
 				ret.Add(new TBekFis(dr.FisBarkod, dr.Tipi, dr.Fisno, dr.CariUnvani, dr.Btutar));
 
 			return ret;
@@ -371,7 +371,7 @@ namespace EvdeRo
 		public List<TBekFis> SonFisGetir()
 		{
 			List<TBekFis> ret = new List<TBekFis>();
-			foreach (FisDetayRw dr in ((DataTable) new FisDetayTb(sirket).GetirSonFis()).Rows)
+			foreach (FisDetayRw dr in new FisDetayTb(sirket).GetirSonFis().Rows)
 				ret.Add(new TBekFis(dr.FisBarkod, dr.Tipi, dr.Fisno, dr.CariUnvani, dr.Btutar, dr.Pesin, dr.BelgeNo, dr.SeriDetay));
 
 			return ret;
@@ -381,7 +381,7 @@ namespace EvdeRo
 		{
 			List<TOdeme> ret = new List<TOdeme>();
 			ret.Add(new TOdeme(0, 0, P.AktifKasa, "NAKİT"));
-			foreach (BankaRw dr in ((DataTable) new BankaTb(sirket).GetListePos()).Rows)
+			foreach (BankaRw dr in new BankaTb(sirket).GetListePos().Rows)
 				ret.Add(new TOdeme(dr["sira"], 1, dr.Bankano, dr.BankaAdi, dr.BankaTip));
 
 			return ret;
@@ -513,7 +513,7 @@ namespace EvdeRo
 			fds.FK = FKey;
 			if (fds.FisVar())
 			{
-				foreach (FisDetayRw dr in ((DataTable) fds.DetayD).Rows)
+				foreach (FisDetayRw dr in fds.DetayD.Rows)
 				{
 					dr.BeginEdit();
 					// Reopening a held receipt turns lines that were normal items into normal
@@ -542,9 +542,9 @@ namespace EvdeRo
 					// Payment rows of an incomplete receipt are deleted so payment is taken again.
 					// Delete only marks rows, so the index-based loop stays valid until Guncelle
 					// saves.
-					for (int i = 0; i < ((DataTable) fds.DetayD).Rows.Count; i++)
-						if (Fonksiyon.fn.ByteX(((DataTable) fds.DetayD).Rows[i]["dr_tip"]) == (byte) SatirTip.Odeme)
-							((DataTable) fds.DetayD).Rows[i].Delete();
+					for (int i = 0; i < fds.DetayD.Rows.Count; i++)
+						if (Fonksiyon.fn.ByteX(fds.DetayD.Rows[i]["dr_tip"]) == (byte) SatirTip.Odeme)
+							fds.DetayD.Rows[i].Delete();
 
 					fds.DetayD.Guncelle();
 					return true;
@@ -571,7 +571,7 @@ namespace EvdeRo
 		public List<MStok> MGStokGetir(string gKodu)
 		{
 			List<MStok> ret = new List<MStok>();
-			foreach (StokRw dr in ((DataTable) new StokTb(sirket).Getir(StokTanim.Menu, gKodu)).Rows)
+			foreach (StokRw dr in new StokTb(sirket).Getir(StokTanim.Menu, gKodu).Rows)
 				ret.Add(new MStok
 				{
 					Barkod = dr.Barkodu

@@ -69,7 +69,7 @@ namespace EvdeRo
             // that row.
             for (int i = 0; i < BsDetay.Count; i++)
             {
-                var rw = ((DataTable)fds.DetayD).Rows[i];
+                var rw = fds.DetayD.Rows[i];
                 if (fn.IntX(rw[SA.dr_tip.ToString()]) == 0 && fn.StrX(rw["barkodu"]) == kod)
                 {
                     BsDetay.Position = i;

@@ -103,7 +103,7 @@ namespace EvdeRo
                 new frmMBox(F.Hata, B.Uyari, M.SatisHata, "@1", rsp.InternalErrNum,"@2","Satış: "+MelnolinRapor.sen.GetSValue((VTrans)(byte)rsp.TranStatus.IntX())).ShowDialog();
                 return false;
             }
-            var fs = ((DataTable)fds.DetayD).Copy().DefaultView; 
+            var fs = fds.DetayD.Copy().DefaultView; 
             fs.RowFilter = "dr_tip="+((byte)SatirTip.Satir).ToString();
             if (VelroVia.P.AkilliYazTip == AkilliYazTip.Ortak) fs.Sort = "aktif_kisim"; //09.12.2019
            

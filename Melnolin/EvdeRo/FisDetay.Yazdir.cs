@@ -35,7 +35,7 @@ namespace EvdeRo
         {
             // The filter is applied to a copy, so the bound DetayD table and its default view keep
             // their own filter.
-            DataTable dataTable = ((DataTable)fds.DetayD).Copy();
+            DataTable dataTable = fds.DetayD.Copy();
             dataTable.DefaultView.RowFilter = "dr_tip in (0,8,9)";
             return dataTable.DefaultView.ToTable();
         }
@@ -133,7 +133,7 @@ namespace EvdeRo
             }
             // A copy is used so that sorting for department grouping does not reorder the lines on
             // screen.
-            DataView dataView = ((DataTable)fds.DetayD).Copy().DefaultView;
+            DataView dataView = fds.DetayD.Copy().DefaultView;
             if (P.AkilliYazTip == AkilliYazTip.EksiStokIle)
             {
                 // Grouping depends on this sort, because a department is flushed as soon as
@@ -249,7 +249,7 @@ namespace EvdeRo
                 }
             }
             Fonksiyon.fn.LogYaz("(Y000)" + DateTime.Now.ToString() + ";" + inposExtError.ToString(), "Inpos");
-            DataTable dataTable = ((DataTable)fds.DetayD).Copy();
+            DataTable dataTable = fds.DetayD.Copy();
             dataTable.DefaultView.RowFilter = "dr_tip=" + 10;
             double nakit = 0.0;
             double iaTutar = 0.0;
@@ -497,8 +497,8 @@ namespace EvdeRo
                 double kartOdeme = Math.Round((double)totals.creditCardPaymentAmount / 100.0, 2);
                 Fonksiyon.fn.LogYaz("(OG03)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + ";" + saleState.ToString() + ";" + nakitOdeme + ";" + kartOdeme + ";" + Cari.KKart, "Inpos");
                 string posSeriNo = sirket.cnn.QueryFirstOrDefault<string>("SELECT pos_serino FROM tb_pos with(nolock) WHERE posno=@posno", new { posno = P.AktifPos }, sirket.cmd.Transaction);
-                DataTable odemeSatirlari = ((DataTable)fds.DetayD).Clone();
-                foreach (DataRow row in ((DataTable)fds.DetayD).Rows)
+                DataTable odemeSatirlari = fds.DetayD.Clone();
+                foreach (DataRow row in fds.DetayD.Rows)
                 {
                     row.BeginEdit();
                     // Every row gets the same document reference: "SD", the last 4 characters of
@@ -532,7 +532,7 @@ namespace EvdeRo
                 {
                     if (nakitOdeme > 0.0)
                     {
-                        DataRow nakitSatir = ((DataTable)fds.DetayD).NewRow();
+                        DataRow nakitSatir = fds.DetayD.NewRow();
                         nakitSatir.ItemArray = odemeSatirlari.Rows[0].ItemArray;
                         nakitSatir["bankano"] = DBNull.Value;
                         nakitSatir["kasano"] = P.AktifKasa;
@@ -540,12 +540,12 @@ namespace EvdeRo
                         nakitSatir["net_tutar"] = nakitOdeme;
                         nakitSatir["pesin"] = OdemeIslem.Nakit;
                         nakitSatir["aciklama"] = nakitSatir["barkodu"];
-                        ((DataTable)fds.DetayD).Rows.Add(nakitSatir);
+                        fds.DetayD.Rows.Add(nakitSatir);
                         Fonksiyon.fn.LogYaz("(OG04)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + ";" + saleState.ToString() + ";" + nakitOdeme, "Inpos");
                     }
                     if (kartOdeme > 0.0)
                     {
-                        DataRow kartSatir = ((DataTable)fds.DetayD).NewRow();
+                        DataRow kartSatir = fds.DetayD.NewRow();
                         kartSatir.ItemArray = odemeSatirlari.Rows[0].ItemArray;
                         kartSatir["bankano"] = P.AktifBanka;
                         kartSatir["kasano"] = DBNull.Value;
@@ -553,7 +553,7 @@ namespace EvdeRo
                         kartSatir["net_tutar"] = kartOdeme;
                         kartSatir["pesin"] = OdemeIslem.KrediKart;
                         kartSatir["aciklama"] = kartSatir["barkodu"];
-                        ((DataTable)fds.DetayD).Rows.Add(kartSatir);
+                        fds.DetayD.Rows.Add(kartSatir);
                         Fonksiyon.fn.LogYaz("(OG05)" + DateTime.Now.ToString() + ";" + inposExtError.ToString() + ";" + saleState.ToString() + ";" + kartOdeme, "Inpos");
                     }
                     Fonksiyon.fn.LogYaz("(OG06)" + DateTime.Now.ToString() + ";Ödeme Güncelle", "Inpos");

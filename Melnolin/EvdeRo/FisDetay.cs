@@ -75,7 +75,7 @@ namespace EvdeRo
         /// </summary>
         public Dictionary<double, KdvMatrah> KdvBilgi
         {
-            get { return hsp.KdvOzetle((DataTable) fds.DetayD); }
+            get { return hsp.KdvOzetle(fds.DetayD); }
         }
 
         public Dictionary<string, int> Grid
@@ -263,7 +263,7 @@ namespace EvdeRo
             double lineTotalDiscounted = 0.0;
             double lineTotalCashDiscounted = 0.0;
             
-            foreach (FisDetayRw row in ((DataTable)fds.DetayD).Rows)
+            foreach (FisDetayRw row in fds.DetayD.Rows)
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
@@ -318,7 +318,7 @@ namespace EvdeRo
                     "@fisno",
                     FKey.fisno
                 });
-                foreach (DataRow dataRow2 in ((DataTable)dataTableM).Rows)
+                foreach (DataRow dataRow2 in dataTableM.Rows)
                 {
                     foreach (TOdeme tOdeme in JsonConvert.DeserializeObject<List<TOdeme>>(Fonksiyon.fn.StrX(dataRow2["odeme_b"])))
                     {
@@ -371,7 +371,7 @@ namespace EvdeRo
             // Receipt-level discount as an amount. For example, a btutar sum of 500 at IskOrn 10
             // gives 50. The sum runs over every non-deleted row that has btutar, not only item
             // lines.
-            fisDetayRw.Isk3 = Fonksiyon.fn.DblX(((DataTable)fds.DetayD).Compute("sum(btutar)", "")) * Cari.IskOrn / 100.0;
+            fisDetayRw.Isk3 = Fonksiyon.fn.DblX(fds.DetayD.Compute("sum(btutar)", "")) * Cari.IskOrn / 100.0;
             fisDetayRw.Isk4 = Cari.Yuvarla;
             // For an account sale, this is the unpaid part: the item total minus what was paid.
             // For example, 300 − 100 = 200.
@@ -504,10 +504,10 @@ namespace EvdeRo
                             // When the device or the save fails, all dr_tip 10 rows (the total and payment
                             // rows) are deleted. A retry then adds them again once instead of
                             // twice. The item lines stay.
-                            for (int i = 0; i < ((DataTable)fds.DetayD).Rows.Count; i++)
+                            for (int i = 0; i < fds.DetayD.Rows.Count; i++)
                             {
-                                if (Fonksiyon.fn.ByteX(((DataTable)fds.DetayD).Rows[i]["dr_tip"]) == 10)
-                                    ((DataTable)fds.DetayD).Rows[i].Delete();
+                                if (Fonksiyon.fn.ByteX(fds.DetayD.Rows[i]["dr_tip"]) == 10)
+                                    fds.DetayD.Rows[i].Delete();
                             }
                             fds.DetayD.Guncelle();
                         }
@@ -590,7 +590,7 @@ namespace EvdeRo
             });
             int gun = 0;
             bool flag = true;
-            foreach (DataRow dataRow in ((DataTable)dataTableM).Rows)
+            foreach (DataRow dataRow in dataTableM.Rows)
             {
                 // Debt rows ordered newest due date first. "gun" is days until due, so a value of
                 // 0 or less means due today or overdue.
@@ -602,7 +602,7 @@ namespace EvdeRo
                 });
                 // The open balance is total debt minus all credits. Credits are treated as paying
                 // the oldest debt, so the balance is spread over the newest rows.
-                double num = Math.Round(Fonksiyon.fn.DblX(((DataTable)dataTableM2).Compute("SUM(borc)", "")) - Fonksiyon.fn.DblX(sirket.GetirCmd("SELECT SUM(alacak) FROM vr_cari_ekstre_hizli WHERE carino=@carino", new object[] { "@carino", Cari.CariNo })), (int)P.KurusHane);
+                double num = Math.Round(Fonksiyon.fn.DblX(dataTableM2.Compute("SUM(borc)", "")) - Fonksiyon.fn.DblX(sirket.GetirCmd("SELECT SUM(alacak) FROM vr_cari_ekstre_hizli WHERE carino=@carino", new object[] { "@carino", Cari.CariNo })), (int)P.KurusHane);
                 double num2 = 0.0;
                 double num3 = 0.0;
                 double num4 = 0.0;
@@ -612,7 +612,7 @@ namespace EvdeRo
                 // Walks from the newest debt backwards, taking each row's amount (or what is left
                 // of the balance) until the balance is used up. For example, a balance of 150 over
                 // rows 100 (gun −10) and 80 (gun −4) takes 100, then 50.
-                foreach (DataRow dataRow2 in ((DataTable)dataTableM2).Rows)
+                foreach (DataRow dataRow2 in dataTableM2.Rows)
                 {
                     bool flag2 = flag && Fonksiyon.fn.IntX(dataRow2["gun"]) <= gun;
                     if (flag2)
@@ -671,7 +671,7 @@ namespace EvdeRo
             });
             double num = 0.0;
             double num2 = 0.0;
-            foreach (DataRow dataRow in ((DataTable)dataTableM).Rows)
+            foreach (DataRow dataRow in dataTableM.Rows)
             {
                 num += 1.0;
                 num2 += Fonksiyon.fn.DblX(dataRow["bakiye"]);
@@ -685,7 +685,7 @@ namespace EvdeRo
         public double IskToplam()
         {
             double num = 0.0;
-            foreach (DataRow dataRow in ((DataTable)fds.DetayD).Rows)
+            foreach (DataRow dataRow in fds.DetayD.Rows)
             {
                 if (Fonksiyon.fn.IntX(dataRow["dr_tip"]) == 0)
                 {
@@ -700,7 +700,7 @@ namespace EvdeRo
         public double IskToplamG()
         {
             double num = 0.0;
-            foreach (DataRow dataRow in ((DataTable)fds.DetayD).Rows)
+            foreach (DataRow dataRow in fds.DetayD.Rows)
             {
                 if (Fonksiyon.fn.IntX(dataRow["dr_tip"]) == 0)
                 {
@@ -717,7 +717,7 @@ namespace EvdeRo
         /// </summary>
         public double FisToplam()
         {
-            return Fonksiyon.fn.DblX(((DataTable)fds.DetayD).Compute("SUM(net_tutar)", "dr_tip=" + 0));
+            return Fonksiyon.fn.DblX(fds.DetayD.Compute("SUM(net_tutar)", "dr_tip=" + 0));
         }
 
         /// <summary>
@@ -779,7 +779,7 @@ namespace EvdeRo
             {
                 using (MakbuzFrx makbuzFrx = new MakbuzFrx(sirket, Fonksiyon.fn.StrX(fKey.tipi)))
                 {
-                    DataTable dataTable = ((DataTable)fds.DetayD).Copy();
+                    DataTable dataTable = fds.DetayD.Copy();
                     
                     // Except for VallavexRestoranStokYedek, only header, payment and invoice-extra
                     // rows go to the report. The filter on the copy's view is applied by ToTable
