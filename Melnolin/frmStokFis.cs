@@ -200,23 +200,23 @@ namespace Melnolin
 				}
 				if (rwKayit == RwKayit.Yok)
 				{
-					if (ibarkod && ((Form)new frmMBox(F.AnaEkran, B.Onay, M.OtomatikStokBarkod, new object[]
+					if (ibarkod && new frmMBox(F.AnaEkran, B.Onay, M.OtomatikStokBarkod, new object[]
 					{
 						"@1",
 						fn.StrX(e.Value),
 						"@2",
 						"Barkod"
-					})).ShowDialog() == DialogResult.Yes)
+					}).ShowDialog() == DialogResult.Yes)
 					{
 						this.GStokTanit(alinan);
 					}
-					else if (!ibarkod && ((Form)new frmMBox(F.AnaEkran, B.StokOnay, M.OtomatikStokBarkod, new object[]
+					else if (!ibarkod && new frmMBox(F.AnaEkran, B.StokOnay, M.OtomatikStokBarkod, new object[]
 					{
 						"@1",
 						fn.StrX(alinan),
 						"@2",
 						"Stok"
-					})).ShowDialog() == DialogResult.Yes)
+					}).ShowDialog() == DialogResult.Yes)
 					{
 						this.GStokTanit(alinan);
 					}
@@ -247,7 +247,7 @@ namespace Melnolin
 					if (P.EksiStok == EH.Hayir && fn.DblX(this.grdStok.GetValue("miktar")) > fn.DblX(this.grdStok.GetValue("depo_mik")))
 					{
 						e.Cancel = true;
-						((Form)new frmMBox(F.uEKran, B.Hata, M.StokMiktarYetersiz, Array.Empty<object>())).ShowDialog();
+						new frmMBox(F.uEKran, B.Hata, M.StokMiktarYetersiz, Array.Empty<object>()).ShowDialog();
 					}
 					if (P.MinMax == EH.Evet && fn.DblX(this.grdStok.GetValue("min_stok")) > 0.0)
 					{
@@ -256,11 +256,11 @@ namespace Melnolin
 						double num = fn.DblX(this.grdStok.GetValue("depo_mik")) - fn.DblX(this.grdStok.GetValue("miktar"));
 						if (fn.DblX(this.grdStok.GetValue("min_stok")) > num)
 						{
-							((Form)new frmMBox(F.uEKran, B.MinStok, M.StokMinMax, new object[]
+							new frmMBox(F.uEKran, B.MinStok, M.StokMinMax, new object[]
 							{
 								"@1",
 								"Minimum"
-							})).ShowDialog();
+							}).ShowDialog();
 						}
 					}
 				}
@@ -271,11 +271,11 @@ namespace Melnolin
 						double num2 = fn.DblX(this.grdStok.GetValue("depo_mik")) + fn.DblX(this.grdStok.GetValue("miktar"));
 						if (fn.DblX(this.grdStok.GetValue("max_stok")) < num2)
 						{
-							((Form)new frmMBox(F.uEKran, B.MaxStok, M.StokMinMax, new object[]
+							new frmMBox(F.uEKran, B.MaxStok, M.StokMinMax, new object[]
 							{
 								"@1",
 								"Maximum"
-							})).ShowDialog();
+							}).ShowDialog();
 						}
 					}
 				}
@@ -285,7 +285,7 @@ namespace Melnolin
 			if ((this.fKey.tipi == FisTip.AlisIrsaliyesi || this.fKey.tipi == FisTip.AlisFaturasi) && P.FazlaSiparis == EH.Hayir && e.Column.Key == "miktar" && fn.IntX(this.grdStok.GetValue("fisno_sip")) > 0 && fn.DblX(this.grdStok.GetValue("miktar")) > fn.DblX(this.grdStok.GetValue("kalan_sip")))
 			{
 				e.Cancel = true;
-				((Form)new frmMBox(F.uEKran, B.FazlaSiparis, M.FazlaSiparis, Array.Empty<object>())).ShowDialog();
+				new frmMBox(F.uEKran, B.FazlaSiparis, M.FazlaSiparis, Array.Empty<object>()).ShowDialog();
 			}
 		}
 
@@ -369,7 +369,7 @@ namespace Melnolin
 		private void btnTumu_Click(object sender, EventArgs e)
 		{
 			this.btnTumu.Checked = !this.btnTumu.Checked;
-			((Control)this.btnTumu).Text = (this.btnTumu.Checked ? "Tüm Fiyatlar" : "Tek Cari");
+			this.btnTumu.Text = (this.btnTumu.Checked ? "Tüm Fiyatlar" : "Tek Cari");
 			this.grdStok_SelectionChanged(sender, e);
 			fn.KeyKaydet("Stok", "TumCari", fn.StrX(this.btnTumu.Checked));
 		}
@@ -377,20 +377,20 @@ namespace Melnolin
 		private void btnEkstre_Click(object sender, EventArgs e)
 		{
 			this.ftip = fn.FisTipS(this.ftip, true);
-			((Control)this.btnEkstre).Text = fn.FisTipS(this.ftip);
+			this.btnEkstre.Text = fn.FisTipS(this.ftip);
 			this.grdStok_SelectionChanged(this.grdStok, new EventArgs());
 			fn.KeyKaydet("Stok", "FiyatEkstre." + fn.StrX(this.fKey.tipi), fn.StrX(this.ftip));
 		}
 
 		private void txtVade_TextChanged(object sender, EventArgs e)
 		{
-			this.dtmVadeTarih.Value = this.dtmFisTarih.Value.AddDays(fn.DblX(((Control)this.txtVade).Text));
+			this.dtmVadeTarih.Value = this.dtmFisTarih.Value.AddDays(fn.DblX(this.txtVade.Text));
 		}
 
 		private void dtmVadeTarih_Leave(object sender, EventArgs e)
 		{
-			((Control)this.txtVade).Text = fn.StrX(this.dtmVadeTarih.Value.Subtract(this.dtmFisTarih.Value).Days);
-			((Control)this.txtVade).Focus();
+			this.txtVade.Text = fn.StrX(this.dtmVadeTarih.Value.Subtract(this.dtmFisTarih.Value).Days);
+			this.txtVade.Focus();
 		}
 
 		private void txtAltToplam_Leave(object sender, EventArgs e)
@@ -403,7 +403,7 @@ namespace Melnolin
 		{
 			// Saving, printing or copying a new document needs print rights, while an existing one
 			// needs edit rights.
-			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)((Control)this).Tag, this.fKey.yeni ? YetkiSec.Yazdir : YetkiSec.Duzelt))
+			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)this.Tag, this.fKey.yeni ? YetkiSec.Yazdir : YetkiSec.Duzelt))
 			{
 				return;
 			}
@@ -445,7 +445,7 @@ namespace Melnolin
 
 		private void btnIptal_Click(object sender, EventArgs e)
 		{
-			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)((Control)this).Tag, YetkiSec.Iptal))
+			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)this.Tag, YetkiSec.Iptal))
 			{
 				return;
 			}
@@ -462,12 +462,12 @@ namespace Melnolin
 
 		private void btnCikis_Click(object sender, EventArgs e)
 		{
-			((Form)this).Close();
+			this.Close();
 		}
 
 		private void btnKopya_Click(object sender, EventArgs e)
 		{
-			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)((Control)this).Tag, this.fKey.yeni ? YetkiSec.Yazdir : YetkiSec.Duzelt))
+			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)this.Tag, this.fKey.yeni ? YetkiSec.Yazdir : YetkiSec.Duzelt))
 			{
 				return;
 			}
@@ -480,28 +480,28 @@ namespace Melnolin
 
 		private void btnKaydet_Click(object sender, EventArgs e)
 		{
-			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)((Control)this).Tag, this.fKey.yeni ? YetkiSec.Yazdir : YetkiSec.Duzelt))
+			if (!this.sirket.MYetki((VelroVia.MelnolinRapor.MenuYetki)this.Tag, this.fKey.yeni ? YetkiSec.Yazdir : YetkiSec.Duzelt))
 			{
 				return;
 			}
 			// When the correction label is shown, its amount must equal the net total before
 			// saving.
-			if (((Control)this.lblDuzelt).Visible && fn.DblX(((Control)this.lblDuzelt).Text) != fn.DblX(((Control)this.lblNetToplam).Text))
+			if (this.lblDuzelt.Visible && fn.DblX(this.lblDuzelt.Text) != fn.DblX(this.lblNetToplam.Text))
 			{
-				((Form)new frmMBox(F.Bilgi, B.DegerUyusmuyor, M.DegerUyusmuyor, new object[]
+				new frmMBox(F.Bilgi, B.DegerUyusmuyor, M.DegerUyusmuyor, new object[]
 				{
 					"@1",
-					((Control)this.lblNetToplam).Text,
+					this.lblNetToplam.Text,
 					"@2",
 					"Tutar"
-				})).ShowDialog();
+				}).ShowDialog();
 				return;
 			}
 			if (this.fis.FisKayit(Iptal.False))
 			{
 				if (this.chcSms.Checked)
 				{
-					this.fis.SmsGonder(((Control)this.txtCariKodu).Text, ((Control)this.txtSms).Text, ((Control)this.lblNetToplam).Text);
+					this.fis.SmsGonder(this.txtCariKodu.Text, this.txtSms.Text, this.lblNetToplam.Text);
 				}
 				this.YeniFis();
 			}
@@ -532,35 +532,35 @@ namespace Melnolin
 				fn.KilitAcik(this, true);
 			}
 			this.pgcFis.SelectedPanel = this.pgvDetay;
-			((TextBoxBase)this.txtFisNo).ReadOnly = false;
-			((Control)this.txtFisNo).Focus();
+			this.txtFisNo.ReadOnly = false;
+			this.txtFisNo.Focus();
 			this.fis.FisTemizle();
 			// The new document starts at the number returned by SonFisNo.
 			this.fKey.fisno = this.fis.SonFisNo();
-			((Control)this.txtFisNo).Text = fn.StrX(this.fKey.fisno);
-			((TextBoxBase)this.txtFisNo).SelectAll();
-			((Control)this.lblIslem).Text = XmlSql.IslemDil("YeniGirF", Array.Empty<object>());
+			this.txtFisNo.Text = fn.StrX(this.fKey.fisno);
+			this.txtFisNo.SelectAll();
+			this.lblIslem.Text = XmlSql.IslemDil("YeniGirF", Array.Empty<object>());
 			this.tmr.Stop();
 			this.tmr.Tag = "0";
 			this.EfaturaYetki();
-			((Control)this.lblDuzelt).Text = "";
-			((Control)this.lblDuzelt).Visible = false;
+			this.lblDuzelt.Text = "";
+			this.lblDuzelt.Visible = false;
 		}
 
 		private void EfaturaYetki()
 		{
 			object senaryo = (this.fis.ft != null) ? this.fis.ft["senaryo"] : null;
 			bool efaturaBilgi = this.fis.EfaturaVar();
-			((Control)this.lblEFaturaX).Visible = (efaturaBilgi || P.EArsivVar);
-			((Control)this.txtEFatura).Visible = ((Control)this.lblEFaturaX).Visible;
-			((Control)this.lblEFatura).Visible = ((Control)this.lblEFaturaX).Visible;
-			((Control)this.grpGib).Visible = ((Control)this.lblEFaturaX).Visible;
-			((Control)this.lblEDurum).Visible = ((Control)this.lblEFaturaX).Visible;
-			((Control)this.lblGibBilgi).Visible = ((Control)this.lblEFaturaX).Visible;
-			((Control)this.txtEFatura).Enabled = (((Control)this.lblEFaturaX).Visible && (!(this.fKey.tipi != FisTip.SatisFaturasi && this.fKey.tipi != FisTip.ParekendeSatisFat && this.fKey.tipi != FisTip.MusteriIadeFat && this.fKey.tipi != FisTip.TopSatisIadeFatura) || this.fKey.tipi == FisTip.SatisIrsaliyesi));
-			((Control)this.cmbSenaryo).Enabled = (((Control)this.lblEFaturaX).Visible && (!(this.fKey.tipi != FisTip.SatisFaturasi && this.fKey.tipi != FisTip.ToptanSatis && this.fKey.tipi != FisTip.ParekendeSatisFat && this.fKey.tipi != FisTip.MusteriIadeFat && this.fKey.tipi != FisTip.SatisIadeFatura && this.fKey.tipi != FisTip.TopSatisIadeIrsaliye && this.fKey.tipi != FisTip.TopSatisIade) || this.fKey.tipi == FisTip.SevkIrsaliyesi));
-			((Control)this.rlbEFatura).Text = (efaturaBilgi ? "e-Fatura" : "e -Arşiv");
-			((Control)this.rlbEFatura).ForeColor = (efaturaBilgi ? Color.DarkGreen : Color.Olive);
+			this.lblEFaturaX.Visible = (efaturaBilgi || P.EArsivVar);
+			this.txtEFatura.Visible = this.lblEFaturaX.Visible;
+			this.lblEFatura.Visible = this.lblEFaturaX.Visible;
+			this.grpGib.Visible = this.lblEFaturaX.Visible;
+			this.lblEDurum.Visible = this.lblEFaturaX.Visible;
+			this.lblGibBilgi.Visible = this.lblEFaturaX.Visible;
+			this.txtEFatura.Enabled = (this.lblEFaturaX.Visible && (!(this.fKey.tipi != FisTip.SatisFaturasi && this.fKey.tipi != FisTip.ParekendeSatisFat && this.fKey.tipi != FisTip.MusteriIadeFat && this.fKey.tipi != FisTip.TopSatisIadeFatura) || this.fKey.tipi == FisTip.SatisIrsaliyesi));
+			this.cmbSenaryo.Enabled = (this.lblEFaturaX.Visible && (!(this.fKey.tipi != FisTip.SatisFaturasi && this.fKey.tipi != FisTip.ToptanSatis && this.fKey.tipi != FisTip.ParekendeSatisFat && this.fKey.tipi != FisTip.MusteriIadeFat && this.fKey.tipi != FisTip.SatisIadeFatura && this.fKey.tipi != FisTip.TopSatisIadeIrsaliye && this.fKey.tipi != FisTip.TopSatisIade) || this.fKey.tipi == FisTip.SevkIrsaliyesi));
+			this.rlbEFatura.Text = (efaturaBilgi ? "e-Fatura" : "e -Arşiv");
+			this.rlbEFatura.ForeColor = (efaturaBilgi ? Color.DarkGreen : Color.Olive);
 			// Senaryo 3 hides the e-archive panel and forces kdv_tip 2 below.
 			this.pnlEArsiv.Visible = (P.EArsivVar && fn.ByteX(senaryo) != 3);
 			if (efaturaBilgi)
@@ -584,14 +584,14 @@ namespace Melnolin
 			}
 			// With the e-document field disabled, saving and printing need a status tag below 2;
 			// cancel is also allowed at 4.
-			if (!((Control)this.txtEFatura).Enabled)
+			if (!this.txtEFatura.Enabled)
 			{
-				((Control)this.btnKaydet).Enabled = (fn.IntX(((Control)this.lblEDurum).Tag) < 2);
-				((BaseItem)this.btnIptal).Enabled = (fn.IntX(((Control)this.lblEDurum).Tag) == 4 || fn.IntX(((Control)this.lblEDurum).Tag) < 2);
-				((BaseItem)this.btnYazdir).Enabled = (fn.IntX(((Control)this.lblEDurum).Tag) < 2);
+				this.btnKaydet.Enabled = (fn.IntX(this.lblEDurum.Tag) < 2);
+				this.btnIptal.Enabled = (fn.IntX(this.lblEDurum.Tag) == 4 || fn.IntX(this.lblEDurum.Tag) < 2);
+				this.btnYazdir.Enabled = (fn.IntX(this.lblEDurum.Tag) < 2);
 			}
-			((Control)this.lblFaturaTip).Visible = (this.cmbSenaryo.SelectedValue != null && (GibSenaryoF)this.cmbSenaryo.SelectedValue != GibSenaryoF.OZELFATURA);
-			((Control)this.chcFaturaTip).Visible = (this.cmbSenaryo.SelectedValue != null && (GibSenaryoF)this.cmbSenaryo.SelectedValue != GibSenaryoF.OZELFATURA);
+			this.lblFaturaTip.Visible = (this.cmbSenaryo.SelectedValue != null && (GibSenaryoF)this.cmbSenaryo.SelectedValue != GibSenaryoF.OZELFATURA);
+			this.chcFaturaTip.Visible = (this.cmbSenaryo.SelectedValue != null && (GibSenaryoF)this.cmbSenaryo.SelectedValue != GibSenaryoF.OZELFATURA);
 		}
 
 		private void txtEFatura_ButtonCustomClick(object sender, EventArgs e)
@@ -600,18 +600,18 @@ namespace Melnolin
 
 		private void txtEFatura_Validating(object sender, CancelEventArgs e)
 		{
-			this.fis.EfaturaKontrol(((Control)this.txtEFatura).Text);
+			this.fis.EfaturaKontrol(this.txtEFatura.Text);
 		}
 
 		private void txtFisNo_ButtonCustomClick(object sender, EventArgs e)
 		{
-			((Control)this.txtFisNo).Focus();
+			this.txtFisNo.Focus();
 			using (friStokFisSec frmStokFisSec = new friStokFisSec(this.sirket, this.fKey))
 			{
 				frmStokFisSec.ShowDialog(this);
 				if (frmStokFisSec.StokFisBilgi != null)
 				{
-					((Control)this.txtFisNo).Text = frmStokFisSec.StokFisBilgi["fisno"].ToString();
+					this.txtFisNo.Text = frmStokFisSec.StokFisBilgi["fisno"].ToString();
 				}
 			}
 			// Tab moves focus away so the chosen number is validated and loaded.
