@@ -363,10 +363,10 @@ namespace Melnolin
             // Money totals use P.KurusHane decimals. Example: 2 gives "N2". Count has no decimals.
             if (e.Row.RowType == RowType.TotalRow)
             {
-                ((GridEXRow)e.Row).Cells["kdv_orn"].Value = "Toplam:";
-                ((GridEXRow)e.Row).Cells["tutar"].Value = grsKdv.GetTotal(grsKdv.RootTable.Columns["tutar"], AggregateFunction.Sum).DblX().ToString("N" + P.KurusHane.ToString());
-                ((GridEXRow)e.Row).Cells["matrah"].Value = grsKdv.GetTotal(grsKdv.RootTable.Columns["matrah"], AggregateFunction.Sum).DblX().ToString("N" + P.KurusHane.ToString());
-                ((GridEXRow)e.Row).Cells["adet"].Value = grsKdv.GetTotal(grsKdv.RootTable.Columns["adet"], AggregateFunction.Sum).DblX().ToString("N0");
+                e.Row.Cells["kdv_orn"].Value = "Toplam:";
+                e.Row.Cells["tutar"].Value = grsKdv.GetTotal(grsKdv.RootTable.Columns["tutar"], AggregateFunction.Sum).DblX().ToString("N" + P.KurusHane.ToString());
+                e.Row.Cells["matrah"].Value = grsKdv.GetTotal(grsKdv.RootTable.Columns["matrah"], AggregateFunction.Sum).DblX().ToString("N" + P.KurusHane.ToString());
+                e.Row.Cells["adet"].Value = grsKdv.GetTotal(grsKdv.RootTable.Columns["adet"], AggregateFunction.Sum).DblX().ToString("N0");
             }
         }
 
