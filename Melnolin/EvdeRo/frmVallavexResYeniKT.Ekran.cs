@@ -31,16 +31,16 @@ namespace EvdeRo
             f.AddCondition(new GridEXFilterCondition(grdPosFis.RootTable.Columns["miktar"], ConditionOperator.GreaterThan, 0));
             // Only rows with quantity above zero count, so negative-quantity rows are left out of
             // the total.
-            lblAToplam.Text = ((object)grdPosFis.GetTotal(grdPosFis.RootTable.Columns["net_tutar"], AggregateFunction.Sum, f)).DblX().ToString("N2");
+            lblAToplam.Text = grdPosFis.GetTotal(grdPosFis.RootTable.Columns["net_tutar"], AggregateFunction.Sum, f).DblX().ToString("N2");
 
             // Non-KG lines add up their quantity. KG lines are counted as lines (kl) and their
             // weights are summed separately. Example: 3 pieces plus two KG lines of 1.5 kg in
             // total shows "5 - 1.5".
             f = new GridEXFilterCondition(); f.AddCondition(new GridEXFilterCondition(grdPosFis.RootTable.Columns["birim_kodu"], ConditionOperator.NotEqual, "KG")); f.AddCondition(new GridEXFilterCondition(grdPosFis.RootTable.Columns["dr_tip"], ConditionOperator.Equal, 0));
-            int adet = ((object)grdPosFis.GetTotal(grdPosFis.RootTable.Columns["miktar"], AggregateFunction.Sum, f)).IntX();
+            int adet = grdPosFis.GetTotal(grdPosFis.RootTable.Columns["miktar"], AggregateFunction.Sum, f).IntX();
             f = new GridEXFilterCondition(); f.AddCondition(new GridEXFilterCondition(grdPosFis.RootTable.Columns["birim_kodu"], ConditionOperator.Equal, "KG")); f.AddCondition(new GridEXFilterCondition(grdPosFis.RootTable.Columns["dr_tip"], ConditionOperator.Equal, 0));
-            string kg = ((object)grdPosFis.GetTotal(grdPosFis.RootTable.Columns["miktar"], AggregateFunction.Sum, f)).DblX().ToString("N1");
-            int kl = ((object)grdPosFis.GetTotal(grdPosFis.RootTable.Columns["miktar"], AggregateFunction.Count, f)).IntX();
+            string kg = grdPosFis.GetTotal(grdPosFis.RootTable.Columns["miktar"], AggregateFunction.Sum, f).DblX().ToString("N1");
+            int kl = grdPosFis.GetTotal(grdPosFis.RootTable.Columns["miktar"], AggregateFunction.Count, f).IntX();
 
             lblIskontoD.Text = fis.IskToplam().ToString("N2");
             lblIskontoG.Text = fis.IskToplamG().ToString("N2");
