@@ -38,8 +38,8 @@ namespace Melnolin
             this.kKey = kKey;
             // For table 802 the old-code box holds the tckimlik value instead of kodu, and the
             // copy button is hidden, so those records can only be renamed.
-            this.txtEKodu.Text = (int)kKey.tablo == 802 ? kKey.tckimlik : kKey.kodu;
-            this.btnKopya.Visible = !((int)kKey.tablo == 802);
+            this.txtEKodu.Text = kKey.tablo == Tablo.Kisi ? kKey.tckimlik : kKey.kodu;
+            this.btnKopya.Visible = !(kKey.tablo == Tablo.Kisi);
         }
 
         /// <summary>
@@ -74,13 +74,13 @@ namespace Melnolin
                 ((CariTb)dataTableS).Getir(this.txtEKodu.Text);
                 this.lblAdi.Text = dataTableS.KayitVar ? fn.StrX(dataTableS.DataRw["cari_unvani"]) : "";
             }
-            else if ((int)kKey.tablo == 461)
+            else if (kKey.tablo == Tablo.Stok)
             {
                 dataTableS = new StokTb(sirket);
                 ((StokTb)dataTableS).Getir(this.txtEKodu.Text);
                 this.lblAdi.Text = dataTableS.KayitVar ? fn.StrX(dataTableS.DataRw["stok_adi"]) : "";
             }
-            else if ((int)kKey.tablo == 802)
+            else if (kKey.tablo == Tablo.Kisi)
             {
                 dataTableS = new KisiTb(sirket);
                 ((KisiTb)dataTableS).Getir(this.txtEKodu.Text);
@@ -114,9 +114,9 @@ namespace Melnolin
             {
                 if (kKey.tablo == Tablo.Cariler)
                     this.txtEKodu.Text = fn.StrX(frmBsections.RowBilgi["cari_kodu"]);
-                else if ((int)kKey.tablo == 461)
+                else if (kKey.tablo == Tablo.Stok)
                     this.txtEKodu.Text = fn.StrX(frmBsections.RowBilgi["stok_kodu"]);
-                else if ((int)kKey.tablo == 802)
+                else if (kKey.tablo == Tablo.Kisi)
                     this.txtEKodu.Text = fn.StrX(frmBsections.RowBilgi["tc_kimlikno"]);
             }
             ((Component)frmBsections).Dispose();
@@ -137,7 +137,7 @@ namespace Melnolin
                     tablo = kKey.tablo,
                     kodu = ""
                 }, false);
-            else if ((int)kKey.tablo == 461)
+            else if (kKey.tablo == Tablo.Stok)
                 this.txtYKodu.Text = new StokTb(sirket).SonKod(new KartKey()
                 {
                     tablo = kKey.tablo,
@@ -163,7 +163,7 @@ namespace Melnolin
                 using (frmMBox mBox = new frmMBox(F.maDevam, B.Ilgili_zaten, M.Kod_vardir, "@1", this.txtYKodu.Text))
                     mBox.ShowDialog();
             }
-            else if ((int)kKey.tablo == 461 && new StokTb(sirket).KoduVar(this.txtYKodu.Text))
+            else if (kKey.tablo == Tablo.Stok && new StokTb(sirket).KoduVar(this.txtYKodu.Text))
             {
                 using (frmMBox mBox = new frmMBox(F.maDevam, B.Ilgili_zaten, M.Kod_vardir, "@1", this.txtYKodu.Text))
                     mBox.ShowDialog();
