@@ -109,7 +109,7 @@ namespace Melnolin
                     frmBsections = new friKisiSec(sirket, 0);
                     break;
             }
-            frmBsections.ShowDialog((IWin32Window)this);
+            frmBsections.ShowDialog(this);
             if (frmBsections.RowBilgi != null)
             {
                 if (kKey.tablo == Tablo.Cariler)
@@ -119,7 +119,7 @@ namespace Melnolin
                 else if (kKey.tablo == Tablo.Kisi)
                     this.txtEKodu.Text = fn.StrX(frmBsections.RowBilgi["tc_kimlikno"]);
             }
-            ((Component)frmBsections).Dispose();
+            frmBsections.Dispose();
             // Moving focus off txtEKodu raises Validating, which refreshes lblAdi for the code
             // just picked.
             this.txtYKodu.Focus();

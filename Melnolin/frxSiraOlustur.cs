@@ -46,14 +46,14 @@ namespace Melnolin
     protected override void OnShown(EventArgs e)
     {
       base.OnShown(e);
-      this.btnCikis.Click += (EventHandler) ((o, a) => this.Close());
+      this.btnCikis.Click += (o, a) => this.Close();
       this.btnTamam.Click += new EventHandler(this.btnTamam_Click);
       this.btnEkle.Click += new EventHandler(this.btnEkle_Click);
       this.btnCikar.Click += new EventHandler(this.btnCikar_Click);
       // Grids bind to the MSiraList instances GetList returns, so moves act on those lists and
       // btnTamam reads them back by casting DataSource.
-      this.grdSec.DataSource = (object) this.sira.GetList(false);
-      this.grdSecilen.DataSource = (object) this.sira.GetList(true);
+      this.grdSec.DataSource = this.sira.GetList(false);
+      this.grdSecilen.DataSource = this.sira.GetList(true);
     }
 
     protected override void OnKeyDown(KeyEventArgs e)
