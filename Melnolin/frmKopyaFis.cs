@@ -63,7 +63,7 @@ namespace Melnolin
             // fKeyK.fisno to 0, so a document must always be picked with the button.
             cmtKaynak.SelectedValue = fKey.tipi;cmtKaynak.Enabled = false;
             // For these source types the target stays fixed to the source type.
-            cmtHedef.SelectedValue = fKey.tipi; cmtHedef.Enabled =(fKey.tipi!=FisTip.irsaliye_giders && (int)fKey.tipi!= 188 && fKey.tipi!= FisTip.cari_fisi);
+            cmtHedef.SelectedValue = fKey.tipi; cmtHedef.Enabled =(fKey.tipi!=FisTip.irsaliye_giders && fKey.tipi!= FisTip.PersonelIslem && fKey.tipi!= FisTip.cari_fisi);
         }
 
         private void cmtKaynak_SelectedValueChanged(object sender, EventArgs e)
