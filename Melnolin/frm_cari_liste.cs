@@ -79,10 +79,10 @@ namespace Melnolin
 				grdCariSec.RetrieveStructure();
 			else
 			{
-				using (var fluenstream = File.Open(grdCariSec.Name + ".xml", FileMode.Open))
+				using (var fileStream = File.Open(grdCariSec.Name + ".xml", FileMode.Open))
 				{
-					grdCariSec.LoadLayoutFile(fluenstream);
-					fluenstream.Close();
+					grdCariSec.LoadLayoutFile(fileStream);
+					fileStream.Close();
 				}
 			}
 		}
