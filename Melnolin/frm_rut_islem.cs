@@ -65,8 +65,8 @@ namespace Melnolin
             dtp_tarih.Value = DateTime.Today;
             // The stored device index is applied only when the list has more items than its value.
             // With 5 devices a stored 7 is ignored and the default selection stays.
-            int lngel = fn.int_s(VelroVia.Fonksiyon.fn.KeyOku("tiger", "cihaz_sec", "0"));
-            if (cmb_cihaz.Items.Count > lngel) cmb_cihaz.SelectedIndex = lngel;
+            int cihazSira = fn.int_s(VelroVia.Fonksiyon.fn.KeyOku("tiger", "cihaz_sec", "0"));
+            if (cmb_cihaz.Items.Count > cihazSira) cmb_cihaz.SelectedIndex = cihazSira;
             // Route 1 is the default each time the form opens.
             cmb_rut.SelectedIndex = 0;
         }
