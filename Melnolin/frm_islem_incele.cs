@@ -87,11 +87,11 @@ namespace Melnolin
 			// The position is shown from 1, so the third of seven files reads "3 / 7".
 			label1.Text = (sira+1).ToString() +" / "+dosya.Length.ToString();
 			if (dosya.Length == 0) return;
-			string dscn = dosya[sira];
+			string dosyaYolu = dosya[sira];
 			dt = new DataTable();
 			// Only the inline schema is read here, to learn the table name; the rows are read on a
 			// second open.
-			using (XmlReader okuyucu = XmlAc(dscn)) dt.ReadXmlSchema(okuyucu);
+			using (XmlReader okuyucu = XmlAc(dosyaYolu)) dt.ReadXmlSchema(okuyucu);
 			lbl_islem.Text = dt.TableName;
 			// The three grids overlap, so BringToFront picks the visible one; other table names
 			// change only lbl_islem.
@@ -100,19 +100,19 @@ namespace Melnolin
 				grd_satis.BringToFront();
 				if (dt_s.TableName != dt.TableName) { dt_s = new DataTable(); grd_satis.DataSource = dt_s; }
 				dt_s.Rows.Clear();
-				using (XmlReader okuyucu = XmlAc(dscn)) dt_s.ReadXml(okuyucu);
+				using (XmlReader okuyucu = XmlAc(dosyaYolu)) dt_s.ReadXml(okuyucu);
 			}
 			else if (dt.TableName == "tbl_iade")
 			{
 				grd_iade.BringToFront();
 				dt_i.Rows.Clear();
-				using (XmlReader okuyucu = XmlAc(dscn)) dt_i.ReadXml(okuyucu);
+				using (XmlReader okuyucu = XmlAc(dosyaYolu)) dt_i.ReadXml(okuyucu);
 			}
 			else if (dt.TableName == "tbl_tahsilat")
 			{
 				grd_tahsilat.BringToFront();
 				dt_t.Rows.Clear();
-				using (XmlReader okuyucu = XmlAc(dscn)) dt_t.ReadXml(okuyucu);
+				using (XmlReader okuyucu = XmlAc(dosyaYolu)) dt_t.ReadXml(okuyucu);
 			}
 		}
 
