@@ -389,8 +389,7 @@ namespace EvdeRo
 
 		public List<TParaOdm> ParaOdmGetir()
 		{
-			List<TParaOdm> ret = new List<TParaOdm>();
-			return ret;
+			return new List<TParaOdm>();
 		}
 
 		public List<MGrup> BolumGetir()

@@ -339,8 +339,7 @@ namespace EvdeRo
                 // code is matched against.
                 DataRow dr = fds.DetayD.Rows.Find(new object[] { kod });
                 if (dr == null) return RwKayit.Bulundu;
-                RwKayit ds = ArtirAzalt(dr, miktar, false, true);
-                return ds;
+                return ArtirAzalt(dr, miktar, false, true);
             }
             return RwKayit.Bulundu;
         }
