@@ -246,7 +246,7 @@ namespace VelroVia
             sirket.cmd.Parameters.Add("@bankano", SqlDbType.Int, 4).Value = bankano;
             sirket.cmd.Parameters.Add("@dovizno", SqlDbType.Int, 4).Value = dovizno;
             Kontrol(sirket.cmd);
-            return (DataRow)DataRw;
+            return DataRw;
         }
 
         public int SonRefNo()
