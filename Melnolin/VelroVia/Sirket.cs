@@ -1082,8 +1082,7 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
         }
         public string kategori(int tipi, string kodu)
         {
-            string anaTanim = GetirCmd("SELECT aciklama FROM te_kategori with(nolock) WHERE tipi= " + tipi + " AND kodu= @kodu", "@kodu", kodu.StrX()).StrX();
-            return anaTanim;
+            return GetirCmd("SELECT aciklama FROM te_kategori with(nolock) WHERE tipi= " + tipi + " AND kodu= @kodu", "@kodu", kodu.StrX()).StrX();
         }
         public DataTable tanim_grp()
         {
@@ -1243,14 +1242,12 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
         public int MasaKontrol(object bolumno, object m_kodu, bool term)
         {
             _cmd.CommandText = "SELECT m_durum FROM vw_bolum_masa WHERE bolumno=" + bolumno.IntX() + " AND m_kodu= " + m_kodu.IntX();
-            int gezenmi = _cmd.ExecuteScalar().IntnoX();
-            return gezenmi;
+            return _cmd.ExecuteScalar().IntnoX();
         }
         public int MasaBilgi(object bolumno, object m_kodu)
         {
             _cmd.CommandText = "SELECT masano FROM vw_bolum_masa WHERE bolumno=" + bolumno.IntX() + " AND m_kodu= " + m_kodu.IntX();
-            int gezenmi = _cmd.ExecuteScalar().IntnoX();
-            return gezenmi;
+            return _cmd.ExecuteScalar().IntnoX();
         }
         #endregion POS İşlemleri Kontrol Metotları
         public CariRw CariKontrolK(object kodu, string kimlik)
