@@ -165,8 +165,7 @@ namespace VelroVia
 
         public FiyatListRw GetNewRow()
         {
-            FiyatListRw reen = (FiyatListRw)NewRow();
-            return reen;
+            return (FiyatListRw)NewRow();
         }
         protected override Type GetRowType()
         {
@@ -203,8 +202,7 @@ namespace VelroVia
         public int Guncelle()
         {
             sirket.cmd.CommandText = "SELECT * FROM tb_fiyat_list WHERE 0>1";
-            int nRows = this.Update(sirket.cmd, "tb_fiyat_list");
-            return nRows;
+            return this.Update(sirket.cmd, "tb_fiyat_list");
         }
        
 
@@ -391,8 +389,7 @@ namespace VelroVia
 
         public FiyatListDetayRw GetNewRow()
         {
-            FiyatListDetayRw reen = (FiyatListDetayRw)NewRow();
-            return reen;
+            return (FiyatListDetayRw)NewRow();
         }
         protected override Type GetRowType()
         {
@@ -426,8 +423,7 @@ namespace VelroVia
         public bool Guncelle()
         {
             sirket.cmd.CommandText = "SELECT * FROM tb_fiyat_listdetay WHERE 0>1";
-            bool sonuc = this.Update(sirket.cmd) > 0;
-            return sonuc;
+            return this.Update(sirket.cmd) > 0;
         }
 
         public virtual FiyatListDetayRw Getir(KartKey kKey)
