@@ -46,7 +46,7 @@ namespace VelroVia
 
         public bool DbKopyala(ref string veri)
         {
-            bool dch = false;
+            bool tamam = false;
             try
             {
                 SqlCommand cmd = new SqlCommand("sp_yedekle", cnn);
@@ -61,7 +61,7 @@ namespace VelroVia
 
                 if (!(val.Length > 0)) val = AnaDizin;
 
-                dch = true;
+                tamam = true;
                 veri = val;
             }
             catch (Exception ex)
@@ -69,12 +69,12 @@ namespace VelroVia
                 fn.MesajUyari("Kopya", "Kopyalama İşlemi", "Veritabanı kopyalama işleminde hata oluştu:\n" + ex.Message);
             }
 
-            return dch;
+            return tamam;
         }
 
         public bool DbYukle(string veri)
         {
-            bool dch = false;
+            bool tamam = false;
             try
             {
                 string fd = new IniFile(fn.ExePath() + INIF).GetSetting("connect", "baglanti_dis");
@@ -91,14 +91,14 @@ namespace VelroVia
                     con.Close();
                     con.Dispose();
                 }
-                dch = true;
+                tamam = true;
             }
             catch (Exception ex)
             {
                 fn.MesajUyari("Yükle", "Yükleme İşlemi", "Veritabanı yükleme işleminde hata oluştu:\n" + ex.Message);
             }
 
-            return dch;
+            return tamam;
         }
 
         #endregion

@@ -77,7 +77,7 @@ namespace VelroVia
 		/// </summary>
 		public bool FisKayit(int masano = 0, long arefno = 0)
 		{
-			bool eload = false;
+			bool kaydedildi = false;
 			SqlTransaction tr = sirket.cmd.Connection.BeginTransaction();
 			try
 			{
@@ -101,7 +101,7 @@ namespace VelroVia
 				else if (arefno > 0)
 					sirket.UpdateCmd("UPDATE te_arayan SET islem= @islem WHERE arefno=@arefno", "@islem", P.PaketKapat == EH.Evet ? PaketTip.Kapali : PaketTip.Odeme, "@arefno", arefno);
 
-				tr.Commit(); eload = true;
+				tr.Commit(); kaydedildi = true;
 
 				if (P.VallavexEntegre == EH.Evet) YeniEntegre(FK);
 			}
@@ -114,7 +114,7 @@ namespace VelroVia
 				fn.MesajUyari("Uyarı", "Fiş Kayıt", "Fiş Kayıtlamada Hata oluştu.\n\n" + ex.Message + "\n" + ex.StackTrace);
 			}
 			tr.Dispose();
-			return eload;
+			return kaydedildi;
 		}
 		/// <summary>
 		/// Batch transfer: a single transaction covers all groups, so one failing group discards
