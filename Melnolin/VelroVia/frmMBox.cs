@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using VelroVia.Fonksiyon;
-using Eventargs = System.EventArgs;
 using System.IO;
 
 namespace VelroVia
@@ -77,7 +76,7 @@ namespace VelroVia
                 s.Enter = enter;
             }
 
-            protected override void OnShown(Eventargs e)
+            protected override void OnShown(EventArgs e)
             {
                 base.OnShown(e);
                 // English captions replace the Turkish designer text. Both Vazgec and Iptal read
