@@ -231,45 +231,45 @@ WHERE kart_tip in (0,4) AND durum=0";
             foreach (DataRow row in dtt.Rows) DsRapor.Tables["cari"].Rows.Add(row.ItemArray);
 
             // A count of zero or less falls back to the top 10.
-            int ds = fn.IntX(kos["txtAdet"].Deger) > 0 ? fn.IntX(kos["txtAdet"].Deger) : 10;
-            double txt = 0;
+            int adet = fn.IntX(kos["txtAdet"].Deger) > 0 ? fn.IntX(kos["txtAdet"].Deger) : 10;
+            double toplam = 0;
 
             dst.DefaultView.RowFilter = "tutar>0";
             dst.DefaultView.Sort = "tutar DESC";
             // Adds the N largest debtors and keeps their running sum. Example: balances 500, 300,
             // 200 and 100 with N=2 list 800 and leave 300 for the "Diğer" row.
-            for (int i = 0; i < ds; i++)
+            for (int i = 0; i < adet; i++)
                 if (i < dst.DefaultView.Count)
                 {
                     DsRapor.Tables["cari"].Rows.Add(dst.DefaultView[i].Row.ItemArray);
-                    txt += fn.DblX(dst.DefaultView[i].Row["tutar"]);
+                    toplam += fn.DblX(dst.DefaultView[i].Row["tutar"]);
                 }
             // The remainder row is added only when unlisted debtors exist, meaning the total
             // exceeds the listed sum.
-            if (fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) > txt)
+            if (fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) > toplam)
             {
-                txt = fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) - txt;
-                KurulSatirEkle(6, "Borçlu CARİLER", "Diğer Borçlu CARİLER", 0, txt, "Borç");
+                toplam = fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) - toplam;
+                KurulSatirEkle(6, "Borçlu CARİLER", "Diğer Borçlu CARİLER", 0, toplam, "Borç");
             }
 
-            txt = 0;
+            toplam = 0;
 
             // Creditors are negative, so ascending order puts the largest debts first.
             dst.DefaultView.RowFilter = "tutar<0";
             dst.DefaultView.Sort = "tutar ASC";
-            for (int i = 0; i < ds; i++)
+            for (int i = 0; i < adet; i++)
                 if (i < dst.DefaultView.Count)
                 {
                     DsRapor.Tables["cari"].Rows.Add(dst.DefaultView[i].Row.ItemArray);
-                    txt += fn.DblX(dst.DefaultView[i].Row["tutar"]);
+                    toplam += fn.DblX(dst.DefaultView[i].Row["tutar"]);
                 }
 
             // With negative amounts, a total below the listed sum means creditors remain. The
             // remainder, for example -300, goes into the tutar column.
-            if (fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) < txt)
+            if (fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) < toplam)
             {
-                txt = fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) - txt;
-                KurulSatirEkle(7, "Alacaklı CARİLER", "Diğer Alacaklı CARİLER", 0, txt, "Alacak");
+                toplam = fn.DblX(dst.DefaultView.ToTable().Compute("SUM(tutar)", "")) - toplam;
+                KurulSatirEkle(7, "Alacaklı CARİLER", "Diğer Alacaklı CARİLER", 0, toplam, "Alacak");
             }
 
             // The snapshot includes the "Diğer" rows but not the sira 99 rows added next, so the
