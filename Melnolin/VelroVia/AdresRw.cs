@@ -29,14 +29,14 @@ namespace VelroVia
 				// misspelt name, which throws NullReferenceException. If there is no CAttribute,
 				// indexing [0] throws IndexOutOfRangeException. If ColName is not a column of the
 				// table, the DataRow indexer throws ArgumentException.
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Subeno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Subeno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				// The value goes through fn.IntX rather than a direct cast, so DBNull or a stored
 				// type other than Int32 is left to that helper to convert. A plain (Int32) cast
 				// would throw InvalidCastException on DBNull.
 				return fn.IntX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Subeno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Subeno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				// The setter stores the value as given, with no conversion. The DataRow indexer
 				// converts it to the column's DataType, so a column declared with a narrower type
 				// can reject an out-of-range value with ArgumentException. Assigning marks the row
@@ -52,35 +52,35 @@ namespace VelroVia
 		public Int16 Tablo
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Tablo").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Tablo").GetCustomAttributes(typeof(CAttribute), false))[0];
 				// fn.IntsX is the 16-bit counterpart of fn.IntX. The same handling of DBNull
 				// applies here as for the Int32 fields.
 				return fn.IntsX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Tablo").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Tablo").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int32 Refno
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Refno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Refno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Refno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Refno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int16 Sirano
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Sirano").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Sirano").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntsX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Sirano").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Sirano").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
@@ -92,277 +92,277 @@ namespace VelroVia
 		public String Tanim
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Tanim").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Tanim").GetCustomAttributes(typeof(CAttribute), false))[0];
 				// Reading through fn.StrX means a column holding a non-string type is also handed
 				// to that helper rather than causing a cast failure here.
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Tanim").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Tanim").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Sorumlu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Sorumlu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Sorumlu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Sorumlu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Sorumlu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int32 Ulkeno
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ulkeno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ulkeno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ulkeno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ulkeno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int32 Ilno
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ilno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ilno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ilno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ilno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int32 Ilceno
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ilceno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ilceno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ilceno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ilceno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int32 Semtno
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Semtno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Semtno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Semtno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Semtno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int32 Mahalleno
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Mahalleno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Mahalleno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Mahalleno").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Mahalleno").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Cadde
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Cadde").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Cadde").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Cadde").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Cadde").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Sokak
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Sokak").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Sokak").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Sokak").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Sokak").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Site
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Site").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Site").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Site").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Site").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Binano
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Binano").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Binano").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Binano").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Binano").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String PostaKodu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("PostaKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("PostaKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("PostaKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("PostaKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Adres1
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Adres1").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Adres1").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Adres1").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Adres1").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Adres2
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Adres2").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Adres2").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Adres2").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Adres2").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Eposta
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Eposta").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Eposta").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Eposta").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Eposta").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Web
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Web").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Web").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Web").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Web").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String TelefonIs
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("TelefonIs").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("TelefonIs").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("TelefonIs").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("TelefonIs").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String TelefonCep
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("TelefonCep").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("TelefonCep").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("TelefonCep").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("TelefonCep").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String TelefonEv
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("TelefonEv").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("TelefonEv").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("TelefonEv").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("TelefonEv").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Faks
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Faks").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Faks").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Faks").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Faks").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int16 AitnoIs
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoIs").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoIs").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntsX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoIs").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoIs").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int16 AitnoCep
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoCep").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoCep").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntsX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoCep").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoCep").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int16 AitnoEv
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoEv").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoEv").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntsX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoEv").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoEv").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public Int16 AitnoFaks
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoFaks").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoFaks").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.IntsX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitnoFaks").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitnoFaks").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Barkodu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Barkodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Barkodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Barkodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Barkodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
@@ -374,55 +374,55 @@ namespace VelroVia
 		public String Ulke
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ulke").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ulke").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ulke").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ulke").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Il
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Il").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Il").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Il").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Il").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Ilce
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ilce").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ilce").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Ilce").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Ilce").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Semt
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Semt").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Semt").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Semt").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Semt").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String Mahalle
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Mahalle").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Mahalle").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Mahalle").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Mahalle").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
@@ -433,134 +433,134 @@ namespace VelroVia
 		public Byte Aktif
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Aktif").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Aktif").GetCustomAttributes(typeof(CAttribute), false))[0];
 				// fn.ByteX gets the raw column value, so DBNull and wider numeric types depend on
 				// that helper instead of an unboxing cast.
 				return fn.ByteX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("Aktif").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("Aktif").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String UlkeKodu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("UlkeKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("UlkeKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("UlkeKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("UlkeKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String IlKodu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("IlKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("IlKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("IlKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("IlKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String IlceKodu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("IlceKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("IlceKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("IlceKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("IlceKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String SemtKodu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("SemtKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("SemtKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("SemtKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("SemtKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String MahalleKodu
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("MahalleKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("MahalleKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("MahalleKodu").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("MahalleKodu").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String VergiNo
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("VergiNo").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("VergiNo").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("VergiNo").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("VergiNo").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String VergiDaire
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("VergiDaire").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("VergiDaire").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("VergiDaire").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("VergiDaire").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String AitlikIs
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikIs").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikIs").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikIs").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikIs").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String AitlikCep
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikCep").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikCep").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikCep").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikCep").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String AitlikEv
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikEv").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikEv").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikEv").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikEv").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
 		public String AitlikFaks
 		{
 			get {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikFaks").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikFaks").GetCustomAttributes(typeof(CAttribute), false))[0];
 				return fn.StrX (base[a.ColName]);
 			}
 			set {
-				CAttribute a = (CAttribute)(((CAttribute[])typeof(IAdresRw).GetProperty("AitlikFaks").GetCustomAttributes(typeof(CAttribute), false))[0]);
+				CAttribute a = ((CAttribute[])typeof(IAdresRw).GetProperty("AitlikFaks").GetCustomAttributes(typeof(CAttribute), false))[0];
 				base[a.ColName] = value;
 			}
 		}
