@@ -50,7 +50,7 @@ public class GetKosul : Dictionary<string, Kosul>
         string Rt2 = ",";
         foreach (var Kss in this)
         {
-            switch ((DegerTip)Kss.Value.DTip)
+            switch (Kss.Value.DTip)
             {
                 case DegerTip.Genel: case DegerTip.Grup: case DegerTip.Icerir:
                     // Values are written inline here rather than as parameters, so single quotes
@@ -109,7 +109,7 @@ public class GetKosul : Dictionary<string, Kosul>
                 string eser = "";
                 // An unmapped DYon leaves eser empty. Only the Genel, Tarih and TSaat branches use
                 // it.
-                switch ((DegerYon)k.Value.DYon)
+                switch (k.Value.DYon)
                 {
                     case DegerYon.Esit:
                         eser = "=";
@@ -130,7 +130,7 @@ public class GetKosul : Dictionary<string, Kosul>
                         eser = "<=";
                         break;
                 }
-                switch ((DegerTip)k.Value.DTip)
+                switch (k.Value.DTip)
                 {
                     case DegerTip.Icerir:
                         // This is a substring test on the column text, so any column whose name
@@ -257,7 +257,7 @@ public class GetKosul : Dictionary<string, Kosul>
                 string alan = GetAlan(k);
                 if (alan == "") continue;
                 string eser = "";
-                switch ((DegerYon)k.Value.DYon)
+                switch (k.Value.DYon)
                 {
                     case DegerYon.Esit:
                         eser = "=";
@@ -275,7 +275,7 @@ public class GetKosul : Dictionary<string, Kosul>
                         eser = "<=";
                         break;
                 }
-                switch ((DegerTip)k.Value.DTip)
+                switch (k.Value.DTip)
                 {
                     case DegerTip.Icerir:
                         if (alan.Contains("no"))
@@ -374,7 +374,7 @@ public class GetKosul : Dictionary<string, Kosul>
                 continue;
             }
 
-            switch ((DegerTip)k.Value.DTip)
+            switch (k.Value.DTip)
             {
                 case DegerTip.TSaat:
                     // Only TSaat entries are written, and only when the flag is 1 and SetDeg is a
