@@ -35,7 +35,7 @@ namespace VelroVia
         /// ToString turns DBNull into an empty string, so a missing account name reads as empty
         /// rather than failing.
         /// </summary>
-        public string HesapAdi { get { return (string)this["hesap_adi"].ToString(); } set { this["hesap_adi"] = value; } }
+        public string HesapAdi { get { return this["hesap_adi"].ToString(); } set { this["hesap_adi"] = value; } }
         public short HesapTurno { get { return (short)this["hesap_turno"]; } set { this["hesap_turno"] = value; } }
         public string SonCekno { get { return (string)this["son_cekno"]; } set { this["son_cekno"] = value; } }
         public int Ulkeno { get { return (int)this["ulkeno"]; } set { this["ulkeno"] = value; } }

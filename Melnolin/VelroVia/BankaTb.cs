@@ -163,7 +163,7 @@ namespace VelroVia
             sirket.cmd.Parameters.Add("@adi", SqlDbType.NVarChar).Value = "%" + adi + "%";
             Kontrol(sirket.cmd);
             // Returns this same table filled by Kontrol, not a new instance.
-            return (BankaTb)this;
+            return this;
         }
         public BankaTb GetListePos() //banka getir km
         {
@@ -171,7 +171,7 @@ namespace VelroVia
             // not a column defined in BankaK.
             sirket.cmd.CommandText = "SELECT (ROW_NUMBER() over(order by bankano))sira,* FROM vw_banka WHERE banka_tip in (" + ((byte)BankTip.Pos).ToString() + "," + ((byte)BankTip.BPos).ToString() + ")";
             Kontrol(sirket.cmd);
-            return (BankaTb)this;
+            return this;
         }
         // diğer
         public BankaRw GetNewRow() //banka getir

@@ -265,7 +265,7 @@ namespace VelroVia
         {
             get
             {
-                CAttribute attribute = (CAttribute)((PropertyInfo)typeof(IBarkodRw).GetProperty("Barkodu")).GetCustomAttributes(typeof(CAttribute), false)[0];
+                CAttribute attribute = (CAttribute)typeof(IBarkodRw).GetProperty("Barkodu").GetCustomAttributes(typeof(CAttribute), false)[0];
                 // The fn helpers turn DBNull, such as a column a query did not select, into a
                 // value instead of throwing.
                 return VelroVia.Fonksiyon.fn.StrX(this[attribute.ColName]);

@@ -423,7 +423,7 @@ namespace VelroVia
         {
             get
             {
-                return (String)(String)this["arac_tipi_adi"];
+                return (String)this["arac_tipi_adi"];
             }
             set
             {

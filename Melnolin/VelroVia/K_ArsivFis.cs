@@ -116,7 +116,7 @@ namespace VelroVia
 
             if (FK.yeni)
             {
-                R = DetayD.GetNewRow() as ArsivFisRw;
+                R = DetayD.GetNewRow();
                 R["tipi"] = FK.tipi;
                 R["fisno"] = FK.fisno;
                 DetayD.Rows.Add(R);

@@ -297,7 +297,7 @@ namespace VelroVia
         {
             base.OnRowChanged(e);
 
-            UretisRwChangedEventArgs args = new UretisRwChangedEventArgs((System.Data.DataRowAction)e.Action, (UretisRw)e.Row);
+            UretisRwChangedEventArgs args = new UretisRwChangedEventArgs(e.Action, (UretisRw)e.Row);
             this.OnUretisRwChanged(args);
         }
 
