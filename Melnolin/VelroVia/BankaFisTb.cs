@@ -230,8 +230,7 @@ public class BankaFisTb: DataTableV
     /// only through Add, where the primary key is checked.
     /// </summary>
     public   BankaFisRw GetNewRow() {
-		 BankaFisRw nwRow =(BankaFisRw)this.NewRow();
-		return nwRow;
+		 return (BankaFisRw)this.NewRow();
     }
 
     /// <summary>

@@ -317,8 +317,7 @@ namespace VelroVia
 
         public KasaFisRw GetNewRow()
         {
-            KasaFisRw _nRow = (KasaFisRw)NewRow();
-            return _nRow;
+            return (KasaFisRw)NewRow();
         }
 
         protected override Type GetRowType()

@@ -162,8 +162,7 @@ namespace VelroVia
 
         public KasaRw GetNewRow()
         {
-            KasaRw _nRow = (KasaRw)NewRow();
-            return _nRow;
+            return (KasaRw)NewRow();
         }
 
         protected override Type GetRowType()

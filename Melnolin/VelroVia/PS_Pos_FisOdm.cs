@@ -110,8 +110,7 @@ namespace VelroVia
 
         public PosFisOdmRw GetNewRow() 
         {
-            PosFisOdmRw NewRow = (PosFisOdmRw)base.NewRow();
-            return NewRow;
+            return (PosFisOdmRw)base.NewRow();
         }
         protected override System.Type GetRowType()
         {

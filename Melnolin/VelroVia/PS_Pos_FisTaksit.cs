@@ -81,8 +81,7 @@ namespace VelroVia
 
         public PosFisTaksitRw GetNewRow() 
         {
-            PosFisTaksitRw NewRow = (PosFisTaksitRw)base.NewRow();
-            return NewRow;
+            return (PosFisTaksitRw)base.NewRow();
         }
         protected override System.Type GetRowType()
         {

@@ -74,8 +74,7 @@ namespace VelroVia
 
         public TanimRw GetNewRow() 
         {
-            TanimRw NewRow = (TanimRw)base.NewRow();
-            return NewRow;
+            return (TanimRw)base.NewRow();
         }
         /// <summary>
         /// Reads the children of type tip under the parent found by anaTip and anaKod. If no parent

@@ -102,8 +102,7 @@ namespace VelroVia
 
         public SubeRw GetNewRow()
         {
-            SubeRw act = (SubeRw)NewRow();
-            return act;
+            return (SubeRw)NewRow();
         }
 
 
