@@ -454,8 +454,7 @@ namespace VelroVia
 
             dt.ReadXml(fn.GxKontrol(dt.TableName + ".xml"));
             // Returns 0 both when no backup file exists and when it holds no rows.
-            int fisNo = fn.IntX(dt.Rows.Count > 0 ? dt.Rows[0][FaturaTb.key.fisno] : "0");
-            return fisNo;
+            return fn.IntX(dt.Rows.Count > 0 ? dt.Rows[0][FaturaTb.key.fisno] : "0");
         }
 
         public void YedekOku()

@@ -328,8 +328,7 @@ namespace VelroVia
             FaturaTb tb = new FaturaTb(sirket, fKey);
             if (!System.IO.File.Exists(fn.GxKontrol(tb.TableName + ".xml"))) return 0;
             tb.ReadXml(fn.GxKontrol(tb.TableName + ".xml"));
-            int x = fn.IntX(tb.Rows.Count > 0 ? tb.Rows[0]["fisno"] : "0");
-            return x;
+            return fn.IntX(tb.Rows.Count > 0 ? tb.Rows[0]["fisno"] : "0");
         }
         public void YedekOku()
         {

@@ -434,8 +434,7 @@ namespace VelroVia
             // Returns 0 when there is no backup file or the backup holds no rows.
             if (!File.Exists(fn.GxKontrol(t.TableName + ".xml"))) return 0;
             t.ReadXml(fn.GxKontrol(t.TableName + ".xml"));
-            int val = fn.IntX(t.Rows.Count > 0 ? t.Rows[0]["fisno"] : "0");
-            return val;
+            return fn.IntX(t.Rows.Count > 0 ? t.Rows[0]["fisno"] : "0");
         }
 
         public void YedekOku()

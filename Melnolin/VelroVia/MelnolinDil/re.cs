@@ -27,8 +27,7 @@ namespace VelroVia.MelnolinDil
         public static string GetVallavex(string dizin, string key, object deger)
         {
             IniFile IniDosya = new IniFile(fn.ExePath()+INIF);
-            String tp= IniDosya.GetSetting(dizin, key, fn.StrX(deger));
-            return tp;
+            return IniDosya.GetSetting(dizin, key, fn.StrX(deger));
         }
         /// <summary>
         /// Writes to the same program-folder vallavex.ini, so the value is shared by every user of this
