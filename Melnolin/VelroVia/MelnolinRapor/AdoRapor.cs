@@ -1141,7 +1141,7 @@ namespace VelroVia.MelnolinRapor
 
             FastReport.GroupHeaderBand rpGroup = rpPage.Bands[0] as FastReport.GroupHeaderBand;
             for (; rpGroup != null && rpGroup.NestedGroup != null; rpGroup = rpGroup.NestedGroup) { }
-            FastReport.DataBand rpBand = (rpGroup != null) ? (FastReport.DataBand)rpGroup.Data : (FastReport.DataBand)rpPage.Bands[0];
+            FastReport.DataBand rpBand = (rpGroup != null) ? rpGroup.Data : (FastReport.DataBand)rpPage.Bands[0];
 
             if (SiraBilgi.page != rpPage.Name || SiraBilgi.band != rpBand.Name) return;
 
