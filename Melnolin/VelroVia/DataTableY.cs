@@ -49,12 +49,12 @@ namespace VelroVia {
 			cmd.Parameters.Clear();
 			sirket.dap.SelectCommand = cmd;
 			Rows.Clear();
-			int advn = sirket.dap.Fill(this);
-			kayitVar = advn > 0;
+			int adet = sirket.dap.Fill(this);
+			kayitVar = adet > 0;
 			if (kayitVar) {
 				rw = Rows[0];
 			}
-			return advn;
+			return adet;
 		}
 		/// <summary>
 		/// k_stok, k_cari, k_kulanici tablolarını kaydetmeye yarar
@@ -108,10 +108,10 @@ namespace VelroVia {
 				System.Diagnostics.Debug.WriteLine("0 - SCOPE_IDENTITY");
 				// The inserted key is read with @@IDENTITY on the connection and transaction that
 				// ran the insert, so it belongs to this session's last insert.
-				object advn;
+				object arefno;
 				using (SqlCommand idCmd = new SqlCommand("SELECT @@IDENTITY", e.Command.Connection, e.Command.Transaction))
-					advn = idCmd.ExecuteScalar();
-				e.Row["arefno"] = advn;
+					arefno = idCmd.ExecuteScalar();
+				e.Row["arefno"] = arefno;
 				// AcceptChanges after writing arefno keeps the assigned key from marking the row
 				// as modified again.
 				e.Row.AcceptChanges();
