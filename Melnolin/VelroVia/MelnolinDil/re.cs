@@ -64,36 +64,36 @@ namespace VelroVia.MelnolinDil
             // Both sets are cleared first, so calling this again for another section never mixes
             // entries.
             gsql.Clear();gkos.Clear();
-            string xta = fn.GetUserXml("Rapor");
+            string tanimDosya = fn.GetUserXml("Rapor");
             XmlDocument xd = new XmlDocument();
-            xd.Load(xta);
+            xd.Load(tanimDosya);
             XmlDocument xdx = new XmlDocument();
             xdx.Load(fn.GetUserXml("RaporU"));
             Dictionary<string, string> Text = new Dictionary<string, string>();
             // Dictionary.Add throws on a repeated Key, so the user file must hold each condition
             // once per section.
-            foreach (XmlNode http in xdx.SelectNodes("/VallavexRapor/" + dizin + "/Kosul")) Text.Add(http.Attributes["Key"].Value, http.Attributes["Text"].Value);
-            foreach (XmlNode http in xd.SelectNodes("/VallavexRapor/" + dizin + "/Kosul"))
+            foreach (XmlNode kosul in xdx.SelectNodes("/VallavexRapor/" + dizin + "/Kosul")) Text.Add(kosul.Attributes["Key"].Value, kosul.Attributes["Text"].Value);
+            foreach (XmlNode kosul in xd.SelectNodes("/VallavexRapor/" + dizin + "/Kosul"))
             {
                 // The value "Panel" is read as "Icerir" so that Enum.Parse accepts it. The change
                 // is made only in memory, because this document is never saved here.
-                if (http.Attributes["DegerTip"].Value == "Panel") http.Attributes["DegerTip"].Value = "Icerir";
-                DegerTip dTip = (DegerTip)Enum.Parse(typeof(DegerTip), http.Attributes["DegerTip"].Value);
+                if (kosul.Attributes["DegerTip"].Value == "Panel") kosul.Attributes["DegerTip"].Value = "Icerir";
+                DegerTip dTip = (DegerTip)Enum.Parse(typeof(DegerTip), kosul.Attributes["DegerTip"].Value);
                 DegerYon dYon = DegerYon.Esit;
 
                 // A text saved by the user wins over the definition's default text.
-                String et = Text.ContainsKey(http.Attributes["Key"].Value) ? Text[http.Attributes["Key"].Value] : http.Attributes["Text"].Value;
+                String et = Text.ContainsKey(kosul.Attributes["Key"].Value) ? Text[kosul.Attributes["Key"].Value] : kosul.Attributes["Text"].Value;
                 // Only a node with exactly five attributes is taken to carry DegerYon. Any other
                 // count keeps Esit.
-                if (http.Attributes.Count == 5) dYon = (DegerYon)Enum.Parse(typeof(DegerYon), http.Attributes["DegerYon"].Value); 
-                gkos.Add(http.Attributes["Key"].Value, new SqlPrm(http.Attributes["Skey"].Value, et, dTip, dYon));
+                if (kosul.Attributes.Count == 5) dYon = (DegerYon)Enum.Parse(typeof(DegerYon), kosul.Attributes["DegerYon"].Value); 
+                gkos.Add(kosul.Attributes["Key"].Value, new SqlPrm(kosul.Attributes["Skey"].Value, et, dTip, dYon));
             }
             // sql0_ selects the company name and every condition as constant columns, so a report
             // query can join or read them by key.
             gsql.Add("sql0_", new SqlPrm("sql0_", "SELECT ('" + Convert.ToString(P.FirmaTanim).Replace("'", "''") + "')firma_tanim" + GetAnaKosul(gkos)));
-            foreach (XmlNode http in xd.SelectNodes("/VallavexRapor/" + dizin + "/SQL"))
+            foreach (XmlNode sorgu in xd.SelectNodes("/VallavexRapor/" + dizin + "/SQL"))
             {
-                gsql.Add(http.Attributes["Key"].Value, new SqlPrm(http.Attributes["Key"].Value, http.Attributes["Text"].Value));
+                gsql.Add(sorgu.Attributes["Key"].Value, new SqlPrm(sorgu.Attributes["Key"].Value, sorgu.Attributes["Text"].Value));
             }
         }
         /// <summary>
@@ -106,25 +106,25 @@ namespace VelroVia.MelnolinDil
             {
                 XmlDocument xd = new XmlDocument();
                 xd.Load(fn.GetUserXml("Rapor"));
-                string xta = fn.GetUserXml("RaporU");
+                string kullaniciDosya = fn.GetUserXml("RaporU");
                 XmlDocument xdx = new XmlDocument();
-                xdx.Load(xta);
-                XmlNode http = xdx.SelectSingleNode("/VallavexRapor/" + dizin);
+                xdx.Load(kullaniciDosya);
+                XmlNode bolum = xdx.SelectSingleNode("/VallavexRapor/" + dizin);
                 // A missing section is created under the root, so a first save works on a user
                 // file that was never written before.
-                if (http == null) http = xdx.SelectSingleNode("/VallavexRapor").AppendChild(xdx.CreateElement(dizin));
+                if (bolum == null) bolum = xdx.SelectSingleNode("/VallavexRapor").AppendChild(xdx.CreateElement(dizin));
                 // RemoveAll drops the section's attributes as well as its children, so stale
                 // conditions do not survive.
-                http.RemoveAll();
-                foreach (XmlNode http2 in xd.SelectNodes("/VallavexRapor/" + dizin + "/Kosul"))
+                bolum.RemoveAll();
+                foreach (XmlNode kosul in xd.SelectNodes("/VallavexRapor/" + dizin + "/Kosul"))
                 {
-                    XmlNode xmlNode = http.AppendChild(xdx.CreateElement("Kosul"));
-                    Attrib(xdx, xmlNode, "Key", http2.Attributes["Key"].Value);
+                    XmlNode xmlNode = bolum.AppendChild(xdx.CreateElement("Kosul"));
+                    Attrib(xdx, xmlNode, "Key", kosul.Attributes["Key"].Value);
                     // The gkos indexer throws when a defined key was never loaded. That lands in
                     // the warning box, and the file is not saved.
-                    Attrib(xdx, xmlNode, "Text", fn.StrX(gkos[http2.Attributes["Key"].Value].SValue));
+                    Attrib(xdx, xmlNode, "Text", fn.StrX(gkos[kosul.Attributes["Key"].Value].SValue));
                 }
-                xdx.Save(xta);
+                xdx.Save(kullaniciDosya);
             }
             catch(Exception er)
             {
