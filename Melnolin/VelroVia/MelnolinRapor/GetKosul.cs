@@ -106,28 +106,28 @@ public class GetKosul : Dictionary<string, Kosul>
                 // GetAlan returns "" for unknown keys and for "all" choices (9, 99, -1, TÜMÜ).
                 // Skipping here is what turns those choices into no condition.
                 if (alan == "") continue;
-                string eser = "";
-                // An unmapped DYon leaves eser empty. Only the Genel, Tarih and TSaat branches use
+                string islec = "";
+                // An unmapped DYon leaves islec empty. Only the Genel, Tarih and TSaat branches use
                 // it.
                 switch (k.Value.DYon)
                 {
                     case DegerYon.Esit:
-                        eser = "=";
+                        islec = "=";
                         break;
                     case DegerYon.Farkli:
-                        eser = "<>";
+                        islec = "<>";
                         break;
                     case DegerYon.Buyuk:
-                        eser = ">";
+                        islec = ">";
                         break;
                     case DegerYon.Kucuk:
-                        eser = "<";
+                        islec = "<";
                         break;
                     case DegerYon.BuyukEsit:
-                        eser = ">=";
+                        islec = ">=";
                         break;
                     case DegerYon.KucukEsit:
-                        eser = "<=";
+                        islec = "<=";
                         break;
                 }
                 switch (k.Value.DTip)
@@ -176,7 +176,7 @@ public class GetKosul : Dictionary<string, Kosul>
                     case DegerTip.Genel:
                         if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
                             KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger));
-                        Rt = Rt + "AND " + alan + " " + eser + " @" + k.Key + " \n";
+                        Rt = Rt + "AND " + alan + " " + islec + " @" + k.Key + " \n";
                         break;
                     case DegerTip.Tarih:
                         // A value that is not a date skips the condition instead of failing the
@@ -184,13 +184,13 @@ public class GetKosul : Dictionary<string, Kosul>
                         if (!k.Value.Deger.IsTarihX()) break;
                         if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
                             KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger.TarihX()));
-                        Rt = Rt + "AND " + alan + " " + eser + " @" + k.Key + " \n";
+                        Rt = Rt + "AND " + alan + " " + islec + " @" + k.Key + " \n";
                         break;
                     case DegerTip.TSaat:
                         if (!k.Value.Deger.IsTarihX()) break;
                         if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
                             KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger.TarihSaatX(false)));
-                        Rt = Rt + "AND " + alan + " " + eser + " @" + k.Key + " \n";
+                        Rt = Rt + "AND " + alan + " " + islec + " @" + k.Key + " \n";
                         break;
                     case DegerTip.Sayi:
                         // Sayi matches by key, not by GetAlan's column text. Only the keys listed
@@ -256,23 +256,23 @@ public class GetKosul : Dictionary<string, Kosul>
 
                 string alan = GetAlan(k);
                 if (alan == "") continue;
-                string eser = "";
+                string islec = "";
                 switch (k.Value.DYon)
                 {
                     case DegerYon.Esit:
-                        eser = "=";
+                        islec = "=";
                         break;
                     case DegerYon.Buyuk:
-                        eser = ">";
+                        islec = ">";
                         break;
                     case DegerYon.Kucuk:
-                        eser = "<";
+                        islec = "<";
                         break;
                     case DegerYon.BuyukEsit:
-                        eser = ">=";
+                        islec = ">=";
                         break;
                     case DegerYon.KucukEsit:
-                        eser = "<=";
+                        islec = "<=";
                         break;
                 }
                 switch (k.Value.DTip)
@@ -300,20 +300,20 @@ public class GetKosul : Dictionary<string, Kosul>
                     case DegerTip.Genel:
                         if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
                             KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger));
-                        Rt = Rt + "AND " + alan + " " + eser + " @" + k.Key + " \n";
+                        Rt = Rt + "AND " + alan + " " + islec + " @" + k.Key + " \n";
                         break;
                     case DegerTip.Tarih:
                         // Entries that are not dates are skipped.
                         if (!k.Value.Deger.IsTarihX()) break;
                         if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
                             KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger.TarihX()));
-                        Rt = Rt + "AND " + alan + " " + eser + " @" + k.Key + " \n";
+                        Rt = Rt + "AND " + alan + " " + islec + " @" + k.Key + " \n";
                         break;
                     case DegerTip.TSaat:
                         if (!k.Value.Deger.IsTarihX()) break;
                         if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
                             KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger.TarihSaatX(false)));
-                        Rt = Rt + "AND " + alan + " " + eser + " @" + k.Key + " \n";
+                        Rt = Rt + "AND " + alan + " " + islec + " @" + k.Key + " \n";
                         break;
                     case DegerTip.Sayi:
                         string alana = k.Key;
