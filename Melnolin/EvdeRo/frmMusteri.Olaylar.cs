@@ -141,7 +141,7 @@ namespace EvdeRo
                 // the form.
                 case Keys.Escape:
                     if (!this.txtCariKodu.Focused)
-                        this.btnYeni_Click((object)this.btnYeni, new EventArgs());
+                        this.btnYeni_Click(this.btnYeni, new EventArgs());
                     else
                         this.btnCikis.PerformClick();
                     break;
@@ -163,7 +163,7 @@ namespace EvdeRo
                 if (frm.ShowDialog() != DialogResult.OK)
                     return;
 
-                this.txtTCKimlikNo.Text = Fonksiyon.fn.StrX((object)frm.KimlikBilgi["tc_kimlikno"]);
+                this.txtTCKimlikNo.Text = Fonksiyon.fn.StrX(frm.KimlikBilgi["tc_kimlikno"]);
             }
             SendKeys.Send("{TAB}");
 
@@ -199,7 +199,7 @@ namespace EvdeRo
         private void grsSatici_AddingRecord(object sender, CancelEventArgs e)
         {
             // A new salesperson row is refused while its code cell is empty.
-            e.Cancel = Fonksiyon.fn.StrX((object)this.grsSatici.CurrentRow.Cells["satici_kodu"].Value) == string.Empty;
+            e.Cancel = Fonksiyon.fn.StrX(this.grsSatici.CurrentRow.Cells["satici_kodu"].Value) == string.Empty;
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace EvdeRo
             string str = this.kart.KodAl();
             // The status message shows the source code and the new code, so it must be built
             // before txtCariKodu is overwritten.
-            this.lblIslem.Text = XmlSql.IslemDil("Cogalt", (object)"@1", (object)this.txtCariKodu.Text, (object)"@2", (object)str);
+            this.lblIslem.Text = XmlSql.IslemDil("Cogalt", "@1", this.txtCariKodu.Text, "@2", str);
             this.txtCariKodu.Text = str;
             this.kKey.yeni = true;
             this.txtAdi.Focus();
