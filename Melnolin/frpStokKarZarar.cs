@@ -110,117 +110,117 @@ namespace Melnolin
             // the stock and depot fields a pick also marks the report for recalculation.
             txtStokI.ButtonCustomClick += (o,a) => 
             {
-                ((Control)txtStokI).Text = ls.StokListeR(true);
+                txtStokI.Text = ls.StokListeR(true);
             };
             txtStokS.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtStokS).Text = ls.StokListeR(true);
+                txtStokS.Text = ls.StokListeR(true);
             };
             txtCariI.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtCariI).Text = ls.CariListeR(true);
+                txtCariI.Text = ls.CariListeR(true);
             };
             txtCariS.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtCariS).Text = ls.CariListeR(true);
+                txtCariS.Text = ls.CariListeR(true);
             };
             txtSatici.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtSatici).Text = ls.SaticiListe(true);
+                txtSatici.Text = ls.SaticiListe(true);
             };
             txtDepo.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtDepo).Text = ls.DepoListe("");
+                txtDepo.Text = ls.DepoListe("");
             };
 
-            ((Control)txtStokI).TextChanged += (o, a) => { hesap = EH.Evet; };
-            ((Control)txtStokS).TextChanged += (o, a) => { hesap = EH.Evet; };
-            ((Control)txtDepo).TextChanged += (o, a) => { hesap = EH.Evet; };
-            ((ComboBox)cmbKdvEkle).SelectedIndexChanged += (o,a) =>
+            txtStokI.TextChanged += (o, a) => { hesap = EH.Evet; };
+            txtStokS.TextChanged += (o, a) => { hesap = EH.Evet; };
+            txtDepo.TextChanged += (o, a) => { hesap = EH.Evet; };
+            cmbKdvEkle.SelectedIndexChanged += (o,a) =>
             {
                   // With VAT added, the same data gives different totals, so a change forces a
                   // recalculation.
                   hesap = EH.Evet; 
             };
                 
-            ((ComboBox)cmbMaliyet).SelectedIndexChanged += (o,a) =>
+            cmbMaliyet.SelectedIndexChanged += (o,a) =>
             {
                 // The cost price list applies only when the cost method at index 7 is chosen. It
                 // is enabled for that method alone and disabled for every other one. The designer
                 // also starts it disabled.
                 hesap = EH.Evet;
 
-                ((Control)cmbMaliyetF).Enabled=((ComboBox)cmbMaliyet).SelectedIndex == 7;
+                cmbMaliyetF.Enabled=cmbMaliyet.SelectedIndex == 7;
             };
             txtGrupS1.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupS1).Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.STokOzelKodu1),((Control)txtGrupS1).Text);
+                txtGrupS1.Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.STokOzelKodu1),txtGrupS1.Text);
             };
             // The group 2 list is filtered by the group 1 code currently typed. Filling group 1
             // first narrows group 2, and an empty group 1 passes an empty parent. The customer
             // group 2 picker follows the same rule.
             txtGrupS2.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupS2).Text = ls.TanimListe((int)fn.IntsX(StokTanim.STokOzelKodu1), ((Control)txtGrupS1).Text, (int)fn.IntsX(StokTanim.StokOzelKodu2), ((Control)txtGrupS2).Text);
+                txtGrupS2.Text = ls.TanimListe((int)fn.IntsX(StokTanim.STokOzelKodu1), txtGrupS1.Text, (int)fn.IntsX(StokTanim.StokOzelKodu2), txtGrupS2.Text);
             };
             txtGrupS3.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupS3).Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu3), ((Control)txtGrupS3).Text);
+                txtGrupS3.Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu3), txtGrupS3.Text);
             };
             txtGrupS4.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupS4).Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu4), ((Control)txtGrupS4).Text);
+                txtGrupS4.Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu4), txtGrupS4.Text);
             };
             txtGrupS5.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupS5).Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu5), ((Control)txtGrupS5).Text);
+                txtGrupS5.Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu5), txtGrupS5.Text);
             };
             txtGrupS6.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupS6).Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu6), ((Control)txtGrupS6).Text);
+                txtGrupS6.Text = ls.TanimListe(0, null, (int)fn.IntsX(StokTanim.StokÖzelKodu6), txtGrupS6.Text);
             };
             txtGrupC1.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupC1).Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariOzelKodu1), ((Control)txtGrupC1).Text);
+                txtGrupC1.Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariOzelKodu1), txtGrupC1.Text);
             };
             txtGrupC2.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupC2).Text = ls.TanimListe((int)fn.IntsX(CariTanim.CariOzelKodu1), ((Control)txtGrupC1).Text, (int)fn.IntsX(CariTanim.CariOzelKodu2),((Control)txtGrupC2).Text);
+                txtGrupC2.Text = ls.TanimListe((int)fn.IntsX(CariTanim.CariOzelKodu1), txtGrupC1.Text, (int)fn.IntsX(CariTanim.CariOzelKodu2),txtGrupC2.Text);
             };
             txtGrupC3.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupC3).Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariÖzelKodu3), ((Control)txtGrupC3).Text);
+                txtGrupC3.Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariÖzelKodu3), txtGrupC3.Text);
             };
             txtGrupC4.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupC4).Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariÖzelKodu4), ((Control)txtGrupC4).Text);
+                txtGrupC4.Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariÖzelKodu4), txtGrupC4.Text);
             };
             txtGrupC5.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtGrupC5).Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariÖzelKodu5),((Control)txtGrupC5).Text);
+                txtGrupC5.Text = ls.TanimListe(0, null, (int)fn.IntsX(CariTanim.CariÖzelKodu5),txtGrupC5.Text);
             };
             txtProje.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtProje).Text = ls.TanimListe(0, null, (int)fn.IntsX(GenelTanim.Proje), ((Control)txtProje).Text);
+                txtProje.Text = ls.TanimListe(0, null, (int)fn.IntsX(GenelTanim.Proje), txtProje.Text);
             };
             // The combos are bound after their SelectedIndexChanged handlers are attached. Binding
             // can raise that event, which sets hesap and the enabled state of cmbMaliyetF from the
             // first item.
             txtRapor.ButtonCustomClick += (o, a) =>
             {
-                ((Control)txtRapor).Text = ls.TanimListe(0, null, (int)fn.IntsX(GenelTanim.GRapor),((Control)txtRapor).Text);
+                txtRapor.Text = ls.TanimListe(0, null, (int)fn.IntsX(GenelTanim.GRapor),txtRapor.Text);
             };
-            ((ComboBox)cmbMaliyet).DataSource = sen.GetMaliyet().ToList();
-            ((ComboBox)cmbMaliyet).DisplayMember = "Value";
-            ((ComboBox)cmbMaliyet).ValueMember = "Key";
-            ((ComboBox)cmbMaliyetF).DataSource = sirket.fiyat(-1);
-            ((ComboBox)cmbMaliyetF).DisplayMember = "fiyat_kodu";
-            ((ComboBox)cmbMaliyetF).ValueMember = "fiyatno";
-            ((ComboBox)cmbKdvEkle).DataSource = sen.GetEH().ToList();
-            ((ComboBox)cmbKdvEkle).DisplayMember = "Value";
-            ((ComboBox)cmbKdvEkle).ValueMember = "Key";
+            cmbMaliyet.DataSource = sen.GetMaliyet().ToList();
+            cmbMaliyet.DisplayMember = "Value";
+            cmbMaliyet.ValueMember = "Key";
+            cmbMaliyetF.DataSource = sirket.fiyat(-1);
+            cmbMaliyetF.DisplayMember = "fiyat_kodu";
+            cmbMaliyetF.ValueMember = "fiyatno";
+            cmbKdvEkle.DataSource = sen.GetEH().ToList();
+            cmbKdvEkle.DisplayMember = "Value";
+            cmbKdvEkle.ValueMember = "Key";
 
-            ((Control)txtDepo).Text = P.ADepoKodu;
+            txtDepo.Text = P.ADepoKodu;
             // The start date is not set here. Only the end date gets a default of today.
             dtmTarihS.Value = DateTime.Today;
         }
@@ -233,43 +233,43 @@ namespace Melnolin
             // the first focused field in this chain is handled, and fields not listed ignore F3.
             if (e.KeyCode == Keys.F3)
             {
-                if (((Control)txtStokI).Focused)
+                if (txtStokI.Focused)
                     txtStokI.PerformButtonCustomClick();
-                else if (((Control)txtStokS).Focused)
+                else if (txtStokS.Focused)
                     txtStokS.PerformButtonCustomClick();
-                else if (((Control)txtGrupS1).Focused)
+                else if (txtGrupS1.Focused)
                     txtGrupS1.PerformButtonCustomClick();
-                else if (((Control)txtGrupS2).Focused)
+                else if (txtGrupS2.Focused)
                     txtGrupS2.PerformButtonCustomClick();
-                else if (((Control)txtGrupS3).Focused)
+                else if (txtGrupS3.Focused)
                     txtGrupS3.PerformButtonCustomClick();
-                else if (((Control)txtGrupS4).Focused)
+                else if (txtGrupS4.Focused)
                     txtGrupS4.PerformButtonCustomClick();
-                else if (((Control)txtGrupS5).Focused)
+                else if (txtGrupS5.Focused)
                     txtGrupS5.PerformButtonCustomClick();
-                else if (((Control)txtGrupS6).Focused)
+                else if (txtGrupS6.Focused)
                     txtGrupS6.PerformButtonCustomClick();
-                else if (((Control)txtCariI).Focused)
+                else if (txtCariI.Focused)
                     txtCariI.PerformButtonCustomClick();
-                else if (((Control)txtCariS).Focused)
+                else if (txtCariS.Focused)
                     txtCariS.PerformButtonCustomClick();
-                else if (((Control)txtGrupC1).Focused)
+                else if (txtGrupC1.Focused)
                     txtGrupC1.PerformButtonCustomClick();
-                else if (((Control)txtGrupC2).Focused)
+                else if (txtGrupC2.Focused)
                     txtGrupC2.PerformButtonCustomClick();
-                else if (((Control)txtGrupC3).Focused)
+                else if (txtGrupC3.Focused)
                     txtGrupC3.PerformButtonCustomClick();
-                else if (((Control)txtGrupC4).Focused)
+                else if (txtGrupC4.Focused)
                     txtGrupC4.PerformButtonCustomClick();
-                else if (((Control)txtGrupC5).Focused)
+                else if (txtGrupC5.Focused)
                     txtGrupC5.PerformButtonCustomClick();
-                else if (((Control)txtSatici).Focused)
+                else if (txtSatici.Focused)
                     txtSatici.PerformButtonCustomClick();
-                else if (((Control)txtDepo).Focused)
+                else if (txtDepo.Focused)
                     txtDepo.PerformButtonCustomClick();
-                else if (((Control)txtProje).Focused)
+                else if (txtProje.Focused)
                     txtProje.PerformButtonCustomClick();
-                else if (((Control)txtRapor).Focused)
+                else if (txtRapor.Focused)
                     txtRapor.PerformButtonCustomClick();
             }
             else if (e.KeyCode == Keys.F9)
@@ -277,14 +277,14 @@ namespace Melnolin
                 // F9 copies the other bound of the same range into the focused field. For example,
                 // with txtStokI focused and txtStokS set to "A100", both bounds become "A100" and
                 // the range covers a single code.
-                if (((Control)txtStokI).Focused)
-                    ((Control)txtStokI).Text = ((Control)txtStokS).Text;
-                else if (((Control)txtStokS).Focused)
-                    ((Control)txtStokS).Text = ((Control)txtStokI).Text;
-                else if (((Control)txtCariI).Focused)
-                    ((Control)txtCariI).Text = ((Control)txtCariS).Text;
-                else if (((Control)txtCariS).Focused)
-                    ((Control)txtCariS).Text = ((Control)txtCariI).Text;
+                if (txtStokI.Focused)
+                    txtStokI.Text = txtStokS.Text;
+                else if (txtStokS.Focused)
+                    txtStokS.Text = txtStokI.Text;
+                else if (txtCariI.Focused)
+                    txtCariI.Text = txtCariS.Text;
+                else if (txtCariS.Focused)
+                    txtCariS.Text = txtCariI.Text;
             }
         }
 
@@ -299,44 +299,44 @@ namespace Melnolin
             GetKosul kosul = new GetKosul();
             // The first bound of a range uses SagiKapsayan and the last bound uses SolaDayanan.
             // Codes, dates and document numbers all follow this pairing.
-            kosul.Add(((Control)txtStokI).Name, new Kosul(((Control)txtStokI).Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SagiKapsayan));
-            kosul.Add(((Control)txtStokS).Name, new Kosul(((Control)txtStokS).Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SolaDayanan));
-            kosul.Add(((Control)txtTeminC).Name, new Kosul(((Control)txtTeminC).Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.EsitOlan));
+            kosul.Add(txtStokI.Name, new Kosul(txtStokI.Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SagiKapsayan));
+            kosul.Add(txtStokS.Name, new Kosul(txtStokS.Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SolaDayanan));
+            kosul.Add(txtTeminC.Name, new Kosul(txtTeminC.Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.EsitOlan));
             // Group codes use SeciliTum, unlike the range fields.
-            kosul.Add(((Control)txtGrupS1).Name, new Kosul(((Control)txtGrupS1).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtGrupS3).Name, new Kosul(((Control)txtGrupS3).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtGrupS2).Name, new Kosul(((Control)txtGrupS2).Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupS1.Name, new Kosul(txtGrupS1.Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupS3.Name, new Kosul(txtGrupS3.Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupS2.Name, new Kosul(txtGrupS2.Text, DegerTip.SeciliTum));
 
-            kosul.Add(((Control)txtGrupS4).Name, new Kosul(((Control)txtGrupS4).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtGrupS5).Name, new Kosul(((Control)txtGrupS5).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtGrupS6).Name, new Kosul(((Control)txtGrupS6).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtCariI).Name, new Kosul(((Control)txtCariI).Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SagiKapsayan));
-            kosul.Add(((Control)txtCariS).Name, new Kosul(((Control)txtCariS).Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SolaDayanan));
-            kosul.Add(((Control)txtGrupC1).Name, new Kosul(((Control)txtGrupC1).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtGrupC3).Name, new Kosul(((Control)txtGrupC3).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtGrupC2).Name, new Kosul(((Control)txtGrupC2).Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupS4.Name, new Kosul(txtGrupS4.Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupS5.Name, new Kosul(txtGrupS5.Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupS6.Name, new Kosul(txtGrupS6.Text, DegerTip.SeciliTum));
+            kosul.Add(txtCariI.Name, new Kosul(txtCariI.Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SagiKapsayan));
+            kosul.Add(txtCariS.Name, new Kosul(txtCariS.Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SolaDayanan));
+            kosul.Add(txtGrupC1.Name, new Kosul(txtGrupC1.Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupC3.Name, new Kosul(txtGrupC3.Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupC2.Name, new Kosul(txtGrupC2.Text, DegerTip.SeciliTum));
 
-            kosul.Add(((Control)txtGrupC4).Name, new Kosul(((Control)txtGrupC4).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtGrupC5).Name, new Kosul(((Control)txtGrupC5).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)dtmTarihI).Name, new Kosul(dtmTarihI.Value, DegerIsle.Iliskili, DegerTip.Tarih, DegerYon.SagiKapsayan));
-            kosul.Add(((Control)dtmTarihS).Name, new Kosul(dtmTarihS.Value, DegerIsle.Iliskili, DegerTip.Tarih, DegerYon.SolaDayanan));
-            kosul.Add(((Control)txtFisNoI).Name, new Kosul(((Control)txtFisNoI).Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SagiKapsayan));
-            kosul.Add(((Control)txtFisNoS).Name, new Kosul(((Control)txtFisNoS).Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SolaDayanan));
+            kosul.Add(txtGrupC4.Name, new Kosul(txtGrupC4.Text, DegerTip.SeciliTum));
+            kosul.Add(txtGrupC5.Name, new Kosul(txtGrupC5.Text, DegerTip.SeciliTum));
+            kosul.Add(dtmTarihI.Name, new Kosul(dtmTarihI.Value, DegerIsle.Iliskili, DegerTip.Tarih, DegerYon.SagiKapsayan));
+            kosul.Add(dtmTarihS.Name, new Kosul(dtmTarihS.Value, DegerIsle.Iliskili, DegerTip.Tarih, DegerYon.SolaDayanan));
+            kosul.Add(txtFisNoI.Name, new Kosul(txtFisNoI.Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SagiKapsayan));
+            kosul.Add(txtFisNoS.Name, new Kosul(txtFisNoS.Text, DegerIsle.Iliskili, DegerTip.Str, DegerYon.SolaDayanan));
 
-            kosul.Add(((Control)txtSatici).Name, new Kosul(((Control)txtSatici).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtProje).Name, new Kosul(((Control)txtProje).Text, DegerTip.SeciliTum));
-            kosul.Add(((Control)txtRapor).Name, new Kosul(((Control)txtRapor).Text, DegerTip.SeciliTum));
+            kosul.Add(txtSatici.Name, new Kosul(txtSatici.Text, DegerTip.SeciliTum));
+            kosul.Add(txtProje.Name, new Kosul(txtProje.Text, DegerTip.SeciliTum));
+            kosul.Add(txtRapor.Name, new Kosul(txtRapor.Text, DegerTip.SeciliTum));
             // No branch control exists on this form, so txtSube is always sent as an empty
             // SeciliTum condition.
             kosul.Add("txtSube", new Kosul("", DegerTip.SeciliTum));
-            kosul.Add(((Control)txtDepo).Name, new Kosul(((Control)txtDepo).Text, DegerTip.SeciliTum));
+            kosul.Add(txtDepo.Name, new Kosul(txtDepo.Text, DegerTip.SeciliTum));
             // Builds the document-type condition from the types ticked in ftur.
             kosul.Add("itmFisTur", new Kosul(rpr.FTurKosulSec(ftur.TurSec, false), DegerTip.SeciliTum));
             // The combos pass SelectedValue, which is the bound Key or fiyatno, not the displayed
             // text.
-            kosul.Add(((Control)cmbMaliyet).Name, new Kosul(((ComboBox)cmbMaliyet).SelectedValue,DegerIsle.EsitOlan));
-            kosul.Add(((Control)cmbMaliyetF).Name, new Kosul(((ComboBox)cmbMaliyetF).SelectedValue, DegerIsle.EsitOlan));         
-            kosul.Add(((Control)cmbKdvEkle).Name, new Kosul(((ComboBox)cmbKdvEkle).SelectedValue, DegerIsle.EsitOlan));
+            kosul.Add(cmbMaliyet.Name, new Kosul(((ComboBox)cmbMaliyet).SelectedValue,DegerIsle.EsitOlan));
+            kosul.Add(cmbMaliyetF.Name, new Kosul(((ComboBox)cmbMaliyetF).SelectedValue, DegerIsle.EsitOlan));         
+            kosul.Add(cmbKdvEkle.Name, new Kosul(((ComboBox)cmbKdvEkle).SelectedValue, DegerIsle.EsitOlan));
             // The current recalculation flag is sent along with the filters.
             kosul.Add("Hesapla", new Kosul(hesap, DegerIsle.EsitOlan));
             rpr.FrxStokKarZarar(kosul);
