@@ -505,18 +505,18 @@ namespace Melnolin
             // The grids below get numeric AccessibleName values 1 to 5 and 7, with no grid given
             // 6. Each number must stay unique on this form if it is used to tell the grids apart.
             base.Ekey = GridEkey.EkGonder;
-            ((Control)grdStok).AccessibleName = 1.ToString();
-            ((Control)grsFiyatlar).AccessibleName = 2.ToString();
-            ((Control)grsFaturaKar).AccessibleName = 3.ToString();
-            ((Control)grsKdv).AccessibleName = 4.ToString();
-            ((Control)grsAciklama).AccessibleName = 5.ToString();
-            ((Control)grsDosya).AccessibleName = 7.ToString();
+            grdStok.AccessibleName = 1.ToString();
+            grsFiyatlar.AccessibleName = 2.ToString();
+            grsFaturaKar.AccessibleName = 3.ToString();
+            grsKdv.AccessibleName = 4.ToString();
+            grsAciklama.AccessibleName = 5.ToString();
+            grsDosya.AccessibleName = 7.ToString();
             // The order type is copied into ftip. The form Name then gets an underscore and the
             // type appended, and the title label carries the same type in its Tag. Forms of
             // different order types therefore end up with different Names.
             ftip = fKey.tipi;
-            ((Control)this).Name = ((Control)this).Name + "_" + fn.StrX(fKey.tipi);
-            ((Control)lblBaslik).Tag = fKey.tipi;
+            this.Name = this.Name + "_" + fn.StrX(fKey.tipi);
+            lblBaslik.Tag = fKey.tipi;
         }
     }
 }
