@@ -403,13 +403,13 @@ namespace Melnolin
             {
                 e.Row.Cells["kdv_orn"].Value = "Toplam:";
                 GridEXCell gc = e.Row.Cells["tutar"];
-                double tutar = DblX(grsKdv.GetTotal((GridEXColumn)grsKdv.RootTable.Columns["tutar"], AggregateFunction.Sum));
+                double tutar = DblX(grsKdv.GetTotal(grsKdv.RootTable.Columns["tutar"], AggregateFunction.Sum));
                 gc.Value = tutar.ToString("N" + P.KurusHane);
                 gc = e.Row.Cells["matrah"];
-                tutar = DblX(grsKdv.GetTotal((GridEXColumn)grsKdv.RootTable.Columns["matrah"], AggregateFunction.Sum));
+                tutar = DblX(grsKdv.GetTotal(grsKdv.RootTable.Columns["matrah"], AggregateFunction.Sum));
                 gc.Value = tutar.ToString("N" + P.KurusHane);
                 gc = e.Row.Cells["adet"];
-                tutar = DblX(grsKdv.GetTotal((GridEXColumn)grsKdv.RootTable.Columns["adet"], AggregateFunction.Sum));
+                tutar = DblX(grsKdv.GetTotal(grsKdv.RootTable.Columns["adet"], AggregateFunction.Sum));
                 gc.Value = tutar.ToString("N0");
             }
         }
@@ -417,17 +417,17 @@ namespace Melnolin
 
         private void AltBilgi()
         {
-            double tutar = DblX(grdStok.GetTotal((GridEXColumn)grdStok.RootTable.Columns["tutar"], AggregateFunction.Sum));
+            double tutar = DblX(grdStok.GetTotal(grdStok.RootTable.Columns["tutar"], AggregateFunction.Sum));
             lblFisToplam.Text = tutar.ToString("N" + P.KurusHane);
-            tutar = DblX(grdStok.GetTotal((GridEXColumn)grdStok.RootTable.Columns["isk_tutar"], AggregateFunction.Sum));
+            tutar = DblX(grdStok.GetTotal(grdStok.RootTable.Columns["isk_tutar"], AggregateFunction.Sum));
             lblIskToplamD.Text = tutar.ToString("N" + P.KurusHane);
-            tutar = DblX(grdStok.GetTotal((GridEXColumn)grdStok.RootTable.Columns["isk_tutar_g"], AggregateFunction.Sum));
+            tutar = DblX(grdStok.GetTotal(grdStok.RootTable.Columns["isk_tutar_g"], AggregateFunction.Sum));
             lblIskToplamG.Text = tutar.ToString("N" + P.KurusHane);
-            tutar = DblX(grdStok.GetTotal((GridEXColumn)grdStok.RootTable.Columns["ara_tutar"], AggregateFunction.Sum));
+            tutar = DblX(grdStok.GetTotal(grdStok.RootTable.Columns["ara_tutar"], AggregateFunction.Sum));
             lblAraToplam.Text = tutar.ToString("N" + P.KurusHane);
-            tutar = DblX(grdStok.GetTotal((GridEXColumn)grdStok.RootTable.Columns["kdv_tutar"], AggregateFunction.Sum));
+            tutar = DblX(grdStok.GetTotal(grdStok.RootTable.Columns["kdv_tutar"], AggregateFunction.Sum));
             lblKdvToplam.Text = tutar.ToString("N" + P.KurusHane);
-            tutar = DblX(grdStok.GetTotal((GridEXColumn)grdStok.RootTable.Columns["net_tutar"], AggregateFunction.Sum));
+            tutar = DblX(grdStok.GetTotal(grdStok.RootTable.Columns["net_tutar"], AggregateFunction.Sum));
             // The net total shown has the rounding amount subtracted; the other totals are plain
             // column sums.
             lblNetToplam.Text = (tutar - DblX(txtYuvarlama.Text)).ToString("N" + P.KurusHane);
