@@ -51,15 +51,15 @@ namespace Melnolin
 			dataSet.Tables.Add(tg.banka_liste());
 			dataSet.Tables.Add(tg.cari_liste());
 			grd_kayit.DataSource = tg.cihaz_liste("");
-			((GridEX)grd_kayit.DropDowns["satici_liste"]).SetDataBinding(dataSet, "satici");
-			((GridEX)grd_kayit.DropDowns["bolge_liste"]).SetDataBinding(dataSet, "bolge");
-			((GridEX)grd_kayit.DropDowns["kasa_liste"]).SetDataBinding(dataSet, "kasa");
-			((GridEX)grd_kayit.DropDowns["isyeri_liste"]).SetDataBinding(dataSet, "isyeri");
-			((GridEX)grd_kayit.DropDowns["bolum_liste"]).SetDataBinding(dataSet, "bolum");
-			((GridEX)grd_kayit.DropDowns["fabrika_liste"]).SetDataBinding(dataSet, "fabrika");
-			((GridEX)grd_kayit.DropDowns["ambar_liste"]).SetDataBinding(dataSet, "ambar");
-			((GridEX)grd_kayit.DropDowns["banka_liste"]).SetDataBinding(dataSet, "banka");
-			((GridEX)grd_kayit.DropDowns["cari_liste"]).SetDataBinding(dataSet, "cari");
+			grd_kayit.DropDowns["satici_liste"].SetDataBinding(dataSet, "satici");
+			grd_kayit.DropDowns["bolge_liste"].SetDataBinding(dataSet, "bolge");
+			grd_kayit.DropDowns["kasa_liste"].SetDataBinding(dataSet, "kasa");
+			grd_kayit.DropDowns["isyeri_liste"].SetDataBinding(dataSet, "isyeri");
+			grd_kayit.DropDowns["bolum_liste"].SetDataBinding(dataSet, "bolum");
+			grd_kayit.DropDowns["fabrika_liste"].SetDataBinding(dataSet, "fabrika");
+			grd_kayit.DropDowns["ambar_liste"].SetDataBinding(dataSet, "ambar");
+			grd_kayit.DropDowns["banka_liste"].SetDataBinding(dataSet, "banka");
+			grd_kayit.DropDowns["cari_liste"].SetDataBinding(dataSet, "cari");
 		}
 
 		/// <summary>
