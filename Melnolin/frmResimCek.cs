@@ -54,7 +54,7 @@ namespace Melnolin
             BeginInvoke(new Action(() =>
             {
                 Image eski = pibResim.Image;
-                pibResim.Image = (Image)video;
+                pibResim.Image = video;
                 if (eski != null) eski.Dispose();
             }));
         }

@@ -320,10 +320,10 @@ namespace EvdeRo
         {
             using (frmResimCek frmResimCek = new frmResimCek())
             {
-                if (frmResimCek.ShowDialog((IWin32Window)this) != DialogResult.OK)
+                if (frmResimCek.ShowDialog(this) != DialogResult.OK)
                     return;
                 this.kart.ResimEkle(frmResimCek.ResimBilgi);
-                this.pibResim.Image = (Image)frmResimCek.ResimBilgi;
+                this.pibResim.Image = frmResimCek.ResimBilgi;
             }
         }
 
