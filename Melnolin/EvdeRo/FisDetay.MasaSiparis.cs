@@ -260,7 +260,7 @@ namespace EvdeRo
             {
                 // New callers get a fresh customer number and a code from the "PKT" series, plus a
                 // phone row and address row number 1.
-                tb.Bosalt(); rw = (CariRw)tb.GetNewRow(); rw.Carino = tb.SonRefNo();
+                tb.Bosalt(); rw = tb.GetNewRow(); rw.Carino = tb.SonRefNo();
                 rw.CariKodu = tb.SonKod(new KartKey() { tablo = Tablo.Cari, kodu = "PKT" }, true);
                 rw.CariUnvani = Arayan.Aciklama;
                 rw.SatisFiyatno = (byte)P.PaketFiyat;
