@@ -207,7 +207,7 @@ namespace EvdeRo
             private void btnGrup_Click(object sender, EventArgs e)
         {
             // Every SubItem of itmB must be an MtiX, or this loop throws.
-            foreach (Melnolin.MtiX mti in itmB.SubItems) { (mti as MetroTileItem).Checked = false; }
+            foreach (Melnolin.MtiX mti in itmB.SubItems) { mti.Checked = false; }
             (sender as Melnolin.MtiX).Checked = true;
             UrunEkle((sender as Melnolin.MtiX).Tag.StrX());
             BarkodSet();
