@@ -267,7 +267,7 @@ SELECT COUNT(*)doviz FROM tb_banka_fisdetay WHERE carino= @carino AND dovizno<> 
             bool getir = CariGetir(kKey);
 
             //frmGelirGider den kart çıkarken eski borclar silinmesin diye
-            if (kKey.refno == 0) ((DataTable)kartDs.CariDat).Rows[0]["kart_tip"] = 5;
+            if (kKey.refno == 0) kartDs.CariDat.Rows[0]["kart_tip"] = 5;
 
             DataTableM dtM = new DataTableM(kartDs.sirket);
             dtM.cmdSQL = @"SELECT sum(borc)borc,sum(alacak)alacak,sum(bakiye)bakiye,sum(dborc)dborc,sum(dalacak)dalacak,sum(dbakiye)dbakiye,(0.0)ttutar 
@@ -280,12 +280,12 @@ WHERE b.carino = @carino";
             // into differently named d_ columns.
             if (dtM.Getir(new object[] { "@carino", kKey.refno }) != null)
             {
-                ((DataTable)kartDs.CariDat).Rows[0]["borc"] = dtM.DataRw["borc"];
-                ((DataTable)kartDs.CariDat).Rows[0]["alacak"] = dtM.DataRw["alacak"];
-                ((DataTable)kartDs.CariDat).Rows[0]["bakiye"] = dtM.DataRw["bakiye"];
-                ((DataTable)kartDs.CariDat).Rows[0]["d_borc"] = dtM.DataRw["dborc"];
-                ((DataTable)kartDs.CariDat).Rows[0]["d_alacak"] = dtM.DataRw["dalacak"];
-                ((DataTable)kartDs.CariDat).Rows[0]["d_bakiye"] = dtM.DataRw["dbakiye"];
+                kartDs.CariDat.Rows[0]["borc"] = dtM.DataRw["borc"];
+                kartDs.CariDat.Rows[0]["alacak"] = dtM.DataRw["alacak"];
+                kartDs.CariDat.Rows[0]["bakiye"] = dtM.DataRw["bakiye"];
+                kartDs.CariDat.Rows[0]["d_borc"] = dtM.DataRw["dborc"];
+                kartDs.CariDat.Rows[0]["d_alacak"] = dtM.DataRw["dalacak"];
+                kartDs.CariDat.Rows[0]["d_bakiye"] = dtM.DataRw["dbakiye"];
             }
             return getir;                                 
         }
@@ -300,50 +300,50 @@ WHERE b.carino = @carino";
         {
             kartDs.KKey.kodu = kKey.kodu;
             kartDs.CariVar();
-            if (!(((DataTable)kartDs.CariDat).Rows.Count > 0))
+            if (!(kartDs.CariDat.Rows.Count > 0))
             {
                 // New card: the code is taken from the key. tc_kimlikno is pre-filled only when
                 // P.EArsivVar is set and is left empty otherwise.
-                rwKart = ((DataTable)kartDs.CariDat).NewRow();
+                rwKart = kartDs.CariDat.NewRow();
                 rwKart["cari_kodu"] = kKey.kodu;
                 rwKart["tc_kimlikno"] = P.EArsivVar ? "11111111111" : "";
-                ((DataTable)kartDs.CariDat).Rows.Add(rwKart);
+                kartDs.CariDat.Rows.Add(rwKart);
             }
             else
             {
                 // On an existing card the database carino is written back into the caller's kKey.
                 // The caller's key object is changed by this call.
-                kKey.refno = ((DataTable)kartDs.CariDat).Rows[0]["carino"].IntX();
+                kKey.refno = kartDs.CariDat.Rows[0]["carino"].IntX();
             }
 
             //KartDs getirilirken Arşiv içinde ResimDosyası varsa Resimi alınır
-            if (((DataTable)kartDs.ArsivDat).Rows.Count > 0)
+            if (kartDs.ArsivDat.Rows.Count > 0)
             {
-                ((DataTable)kartDs.CariDat).Rows[0]["resim"] = ((DataTable)kartDs.ArsivDat).Rows[0]["dosya"];
+                kartDs.CariDat.Rows[0]["resim"] = kartDs.ArsivDat.Rows[0]["dosya"];
             }
 
             DataRow r;
             // A placeholder identity row with tc_kimlikno "0" is added so KimlikKontrol can always
             // overwrite Rows[0].
-            if (!(((DataTable)kartDs.KimlikDat).Rows.Count > 0))
+            if (!(kartDs.KimlikDat.Rows.Count > 0))
             {
-                r = ((DataTable)kartDs.KimlikDat).NewRow();
+                r = kartDs.KimlikDat.NewRow();
                 r["tc_kimlikno"] = "0";
-                ((DataTable)kartDs.KimlikDat).Rows.Add(r);
+                kartDs.KimlikDat.Rows.Add(r);
             }
             // A new card gets one default address named MERKEZ with its country fields preset. For
             // an existing card the address grid is moved to the address whose sirano matches the
             // card's adres_sirano.
-            if (!(((DataTable)kartDs.AdresDat).Rows.Count > 0))
+            if (!(kartDs.AdresDat.Rows.Count > 0))
             {
-                r = ((DataTable)kartDs.AdresDat).NewRow();
+                r = kartDs.AdresDat.NewRow();
                 r["tanim"] = "MERKEZ";
                 r["ulkeno"] = 212;
                 r["ulke_kodu"] = "TR";
                 r["ulke"] = "TUR-Turkey";
-                ((DataTable)kartDs.AdresDat).Rows.Add(r);
+                kartDs.AdresDat.Rows.Add(r);
             }
-            else BsAdres.Position = BsAdres.Find("sirano", ((DataTable)kartDs.CariDat).Rows[0]["adres_sirano"]);
+            else BsAdres.Position = BsAdres.Find("sirano", kartDs.CariDat.Rows[0]["adres_sirano"]);
 
             return kartDs.KayitVar;
         }
@@ -352,13 +352,13 @@ WHERE b.carino = @carino";
         public void CariTemizle()
         {
             kartDs.KKey.Temizle();
-            ((DataTable)kartDs.CariDat).Rows.Clear();
-            ((DataTable)kartDs.AdresDat).Rows.Clear();
-            ((DataTable)kartDs.CariPlakaDat).Rows.Clear();
-            ((DataTable)kartDs.AciklamaDat).Rows.Clear();
-            ((DataTable)kartDs.ArsivDat).Rows.Clear();
-            ((DataTable)kartDs.KimlikDat).Rows.Clear();
-            ((DataTable)kartDs.CariSaticiDat).Rows.Clear();
+            kartDs.CariDat.Rows.Clear();
+            kartDs.AdresDat.Rows.Clear();
+            kartDs.CariPlakaDat.Rows.Clear();
+            kartDs.AciklamaDat.Rows.Clear();
+            kartDs.ArsivDat.Rows.Clear();
+            kartDs.KimlikDat.Rows.Clear();
+            kartDs.CariSaticiDat.Rows.Clear();
         }
 
         #region Rut,Ziyaret itempanellerine işaret bıraktırma
@@ -376,7 +376,7 @@ WHERE b.carino = @carino";
                 // With a negative gun, the column read is the one whose name equals the panel's
                 // Text. The panel's Text must therefore match a CariDat column such as rut_gunu or
                 // ziyaret_gunu.
-                gun = ((DataTable)kartDs.CariDat).Rows[0][itmP.Text].IntX();
+                gun = kartDs.CariDat.Rows[0][itmP.Text].IntX();
             }
             int i = gun.IntX();
             // SayiCoz turns the number into one flag per position. Flag x drives item x+1, because
@@ -403,13 +403,13 @@ WHERE b.carino = @carino";
             Bs.DataSource = kartDs.CariDat;
 
             //Tablolar temizlendi. DataSource atama yapılırken hata vermesinler diye
-            ((DataTableS)kartDs.CariDat).Bosalt();
-            ((DataTableS)kartDs.AdresDat).Bosalt();
-            ((DataTableS)kartDs.CariPlakaDat).Bosalt();
-            ((DataTableS)kartDs.ArsivDat).Bosalt();
-            ((DataTableS)kartDs.AciklamaDat).Bosalt();
-            ((DataTableS)kartDs.CariSaticiDat).Bosalt();
-            ((DataTableS)kartDs.CariBankaDat).Bosalt();
+            kartDs.CariDat.Bosalt();
+            kartDs.AdresDat.Bosalt();
+            kartDs.CariPlakaDat.Bosalt();
+            kartDs.ArsivDat.Bosalt();
+            kartDs.AciklamaDat.Bosalt();
+            kartDs.CariSaticiDat.Bosalt();
+            kartDs.CariBankaDat.Bosalt();
 
             BsAdres.DataSource = kartDs.AdresDat;
             BsPlaka.DataSource = kartDs.CariPlakaDat;
@@ -807,8 +807,8 @@ WHERE b.carino = @carino";
                     new frmMBox(F.Bos, B.Tamam, M.KimlikVar, "@1", "Kimlikno:" + tcKimlikno).ShowDialog();
                 else
                 {
-                    ((DataTable)kartDs.KimlikDat).Rows[0].ItemArray = kTb.DataRw.ItemArray;
-                    ((DataTable)kartDs.KimlikDat).Rows[0].EndEdit();
+                    kartDs.KimlikDat.Rows[0].ItemArray = kTb.DataRw.ItemArray;
+                    kartDs.KimlikDat.Rows[0].EndEdit();
                 }
                 return kTb.KayitVar;
             }
@@ -826,17 +826,17 @@ WHERE b.carino = @carino";
         public void ResimEkle(Image img)
         {
             DataRow rArsiv = null;
-            if (((DataTable)kartDs.ArsivDat).Rows.Count < 1)
+            if (kartDs.ArsivDat.Rows.Count < 1)
             {
-                rArsiv = ((DataTable)kartDs.ArsivDat).NewRow();
+                rArsiv = kartDs.ArsivDat.NewRow();
                 rArsiv["bilgi"] = "Ön Resim Dosyası";
                 rArsiv["dosya"] = Fonksiyon.fn.ResimMemo(img);
                 rArsiv["dosya_adi"] = "_onresim.jpg";
-                ((DataTable)kartDs.ArsivDat).Rows.Add(rArsiv);
+                kartDs.ArsivDat.Rows.Add(rArsiv);
             }
             else
             {
-                rArsiv = ((DataTable)kartDs.ArsivDat).Rows[0];
+                rArsiv = kartDs.ArsivDat.Rows[0];
                 rArsiv["bilgi"] = "Ön Resim Dosyası";
                 rArsiv["dosya"] = Fonksiyon.fn.ResimMemo(img);
                 rArsiv["dosya_adi"] = "_onresim.jpg";
@@ -878,18 +878,18 @@ WHERE b.carino = @carino";
         /// </summary>
         public void CariEkle()
         {
-            ((DataTable)kartDs.CariDat).AcceptChanges();
-            ((DataTable)kartDs.AdresDat).AcceptChanges();
-            ((DataTable)kartDs.CariPlakaDat).AcceptChanges();
-            ((DataTable)kartDs.AciklamaDat).AcceptChanges();
-            ((DataTable)kartDs.KimlikDat).AcceptChanges();
-            ((DataTable)kartDs.CariSaticiDat).AcceptChanges();
-            foreach (DataRow item in ((DataTable)kartDs.CariDat).Rows) item.SetAdded();
-            foreach (DataRow item in ((DataTable)kartDs.AdresDat).Rows) item.SetAdded();
-            foreach (DataRow item in ((DataTable)kartDs.CariPlakaDat).Rows) item.SetAdded();
-            foreach (DataRow item in ((DataTable)kartDs.AciklamaDat).Rows) item.SetAdded();
-            foreach (DataRow item in ((DataTable)kartDs.KimlikDat).Rows) item.SetAdded();
-            foreach (DataRow item in ((DataTable)kartDs.CariSaticiDat).Rows) item.SetAdded();
+            kartDs.CariDat.AcceptChanges();
+            kartDs.AdresDat.AcceptChanges();
+            kartDs.CariPlakaDat.AcceptChanges();
+            kartDs.AciklamaDat.AcceptChanges();
+            kartDs.KimlikDat.AcceptChanges();
+            kartDs.CariSaticiDat.AcceptChanges();
+            foreach (DataRow item in kartDs.CariDat.Rows) item.SetAdded();
+            foreach (DataRow item in kartDs.AdresDat.Rows) item.SetAdded();
+            foreach (DataRow item in kartDs.CariPlakaDat.Rows) item.SetAdded();
+            foreach (DataRow item in kartDs.AciklamaDat.Rows) item.SetAdded();
+            foreach (DataRow item in kartDs.KimlikDat.Rows) item.SetAdded();
+            foreach (DataRow item in kartDs.CariSaticiDat.Rows) item.SetAdded();
         }
 
         /// <summary>
