@@ -91,28 +91,28 @@ namespace Melnolin
             txtCariS.ButtonCustomClick += (object o, EventArgs a) => { ls.CariListe(txtCariS); };
             txtSatici.ButtonCustomClick += (object o, EventArgs a) => { ls.SaticiListe(txtSatici, false); };
 
-            ((ComboBoxEx)cmbEBaglanti).DataSource = MelnolinRapor.sen.GetHET().ToList();
-            ((ComboBoxEx)cmbEBaglanti).DisplayMember = "Value";
-            ((ComboBoxEx)cmbEBaglanti).ValueMember = "Key";
-            ((ComboBoxEx)cmbEBaglanti).SelectedIndex = 2;
+            cmbEBaglanti.DataSource = MelnolinRapor.sen.GetHET().ToList();
+            cmbEBaglanti.DisplayMember = "Value";
+            cmbEBaglanti.ValueMember = "Key";
+            cmbEBaglanti.SelectedIndex = 2;
 
-            ((ComboBoxEx)cmbESube).DataSource = MelnolinRapor.sen.GetHET().ToList();
-            ((ComboBoxEx)cmbESube).DisplayMember = "Value";
-            ((ComboBoxEx)cmbESube).ValueMember = "Key";
-            ((ComboBoxEx)cmbESube).SelectedIndex = 2;
+            cmbESube.DataSource = MelnolinRapor.sen.GetHET().ToList();
+            cmbESube.DisplayMember = "Value";
+            cmbESube.ValueMember = "Key";
+            cmbESube.SelectedIndex = 2;
 
-            ((ComboBoxEx)cmbEYazdi).DataSource = MelnolinRapor.sen.GetHET().ToList();
-            ((ComboBoxEx)cmbEYazdi).DisplayMember = "Value";
-            ((ComboBoxEx)cmbEYazdi).ValueMember = "Key";
-            ((ComboBoxEx)cmbEYazdi).SelectedIndex = 2;
+            cmbEYazdi.DataSource = MelnolinRapor.sen.GetHET().ToList();
+            cmbEYazdi.DisplayMember = "Value";
+            cmbEYazdi.ValueMember = "Key";
+            cmbEYazdi.SelectedIndex = 2;
 
-            ((ComboBoxEx)cmbGibBilgi).DataSource = sirket.gib_bilgi();
-            ((ComboBoxEx)cmbGibBilgi).DisplayMember = "gib_bilgi";
-            ((ComboBoxEx)cmbGibBilgi).ValueMember = "gib_bilgi";
+            cmbGibBilgi.DataSource = sirket.gib_bilgi();
+            cmbGibBilgi.DisplayMember = "gib_bilgi";
+            cmbGibBilgi.ValueMember = "gib_bilgi";
 
-            ((ComboBoxEx)cmbGibSenaryo).DataSource = sirket.gib_senaryo();
-            ((ComboBoxEx)cmbGibSenaryo).DisplayMember = "gib_senaryo";
-            ((ComboBoxEx)cmbGibSenaryo).ValueMember = "gib_senaryo";
+            cmbGibSenaryo.DataSource = sirket.gib_senaryo();
+            cmbGibSenaryo.DisplayMember = "gib_senaryo";
+            cmbGibSenaryo.ValueMember = "gib_senaryo";
 
             tabRapor.SelectedTab = tbiRapor;
 
