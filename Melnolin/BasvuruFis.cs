@@ -80,7 +80,7 @@ namespace Melnolin
             fds.FisVar();
             if (!(fds.FisDat.Rows.Count > 0))
             {
-                ft = (BasvuruRw)fds.FisDat.GetNewRow();
+                ft = fds.FisDat.GetNewRow();
                 ft["basvuruno"] = fisKey.fisno;
                 fds.FisDat.Rows.Add(ft);
             }

@@ -349,7 +349,7 @@ namespace Melnolin
         public void StokListe(bool depo)
         {
             StokTb liste = ls.StokListe();
-            StkRw = (StokRw)liste.GetNewRow();
+            StkRw = liste.GetNewRow();
             foreach (DataRow rw in liste.Rows)
             {
                 // SatirEkle reads the stock from StkRw, so the one buffer row takes each listed stock in turn.

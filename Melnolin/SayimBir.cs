@@ -59,7 +59,7 @@ namespace Melnolin
 			Bs.DataSource = null;
 			fds.FisVar();
 			if (fds.FisDat.Rows.Count == 0) {
-                ft = (SayimBirRw)fds.FisDat.GetNewRow();
+                ft = fds.FisDat.GetNewRow();
 				ft["tipi"] = (short)fisKey.tipi;
 				ft["fisno"] = fisKey.fisno;
 				fds.FisDat.Rows.Add( ft );

@@ -43,7 +43,7 @@ namespace Melnolin
             // key's type and number.
             if (fds.FisDat.Rows.Count <= 0)
             {
-                ft = (SayimFisRw)fds.FisDat.GetNewRow(); ft["tipi"] = (short)fisKey.tipi; ft["fisno"] = fisKey.fisno;
+                ft = fds.FisDat.GetNewRow(); ft["tipi"] = (short)fisKey.tipi; ft["fisno"] = fisKey.fisno;
                 fds.FisDat.Rows.Add(ft);
             }
             else ft = (SayimFisRw)((DataRowView)Bs.Current).Row;
@@ -182,7 +182,7 @@ namespace Melnolin
         public void StokListe(bool depo)
         {
             StokTb liste = ls.StokListe();
-            StkRw = (StokRw)liste.GetNewRow();
+            StkRw = liste.GetNewRow();
             foreach (DataRow rw in liste.Rows)
             {
                 // StkRw is reused as one buffer row whose values are overwritten for each listed

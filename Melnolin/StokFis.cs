@@ -92,7 +92,7 @@ namespace Melnolin
             // per-type setting and the next document number from that series.
             if (fds.FisDat.Rows.Count <= 0)
             {
-                ft = (StokFisRw)fds.FisDat.GetNewRow();
+                ft = fds.FisDat.GetNewRow();
                 ft["tipi"] = (short)fKey.tipi;
                 ft["fisno"] = fKey.fisno;
                 // The series and number are only pre-filled when document registration is switched
@@ -1292,7 +1292,7 @@ namespace Melnolin
             StokTb dt = ls.StokListe();
             // One row object is reused. Its values are replaced per item because SatirEkle reads
             // the stock from StkRw.
-            StkRw = (StokRw)dt.GetNewRow();
+            StkRw = dt.GetNewRow();
             foreach (DataRow dr in dt.Rows)
             {
                 ((DataRow)StkRw).ItemArray = dr.ItemArray;

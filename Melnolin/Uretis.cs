@@ -86,7 +86,7 @@ namespace Melnolin
             // series is filled from saved settings when document numbers are recorded.
             if (fds.UretisDat.Rows.Count <= 0)
             {
-                ft = fds.UretisDat.GetNewRow() as UretisRw;
+                ft = fds.UretisDat.GetNewRow();
                 ft["tipi"] = (short)fKey.tipi;
                 ft["fisno"] = fKey.fisno;
 

@@ -80,7 +80,7 @@ namespace Melnolin
                     
                     // Every column is copied into a new detached row, so the result outlives the
                     // grid.
-                    BagisciBilgi = (CariRw)new CariTb().GetNewRow();
+                    BagisciBilgi = new CariTb().GetNewRow();
                     foreach (DataColumn dc in ((CariTb)grdGrid.DataSource).Columns)
                         BagisciBilgi[dc.ColumnName] = dr[dc.ColumnName];
 

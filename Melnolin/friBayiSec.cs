@@ -64,7 +64,7 @@ namespace Melnolin
                     
                     // The copy goes into a new row built from CariTb. The grid's DataSource must
                     // be a CariTb for the column loop to work.
-                    BayiBilgi = (CariRw)new CariTb().GetNewRow();
+                    BayiBilgi = new CariTb().GetNewRow();
                     foreach (DataColumn dc in ((CariTb)grdGrid.DataSource).Columns)
                         BayiBilgi[dc.ColumnName] = dr[dc.ColumnName];
 

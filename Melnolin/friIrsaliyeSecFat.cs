@@ -80,7 +80,7 @@ namespace Melnolin
 							continue;
 						}
 					}
-				    StokFisDetayRw sr = (StokFisDetayRw)_fds.FisDetayDat.GetNewRow();
+				    StokFisDetayRw sr = _fds.FisDetayDat.GetNewRow();
 					foreach(DataColumn col in _fds.FisDetayDat.Columns){
 						if(col.ColumnName == "sirano")continue;
 						if(r_gr.Table.Columns.Contains(col.ColumnName)) sr[col.ColumnName] = r_gr[col.ColumnName];

@@ -98,7 +98,7 @@ namespace Melnolin
                     }
                 }
                 {
-                    r_fd = ((StokFisDetayTb)fds.FisDetayDat).GetNewRow();
+                    r_fd = fds.FisDetayDat.GetNewRow();
 
                     // Every column shared by both tables is copied except sirano, which keeps the
                     // line number the new row was given.

@@ -83,7 +83,7 @@ namespace Melnolin
 						continue;
 					}
 				}
-				StokFisDetayRw sr = (StokFisDetayRw)fds.FisDetayDat.GetNewRow();
+				StokFisDetayRw sr = fds.FisDetayDat.GetNewRow();
 				foreach(DataColumn col in fds.FisDetayDat.Columns){
 					// sirano is left as GetNewRow gave it, because the link row refers to this
 					// number.

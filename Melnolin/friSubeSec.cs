@@ -70,7 +70,7 @@ namespace Melnolin
 
                     // The row comes from a fresh SubeTb and every column is copied, so the result
                     // no longer depends on the grid's data.
-                    rw = (SubeRw)new SubeTb().GetNewRow();
+                    rw = new SubeTb().GetNewRow();
                     foreach (DataColumn dc in ((SubeTb)grdGrid.DataSource).Columns)
                         rw[dc.ColumnName] = dr[dc.ColumnName];
 
