@@ -734,7 +734,7 @@ namespace Melnolin
                             // Marked as sent only when the platform accepted it. Rejected or
                             // failed sends stay at onay=0 and are tried again on the next call the
                             // same day.
-                            if (result) GetConnection().Execute("UPDATE te_islem SET onay=1 WHERE arefno= @arefno", new { arefno = ((IRIslemTeX)islem).arefno });
+                            if (result) GetConnection().Execute("UPDATE te_islem SET onay=1 WHERE arefno= @arefno", new { arefno = islem.arefno });
                         }
                         }
                     }

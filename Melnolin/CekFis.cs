@@ -176,7 +176,7 @@ namespace Melnolin
             // EndEdit pushes the pending cell edit into the table, so the last typed value is
             // included in the interest totals.
             BsDetay.EndEdit();
-            return new TAdatHesap().AdatHesapla((DataTable)fisDs.FisDetayDat);
+            return new TAdatHesap().AdatHesapla(fisDs.FisDetayDat);
 		}
 		public bool FisGetir(FisKey fKey)
 		{

@@ -1106,8 +1106,8 @@ namespace Melnolin
             hsp.bfiyat = GridStok.GetValue("ilk_fiyat").DblX();
             hsp.otv_orn = GridStok.GetValue("otv_orn").DblX();
             hsp.kdv_orn = GridStok.GetValue("kdv_orn").DblX();
-            hsp.kdv_tip = (byte)ft.KdvTip;
-            hsp.isk_tip = (byte)ft.IskTip;
+            hsp.kdv_tip = ft.KdvTip;
+            hsp.isk_tip = ft.IskTip;
             hsp.stp_orn = GridStok.GetValue("stp_orn").DblX();
             hsp.sgk_orn = GridStok.GetValue("sgk_orn").DblX();
             hsp.bor_orn = GridStok.GetValue("bor_orn").DblX();

@@ -651,7 +651,7 @@ namespace Melnolin
                 mb.ShowDialog();
                 return Sonuc;
             }
-            if (P.ProjeZorunlu == EH.Evet && ((GenelBilgi)GD).Getir(81, ft.ProjeKodu) == null)
+            if (P.ProjeZorunlu == EH.Evet && GD.Getir(81, ft.ProjeKodu) == null)
             {
                 frmMBox mb = new frmMBox(F.Uyarı, B.Tamam, M._0_projesi_ayarlarda_zorunlu_seçilmiş_Devam_Etmek, "@1", ft.ProjeKodu);
                 mb.ShowDialog();

@@ -221,7 +221,7 @@ SELECT tc_kimlikno FROM tb_kisi WHERE tc_kimlikno = @tc_kimlikno
       {
           frmAdresGLst grd = new frmAdresGLst(this.sirket,(short)adrG,arefno_b);
           grd.ShowDialog();
-          this.AdresGAktar(adrG, (AdresGRw)grd.AdresGBilgi);
+          this.AdresGAktar(adrG, grd.AdresGBilgi);
           grd.Dispose();
       }
 

@@ -640,8 +640,8 @@ namespace Melnolin
             // first. A failed save cancels printing.
             if (!FisKayit(Iptal.Kaydet)) return false;
             frmYazdir fr = new frmYazdir(sirket, fKey);
-            fr.DBaslik = (DataTable)new SiparisTb(sirket).Getir(fKey.tipi ,fKey.fisno);
-            fr.DDetay = (DataTable)new SiparisDetayTb(sirket).Getir(fKey.tipi, fKey.fisno);
+            fr.DBaslik = new SiparisTb(sirket).Getir(fKey.tipi ,fKey.fisno);
+            fr.DDetay = new SiparisDetayTb(sirket).Getir(fKey.tipi, fKey.fisno);
             return fr.ShowDialog() == DialogResult.OK;
         }
 
@@ -1156,7 +1156,7 @@ namespace Melnolin
         public DataTable FaturaKar(object mlyt)
         {
             // Works on a copy of the detail view, so the changes below never reach the entry rows.
-            DataTable mk = ((DataTable)fisDs.FisDetayDat).DefaultView.ToTable();
+            DataTable mk = fisDs.FisDetayDat.DefaultView.ToTable();
 
             foreach (DataRow r in mk.Rows)
             {
@@ -1175,7 +1175,7 @@ namespace Melnolin
             Bs.EndEdit();
             BsDetay.EndEdit();
             // Header totals are rebuilt from all detail rows.
-            hsp.YTutarHesapla((DataTable)fisDs.FisDat, (DataTable)fisDs.FisDetayDat, false);
+            hsp.YTutarHesapla(fisDs.FisDat, fisDs.FisDetayDat, false);
         }
 
 

@@ -114,7 +114,7 @@ namespace Melnolin
                             smarketno = Market.smarketno,
                             kayit = 0,
                             sip_yaz = 0,
-                            ekleyen = (short)P.AktifKullanici,
+                            ekleyen = P.AktifKullanici,
                             ekleme_tarih = simdi
                         };
                         // Marketplace prices include VAT; the line totals come from the price.

@@ -1295,7 +1295,7 @@ namespace Melnolin
             StkRw = dt.GetNewRow();
             foreach (DataRow dr in dt.Rows)
             {
-                ((DataRow)StkRw).ItemArray = dr.ItemArray;
+                StkRw.ItemArray = dr.ItemArray;
                 double miktar = StkRw.Miktar > 0 ? StkRw.Miktar : 1;
                 this.SatirEkle(fn.StrX(dr["stok_kodu"]), false, fn.StrX(dr["stok_kodu"]), miktar, false);
                 // Keeps the form responding during long lists. Events handled here run in the

@@ -79,7 +79,7 @@ namespace Melnolin
                 // Only columns that also exist in CekParcaliRw are copied, so either list can be
                 // turned into a row.
                 foreach (DataColumn dc in ((DataTable)grdGrid.DataSource).Columns)
-                    if (((DataRow)rw).Table.Columns.Contains(dc.ColumnName))
+                    if (rw.Table.Columns.Contains(dc.ColumnName))
                         rw[dc.ColumnName] = rv[dc.ColumnName];
 
                 GridEXCellCollection col = grdGrid.FilterRow.Cells;
