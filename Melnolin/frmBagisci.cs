@@ -419,7 +419,7 @@ namespace Melnolin
             // The rate is fetched only for a real currency (index above 0); otherwise 0 is shown.
             // Either way it gets four decimals, e.g. 32.1 becomes "32.1000" in the current
             // culture.
-            txtDKur.Text = ((int)cmbDovizT.SelectedIndex > 0 ? new DovizTb(sirket).GetirK(cmbDovizT.SelectedValue.IntX()) : (double)0).ToString("N4");
+            txtDKur.Text = (cmbDovizT.SelectedIndex > 0 ? new DovizTb(sirket).GetirK(cmbDovizT.SelectedValue.IntX()) : (double)0).ToString("N4");
             // The text change handler is called directly so that the values that depend on the
             // rate are recomputed with the new rate, even when the text did not change and
             // TextChanged did not fire.

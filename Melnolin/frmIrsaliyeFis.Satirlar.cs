@@ -211,7 +211,7 @@ namespace Melnolin
       if(btnTumu.Checked)                           // Tüm cariler
         fis.Fiyatlar(-1, grdStok.GetValue("stokno").IntnoX(), ftip);   // Satır değiştiğinde Fiyatlara bakar
       else
-        fis.Fiyatlar(((TextBoxX)txtCariKodu).TagX(), grdStok.GetValue("stokno").IntnoX(), ftip);   // Satır değiştiğinde Fiyatlara bakar
+        fis.Fiyatlar(txtCariKodu.TagX(), grdStok.GetValue("stokno").IntnoX(), ftip);   // Satır değiştiğinde Fiyatlara bakar
     }
 
     private void grdStok_FormattingRow(object sender, RowLoadEventArgs e)  // Satır renklendirilmesi
@@ -454,7 +454,7 @@ namespace Melnolin
 
     private void txtEFatura_Validating(object sender, System.ComponentModel.CancelEventArgs e)
     {
-      fis.EirsaliyeKontrol(((TextBoxX)txtEFatura).Text);
+      fis.EirsaliyeKontrol(txtEFatura.Text);
     }
 
     private void txtFisNo_ButtonCustomClick(object sender, EventArgs e)
