@@ -1038,12 +1038,12 @@ namespace Melnolin
         }
         RwKayit SatirEkle(string kod, bool bkd, double miktar)
         {
-            string fl = bkd ? "barkodu" : "stok_kodu";
+            string kolon = bkd ? "barkodu" : "stok_kodu";
             foreach (DataRow rw in fds.FisDetayDat.Rows)
             {
                 // ft must be current because ArtirAzalt reads the header's tax and discount
                 // settings from it.
-                if (rw.RowState != DataRowState.Deleted && kod == rw[fl].StrX()) { ft = (StokFisRw)((DataRowView)Bs.Current).Row; rw.BeginEdit(); rw[fl] = kod; ArtirAzalt(rw, miktar); rw.EndEdit(); return RwKayit.Evet; }
+                if (rw.RowState != DataRowState.Deleted && kod == rw[kolon].StrX()) { ft = (StokFisRw)((DataRowView)Bs.Current).Row; rw.BeginEdit(); rw[kolon] = kod; ArtirAzalt(rw, miktar); rw.EndEdit(); return RwKayit.Evet; }
             }
             return RwKayit.Tamam;
         }

@@ -1170,11 +1170,11 @@ namespace Melnolin
         /// </summary>
         private RwKayit SatirEkle(string kod, bool bkd, double miktar)
         {
-            string ks = bkd ? "barkodu" : "stok_kodu";
+            string kolon = bkd ? "barkodu" : "stok_kodu";
             foreach (DataRow dr in fds.FisDetayDat.Rows)
             {
                 if (dr.RowState != DataRowState.Deleted)
-                    if (kod == Fonksiyon.fn.StrX(dr[ks]))
+                    if (kod == Fonksiyon.fn.StrX(dr[kolon]))
                     {
                         // ArtirAzalt reads the header discounts and the VAT and discount types
                         // from ft, so ft is refreshed from the current header first.
@@ -1182,7 +1182,7 @@ namespace Melnolin
                         dr.BeginEdit();
                         // The matched key column is rewritten with the same code, so the row
                         // records an edit.
-                        dr[ks] = kod;
+                        dr[kolon] = kod;
                         ArtirAzalt(dr, miktar);
                         dr.EndEdit();
                         return RwKayit.Kopya;

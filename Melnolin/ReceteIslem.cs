@@ -425,14 +425,14 @@ namespace Melnolin
         {
             // Matching uses the barcode column for barcode input and the stock code column
             // otherwise. Only the first matching line is increased.
-            string key = bkd ? "barkodu" : "stok_kodu";
+            string kolon = bkd ? "barkodu" : "stok_kodu";
             foreach (DataRow rw in FisDetayD.Rows)
             {
-                if (kod == fn.StrX(rw[key]))
+                if (kod == fn.StrX(rw[kolon]))
                 {
                     ft = (ReceteRw)((DataRowView)Bs.Current).Row;
                     rw.BeginEdit();
-                    rw[key] = kod;
+                    rw[kolon] = kod;
                     ArtirAzalt(rw, miktar);
                     rw.EndEdit();
                     return RwKayit.Kayıt_Var;

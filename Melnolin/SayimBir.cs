@@ -563,14 +563,14 @@ namespace Melnolin
 		/// found, the quantity is added to it and that line is recalculated. The first match wins.
 		/// </summary>
 		RwKayit SatirEkle(string kod, bool bkd, double miktar) {
-			string kola = bkd ? "barkodu" : "stok_kodu";
+			string kolon = bkd ? "barkodu" : "stok_kodu";
 			foreach (DataRow dr in fds.FisDetayDat.Rows) {
-				if (kod == Fonksiyon.fn.StrX(dr[kola])) {
+				if (kod == Fonksiyon.fn.StrX(dr[kolon])) {
 					// ArtirAzalt reads KDV and discount settings from ft, so it is refreshed from
 					// the current header first.
 					ft = (SayimBirRw)((DataRowView)Bs.Current).Row;
 					dr.BeginEdit();
-					dr[kola] = kod;
+					dr[kolon] = kod;
 					ArtirAzalt(dr, miktar);
 					dr.EndEdit();
 					return RwKayit.Topla;//bu aşamadan sonra return eklenmesi mecburi

@@ -288,15 +288,15 @@ namespace Melnolin
         }
         RwKayit SatirEkle(string kod, bool bkd, double miktar)
         {
-            string cmp = bkd ? "barkodu" : "stok_kodu";
+            string kolon = bkd ? "barkodu" : "stok_kodu";
             foreach (DataRow rw in fds.FisDetayDat.Rows)
             {
-                if (kod == rw[cmp].StrX())
+                if (kod == rw[kolon].StrX())
                 {
                     // The header is reloaded from Bs before ArtirAzalt, which reads KDV and
                     // discount type from ft.
                     ft = (SayimFisRw)((DataRowView)Bs.Current).Row;
-                    rw.BeginEdit(); rw[cmp] = kod; ArtirAzalt(rw, miktar); rw.EndEdit();
+                    rw.BeginEdit(); rw[kolon] = kod; ArtirAzalt(rw, miktar); rw.EndEdit();
                     return RwKayit.Var;
                 }
             }

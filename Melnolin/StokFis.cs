@@ -1799,16 +1799,16 @@ namespace Melnolin
         /// </summary>
         private RwKayit SatirEkle(string kod, bool bkd, double miktar)
         {
-            String tag = bkd ? "barkodu" : "stok_kodu";
+            String kolon = bkd ? "barkodu" : "stok_kodu";
             foreach (DataRow dr in fds.FisDetayDat.Rows)
             {
-                if (dr.RowState != DataRowState.Deleted && kod == fn.StrX(dr[tag]))
+                if (dr.RowState != DataRowState.Deleted && kod == fn.StrX(dr[kolon]))
                 {
                     // ft is refreshed because ArtirAzalt reads the header's VAT, discount and
                     // general discount fields from it.
                     ft = (StokFisRw)((DataRowView)Bs.Current).Row;
                     dr.BeginEdit();
-                    dr[tag] = kod;
+                    dr[kolon] = kod;
                     ArtirAzalt(dr, miktar);
                     dr.EndEdit();
                     return RwKayit.Degisti;

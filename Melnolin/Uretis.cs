@@ -797,17 +797,17 @@ namespace Melnolin
         }
         private RwKayit SatirEkle(string kod, bool bkd, double miktar)
         {
-            string filtre = bkd ? "barkodu" : "stok_kodu";
+            string kolon = bkd ? "barkodu" : "stok_kodu";
             foreach (DataRow rw in fds.UretisDetayDat.Rows)
             {
                 if (rw.RowState == DataRowState.Deleted) continue;
-                if (kod == rw[filtre].StrX())
+                if (kod == rw[kolon].StrX())
                 {
                     // ft is refreshed because ArtirAzalt reads slip discounts and VAT type from
                     // it.
                     ft = (UretisRw)((DataRowView)Bs.Current).Row;
                     rw.BeginEdit();
-                    rw[filtre] = kod;
+                    rw[kolon] = kod;
                     ArtirAzalt(rw, miktar);
                     rw.EndEdit();
                     return RwKayit.KayitVar;
