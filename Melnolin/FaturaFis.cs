@@ -1168,7 +1168,7 @@ namespace Melnolin
         public bool HatirlaBak(bool hatirla = false)
         {
             ft = (StokFisRw)((DataRowView)Bs.Current).Row;
-            bool att = false;
+            bool bul = false;
             // With hatirla the note editor opens and false is returned; otherwise the method only
             // reports whether the customer has notes.
             if (hatirla) new frmAciklama(sirket, ft.Carino).ShowDialog();
@@ -1176,9 +1176,9 @@ namespace Melnolin
             {
                 var at = new AciklamaTb(sirket);
                 at.Getir((short)Tablo.dmCari, ft.Carino);
-                att = at.KayitVar; at.Dispose();
+                bul = at.KayitVar; at.Dispose();
             }
-            return att;
+            return bul;
         }
     }
 }

@@ -773,8 +773,8 @@ namespace Melnolin
             foreach (DataRow dr in sl.Rows)
             {
                 StkRw.ItemArray = dr.ItemArray;
-                double mdik = StkRw.Miktar > 0 ? StkRw.Miktar : 1;
-                SatirEkle(Fonksiyon.fn.StrX(dr["stok_kodu"]), false, Fonksiyon.fn.StrX(dr["stok_kodu"]), mdik, false);
+                double miktar = StkRw.Miktar > 0 ? StkRw.Miktar : 1;
+                SatirEkle(Fonksiyon.fn.StrX(dr["stok_kodu"]), false, Fonksiyon.fn.StrX(dr["stok_kodu"]), miktar, false);
                 Application.DoEvents();
             }
         }
@@ -1335,16 +1335,16 @@ namespace Melnolin
         public bool HatirlaBak(bool hatirla = false)
         {
             ft = (StokFisRw)((DataRowView)Bs.Current).Row;
-            bool bkn = false;
+            bool bul = false;
             if (hatirla) new frmAciklama(sirket, ft.Carino).ShowDialog();
             else
             {
                 var ac = new AciklamaTb(sirket);
                 ac.Getir(101, ft.Carino);
-                bkn = ac.KayitVar;
+                bul = ac.KayitVar;
                 ac.Dispose();
             }
-            return bkn;
+            return bul;
         }
     }
 }

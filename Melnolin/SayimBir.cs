@@ -193,27 +193,27 @@ namespace Melnolin
 		/// customer code, if given, exists. Returns false on any refusal or exception.
 		/// </summary>
 		public bool FisKayit(Iptal iptal) {
-            bool ksyt = false;
+            bool sonuc = false;
             if (iptal == Iptal.EVET && P.IptalOnay == EH.Evet && new frmMBox(F.IptalIslem, B.H, M.Silmek_Istediginizden_eminmisiniz).ShowDialog() == DialogResult.No) return false;
 			else if (iptal == Iptal.TAMAM && P.KayitOnay == EH.Evet && new frmMBox(F.K, B.O, M.Kayit_Yapmak_Istediğinizden_Eminmisiniz).ShowDialog() == DialogResult.No) return false;
 			else if ((iptal == Iptal.TAMAM && Bs.Count <= 0) || BsDetay.Count <= 0) {
 				new frmMBox(F.F, B.R, M.Geçersiz_Kayıt_İslemi, "@1", "Sayım Fiş").ShowDialog();
-                return ksyt;
+                return sonuc;
             }
 
 			ft = (SayimBirRw)((DataRowView)Bs.Current).Row;
-			if (!Ls.DonemDogru( ft.Tarih, true)) return ksyt;
+			if (!Ls.DonemDogru( ft.Tarih, true)) return sonuc;
 			if (ft.CariKodu != string.Empty && fds.CariTbl.Getir(ft.CariKodu) == null) {
 				new frmMBox(F.F, B.R, M.Geçersiz_Kayıt_İslemi, "@1", "Sayım Fiş").ShowDialog();
-				return ksyt;
+				return sonuc;
 			}
 
 			Bs.EndEdit();
 			BsDetay.EndEdit();
 			
-			try { ksyt = fds.FisKayit(iptal); }
+			try { sonuc = fds.FisKayit(iptal); }
 			catch (Exception ex) { new frmMBox(F.M, B.R, M.Giriş_Bilginizi_Kontrol_Edin, "@1", "; Msg:" + ex.Message + "; Stck:" + ex.StackTrace).ShowDialog(); }
-            return ksyt;
+            return sonuc;
         }
 		public int SonFisNo() { return fds.SonFis(); }
 		public int SonFisNo(bool eski) { return fds.SonFis(eski); }
