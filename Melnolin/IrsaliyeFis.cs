@@ -1340,7 +1340,7 @@ namespace Melnolin
             else
             {
                 var ac = new AciklamaTb(sirket);
-                ac.Getir(101, ft.Carino);
+                ac.Getir((short)Tablo.CariHesap, ft.Carino);
                 bul = ac.KayitVar;
                 ac.Dispose();
             }
