@@ -686,12 +686,12 @@ namespace Melnolin
             }
             // Input has the form "quantity*code"; without '*' the whole text is the code and
             // quantity is 1.
-            int iss = txt.IndexOf('*');
-            kod = txt.Substring(iss + 1).Trim();
-            double mik = iss > -1 ? txt.Substring(0, iss).DblX() : 1;
+            int ast = txt.IndexOf('*');
+            kod = txt.Substring(ast + 1).Trim();
+            double mik = ast > -1 ? txt.Substring(0, ast).DblX() : 1;
             // For a weighed-item barcode, the code is its first seven characters and mik is filled
             // from the barcode.
-            if (iss < 0 && Fn.Tartili(txt, ref mik)) kod = txt.PadRight(7).Substring(0, 7).Trim();
+            if (ast < 0 && Fn.Tartili(txt, ref mik)) kod = txt.PadRight(7).Substring(0, 7).Trim();
             // A zero or negative quantity is replaced by 1.
             miktar = mik > 0 ? mik : 1;
 
