@@ -250,7 +250,7 @@ namespace EvdeRo
             }
             Fonksiyon.fn.LogYaz("(Y000)" + DateTime.Now.ToString() + ";" + inposExtError.ToString(), "Inpos");
             DataTable dataTable = fds.DetayD.Copy();
-            dataTable.DefaultView.RowFilter = "dr_tip=" + 10;
+            dataTable.DefaultView.RowFilter = "dr_tip=" + ((byte)SatirTip.Odeme);
             double nakit = 0.0;
             double iaTutar = 0.0;
             bool odemeGirildi = false;

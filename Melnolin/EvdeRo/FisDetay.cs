@@ -506,7 +506,7 @@ namespace EvdeRo
                             // twice. The item lines stay.
                             for (int i = 0; i < fds.DetayD.Rows.Count; i++)
                             {
-                                if (Fonksiyon.fn.ByteX(fds.DetayD.Rows[i]["dr_tip"]) == 10)
+                                if (Fonksiyon.fn.ByteX(fds.DetayD.Rows[i]["dr_tip"]) == (byte)SatirTip.Odeme)
                                     fds.DetayD.Rows[i].Delete();
                             }
                             fds.DetayD.Guncelle();
