@@ -90,36 +90,36 @@ namespace Melnolin
 
         private void txtEKodu_ButtonCustomClick(object sender, EventArgs e)
         {
-            frm_BSecY frmBsections = null;
+            frm_BSecY frmSec = null;
             switch (kKey.tablo)
             {
                 case Tablo.Cariler:
-                    frmBsections = new friCariSec(sirket);
+                    frmSec = new friCariSec(sirket);
                     // The wait screen runs on its own thread while the full list loads on this
                     // one.
-                    new System.Threading.Thread(((friCariSec)frmBsections).BekleGoster).Start();
-                    ((friCariSec)frmBsections).KartTb = new CariTb(sirket).GetListe(P.CariSec, "");
+                    new System.Threading.Thread(((friCariSec)frmSec).BekleGoster).Start();
+                    ((friCariSec)frmSec).KartTb = new CariTb(sirket).GetListe(P.CariSec, "");
                     break;
                 case Tablo.Stok:
-                    frmBsections = new friStokSec(sirket);
-                    new System.Threading.Thread(((friStokSec)frmBsections).BekleGoster).Start();
-                    ((friStokSec)frmBsections).KartTb = new StokTb(sirket).GetListe();
+                    frmSec = new friStokSec(sirket);
+                    new System.Threading.Thread(((friStokSec)frmSec).BekleGoster).Start();
+                    ((friStokSec)frmSec).KartTb = new StokTb(sirket).GetListe();
                     break;
                 case Tablo.Kisi:
-                    frmBsections = new friKisiSec(sirket, 0);
+                    frmSec = new friKisiSec(sirket, 0);
                     break;
             }
-            frmBsections.ShowDialog(this);
-            if (frmBsections.RowBilgi != null)
+            frmSec.ShowDialog(this);
+            if (frmSec.RowBilgi != null)
             {
                 if (kKey.tablo == Tablo.Cariler)
-                    this.txtEKodu.Text = fn.StrX(frmBsections.RowBilgi["cari_kodu"]);
+                    this.txtEKodu.Text = fn.StrX(frmSec.RowBilgi["cari_kodu"]);
                 else if (kKey.tablo == Tablo.Stok)
-                    this.txtEKodu.Text = fn.StrX(frmBsections.RowBilgi["stok_kodu"]);
+                    this.txtEKodu.Text = fn.StrX(frmSec.RowBilgi["stok_kodu"]);
                 else if (kKey.tablo == Tablo.Kisi)
-                    this.txtEKodu.Text = fn.StrX(frmBsections.RowBilgi["tc_kimlikno"]);
+                    this.txtEKodu.Text = fn.StrX(frmSec.RowBilgi["tc_kimlikno"]);
             }
-            frmBsections.Dispose();
+            frmSec.Dispose();
             // Moving focus off txtEKodu raises Validating, which refreshes lblAdi for the code
             // just picked.
             this.txtYKodu.Focus();
