@@ -265,16 +265,18 @@ namespace Melnolin
                             fno = fn.IntX(nd.Attributes["Fiyatno"].Value);
 
                             // The price row for this price number is looked up among the rows
-                            // loaded for this stock; if one exists its values are copied into f,
-                            // otherwise a new row is added.
+                            // loaded for this stock; if one exists f becomes that row, otherwise a
+                            // new row is added with this price number (not the default one, which
+                            // another row of the stock may already hold).
                             DataRow dd = tFyt.AsEnumerable().FirstOrDefault(x => fn.IntX(x["fiyatno"]) == fno); // Fiyatno göre satırı yakalayalım
                             if (dd == null)
                             {
                                 f = tFyt.GetNewRow();
+                                f.Fiyatno = fno;
                                 tFyt.Rows.Add(f);
                             }
                             else
-                                f.ItemArray = dd.ItemArray;
+                                f = (StokFiyatRw)dd;
                         }
                         f.Stokno = tRw.Stokno;
                         // fno stays 0 until a node with Fiyatno is seen, so nodes listed before

@@ -269,6 +269,27 @@ namespace Melnolin.Tests
         }
 
         [Fact]
+        public void IkiFiyatliStokKartiExceldenYenidenAktarilir()
+        {
+            // Kullanıcının şablonuna ikinci fiyat sütunu (E, 2 numaralı fiyat) eklenir.
+            string sablon = fn.GetUserXml("KartExcel");
+            string eski = File.ReadAllText(sablon);
+            try
+            {
+                File.WriteAllText(sablon, eski.Replace("Fiyatno=\"1\" />", "Fiyatno=\"1\" />\n        <fiyat Text=\"Toptan Fiyatı\" Hucre=\"E\" Fiyatno=\"2\" />"));
+                string[] baslik = { "Kodu", "Adı", "Barkod", "Fiyat", "Toptan" };
+                using (frmExcelIslem f = GenelBEkran.Goster(new frmExcelIslem(veri.sirket, Tablo.StokKart)))
+                    Aktar(f, "tb_stok", Xlsx(baslik, new[] { "GDX3", "Defter", "8690003", "20", "15" }));
+                using (frmExcelIslem f = GenelBEkran.Goster(new frmExcelIslem(veri.sirket, Tablo.StokKart)))
+                    Aktar(f, "tb_stok", Xlsx(baslik, new[] { "GDX3", "Defter", "8690003", "22", "16" }));
+            }
+            finally { File.WriteAllText(sablon, eski); }
+            int stokno = veri.sirket.GetirCmd("SELECT stokno FROM tb_stok WHERE stok_kodu = @k", "@k", "GDX3").IntX();
+            Assert.Equal(22.0, veri.sirket.GetirCmd("SELECT fiyat FROM tb_stok_fiyat WHERE stokno = @s AND fiyatno = 1", "@s", stokno).DblX());
+            Assert.Equal(16.0, veri.sirket.GetirCmd("SELECT fiyat FROM tb_stok_fiyat WHERE stokno = @s AND fiyatno = 2", "@s", stokno).DblX());
+        }
+
+        [Fact]
         public void DurumKartiVeEkranKlavyesi()
         {
             using (frmDurum f = (frmDurum)GenelBEkran.MenudenAc(veri, 10815))
