@@ -926,7 +926,7 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
         public DataTable kullanici(string firma)
         {
             DataTable dt = new DataTable();
-            _cmd.CommandText = "SELECT * FROM sistem..tb_kullanici WHERE charindex(@firma,firma_yetki)>0";
+            _cmd.CommandText = "SELECT * FROM sistem..tb_kullanici WHERE charindex(';'+@firma+';',';'+firma_yetki+';')>0";
             PrmEkle("@firma", firma.StrX());
             _dap.Fill(dt);
             _cmd.Parameters.Clear();
@@ -939,8 +939,8 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
         {
             DataTable dt = new DataTable();
             // The user "melnolin" sees every company. All others see only companies whose
-            // kullanici_yetki contains their code.
-            _cmd.CommandText = "SELECT * FROM sistem..tb_firma WHERE 0=0 " + (kullanici != "melnolin" ? "AND charindex(@kullanici,kullanici_yetki)>0" : "");
+            // kullanici_yetki lists their code.
+            _cmd.CommandText = "SELECT * FROM sistem..tb_firma WHERE 0=0 " + (kullanici != "melnolin" ? "AND charindex(';'+@kullanici+';',';'+kullanici_yetki+';')>0" : "");
             PrmEkle("@kullanici", kullanici.StrX());
             _dap.Fill(dt);
             _cmd.Parameters.Clear();
@@ -1641,11 +1641,11 @@ SELECT gib_senaryo FROM tb_efatura_fis with(nolock) WHERE gel_gid=" + gel_gid + 
             P.FirmaTanim= fRw.Tanim;
             P.DnmIlk = fRw.DnmIlk;
             P.DnmSon = fRw.DnmSon;
-            // The permission check is a substring Contains, so user "ali" passes when
-            // kullanici_yetki contains "alican". P values are set before this check, so on a
+            // kullanici_yetki and firma_yetki are code lists separated by ";", as the other *_yetki
+            // lists are, so only a whole code passes. P values are set before this check, so on a
             // refusal they keep the rejected login.
-            if (kullanici != "melnolin" && !fRw.KullaniciYetki.Contains(kullanici)) { S.SetMesaj(F.Hata, B.Sistem, M.Yetkisiz, "@1", "Kullanıcı"); return S; }
-            if (kullanici != "melnolin" && !kRw.FirmaYetki.Contains(firma)) { S.SetMesaj(F.Hata, B.Sistem, M.Yetkisiz, "@1", "Firma"); return S; }
+            if (kullanici != "melnolin" && !fRw.KullaniciYetki.Split(';').Contains(kullanici)) { S.SetMesaj(F.Hata, B.Sistem, M.Yetkisiz, "@1", "Kullanıcı"); return S; }
+            if (kullanici != "melnolin" && !kRw.FirmaYetki.Split(';').Contains(firma)) { S.SetMesaj(F.Hata, B.Sistem, M.Yetkisiz, "@1", "Firma"); return S; }
 
             // The user 0, company 0 record holds the global grid XML. Without it, login fails.
             YetkiRw ytRw = (new YetkiTb(this)).Getir(0, 0);

@@ -50,6 +50,27 @@ namespace Melnolin.Tests
             finally { veri.sirket = Veri.GirisYapilmis(); }
         }
 
+        /// <summary>
+        /// Firmanın kullanici_yetki'si "yonetici": kodu onun bir parçası olan "yon" yetkili değildir ve ret
+        /// lisans denetiminden önce gelir.
+        /// </summary>
+        [Fact]
+        public void GirisFirmayaYetkisizKullaniciyiReddeder()
+        {
+            veri.sirket.UpdateCmd("INSERT INTO sistem..tb_kullanici (kodu, adi, durum, sifre, firma_yetki) VALUES (N'yon', N'Yon', 0, N'1234', N'vallavex')");
+            try
+            {
+                Sonuc s = new Sirket().LoginKontrol("vallavex", "yon", "1234");
+                Assert.Equal(M.Yetkisiz, s.Ms);
+                Assert.Contains("Kullanıcı", s.Mesaj);
+            }
+            finally
+            {
+                veri.sirket.UpdateCmd("DELETE FROM sistem..tb_kullanici WHERE kodu = N'yon'");
+                veri.sirket = Veri.GirisYapilmis();
+            }
+        }
+
         [Fact]
         public void AktarimLisanssizBaslamazVeIsCalistirmaz()
         {
