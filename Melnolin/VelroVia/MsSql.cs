@@ -210,7 +210,7 @@ namespace VelroVia
             SqlCommand cmd = cnn.CreateCommand();
             cmd.CommandTimeout = cnn.ConnectionTimeout;
             cmd.CommandText = "SELECT firmano, kodu FROM sistem..tb_firma " +
-                              ((P.VallavexKullanici != "melnolin") ? "WHERE charindex(@kullanici,kullanici_yetki)>0" : "");
+                              ((P.VallavexKullanici != "melnolin") ? "WHERE charindex(';'+@kullanici+';',';'+kullanici_yetki+';')>0" : "");
             cmd.Parameters.AddWithValue("@kullanici", P.VallavexKullanici ?? "");
 
             SqlDataReader reader = cmd.ExecuteReader();
