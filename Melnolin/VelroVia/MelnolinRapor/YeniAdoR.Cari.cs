@@ -56,9 +56,12 @@ namespace VelroVia.MelnolinRapor
                     sirket.cmd.CommandText = "SELECT distinct ltrim(rtrim(stok_adi)) FROM tb_stok WHERE ana_grupS in (@ana_grupS)";
                     sirket.dap.Fill(dt);
                     sirket.cmd.Parameters.Remove(grupPrm);
+                    // A group with no stock items still gives the pivots one column, so their lists
+                    // are never empty.
+                    if (dt.Rows.Count == 0) dt.Rows.Add("-");
                     foreach (DataRow rr in dt.Rows)
                     {
-                        sc2 += "sum(coalesce([" + rr[0]?.ToString() + "],0.0))'" + rr[0]?.ToString() + "',";
+                        sc2 += "sum(coalesce([" + rr[0]?.ToString() + "],0.0))'" + rr[0]?.ToString().Replace("'", "''") + "',";
                         sc3 += "coalesce([" + rr[0]?.ToString() + "],0.0)+";
                         sc1 += "[" + rr[0]?.ToString() + "],";
                     }
