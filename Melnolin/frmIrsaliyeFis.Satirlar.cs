@@ -423,7 +423,7 @@ namespace Melnolin
       lblEDurum.Visible = lblEFaturaX.Visible;
       lblGibBilgi.Visible = lblEFaturaX.Visible;
       txtEFatura.Enabled = lblEFaturaX.Visible && (fKey.tipi == FisTip.IrsSFaturasi || fKey.tipi == FisTip.IrsAlis ||
-        fKey.tipi == FisTip.IrsSPerakende || fKey.tipi == FisTip.IrsMDagitimIptal || fKey.tipi == FisTip.IrsSiparisIptal);
+        fKey.tipi == FisTip.IrsSPerakende || fKey.tipi == FisTip.IrsMDagitim || fKey.tipi == FisTip.IrsSiparis);
       cmbSenaryo.Enabled = lblEFaturaX.Visible && (fKey.tipi == FisTip.IrsSFaturasi || fKey.tipi == FisTip.IrsAlis ||
         fKey.tipi == FisTip.IrsSPerakende || fKey.tipi == FisTip.IrsMDagitim || fKey.tipi == FisTip.IrsSiparis || 
         fKey.tipi == FisTip.IrsSFaturaIptal || fKey.tipi == FisTip.IrsAlisIptal || fKey.tipi == FisTip.IrsSPerakendeIptal);

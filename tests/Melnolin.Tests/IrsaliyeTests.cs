@@ -159,6 +159,22 @@ namespace Melnolin.Tests
                 Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_stok_fis WHERE tipi = 502 AND fisno = @f", "@f", fisno).IntX());
             }
         }
+
+        /// <summary>E-irsaliye carisine kesilen dağıtım irsaliyesinde (911) e-belge kutusu, senaryo kutusu gibi, açıktır.</summary>
+        [Fact]
+        public void DagitimIrsaliyesindeEBelgeKutusuAcik()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-W1E", "2222222229");
+            veri.sirket.UpdateCmd("UPDATE tb_cari SET e_irsaliye = 1 WHERE cari_kodu = 'CR-W1E'");
+            var fk = new FisKey { tipi = FisTip.IrsMDagitim, yeni = true };
+            using (var f = GenelBEkran.Goster(new frmIrsaliyeFis(veri.sirket, fk) { Tag = veri.sirket.MYetki("502") }))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", FaturaEkran.T(f, "txtFisNo"), new CancelEventArgs());
+                IrsaliyeEkran.Baslik(f, "CR-W1E");
+                Assert.True(GenelAEkran.Alan<Control>(f, "cmbSenaryo").Enabled);
+                Assert.True(FaturaEkran.T(f, "txtEFatura").Enabled);
+            }
+        }
     }
 
     /// <summary>W1: satış irsaliyesi açık siparişin satırlarıyla girilir, yazdırılır, satış faturasına kopyalanır.</summary>
