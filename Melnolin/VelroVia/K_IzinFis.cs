@@ -144,9 +144,10 @@ namespace VelroVia
         /// </summary>
         private void KayitIslem(Iptal ipt)
         {
-            // Cancellation stamps who cancelled and when; the iptal flag is not set here.
+            // Cancellation sets the iptal flag and stamps who cancelled and when.
             if (ipt == Iptal.Evet)
             {
+                fis.DataRw["iptal"] = EH.Evet;
                 fis.DataRw["silen"] = P.AktifKullanici;
                 fis.DataRw["silme_tarih"] = Fonksiyon.fn.TarihSaatX();
             }

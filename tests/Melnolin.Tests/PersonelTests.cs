@@ -215,6 +215,23 @@ namespace Melnolin.Tests
             }
         }
     
+        /// <summary>Kayıtlı izin fişi numarasıyla okunup iptalle kaydedilir: fiş iptal işaretini alır.</summary>
+        [Fact]
+        public void IzinFisiIptalEdilinceIptalIsaretlenir()
+        {
+            int carino = Personeller(veri, "H4-002")[0];
+            K_IzinFis k = new K_IzinFis(veri.sirket, new FisKey { tipi = FisTip.PersonelIzin }) { Bs = new BindingSource() };
+            k.FisBagla();
+            k.FisGetir();
+            k.R["carino"] = carino; k.R["izin_gidis"] = DateTime.Today; k.R["izin_donus"] = DateTime.Today.AddDays(2);
+            Assert.True(k.FisKayit(Iptal.Hayir));
+            K_IzinFis y = new K_IzinFis(veri.sirket, new FisKey { tipi = FisTip.PersonelIzin, fisno = k.FK.fisno }) { Bs = new BindingSource() };
+            y.FisBagla();
+            Assert.True(y.FisGetir());
+            Assert.True(y.FisKayit(Iptal.Evet));
+            Assert.Equal(1, veri.sirket.GetirCmd("SELECT iptal FROM te_izin_fis WHERE arefno = @a", "@a", k.FK.arefno).IntX());
+        }
+
         /// <summary>Kapalı sekmedeki kutuya kullanıcının yazması: kutu oluşur, değer bağlı alana işlenir.</summary>
         private static void Gir(Control c, Action yaz, string ozellik)
         {
