@@ -584,10 +584,8 @@ namespace Melnolin
                     case SMarketTip.Amazon:
                         break;
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
-                        // A missing isScheduled makes a Getir order count as scheduled, the
-                        // opposite of what a false flag gives; ileri_zaman is then derived from
-                        // scheduledDate.
-                        returnValue = isScheduled == null || fn.BoolX(isScheduled);
+                        // A missing isScheduled counts as an immediate order, as a false flag does.
+                        returnValue = fn.BoolX(isScheduled);
                         break;
                     case SMarketTip.Ticimax:
                         break;

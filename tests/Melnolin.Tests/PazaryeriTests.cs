@@ -130,6 +130,13 @@ namespace Melnolin.Tests
             Assert.Equal("5321110022", Oku("SELECT telefon FROM te_arayan a WHERE fisno= (SELECT max(fisno) FROM te_fis_detay WHERE ettn_no= @e)", "@e", id).StrX());
             Assert.Equal("Lahmacun", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).StrX());
         }
+
+        /// <summary>Getir'in anlık siparişinde isScheduled gelmez: sipariş ileri zamanlı sayılmaz.</summary>
+        [Fact]
+        public void GetirSiparisiZamanlamaBayragiYoksaIleriZamanliSayilmaz()
+        {
+            Assert.False(new SupplierOrderListWithBranch { sm_tip = SMarketTip.GetirYemek }.ileri_zamanli);
+        }
     }
 
     /// <summary>Y1 diğer pazaryerleri: Migros Yemek (satır barkoduyla), Trendyol Yemek (ürün eşlemede açılan kartla), Çiçek Sepeti (her kalem bir fiş, barkoduyla) ve Ticimax (barkoduyla; kartı olmayan ürüne pazaryerinden kart açılır).</summary>
