@@ -46,8 +46,8 @@ namespace EvdeRo
                 rw[SA.belge_no.ToString()] = null;
                 rw[SA.gib_no.ToString()] = null;
                 rw[SA.tarih.ToString()] = DateTime.Today;
-                // Passing 0 with iptal true keeps the quantity for sale rows and turns it negative
-                // with negated totals.
+                // Passing 0 with iptal true keeps the quantity and turns it negative with negated
+                // totals.
                 ArtirAzalt(rw, 0, true, mi);
             }
         }
@@ -179,8 +179,8 @@ namespace EvdeRo
                 var iptal = (fn.IntX(row["dr_tip"]) == 1);
                 var mi = ii == fds.DetayD.Rows.Count;
 
-                // The row is saved only on the last iteration. A cancelled row passed 0 as its
-                // quantity is recomputed at 0 instead of its old amount.
+                // The row is saved only on the last iteration. A cancelled row passed 0 keeps its
+                // quantity and is recomputed at its old amount.
                 ArtirAzalt(row, 0, iptal, mi);
             }
         }
@@ -188,11 +188,11 @@ namespace EvdeRo
         private RwKayit ArtirAzalt(DataRow rw, Double miktar, Boolean iptal = false, Boolean kayit = true)
         {
             rw.BeginEdit();
-            // A cancelled row (dr_tip 1) takes the passed amount as its new quantity, and a sale
-            // row adds it to the absolute current quantity. Taking the absolute value undoes the
-            // sign flip applied on cancel, so a row cancelled at -2 and passed 1 becomes 3 before
-            // the flag is re-evaluated.
-            rw[SA.miktar.ToString()] = fn.IntX(rw[SA.dr_tip.ToString()]) == 1 ? miktar : Math.Abs(fn.DblX(rw[SA.miktar.ToString()])) + miktar;
+            // A cancelled row (dr_tip 1) being restored takes the passed amount as its new quantity,
+            // and any other row adds it to the absolute current quantity. Taking the absolute value
+            // undoes the sign flip applied on cancel, so a row cancelled at -2 and passed 1 becomes
+            // 3 before the flag is re-evaluated.
+            rw[SA.miktar.ToString()] = fn.IntX(rw[SA.dr_tip.ToString()]) == 1 && !iptal ? miktar : Math.Abs(fn.DblX(rw[SA.miktar.ToString()])) + miktar;
             rw[SA.dr_tip.ToString()] = iptal ? (int)SatirTip.Iptal : (int)SatirTip.Normal;
             rw[SA.kdv_tip.ToString()] = (int)KdvTip.Dahil;
             rw[SA.isk_tip.ToString()] = Cari.IskTip;

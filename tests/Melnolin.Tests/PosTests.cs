@@ -1124,6 +1124,24 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Satır İPTAL edilen satır, sonra İŞLEM İPTAL edilen fişte iptal edilen miktarıyla kalır.</summary>
+        [Fact]
+        public void O1_IptalEdilenSatirFisIptalindeMiktariylaKalir()
+        {
+            PosEkran.StokEkle(veri, "O1-IPT", "8690170000691", 6, 10);
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(PosEkran.Okut(f, "3*8690170000691"));
+                int fisno = fis.FKey.fisno; short tipi = (short)fis.FKey.tipi;
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnSatirSil_Click")));
+                Assert.Empty(GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btnIslemIptal_Click")));
+                string sql = "SELECT sum({0}) FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t AND dr_tip = 1";
+                Assert.Equal(-3, veri.sirket.GetirCmd(string.Format(sql, "miktar"), "@f", fisno, "@t", tipi).DblX());
+                Assert.Equal(-18, veri.sirket.GetirCmd(string.Format(sql, "net_tutar"), "@f", fisno, "@t", tipi).DblX(), 2);
+            }
+        }
+
         [Fact]
         public void O1_KampanyaEkranindaGirilenIskontoKasadaOkutulanSatiraIslenir()
         {
