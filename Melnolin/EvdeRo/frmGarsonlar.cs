@@ -41,6 +41,7 @@ namespace EvdeRo
             // Buttons left unfilled keep a null Tag, so pressing one leaves the dialog open.
             if (sr != null)
             {
+                fis.SaticiAktar(sr);
                 // Setting DialogResult closes a modal dialog with OK.
                 DialogResult = DialogResult.OK;
             }

@@ -649,6 +649,27 @@ namespace Melnolin.Tests
             finally { PosEkran.Parametre(veri, "cmbEArsiv", "Evet"); }
         }
 
+        /// <summary>Garsonlar: garsonun düğmesine basılınca seçim onaylanır, garson fişin satırlarına yazılır.</summary>
+        [Fact]
+        public void O8_GarsonDugmesineBasilincaGarsonFiseYazilir()
+        {
+            PosEkran.StokEkle(veri, "O8-GS", "8690170000813", 5, 10);
+            veri.sirket.UpdateCmd("INSERT INTO tb_satici (saticino, satici_kodu, satici_adi, satici_soyadi, iptal, durum) SELECT coalesce(max(saticino), 0) + 1, N'O8-G2', N'Garson', N'Dokuz', 0, 0 FROM tb_satici");
+            int satici = veri.sirket.GetirCmd("SELECT saticino FROM tb_satici WHERE satici_kodu = N'O8-G2'").IntX();
+            using (Form f = PosEkran.KasaAc(veri))
+            {
+                EvdeRo.FisDetay fis = ((frmVallavexPosYeniK)f).fis;
+                Assert.Empty(PosEkran.Okut(f, "8690170000813"));
+                using (var g = new frmGarsonlar(fis))
+                {
+                    GenelAEkran.Goster(g);
+                    CekirdekEkran.Bas(GenelAEkran.Alan<Control>(g, "pnlA").Controls.Cast<Control>().Single(c => c.Text.Contains("Garson Dokuz")));
+                    Assert.Equal(DialogResult.OK, g.DialogResult);
+                }
+                Assert.Equal(satici, veri.sirket.GetirCmd("SELECT saticino FROM te_fis_detay WHERE posno = 1 AND fisno = @f AND tipi = @t", "@f", fis.FKey.fisno, "@t", (short)fis.FKey.tipi).IntX());
+            }
+        }
+
         [Fact]
         public void O12_BolumMasaVeYaziciGruplariEkrandanKaydedilir()
         {
