@@ -180,9 +180,17 @@ namespace Melnolin
                 // The flag is shared and static, so only one RunFunction call may be in progress
                 // at a time.
                 BoolEndFunction = false;
+                string hata = string.Empty;
                 Thread thread = new Thread(new ThreadStart(async () =>
                 {
-                    await t();
+                    try
+                    {
+                        await t();
+                    }
+                    catch (Exception exc)
+                    {
+                        hata = exc.Message;
+                    }
                     BoolEndFunction = true;
                 }));
                 thread.Start();
@@ -191,8 +199,8 @@ namespace Melnolin
                     Thread.Sleep(25);
                 }
                 // EndFunction gets an empty string as sender on success, or the exception message
-                // when starting the thread failed.
-                EndFunction(string.Empty, new EventArgs());
+                // when the task or starting the thread failed.
+                EndFunction(hata, new EventArgs());
             }
             catch (Exception exc)
             {

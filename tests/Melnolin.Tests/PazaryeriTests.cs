@@ -503,6 +503,22 @@ namespace Melnolin.Tests
                 Assert.True(ALLFUNCTION.GetFirmaDurumu(SMarketTip.YemekSepeti).Result);
             }
         }
+
+        /// <summary>RunFunction'a verilen iş hata verince bekleyen döner, EndFunction hatanın iletisini alır.</summary>
+        [Fact]
+        public void CalistirilanIsHataVerinceBitisHataylaBildirilir()
+        {
+            EventHandler eski = ALLFUNCTION.EndFunction;
+            object bildirilen = null;
+            ALLFUNCTION.EndFunction = (o, a) => bildirilen = o;
+            try
+            {
+                var bekleyen = System.Threading.Tasks.Task.Run(() => ALLFUNCTION.RunFunction(() => System.Threading.Tasks.Task.FromException(new HttpRequestException("Pazaryerine ulaşılamadı"))));
+                Assert.True(bekleyen.Wait(TimeSpan.FromSeconds(10)));
+                Assert.Equal("Pazaryerine ulaşılamadı", bildirilen);
+            }
+            finally { ALLFUNCTION.EndFunction = eski; }
+        }
     }
 
     /// <summary>Y4 Çiçek Sepeti: kategoriler ve stok/fiyat gönderimi; Getir Yemek menüsü.</summary>
