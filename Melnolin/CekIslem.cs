@@ -71,13 +71,11 @@ namespace Melnolin
       if (iptal == Iptal.Evet && P.IptalOnay == EH.Evet && new frmMBox(F.Iptal, B.Iptal, M.IptalOnay).ShowDialog() == DialogResult.No) return false;
       if (iptal == Iptal.Hayir && P.KayitOnay == EH.Evet && new frmMBox(F.Soru, B.Kayit, M.KayitOnay).ShowDialog() == DialogResult.No) return false;
 
-      // Validation runs before EndEdit, so a failed check leaves any pending grid edit uncommitted
-      // and only shows the message built up by the company object.
+      // Commits the row being edited so the last grid change reaches the table before it is
+      // validated and saved; a failed check only shows the message built up by the company object.
+      BsDetay.EndEdit();
       if (fisDs.CekGecerli(iptal).Devam)
       {
-        // Commits the row being edited so the last grid change reaches the table before it is
-        // saved.
-        BsDetay.EndEdit();
         return fisDs.IslemKayit(iptal);
       }
       new frmMBox(fisDs.sirket.S).ShowDialog();
