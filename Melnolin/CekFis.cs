@@ -204,7 +204,7 @@ namespace Melnolin
 		/// Returns false if the user declines the cancel or save confirmation, or if validation
 		/// fails; validation messages are shown from sirket.S. The save confirmation runs only when
 		/// iptal is Hayir, and the cancel confirmation only when P.IptalOnay is set. After the
-		/// cancel confirmation is accepted, the same else-if chain still goes through validation.
+		/// cancel confirmation is accepted, the pending edit is committed and validation still runs.
 		/// </summary>
 		public bool FisKayit(Iptal iptal)
 		{
@@ -212,7 +212,9 @@ namespace Melnolin
                 new frmMBox(F.IptalIslem, B.Iptal, M.Iptal_Soru).ShowDialog() == DialogResult.No) return false;
             if (iptal == Iptal.Hayir && P.KayitOnay == EH.Evet &&
                 new frmMBox(F.Soru, B.Kayit, M.Devam_Soru).ShowDialog() == DialogResult.No) return false;
-            else if (fisDs.CekGecerli(iptal).Devam) { BsDetay.EndEdit(); return fisDs.FisKayit(iptal); }
+            // The row being edited is committed first, so validation sees the last grid change too.
+            BsDetay.EndEdit();
+            if (fisDs.CekGecerli(iptal).Devam) return fisDs.FisKayit(iptal);
 			else
 			{
 				new frmMBox(fisDs.sirket.S).ShowDialog();

@@ -230,6 +230,29 @@ namespace Melnolin.Tests
                 Assert.True(e.Cancel);
             }
         }
+
+        /// <summary>Yeni satıra carisiz çek yazılıp satırdan çıkılmadan Kaydet'e basılır: o satır da doğrulanır, fiş kaydedilmez.</summary>
+        [Fact]
+        public void SatirdanCikilmadanKaydedilenCarisizCekKaydedilmez()
+        {
+            GenelFEkran.Kartlar(veri.sirket, "KS-K2", "CR-K2");
+            using (var f = (frmCekFisToplu)GenelBEkran.MenudenAc(veri, 10401))
+            {
+                int fisno = GenelAEkran.Alan<TextBoxX>(f, "txtFisNo").Text.IntX();
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                var g = GenelAEkran.Alan<GridEX>(f, "grdCek");
+                CekirdekEkran.Tikla(g, g.Rows.Count - 1, "cari_kodu");
+                CekirdekEkran.Yaz(g, "CR-K2", "serino");
+                CekirdekEkran.Yaz(g, "K2S-001", "tutar");
+                CekirdekEkran.Yaz(g, "100", "serino");
+                CekirdekEkran.Tikla(g, g.Rows.Count - 1, "serino");
+                CekirdekEkran.Yaz(g, "K2S-002", "tutar");
+                CekirdekEkran.Yaz(g, "80", "serino");
+                var ileti = GenelBEkran.Pencereler(() => GenelAEkran.Cagir(f, "btnKaydet_Click"), GenelFEkran.Evet);
+                Assert.Contains(ileti, i => i.StartsWith("frmMBox") && i.Contains("Cari Kod"));
+                Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_ceksnt_fisdetay WHERE tipi = 301 AND fisno = @f", "@f", fisno).IntX());
+            }
+        }
     }
 
     /// <summary>004 K3: menüden çek işlemi; çekler fraCekSecim ile seçilip yeni duruma (bankaya) aktarılır.</summary>
