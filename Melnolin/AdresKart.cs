@@ -11,8 +11,8 @@ namespace Melnolin
         public AdresKart(Sirket sirket) : base(sirket) { }
 
         /// <summary>
-        /// Blocks the save when two live rows share a fiyat_kodu, and reports that code through
-        /// kodu.
+        /// Blocks the save when two live rows share a tanim, the address's name, and reports that
+        /// name through kodu.
         /// </summary>
         public bool Guncelle(ref string kodu)
         {
@@ -23,11 +23,10 @@ namespace Melnolin
                 if (dRow.RowState == DataRowState.Deleted)
                     continue;
 
-                // The code is read from the column fiyat_kodu, exactly as named here.
-                kodu = dRow["fiyat_kodu"].StrX();
+                kodu = dRow["tanim"].StrX();
 
-                copy.DefaultView.RowFilter = "fiyat_kodu = '" + kodu.Replace("'", "''") + "'";
-                // A count above one means another row has the same code as this one.
+                copy.DefaultView.RowFilter = "tanim = '" + kodu.Replace("'", "''") + "'";
+                // A count above one means another row has the same name as this one.
                 if (copy.DefaultView.Count > 1)
                     return false;
             }

@@ -185,6 +185,26 @@ namespace Melnolin.Tests
             finally { liste.Dispose(); }
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sms WHERE sms_kodu = @k", "@k", "GB2").IntX());
         }
+
+        /// <summary>Bir kartın adresleri kaydedilir: aynı tanımlı iki adres kaydedilmez, tanımı bildirilir; tanımları ayrı olanlar kaydedilir.</summary>
+        [Fact]
+        public void AdreslerTanimlariAyriysaKaydedilir()
+        {
+            int refno = veri.sirket.GetirCmd("SELECT coalesce(max(refno), 0) + 1 FROM tb_adres WHERE tablo = 101").IntX();
+            AdresKart kart = new AdresKart(veri.sirket);
+            foreach (short sira in new short[] { 1, 2 })
+            {
+                AdresRw r = kart.GetNewRow();
+                r["tablo"] = (short)101; r["refno"] = refno; r["sirano"] = sira; r["tanim"] = "MERKEZ"; r["cadde"] = "Cadde GB" + sira;
+                kart.Add(r);
+            }
+            string kodu = "";
+            Assert.False(kart.Guncelle(ref kodu));
+            Assert.Equal("MERKEZ", kodu);
+            kart[1]["tanim"] = "DEPO";
+            Assert.True(kart.Guncelle(ref kodu));
+            Assert.Equal("DEPO:Cadde GB2", veri.sirket.GetirCmd("SELECT tanim + ':' + cadde FROM tb_adres WHERE tablo = 101 AND refno = @r AND sirano = 2", "@r", refno).StrX());
+        }
     }
 
     /// <summary>G8: görev listesi ve takvim.</summary>
