@@ -119,11 +119,11 @@ namespace Melnolin
                 dtD.Rows.Clear();
                 dtA.Rows.Clear();
                 if (!File.Exists(fn.StrX(txtExcel.Tag))) return;
-                // Reads fixed per-user paths built from each table's name, not the file in
-                // txtExcel.Tag; the picked file only has to exist.
-                dtB.ReadXml(Ls.AnaDizin + "Text\\" + kul + "\\" + dtB.TableName + ".xml");
-                dtD.ReadXml(Ls.AnaDizin + "Text\\" + kul + "\\" + dtD.TableName + ".xml");
-                dtA.ReadXml(Ls.AnaDizin + "Text\\" + kul + "\\" + dtA.TableName + ".xml");
+                // The picked file holds the header; the detail and address files exported with it
+                // are read from the same folder, by each table's name.
+                dtB.ReadXml(fn.StrX(txtExcel.Tag));
+                dtD.ReadXml(Path.Combine(Path.GetDirectoryName(fn.StrX(txtExcel.Tag)), dtD.TableName + ".xml"));
+                dtA.ReadXml(Path.Combine(Path.GetDirectoryName(fn.StrX(txtExcel.Tag)), dtA.TableName + ".xml"));
             }
             else
             {

@@ -231,6 +231,40 @@ namespace Melnolin.Tests
                 Assert.Equal("Vida G4", f.DDetay.Rows[0]["aciklama"]);
             }
         }
+
+        /// <summary>Başka klasöre alınmış aktarım dosyası seçilip alınır: kullanıcı klasörüne sonra verilen fatura değil, seçilen okunur.</summary>
+        [Fact]
+        public void SecilenAktarimDosyasiOkunur()
+        {
+            string kul = Ls.AnaDizin + "Text/" + P.AktifKullanici + "/";
+            string secilen = Path.Combine(Path.GetTempPath(), "g4-secilen");
+            Directory.CreateDirectory(kul);
+            Directory.CreateDirectory(secilen);
+            FisKey fKey = new FisKey { tipi = FisTip.FaturaSatis, fisno = 78 };
+            foreach (string belge in new[] { "SF-G4-A", "SF-G4-B" })
+            {
+                using (var f = new frmAlVerFat(veri.sirket, fKey))
+                {
+                    DataRow b = f.DBaslik.NewRow();
+                    b["subeno"] = 0; b["tipi"] = (short)fKey.tipi; b["fisno"] = 78; b["belge_no"] = belge;
+                    f.DBaslik.Rows.Add(b);
+                    GenelAEkran.Goster(f);
+                    GenelAEkran.Alan<ComboTree>(f, "cmtIceDisa").SelectedIndex = 1;
+                    GenelAEkran.Cagir(f, "btnAktar_Click");
+                }
+                if (belge == "SF-G4-A")
+                    foreach (string d in Directory.GetFiles(kul, "F*Dat" + fKey.tipi + ".xml")) File.Copy(d, Path.Combine(secilen, Path.GetFileName(d)), true);
+            }
+            using (var f = new frmAlVerFat(veri.sirket, fKey))
+            {
+                GenelAEkran.Goster(f);
+                GenelAEkran.Alan<ComboTree>(f, "cmtIceDisa").SelectedIndex = 0;
+                GenelAEkran.Cagir(f, "fg_FileOk", new OpenFileDialog { FileName = Path.Combine(secilen, "FDat" + fKey.tipi + ".xml") }, new System.ComponentModel.CancelEventArgs());
+                GenelAEkran.Cagir(f, "btnAktar_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal("SF-G4-A", f.DBaslik.Rows[0]["belge_no"]);
+            }
+        }
     }
 }
 
