@@ -85,7 +85,9 @@ namespace Melnolin
                 fKey.fisno = fn.IntX(IzinFisBilgi["fisno"]);
                 this.DialogResult = DialogResult.OK;
             }
-            // Runs even when no record was chosen, then passing a null or the previous row.
+            // Without a record row (a group, total or filter row) the dialog stays open.
+            else
+                return;
             this.RowBilgi = this.IzinFisBilgi;
             this.Close();
         }

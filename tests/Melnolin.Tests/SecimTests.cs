@@ -857,6 +857,35 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>İzin fişi seçiminde süzgeç satırına çift tıklanınca pencere açık kalır; fiş sonra kayıt satırından seçilir.</summary>
+        [Fact]
+        public void IzinFisiSecimindeSuzgecSatirinaCiftTiklamaPencereyiKapatmaz()
+        {
+            K_IzinFis k = new K_IzinFis(veri.sirket, new FisKey { tipi = FisTip.PersonelIzin }) { Bs = new BindingSource() };
+            k.FisBagla();
+            Assert.False(k.FisGetir());
+            k.R["carino"] = CariEkle("SEC-IC-", "İzin Carisi"); k.R["belge_no"] = "IZC-1"; k.R["izin_tip"] = (byte)1;
+            k.R["izin_gidis"] = DateTime.Today; k.R["izin_donus"] = DateTime.Today.AddDays(2);
+            Assert.True(k.FisKayit(Iptal.Hayir));
+            FisKey fk = new FisKey { tipi = FisTip.PersonelIzin };
+            bool kapandi = false;
+            using (friIzinFisSec frm = new friIzinFisSec(veri.sirket, fk))
+            {
+                Sec(frm, f =>
+                {
+                    f.FormClosing += (o, a) => kapandi = true;
+                    GridEX grd = Alan<GridEX>(f, "grdGrid");
+                    grd.Row = -2;
+                    GenelAEkran.Cagir(grd, "OnDoubleClick", EventArgs.Empty);
+                    Application.DoEvents();
+                    Assert.False(kapandi);
+                    SuzVeSec(f, "belge_no", "IZC-1");
+                });
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal(k.FK.fisno, fk.fisno);
+            }
+        }
+
         // ------------------------------------------------------------------ P3 açık belgeden satır aktarımı
 
         [Theory]
