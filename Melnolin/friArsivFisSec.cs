@@ -58,8 +58,9 @@ namespace Melnolin
                     fKey.fisno = fn.IntX(ArsivFisBilgi["fisno"]);
                     this.DialogResult = DialogResult.OK;
                 }
-                // Also reached without a record row, so the value from an earlier selection or
-                // null is returned and DialogResult stays unset.
+                // Without a record row (a group, total or filter row) the dialog stays open.
+                else
+                    return;
                 RowBilgi = ArsivFisBilgi;
             this.Close();
         }
