@@ -57,8 +57,7 @@ namespace Melnolin
 
         void btnSec_Click(object sender, EventArgs e)
         {
-            // Without a record row the dialog still closes, returning whatever rw held (null on
-            // first use) with DialogResult unset.
+            // Without a record row (a group, total or filter row) the dialog stays open.
             if (grdGrid.CurrentRow != null && grdGrid.CurrentRow.RowType == RowType.Record)
             {
                 DataRowView rv = (DataRowView)grdGrid.CurrentRow.DataRow;
@@ -91,6 +90,8 @@ namespace Melnolin
                 fKey.fisno = ((DataRow)rw)["fisno"].IntX();
                 this.DialogResult = DialogResult.OK;
             }
+            else
+                return;
 
             RowBilgi = rw;
             Close();
