@@ -52,8 +52,7 @@ namespace Melnolin
 
         void btnSec_Click(object sender, EventArgs e)
         {
-            // Without a record row the dialog still closes, returning the previous rw (null on
-            // first use) and leaving DialogResult unset.
+            // Without a record row (a group, total or filter row) the dialog stays open.
             if (grdGrid.CurrentRow != null && grdGrid.CurrentRow.RowType == RowType.Record)
             {
                 DataRowView rv = (DataRowView)grdGrid.CurrentRow.DataRow;
@@ -84,6 +83,8 @@ namespace Melnolin
                 // OK is set only when a record row was actually chosen.
                 this.DialogResult = DialogResult.OK;
             }
+            else
+                return;
 
             RowBilgi = rw;
             Close();
