@@ -44,7 +44,8 @@ namespace Melnolin
         }
         private void btnSec_Click(object sender, EventArgs e)
         {
-            // Filter, group and total rows are skipped; only a record row yields a result and OK.
+            // Filter, group and total rows are skipped and leave the dialog open; only a record row
+            // yields a result and OK.
             if (grdGrid.CurrentRow != null && grdGrid.CurrentRow.RowType == RowType.Record)
             {
                 DataRowView rv = (DataRowView)(grdGrid.CurrentRow.DataRow);
@@ -79,7 +80,8 @@ namespace Melnolin
                 fKey.fisno = fn.IntX(CariFisBilgi["fisno"]);
                 this.DialogResult = DialogResult.OK;
             }
-            // Runs even with no selection, so RowBilgi may be null or stale.
+            else
+                return;
             this.RowBilgi = this.CariFisBilgi;
             this.Close();
         }
