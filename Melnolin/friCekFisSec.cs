@@ -62,8 +62,9 @@ namespace Melnolin
                     fKey.fisno = fn.IntX(CekFisBilgi["fisno"]);
                     this.DialogResult = DialogResult.OK;
                 }
-                // Runs with no record row too, leaving CekFisBilgi as set by any earlier
-                // selection, or null.
+                // Without a record row (a group, total or filter row) the dialog stays open.
+                else
+                    return;
                 RowBilgi = CekFisBilgi;
                 this.Close();
         }
