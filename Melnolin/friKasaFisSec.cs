@@ -48,8 +48,8 @@ namespace Melnolin
         }
         private void btnSec_Click(object sender, EventArgs e)
         {
-            // Only a record row is accepted; with no current row the dialog still closes without
-            // OK.
+            // Only a record row is accepted; without one (a group, total or filter row) the dialog
+            // stays open.
             if (grdGrid.CurrentRow != null && grdGrid.CurrentRow.RowType == RowType.Record)
             {
                 DataRowView rv = (DataRowView)(grdGrid.CurrentRow.DataRow);
@@ -85,7 +85,8 @@ namespace Melnolin
                 fKey.fisno = fn.IntX(rw["fisno"]);
                 this.DialogResult = DialogResult.OK;
             }
-            // Reached on every close, so rw may be null or hold an earlier pick.
+            else
+                return;
             this.RowBilgi = this.rw;
             this.Close();
         }
