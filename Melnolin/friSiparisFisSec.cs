@@ -97,8 +97,9 @@ namespace Melnolin
                         grdGrid.RootTable.Columns[column.Key].Tag = "";
                 }
             }
-            // If no record row is current, rw keeps its previous value, which may be null, and the
-            // dialog still closes.
+            // Without a record row (a group, total or filter row) the dialog stays open.
+            else
+                return;
             RowBilgi = rw;
             Close();
         }
