@@ -83,6 +83,8 @@ namespace Melnolin
 
         private void btn_aktar_Click(object sender, System.EventArgs e)
         {
+            // The threads start once; the form closes when the transfer ends.
+            btn_aktar.Enabled = false;
             thread1.Start();
             thread2.Start();
         }

@@ -477,6 +477,30 @@ namespace Melnolin.Tests
             Assert.Equal(1, Oku("SELECT onay FROM tb_el_sayim WHERE cihaz = 'T13-N'").IntX());
         }
 
+        /// <summary>Aktarım sürerken Aktar'a yeniden basılır: ikinci basış aktarımı yeniden başlatmaz, aktarım biter.</summary>
+        [Fact]
+        public void AktarimSurerkenIkinciBasisAktarimiBozmaz()
+        {
+            Hedef("SELECT 1");
+            veri.sirket.UpdateCmd("INSERT INTO tb_el_cihaz (cihaz, adi_soyadi, ambar, satici, proje_no, isyeri, bolum) VALUES ('T13-C', 'Çift Basış', 'D13C', 'S13', '5', 1, 2)");
+            "tiger".KeyKaydet("firma", "melnolin");
+            try
+            {
+                var tg = new ver(veri.sirket);
+                using (var f = new frm_aktar { tg_tiger = tg, ds_tiger = tg.aktar_oku("T13-C", Aktarim.Sayim), AktarSec = Aktarim.Sayim })
+                {
+                    GenelAEkran.Goster(f);
+                    var aktar = GenelAEkran.Alan<DevComponents.DotNetBar.ButtonX>(f, "btn_aktar");
+                    aktar.PerformClick();
+                    aktar.PerformClick();
+                    for (DateTime son = DateTime.Now.AddSeconds(30); f.Visible && DateTime.Now < son;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Assert.False(f.Visible);
+                    Assert.True(f.islem_onay);
+                }
+            }
+            finally { "tiger".KeyKaydet("firma", "vallavex"); }
+        }
+
         [Fact]
         public void DigerMuhasebeProgramlariAktarimiReddeder()
         {
