@@ -141,11 +141,6 @@ namespace VelroVia
             // fails.
             if (UretisDat.Guncelle() && yeni || !yeni)
             {
-                // The expense table is emptied before the detail loop. The block further down that
-                // deletes and re-inserts expense rows can then only act on rows added after this
-                // point by code outside this method.
-                UretisGiderDat.Bosalt();
-
                 foreach (DataRow drow in UretisDetayDat.Rows)
                 {
                     if (yeni)
@@ -220,13 +215,19 @@ namespace VelroVia
                 if (UretisGiderDat.Rows.Count > 0)
                 {
                     // Stored expense rows are deleted by key, and the in-memory rows are then
-                    // accepted and marked Added. Guncelle therefore re-inserts the whole set
-                    // instead of sending updates for rows that were just deleted.
+                    // accepted, marked Added and stamped with the slip's key. Guncelle therefore
+                    // re-inserts the whole set instead of sending updates for rows that were just
+                    // deleted.
                     sirket.UpdateCmd("DELETE FROM tb_uretis_gider WHERE subeno= @subeno AND tipi= @tipi AND fisno= @fisno", "@subeno", fKey.subeno, "@tipi", fKey.tipi, "@fisno", fKey.fisno);
                     UretisGiderDat.AcceptChanges();
 
                     foreach (DataRow drow in UretisGiderDat.Rows)
+                    {
                         drow.SetAdded();
+                        drow["subeno"] = fKey.subeno;
+                        drow["tipi"] = fKey.tipi;
+                        drow["fisno"] = fKey.fisno;
+                    }
 
                     UretisGiderDat.Guncelle();
                 }

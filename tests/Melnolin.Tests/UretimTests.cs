@@ -93,6 +93,44 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Kaydedilmiş iki gider satırlı iş emri açılır, gider satırının biri ızgarada silinip fiş kaydedilir.</summary>
+        [Fact]
+        public void IsEmrindeSilinenGiderSatiriKayittaSilinir()
+        {
+            int fisno;
+            FisKey k;
+            string silinen;
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                Recete(veri, o, "U6");
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmUretimIsEmri>(m.EkranAc(667)))
+                {
+                    fisno = Fis(f, P.ADepoKodu, "X-D2", "2*U6-URUN");
+                    k = A<UretisDs>(A<Uretis>(f, "fis"), "fds").fKey;
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+            }
+            foreach (int sira in new[] { 1, 2 })
+                veri.sirket.UpdateCmd("INSERT INTO tb_uretis_gider (subeno, tipi, fisno, sirano, tarih, aciklama, etkile, tutar) VALUES (@s, @t, @f, @r, @d, @a, 1, @u)",
+                    "@s", k.subeno, "@t", (short)k.tipi, "@f", fisno, "@r", sira, "@d", DateTime.Today, "@a", "Gider U6-" + sira, "@u", 10.0 * sira);
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = Assert.IsType<frmUretimIsEmri>(m.EkranAc(667)))
+            {
+                GenelAEkran.Goster(f);
+                Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.FisNoGir(f, fisno)));
+                GridEX g = A<GridEX>(f, "grsGider");
+                Assert.Equal(2, g.Rows.Count);
+                silinen = ((DataRowView)g.Rows[0].DataBoundItem)["aciklama"].StrX();
+                g.Rows[0].Selected = true; g.Delete();
+                Assert.Empty(StokKartTests.Kaydet(f));
+            }
+            // Silinen satır kayıttan da silinir, öteki kalır.
+            const string kalan = "SELECT {0} FROM tb_uretis_gider WHERE subeno = @s AND tipi = @t AND fisno = @f";
+            Assert.Equal(1, veri.sirket.GetirCmd(string.Format(kalan, "count(*)"), "@s", k.subeno, "@t", (short)k.tipi, "@f", fisno).IntX());
+            Assert.NotEqual(silinen, veri.sirket.GetirCmd(string.Format(kalan, "aciklama"), "@s", k.subeno, "@t", (short)k.tipi, "@f", fisno).StrX());
+        }
+
         /// <summary>Reçetenin işçilik satırı, satırın gösterilen Sil düğmesiyle silinir.</summary>
         [Fact]
         public void ReceteIscilikSatiriSilDugmesiyleSilinir()
