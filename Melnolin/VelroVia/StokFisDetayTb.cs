@@ -485,8 +485,9 @@ namespace VelroVia
             // For a stock transfer only the exit side (gc_tip 1) is loaded.
             string str = fKey.tipi == FisTip.StokTransfer ? "AND gc_tip= 1" : "";
             string tbl = fKey.tipi == FisTip.FaturaSatis || fKey.tipi == FisTip.FaturaAlis ? "vw_fatura_fisdetay" : "vw_stok_fisdetay";
-            sirket.cmd.CommandText = "SELECT * FROM " + tbl + " WHERE tipi= @tipi AND fisno= @fisno " + str + " ORDER BY sirano";
+            sirket.cmd.CommandText = "SELECT * FROM " + tbl + " WHERE subeno= @subeno AND tipi= @tipi AND fisno= @fisno " + str + " ORDER BY sirano";
             // The parameters are added to the shared company command that Kontrol runs.
+            sirket.cmd.Parameters.Add("@subeno", SqlDbType.Int, 4).Value = fKey.subeno;
             sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt, 2).Value = fKey.tipi;
             sirket.cmd.Parameters.Add("@fisno", SqlDbType.Int, 4).Value = fKey.fisno;
             Kontrol(sirket.cmd);

@@ -582,6 +582,42 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Başka şubenin aynı tip ve numaralı fişi varken fiş numarasıyla açılan fiş yalnız kendi satırlarını getirir.</summary>
+        [Fact]
+        public void BaskaSubedekiAyniNumaraliFisinSatirlariGelmez()
+        {
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                Kartlar(veri, o, "X2-011", "X2-012");
+                int fisno;
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokGiris)))
+                {
+                    GenelAEkran.Goster(f);
+                    fisno = A<TextBox>(f, "txtFisNo").Text.IntX();
+                    FisNoGir(f, fisno);
+                    KutuGir(f, "txtDepoKodu", P.ADepoKodu);
+                    Assert.Empty(SatirGir(f, "grdStok", "5*X2-011"));
+                    Assert.Empty(StokKartTests.Kaydet(f));
+                }
+                // Şube 1'in aynı numaralı giriş fişi, bir satırıyla.
+                int stokno = veri.sirket.GetirCmd("SELECT stokno FROM tb_stok WHERE stok_kodu = 'X2-012'").IntX();
+                veri.sirket.UpdateCmd("INSERT INTO tb_stok_fis (subeno, tipi, fisno, tarih, iptal) VALUES (1, @t, @f, @d, 0)", "@t", (short)FisTip.StokGiris, "@f", fisno, "@d", DateTime.Today);
+                veri.sirket.UpdateCmd("INSERT INTO tb_stok_fisdetay (subeno, tipi, fisno, sirano, depono, stokno, tarih, gc_tip, miktar, gmiktar, cmiktar) VALUES (1, @t, @f, 1, @p, @s, @d, 0, 9, 9, 0)",
+                    "@t", (short)FisTip.StokGiris, "@f", fisno, "@p", o.Depo2, "@s", stokno, "@d", DateTime.Today);
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmStokFis>(m.EkranAc((short)FisTip.StokGiris)))
+                {
+                    GenelAEkran.Goster(f);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => FisNoGir(f, fisno)));
+                    DataTable d = A<StokFis>(f, "fis").fds.FisDetayDat;
+                    Assert.Equal(new[] { "X2-011" }, d.Rows.Cast<DataRow>().Select(r => r["stok_kodu"].StrX()));
+                    Assert.Equal(P.ADepoKodu, A<TextBox>(f, "txtDepoKodu").Text);
+                }
+                veri.sirket.UpdateCmd("DELETE FROM tb_stok_fisdetay WHERE subeno = 1 AND tipi = @t AND fisno = @f DELETE FROM tb_stok_fis WHERE subeno = 1 AND tipi = @t AND fisno = @f", "@t", (short)FisTip.StokGiris, "@f", fisno);
+            }
+        }
+
         [Fact]
         public void GirisFisindeCariKoduTabIleBirakilincaUnvaniGorunur()
         {
