@@ -434,7 +434,8 @@ namespace VelroVia
             string tbn = (fKey.tipi == FisTip.FaturaSatis || fKey.tipi == FisTip.FaturaAlis) ? "vw_fatura_fis" : "vw_stok_fis";
             // Cancelled vouchers (iptal other than 0) are never returned. bakiye is computed on
             // the server for the voucher's carino.
-            sirket.cmd.CommandText = "SELECT *, dbo.f_cbakiye(carino,null)bakiye FROM " + tbn + " WHERE iptal= " + (byte)0 + " AND tipi = @tipi AND fisno = @fisno";
+            sirket.cmd.CommandText = "SELECT *, dbo.f_cbakiye(carino,null)bakiye FROM " + tbn + " WHERE iptal= " + (byte)0 + " AND subeno = @subeno AND tipi = @tipi AND fisno = @fisno";
+            sirket.cmd.Parameters.Add("@subeno", SqlDbType.Int, 4).Value = fKey.subeno;
             sirket.cmd.Parameters.Add("@tipi", SqlDbType.SmallInt,2).Value =  fKey.tipi;
             sirket.cmd.Parameters.Add("@fisno", SqlDbType.Int, 4).Value = fKey.fisno;
             // Kontrol runs the prepared command, and DataRw holds its result. The cast assumes the
