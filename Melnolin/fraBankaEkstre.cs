@@ -139,6 +139,8 @@ namespace Melnolin
 			cmbBankaTip.DataSource = sen.GetBankTip().ToList();
 			cmbBankaTip.DisplayMember = "Value";
 			cmbBankaTip.ValueMember = "Key";
+			// The end date is set before the automatic run below, so that run lists up to month end.
+			dtmTarihS.Value = fn.AySonGun();
 			// When a bank code was passed in, both range ends are set to it and the report runs at
 			// once, giving a single-bank statement.
 			if (banka.Length > 0)
@@ -147,9 +149,6 @@ namespace Melnolin
 				btnGetir_Click(btnGetir, e);
 			}
 			tabRapor.SelectedTab = tbiRapor;
-			// The end date is set after the automatic run, so that run uses whatever end date the
-			// control held before this line.
-			dtmTarihS.Value = fn.AySonGun();
 		}
 
 		protected override void OnKeyDown(KeyEventArgs e)

@@ -375,6 +375,22 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Banka koduyla açılan ekstre kendiliğinden listeler; bitiş tarihi ay sonudur, gelecek ayın hareketi listelenmez.</summary>
+        [Fact]
+        public void BankaKoduylaAcilanEkstreAySonunaKadarListeler()
+        {
+            KartlarB("BN-B8", "Halkbank", "CR-B8");
+            FisGir(264, "BN-B8", "CR-B8", "Gelen B8", 300);
+            int sonra = FisGir(264, "BN-B8", "CR-B8", "Gelecek ay B8", 70);
+            veri.sirket.UpdateCmd("UPDATE tb_banka_fisdetay SET tarih = @d WHERE tipi = 264 AND fisno = @f", "@d", fn.AySonGun().AddDays(1), "@f", sonra);
+            using (var f = GenelBEkran.Goster(new fraBankaEkstre(veri.sirket, "BN-B8")))
+            {
+                BarkodTests.Bekle(f);
+                var satir = A<GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["aciklama"].StrX());
+                Assert.Equal(new[] { "Gelen B8" }, satir);
+            }
+        }
+
         [Fact]
         public void BankaRaporlariGirilenHareketleriOnizler()
         {
