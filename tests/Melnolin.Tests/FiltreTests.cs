@@ -244,6 +244,14 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Şube numarasıyla verilen sayı ölçütü koşula yazılır: numarada şube yoksa şube listelenmez.</summary>
+        [Fact]
+        public void SubeNumarasiSayiOlcutuKosulaYazilir()
+        {
+            var kos = new VelroVia.MelnolinRapor.GetKosul("Subeno", new VelroVia.MelnolinRapor.Kosul(1, DegerTip.Sayi));
+            Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sube WHERE 0=0 " + kos.GetWhere(false), kos.KosulParamo).IntX());
+        }
+
         [Fact]
         public void PosKontrolTarihAraligindakiFisiListeler()
         {

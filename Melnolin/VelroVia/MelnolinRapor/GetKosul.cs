@@ -104,8 +104,9 @@ public class GetKosul : Dictionary<string, Kosul>
                 }
                 string alan = GetAlan(k);
                 // GetAlan returns "" for unknown keys and for "all" choices (9, 99, -1, TÜMÜ).
-                // Skipping here is what turns those choices into no condition.
-                if (alan == "") continue;
+                // Skipping here is what turns those choices into no condition. Sayi entries go on,
+                // as they match by key below.
+                if (alan == "" && k.Value.DTip != DegerTip.Sayi) continue;
                 string islec = "";
                 // An unmapped DYon leaves islec empty. Only the Genel, Tarih and TSaat branches use
                 // it.
@@ -194,7 +195,7 @@ public class GetKosul : Dictionary<string, Kosul>
                         break;
                     case DegerTip.Sayi:
                         // Sayi matches by key, not by GetAlan's column text. Only the keys listed
-                        // here produce a condition.
+                        // here produce a condition, with the value as its parameter.
                         string alana = k.Key;
                         switch (alana)
                         {
@@ -225,7 +226,11 @@ public class GetKosul : Dictionary<string, Kosul>
                             case "YzTip":
                                 Rt = Rt + "AND yz_tip =  @" + k.Key + "\n";
                                 break;
+                            default:
+                                continue;
                         }
+                        if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
+                            KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger));
                         break;
                 }
             }
@@ -255,7 +260,7 @@ public class GetKosul : Dictionary<string, Kosul>
                 }
 
                 string alan = GetAlan(k);
-                if (alan == "") continue;
+                if (alan == "" && k.Value.DTip != DegerTip.Sayi) continue;
                 string islec = "";
                 switch (k.Value.DYon)
                 {
@@ -346,7 +351,11 @@ public class GetKosul : Dictionary<string, Kosul>
                             case "YzTip":
                                 Rt = Rt + "AND yz_tip =  @" + k.Key + "\n";
                                 break;
+                            default:
+                                continue;
                         }
+                        if (!KosulParams.Exists(x => x.ParameterName == "@" + k.Key))
+                            KosulParams.Add(new SqlParameter("@" + k.Key, k.Value.Deger));
                         break;
                 }
             }
