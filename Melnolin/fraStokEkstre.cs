@@ -97,6 +97,8 @@ namespace Melnolin
             // both trigger the balance recalculation.
             grdGrid.GroupsChanged += new Janus.Windows.GridEX.GroupsChangedEventHandler(grdGrid_SortKeysChanged);
 
+            // The end date is set before the automatic load below, so that load lists up to month end.
+            dtmTarihS.Value = fn.AySonGun();
             // When a stock code came in through the constructor, both ends of the stock range are
             // set to it and the report loads straight away.
             if (stok.Length > 0)
@@ -107,9 +109,6 @@ namespace Melnolin
             }
 
             tabRapor.SelectedTab = tbiRapor;
-            // The end date defaults to the value from fn.AySonGun, which is set after the
-            // automatic load above.
-            dtmTarihS.Value = fn.AySonGun();
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -316,6 +316,26 @@ namespace Melnolin.Tests
                 Assert.Equal(new[] { 10.0, 7.0, 3.0 }, satir.Select(r => r["kmiktar"].DblX()));
             }
         }
+
+        /// <summary>Stok koduyla açılan ekstre kendiliğinden listeler; bitiş tarihi ay sonudur, gelecek ayın hareketi listelenmez.</summary>
+        [Fact]
+        public void StokKoduylaAcilanEkstreAySonunaKadarListeler()
+        {
+            int sonra;
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "X5-E02");
+                StokRaporTests.FisGir(veri, FisTip.StokGiris, P.ADepoKodu, "10*X5-E02");
+                sonra = StokRaporTests.FisGir(veri, FisTip.StokGiris, P.ADepoKodu, "5*X5-E02");
+            }
+            veri.sirket.UpdateCmd("UPDATE tb_stok_fisdetay SET tarih = @d WHERE tipi = @t AND fisno = @f", "@d", fn.AySonGun().AddDays(1), "@t", (int)FisTip.StokGiris, "@f", sonra);
+            using (var f = GenelBEkran.Goster(new fraStokEkstre(veri.sirket, "X5-E02")))
+            {
+                BarkodTests.Bekle(f);
+                var satir = A<GridEX>(f, "grdGrid").GetRows().Select(r => ((DataRowView)r.DataRow)["gmiktar"].DblX());
+                Assert.Equal(new[] { 10.0 }, satir);
+            }
+        }
     }
 }
 
