@@ -80,8 +80,8 @@ namespace Melnolin {
                 foreach (Janus.Windows.GridEX.GridEXColumn column in grdGrid.RootTable.Columns)
                     column.NullText = fn.StrX(grdGrid.FilterRow.Cells[column.Key].Value);
             }
-            // OK is set even when no record row is selected, in which case DepoBilgi keeps its
-            // previous value.
+            // Without a record row (a group, total or filter row) the dialog stays open.
+            else return;
             this.DialogResult = DialogResult.OK;
         }
 

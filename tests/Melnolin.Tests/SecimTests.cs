@@ -886,6 +886,26 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Depo seçiminde süzgeç satırına çift tıklanınca pencere açık kalır; depo sonra kayıt satırından seçilir.</summary>
+        [Fact]
+        public void DepoSecimindeSuzgecSatirinaCiftTiklamaPencereyiKapatmaz()
+        {
+            bool kapandi = false;
+            var h = Kullanici<friDepoSec>(f =>
+            {
+                f.FormClosing += (o, a) => kapandi = true;
+                GridEX grd = Alan<GridEX>(f, "grdGrid");
+                grd.Row = -2;
+                GenelAEkran.Cagir(grd, "OnDoubleClick", EventArgs.Empty);
+                Application.DoEvents();
+                Assert.False(kapandi);
+                SuzVeSec(f, "depo_kodu", P.ADepoKodu);
+            });
+            string kod = new GenelLs(veri.sirket).DepoListe();
+            Assert.Null(h());
+            Assert.Equal(P.ADepoKodu, kod);
+        }
+
         // ------------------------------------------------------------------ P3 açık belgeden satır aktarımı
 
         [Theory]
