@@ -327,7 +327,7 @@ namespace Melnolin
 				ft = (SayimBirRw)((DataRowView)Bs.Current).Row;
 				DataTable dt = new DataTable();
 				string sayimlar = "";
-				DataRowView fis = null;
+				DataRowView fis = (DataRowView)Bs.Current;
 				foreach (Janus.Windows.GridEX.GridEXSelectedItem sym in symBilgi) {
 					if (sym.GetRow().Table.Key != "fis" || sym.GetRow().Children <= 0) continue;//Fiş detayı yok.
 					switch (sym.GetRow().RowType) {
@@ -456,8 +456,6 @@ namespace Melnolin
 						rf.EndEdit();
 					}
 				}
-				// fis is only assigned when the slip started empty. If the slip already had lines,
-				// it is still null here.
 				fis["bag_sayim"] = sayimlar.TrimEnd(new char[] { ',' });
 				fis.EndEdit();
 			}

@@ -176,6 +176,34 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Satırı olan birleştirme fişine seçim penceresinde seçilen bir sayım daha eklenir (SayimEkle): miktar toplanır, fiş bağlanır.</summary>
+        [Fact]
+        public void SatiriOlanFiseSayimEklenir()
+        {
+            SayimFisTests.Stok(veri.sirket, "A37-ST1");
+            int s1 = SayimFisTests.SayimGir(veri, "3*A37-ST1");
+            int s2 = SayimFisTests.SayimGir(veri, "4*A37-ST1");
+            using (new Yetki("fis_sec_detay", (byte)EH.Evet))
+            using (var f = (frmSayimBir)GenelBEkran.MenudenAc(veri, 642))
+            {
+                GenelAEkran.Cagir(f, "txtFisNo_Validating", f, new CancelEventArgs());
+                Assert.Empty(SayimSec(f, s1).Where(i => !i.StartsWith("friSayimSecBir")));
+                var fis = GenelAEkran.Alan<SayimBir>(f, "fis");
+                GenelBEkran.Pencereler(() => new friSayimSecBir(veri.sirket, fis.fds).ShowDialog(), p =>
+                {
+                    if (!(p is friSayimSecBir s)) return;
+                    var g = GenelAEkran.Alan<GridEX>(s, "grdGrid");
+                    for (int i = 0; i < 100 && g.DataSource == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Application.DoEvents();
+                    g.ClearSelection();
+                    for (int i = 0; i < g.Rows.Count; i++) g.Rows[i].Selected = g.GetRow(i).Cells["fisno"].Value.IntX() == s2;
+                    fis.SayimEkle(g.SelectedItems);
+                });
+                Assert.Equal(7, fis.BsDetay.List.Cast<DataRowView>().Single(r => r["stok_kodu"].StrX() == "A37-ST1")["miktar"].DblX());
+                Assert.Equal(s2.ToString(), ((DataRowView)fis.Bs.Current)["bag_sayim"].StrX());
+            }
+        }
+
         [Fact]
         public void IkiSayimFisiBirlesirStokFarkiAktarilir()
         {

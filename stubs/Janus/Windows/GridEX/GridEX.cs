@@ -609,6 +609,8 @@ namespace Janus.Windows.GridEX
         internal object ReadCell(GridEXRow row, GridEXColumn column, string key)
         {
             if (row.RowType == RowType.FilterRow) { object f; return filterValues.TryGetValue(key ?? "", out f) ? f : null; }
+            // A child-level record reads its own bound item (its index is within the parent's children).
+            if (row.Parent != null) { var c = row.DataRow; return c == null ? null : TypeDescriptor.GetProperties(c).Find(key, true)?.GetValue(c); }
             int i = row.RowIndex;
             if (i < 0 || i >= Rows.Count) return null;
             DataGridViewColumn col;
