@@ -351,10 +351,10 @@ namespace Melnolin
                 // and a quantity of 4 gives 50, formatted to the configured decimal places.
                 txtBagNetTut.Text = (txtBagMik.Text.DblX() * (gir / pkt)).ToString("N" + P.KurusHane);
             }
-            else if (sender == txtBagNetTut)
+            else if (sender == txtBagNetTut && gir != 0)
             {
                 // Entering an amount fills in the quantity by the reverse division, shown with 3
-                // decimals.
+                // decimals. Without an ORTA price the quantity stays as entered.
                 txtBagMik.Text = (txtBagNetTut.Text.DblX() / (gir / pkt)).ToString("N3");
             }
             // The remaining quantity and amount equal the linked value minus what is already

@@ -138,6 +138,22 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_siparis_fisdetay WHERE tipi = 421 AND fisno = @f", "@f", fisno).IntX());
         }
 
+        /// <summary>ORTA fiyat gruplu satır yokken bağlantı tutarı yazılıp çıkılır: bağlantı miktarı yazılan kalır, sonsuz olmaz.</summary>
+        [Fact]
+        public void OrtaFiyatYokkenBaglantiTutariMiktariBozmaz()
+        {
+            using (var f = SiparisEkran.Ac(veri, 421))
+            {
+                GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControl>(f, "pgcFis").SelectedPanel = GenelAEkran.Alan<DevComponents.DotNetBar.SuperTabControlPanel>(f, "pgvBaglanti");
+                Application.DoEvents();
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtBagMik"), "5");
+                GenelAEkran.Yaz(FaturaEkran.T(f, "txtBagNetTut"), "100");
+                GenelAEkran.Cagir(FaturaEkran.T(f, "txtBagNetTut"), "OnLeave", EventArgs.Empty);
+                Assert.Equal(5.0, FaturaEkran.T(f, "txtBagMik").Text.DblX());
+                Assert.Equal(5.0, GenelAEkran.Alan<DevComponents.DotNetBar.LabelX>(f, "lblKalanMik").Text.DblX());
+            }
+        }
+
         /// <summary>ÖTV'li satırdan sonra ÖTV'siz satır girilir, sonra ÖTV'li satırın miktarı hücresine yazılarak değiştirilir: tutarları ÖTV'siyle yeniden hesaplanır.</summary>
         [Fact]
         public void OtvliSatirinMiktariDuzeltilinceOtvsiKalir()
