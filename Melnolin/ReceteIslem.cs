@@ -262,9 +262,7 @@ namespace Melnolin
             bsRw["stokno_rec"] = stRw["stokno"];
             bsRw["stok_kodu"] = stRw["stok_kodu"];
             bsRw["stok_tanim"] = stRw["stok_tanim"];
-            // The currency is set to 0 right before the check, so the exchange-rate block below
-            // never runs.
-            bsRw["dovizno"] = 0;
+            // A foreign currency chosen in the header gets its rate from the active rate type.
             if (fn.IntX(bsRw["dovizno"]) > 0)
             {
                 DovizRw dkRw = new DovizTb(sirket).Getir(fn.IntX(bsRw["dovizno"]));

@@ -132,6 +132,31 @@ namespace Melnolin.Tests
         }
 
         /// <summary>Reçetenin işçilik satırı, satırın gösterilen Sil düğmesiyle silinir.</summary>
+        /// <summary>Başlıkta döviz seçilmiş reçetede ürün kodu girilir: döviz kalır, kuru dövizin kurudur.</summary>
+        [Fact]
+        public void ReceteUrunuSecilinceBaslikDovizVeKuruKalir()
+        {
+            veri.sirket.UpdateCmd("IF NOT EXISTS (SELECT * FROM sistem..tb_doviz WHERE dovizno = 1) INSERT INTO sistem..tb_doviz (dovizno, doviz_kodu, doviz_adi, merkez_alis, merkez_satis, serbest_alis, serbest_satis) VALUES (1, N'USD', N'Amerikan Doları', 30, 30, 30, 30)", null);
+            using (var o = new StokOrtam(veri.sirket))
+            {
+                StokFisTests.Kartlar(veri, o, "U43-URUN");
+                using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+                using (var f = Assert.IsType<frmReceteFis>(m.EkranAc(60)))
+                {
+                    GenelAEkran.Goster(f);
+                    Assert.Empty(GenelAEkran.Uyarilar(() => StokFisTests.FisNoGir(f, A<TextBox>(f, "txtFisNo").Text.IntX())));
+                    // Döviz kutusu Bilgi sekmesinde: kullanıcı sekmeyi açıp dövizi seçer.
+                    A<DevComponents.DotNetBar.SuperTabControl>(f, "pgcFis").SelectedTab = A<DevComponents.DotNetBar.SuperTabItem>(f, "tbiBilgi");
+                    Application.DoEvents();
+                    CariEkran.Sec(A<ComboBox>(f, "cmbDovizT"), 1);
+                    StokFisTests.KutuGir(f, "txtReceteKodu", "U43-URUN");
+                    DataRowView r = (DataRowView)A<ReceteIslem>(f, "fis").Bs.Current;
+                    Assert.Equal(1, r["dovizno"].IntX());
+                    Assert.Equal(new DovizTb(veri.sirket).GetirK(1), r["dkur"].DblX());
+                }
+            }
+        }
+
         [Fact]
         public void ReceteIscilikSatiriSilDugmesiyleSilinir()
         {
