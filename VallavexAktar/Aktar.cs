@@ -103,7 +103,7 @@ namespace IxneVia
                             // matched is marked as posted locally through YeniEntegre.
                             if (P.EAktar == EYazilim.LDBF || P.EAktar == EYazilim.LODBF)
                                 new Melnolin.MobelIslemY(sirket).LogoDLL(P.EFirmaNo, P.EFirmaDn, dr);
-                            else if (P.EAktar == EYazilim.RESTWS || P.EFirma == EYazilim.LSQL_V3 || P.EFirma == EYazilim.NET3D || P.EFirma == EYazilim.TIGERV2 || P.EFirma == EYazilim.Nebim)
+                            else if (P.EAktar == EYazilim.RESTWS || P.EAktar == EYazilim.LSQL_V3 || P.EAktar == EYazilim.NET3D || P.EAktar == EYazilim.TIGERV2 || P.EAktar == EYazilim.Nebim)
                                 new Melnolin.MobelIslemY(sirket).SQLLogo(P.EFirmaNo, P.EFirmaDn, dr);
                             else
                                 new TeFisDetayDs(sirket).YeniEntegre(new FisKey { tarih = Fonksiyon.fn.DtmX(dr["tarih"]), posno = Fonksiyon.fn.IntX(dr["posno"]), tipi = (FisTip)dr["tipi"], fisno = Fonksiyon.fn.IntX(dr["fisno"]) });
@@ -152,9 +152,9 @@ namespace IxneVia
             {
                 cnn.Open();
                 SqlTransaction trs = cnn.BeginTransaction();
-                List<IRGibVergiTe> liste = JsonConvert.DeserializeObject<List<IRGibVergiTe>>(jresult.Data.ToString());
                 try
                 {
+                    List<IRGibVergiTe> liste = JsonConvert.DeserializeObject<List<IRGibVergiTe>>(jresult.Data.ToString());
                     Fonksiyon.fn.LogYaz("".PadRight(60, '-'), "_kayit");
                     string tname = ((TableAttribute)typeof(IRGibVergiTeX).GetCustomAttributes(typeof(TableAttribute), true)[0]).Name;
                     // Identity insert is turned on so rows keep the ids sent by the server. Rows
@@ -305,9 +305,9 @@ namespace IxneVia
                     if (jresult.Result)
                     {
                         SqlTransaction trs = sirket.cmd.Connection.BeginTransaction();
-                        IRIslemDs islemDs = JsonConvert.DeserializeObject<IRIslemDs>(jresult.Data.ToString());
                         try
                         {
+                            IRIslemDs islemDs = JsonConvert.DeserializeObject<IRIslemDs>(jresult.Data.ToString());
                             Fonksiyon.fn.LogYaz("(GetIslemO)".PadRight(15) + DateTime.Now.ToString() + "; oku t." + islemDs.IslemLst.ToList().Count.ToString() + "; islem t." + islem.ToString(), "_kayit");
                             if (islemDs.IslemLst.ToList().Count > 0)
                             {

@@ -214,6 +214,20 @@ namespace Melnolin.Tests
             new IxneVia.Aktar(s).MobelEntegre();
             Assert.Equal(3, Yazilan());
         }
+
+        /// <summary>Hedef muhasebe aktarım ayarında (e_aktar) SQL kurulumuysa fiş oraya gider: burada olmadığından açık kalır, yerelde işlenmez.</summary>
+        [Fact]
+        public void AktarimHedefiMuhasebeVeritabaniysaFisYereldeIslenmez()
+        {
+            Sirket s = veri.sirket;
+            int c = EntegreVeri.Cari(s, "CR-EN2H");
+            int a = EntegreVeri.Stok(s, "ST-EN2H");
+            EntegreVeri.Fis(s, FisTip.PosSatis, 81211, c, DateTime.Today.AddDays(-1), (a, 1, 5));
+            using (new Yetki("e_aktar", (byte)EYazilim.LSQL_V3))
+                new IxneVia.Aktar(s).MobelEntegre();
+            Assert.Empty(EntegreVeri.Islenen(s, FisTip.PosSatis, 81211));
+            Assert.Equal(2, EntegreVeri.Acik(s, 81211));
+        }
     }
 
     /// <summary>S13 kuralları: değişim (miktar_b) payı birebir fişlerine ayrılır; tahsilat kasaya işlenir, hata veren fiş açık kalır.</summary>
