@@ -36,9 +36,9 @@ namespace IxneVia
                 // KayitIslemAsync call must receive trs or its command will fail against this
                 // connection.
                 SqlTransaction trs = sirket.cmd.Connection.BeginTransaction();
-                var ArsivList = JsonConvert.DeserializeObject<List<IRArsivTe>>(jresult.Data.ToString());
                 try
                 {
+                    var ArsivList = JsonConvert.DeserializeObject<List<IRArsivTe>>(jresult.Data.ToString());
                     fn.LogYaz("".PadRight(60, '-'), "_kayit");
                     // The last argument is true only for lists cast to the X variants, so it must
                     // match the list type passed in.
@@ -67,9 +67,9 @@ namespace IxneVia
             if (jresult.Result)
             {
                 SqlTransaction trs = sirket.cmd.Connection.BeginTransaction();
-                var kartDs = JsonConvert.DeserializeObject<IRKartDs>(jresult.Data.ToString());
                 try
                 {
+                    var kartDs = JsonConvert.DeserializeObject<IRKartDs>(jresult.Data.ToString());
                     fn.LogYaz("".PadRight(60, '-'), "_kayit");
                     // The card lists go into a single transaction, so one failing list discards
                     // all six.
@@ -119,9 +119,9 @@ namespace IxneVia
                 if (jresult.Result)
                 {
                     var trs = sirket.cmd.Connection.BeginTransaction();
-                    var cariDs = JsonConvert.DeserializeObject<IRCariDs>(jresult.Data.ToString());
                     try
                     {
+                        var cariDs = JsonConvert.DeserializeObject<IRCariDs>(jresult.Data.ToString());
                         // This wipe sits inside the transaction, so if any later insert fails, the
                         // rollback brings back the old customer tables rather than leaving them
                         // empty.
@@ -217,9 +217,9 @@ namespace IxneVia
                 if (jresult.Result)
                 {
                     var trs = sirket.cmd.Connection.BeginTransaction();
-                    var stokDs = JsonConvert.DeserializeObject<IRStokDs>(jresult.Data.ToString());
                     try
                     {
+                        var stokDs = JsonConvert.DeserializeObject<IRStokDs>(jresult.Data.ToString());
                         if (P.TumStok && (dtm != DateTime.Today || (P.AlmaSure > 0 && Zm.ts.AddMinutes(P.AlmaSure) <= DateTime.Now)))
                         {
                             await Dapper.SqlMapper.ExecuteAsync(sirket.cmd.Connection, @"DELETE FROM tb_stok
