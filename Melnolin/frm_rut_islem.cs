@@ -153,11 +153,12 @@ namespace Melnolin
             catch (Exception ex)
             {
                 xbilgi = ex.Message + "\n" + xbilgi;
+                xhata = true;
             }
 
-            // xhata holds only the result of the last cihaz_hazirla call. When it is false, the
-            // log text gathered so far is replaced by the completion message, so details from
-            // earlier devices show only if the last call returned true.
+            // xhata holds only the result of the last cihaz_hazirla call, or true when one threw.
+            // When it is false, the log text gathered so far is replaced by the completion message,
+            // so details from earlier devices show only if the last call returned true.
             if (!xhata) xbilgi = "Aktarım TAMAMLANDI.";
             lst_ekle(xbilgi);
         }

@@ -293,6 +293,22 @@ namespace Melnolin.Tests
             Assert.Equal(91302, Oku("SELECT refno FROM tb_barkod WHERE barkodu = 'T13-C2'").IntX());
             Assert.Equal(0, Oku("SELECT COUNT(*) FROM tb_el_fis_cari WHERE cihaz = 'T13-R' AND durum = 0").IntX());
         }
+
+        /// <summary>Rut başlatılamazsa (ortak bağlantıyı başka bir terminal ekranı kapatmış) hata yazılır, tamamlandı yazılmaz.</summary>
+        [Fact]
+        public void RutBaslatilamazsaTamamlandiYazilmaz()
+        {
+            veri.sirket.UpdateCmd("INSERT INTO tb_el_cihaz (cihaz, adi_soyadi, bolge) VALUES ('T13-H', 'Hata Araç', 'B13H')");
+            using (frmAnaMenu m = new frmAnaMenu(veri.sirket))
+            using (var f = RutAc(m, "T13-H"))
+            {
+                using (var c = Assert.IsType<frm_cihaz_islem>(m.EkranAc(11302))) { GenelAEkran.Goster(c); GenelAEkran.Cagir(c, "btn_vazgec_Click"); }
+                GenelAEkran.Uyarilar(() => GenelAEkran.Cagir(f, "btn_basla_Click"));
+                Assert.NotEqual("Aktarım TAMAMLANDI.", GenelAEkran.Alan<ListBox>(f, "lst_durum").Items.Cast<string>().Last());
+                f.Close();
+            }
+            Assert.Equal(0, Oku("SELECT COUNT(*) FROM tb_el_rut WHERE cihaz = 'T13-H'").IntX());
+        }
     }
 
     /// <summary>T4 günün terminal işlemleri: cihazın yedek dosyaları sırayla incelenir.</summary>
