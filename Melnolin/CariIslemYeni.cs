@@ -66,9 +66,9 @@ namespace Melnolin
 
                         if (tel == null)
                         {
-                            // CariTb works through ALLFUNCTION.sirket rather than DbCon, so the
-                            // card insert is outside sqlTransaction while the address, phone and
-                            // code inserts are inside it.
+                            // CariTb looks up and numbers through ALLFUNCTION.sirket; the card row
+                            // itself is written on DbCon within sqlTransaction, like the address,
+                            // phone and code rows.
                             var cTb = new CariTb(ALLFUNCTION.sirket);
                             var cRw = cTb.Getir(fn.StrX(cariid));
                             if (!cTb.KayitVar)
@@ -85,7 +85,9 @@ namespace Melnolin
                                 // New cards always get this fixed identity number and card type 6.
                                 cRw.TcKimlikno = "11111111111";
                                 cTb.Rows.Add(cRw);
-                                cTb.Guncelle();
+                                var dap = new SqlDataAdapter(new SqlCommand("SELECT * FROM tb_cari WHERE 0>1", DbCon, sqlTransaction));
+                                new SqlCommandBuilder(dap);
+                                dap.Update(cTb);
                                 gelencari.carino = cRw.Carino;
                                 gelencari.Adres.sirano = 1;
                                 AdresEkle(gelencari, cRw.Carino);

@@ -131,6 +131,20 @@ namespace Melnolin.Tests
             Assert.Equal("Lahmacun", Oku("SELECT max(aciklama) FROM te_fis_detay WHERE ettn_no= @e", "@e", id).StrX());
         }
 
+        /// <summary>Müşteri kaydı kendi işleminde geri alınırsa (kodu bir stok barkoduyla çakışır) kartı da kalmaz.</summary>
+        [Fact]
+        public void GeriAlinanMusteriKaydiKartBirakmaz()
+        {
+            Pazar.Stok(veri, "PZY-CRB", "22008", "Kola");
+            using (var cnn = ALLFUNCTION.GetConnection())
+            {
+                cnn.Open();
+                var gelen = new Cari { cari_unvani = "Yarım Müşteri", Adres = new LorveRio.IRAdresTb { adres1 = "Cad. 1", telefon_cep = "05321110008" } };
+                Assert.Null(new CariIslemYeni(cnn, Pazar.Bilgi(veri, SMarketTip.GetirYemek)).CariKayit(gelen, "22008"));
+            }
+            Assert.Equal(0, Oku("SELECT count(*) FROM tb_cari WHERE cari_unvani= N'Yarım Müşteri'").IntX());
+        }
+
         /// <summary>Getir'in anlık siparişinde isScheduled gelmez: sipariş ileri zamanlı sayılmaz.</summary>
         [Fact]
         public void GetirSiparisiZamanlamaBayragiYoksaIleriZamanliSayilmaz()
