@@ -38,7 +38,7 @@ namespace VelroVia
 
                 if (iptal == Iptal.Evet)
                 {
-                    KayitIptal();
+                    KayitIptal(aktar);
                 }
                 else
                 {
@@ -128,7 +128,7 @@ namespace VelroVia
             FListDetayDat.Guncelle();
         }
         /// <summary>
-        /// FListKayit calls this with aktar false, so deletions are never queued for the branches.
+        /// FListKayit passes its aktar flag on, so a deletion is queued for the branches like a save.
         /// </summary>
         private void KayitIptal(bool aktar = false)
         {
