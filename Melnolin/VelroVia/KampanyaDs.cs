@@ -44,8 +44,7 @@ namespace VelroVia
 
                 if (iptal == Iptal.Evet)
                 {
-                    // The aktar flag is not passed on, so a cancel never writes the transfer rows.
-                    KayitIptal();
+                    KayitIptal(aktar);
                 }
                 else
                 {
