@@ -85,8 +85,8 @@ namespace VelroVia
 
         /// <summary>
         /// Creates new layout rows from the grids' current columns. Then it calls itself for every
-        /// child table under the ekey of the parent plus one, so a parent with ekey 5 stores its
-        /// child tables as ekey 6. Two child tables therefore share the same key.
+        /// child table under the ekey of the parent times 100 plus the table's place, so a parent
+        /// with ekey 5 stores its child tables as ekey 501, 502, apart from its sibling grids.
         /// </summary>
         public void JAddGrid(int ftip, params GridEX[] grid)
         {
@@ -170,7 +170,7 @@ namespace VelroVia
                         GridEX gu = new GridEX
                         {
                             RootTable = gS,
-                            AccessibleName = (fn.IntX(gr.AccessibleName) + 1).ToString()
+                            AccessibleName = (fn.IntX(gr.AccessibleName) * 100 + gr.RootTable.ChildTables.IndexOf(gS) + 1).ToString()
                         };
                         var ust = grd_set;
                         JAddGrid(ftip, gu);

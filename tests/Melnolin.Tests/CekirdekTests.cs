@@ -418,6 +418,25 @@ namespace Melnolin.Tests
                 GenelAEkran.Uyarilar(() => f.Close());
             }
         }
+
+        /// <summary>Alt tablolu ızgaranın alt tablo düzeni, numarası bir fazla olan yan ızgaranın düzenini ezmez.</summary>
+        [Fact]
+        public void AltTabloDuzeniYanIzgaraninDuzeniniEzmez()
+        {
+            GridEX ust = new GridEX { AccessibleName = "61" }, yan = new GridEX { AccessibleName = "62" };
+            ust.RootTable.Columns.Add(new GridEXColumn("a"));
+            GridEXTable alt = new GridEXTable { Key = "alt" };
+            alt.Columns.Add(new GridEXColumn("b"));
+            ust.RootTable.ChildTables.Add(alt);
+            yan.RootTable.Columns.Add(new GridEXColumn("c"));
+            // Ekranın ilk açılışı (düzen yok, kaydedilir) ve kapanışı gibi.
+            JDapper j = new JDapper(veri.sirket);
+            j.JAddGrid(9108, ust, yan);
+            j.JSetGrid(9108, ust, yan);
+            GridEX yeni = new GridEX { AccessibleName = "62" };
+            Assert.True(new JDapper(veri.sirket).JGrid(9108, yeni));
+            Assert.Equal(new[] { "c" }, yeni.RootTable.Columns.Cast<GridEXColumn>().Select(c => c.Key));
+        }
     }
 
     /// <summary>S6: firma kaydı (menüler, yetkiler, veritabanı) ve silinmesi; S7: yedek (sp_yedekle, zip) ve kopyanın geri yüklenmesi (sp_yukle).</summary>
