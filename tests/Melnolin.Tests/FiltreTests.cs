@@ -252,6 +252,27 @@ namespace Melnolin.Tests
             Assert.Equal(0, veri.sirket.GetirCmd("SELECT count(*) FROM tb_sube WHERE 0=0 " + kos.GetWhere(false), kos.KosulParamo).IntX());
         }
 
+        /// <summary>Farklı yönlü düz ölçüt "&lt;&gt;" ile yazılır: verilen koddan başka her şube listelenir.</summary>
+        [Fact]
+        public void FarkliYonluOlcutKosulaYazilir()
+        {
+            var kos = new VelroVia.MelnolinRapor.GetKosul("txtSube", new VelroVia.MelnolinRapor.Kosul("F20-YOK", DegerIsle.Where, DegerTip.Genel, DegerYon.Farkli));
+            string sorgu = "SELECT count(*) FROM vw_sube WHERE 0=0 " + kos.GetWhere(Seviye.KartFis);
+            Assert.Equal(veri.sirket.GetirCmd("SELECT count(*) FROM vw_sube").IntX(), veri.sirket.GetirCmd(sorgu, kos.KosulParamo).IntX());
+        }
+
+        /// <summary>Banka tanımları, iki hesap türüyle (koşul iki kez yazılır): listedeki türün bankası listelenir.</summary>
+        [Fact]
+        public void BankaTanimlariHesapTuruListesindekiBankayiListeler()
+        {
+            CekIslemTests.Banka(veri.sirket, "F20-BT");
+            if (veri.sirket.GetirCmd("SELECT count(*) FROM tb_tanim WHERE reftip = 263 AND refkodu = 'HT-F20'").IntX() == 0)
+                veri.sirket.UpdateCmd("INSERT INTO tb_tanim (reftip_ana, refno_ana, reftip, refno, refkodu, aciklama) VALUES (0, 0, 263, 9263, 'HT-F20', 'Vadesiz F20')");
+            veri.sirket.UpdateCmd("UPDATE tb_banka SET hesap_turno = 9263 WHERE banka_kodu = 'F20-BT'");
+            string y = Rapor(10113, f => { Aralik(f, "txtBanka", "F20-BT", "F20-BT"); A<TextBoxX>(f, "txtHesapTur").Text = "HT-F20,HT-YOK"; });
+            Assert.True(y.Contains("F20-BT"), y);
+        }
+
         [Fact]
         public void PosKontrolTarihAraligindakiFisiListeler()
         {

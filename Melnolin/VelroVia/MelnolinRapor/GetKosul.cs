@@ -142,11 +142,10 @@ public class GetKosul : Dictionary<string, Kosul>
                         else
                         {
                             // Doubles quotes, then turns each comma into ',' so the whole text can
-                            // sit inside one pair of quotes: A,B becomes 'A','B'. Deger is
-                            // overwritten with this escaped form, so afterwards the entry holds
-                            // SQL text rather than the screen value.
-                            k.Value.Deger = k.Value.Deger.StrX().Replace("'", "''").Replace(",", "','").Replace("'',''", "','");
-                            Rt = Rt + "AND " + alan + " in ('" + k.Value.Deger + "')";
+                            // sit inside one pair of quotes: A,B becomes 'A','B'. Deger keeps the
+                            // screen value, so building the text again gives the same list.
+                            string liste = k.Value.Deger.StrX().Replace("'", "''").Replace(",", "','").Replace("'',''", "','");
+                            Rt = Rt + "AND " + alan + " in ('" + liste + "')";
                         }
                         break;
                     case DegerTip.Haric:
@@ -156,8 +155,8 @@ public class GetKosul : Dictionary<string, Kosul>
                             Rt = Rt + "AND coalesce(" + alan + ",'') not in (" + SayiListe(k.Value.Deger) + ")";
                         else
                         {
-                            k.Value.Deger = k.Value.Deger.StrX().Replace("'", "''").Replace(",", "','").Replace("'',''", "','");
-                            Rt = Rt + "AND coalesce(" + alan + ",'') not in ('" + k.Value.Deger + "')";
+                            string liste = k.Value.Deger.StrX().Replace("'", "''").Replace(",", "','").Replace("'',''", "','");
+                            Rt = Rt + "AND coalesce(" + alan + ",'') not in ('" + liste + "')";
                         }
                         break;
                     case DegerTip.Grup:
@@ -239,8 +238,7 @@ public class GetKosul : Dictionary<string, Kosul>
     }
     /// <summary>
     /// Same as the bool overload, with these differences: an empty kistas list means every Where
-    /// entry is used, otherwise only the listed keys are used. Haric is not handled here, and there
-    /// is no Farkli operator.
+    /// entry is used, otherwise only the listed keys are used. Haric is not handled here.
     /// </summary>
     public string GetWhere(Seviye sev = Seviye.KartFis, params object[] kistas)
     {
@@ -267,6 +265,9 @@ public class GetKosul : Dictionary<string, Kosul>
                     case DegerYon.Esit:
                         islec = "=";
                         break;
+                    case DegerYon.Farkli:
+                        islec = "<>";
+                        break;
                     case DegerYon.Buyuk:
                         islec = ">";
                         break;
@@ -288,9 +289,9 @@ public class GetKosul : Dictionary<string, Kosul>
                         else
                         {
                             // Same escaping as the other overload: A,B becomes 'A','B', and Deger
-                            // is overwritten.
-                            k.Value.Deger = k.Value.Deger.StrX().Replace("'", "''").Replace(",", "','").Replace("'',''", "','");
-                            Rt = Rt + "AND " + alan + " in ('" + k.Value.Deger + "')";
+                            // keeps the screen value.
+                            string liste = k.Value.Deger.StrX().Replace("'", "''").Replace(",", "','").Replace("'',''", "','");
+                            Rt = Rt + "AND " + alan + " in ('" + liste + "')";
                         }
                         break;
                     case DegerTip.Grup:
