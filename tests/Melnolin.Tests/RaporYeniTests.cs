@@ -61,6 +61,19 @@ namespace Melnolin.Tests
             finally { P.FirmaTanim = eski; }
         }
 
+        /// <summary>Genel durumun stok sütunları, adında köşeli ayraç olan stokla: sorgu kurulur, stok kendi sütununu alır.</summary>
+        [Fact]
+        public void KoseliAyracliStokAdiGenelDurumSutunuOlur()
+        {
+            FaturaEkran.Kartlar(veri.sirket, "CR-R32", "3232323232", ("STK-R32", "Vida [M8]", 10, 20));
+            veri.sirket.UpdateCmd("UPDATE tb_stok SET ana_grupS = 'G-R32' WHERE stok_kodu = 'STK-R32'");
+            var rpr = new YeniAdoR(veri.sirket, "frpBankaTanimlar") { RYazdirTip = Yazici.Yok };
+            // Son sorgu (cari) bu şemanın görünümünde olmayan adres sütunlarını okur; stok sorgusu ondan önce çalışır.
+            Record.Exception(() => rpr.FrxCariGenelDurum(new GetKosul { { "txtGrupS4", new Kosul("G-R32", DegerIsle.Degisken) }, { "dtmTarihI", new Kosul(System.DateTime.Today, DegerIsle.Degisken, DegerTip.Tarih) } }));
+            veri.sirket.cmd.Parameters.Clear();
+            Assert.NotNull(rpr.DsRapor.Tables["stok"]?.Columns["Vida [M8]"]);
+        }
+
         [Fact]
         public void TasarimiOlmayanRaporUyarir()
         {

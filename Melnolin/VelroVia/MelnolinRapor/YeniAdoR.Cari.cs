@@ -47,7 +47,7 @@ namespace VelroVia.MelnolinRapor
             {
                 #region Stok Hazırlık
 
-                string sc1 = "", sc2 = "", sc3 = "";
+                string sc1 = "", sc2 = "", sc3 = "", tp1 = "", tp3 = "";
 
                 using (DataTable dt = new DataTable("tb_stok"))
                 {
@@ -61,14 +61,19 @@ namespace VelroVia.MelnolinRapor
                     if (dt.Rows.Count == 0) dt.Rows.Add("-");
                     foreach (DataRow rr in dt.Rows)
                     {
-                        sc2 += "sum(coalesce([" + rr[0]?.ToString() + "],0.0))'" + rr[0]?.ToString().Replace("'", "''") + "',";
-                        sc3 += "coalesce([" + rr[0]?.ToString() + "],0.0)+";
-                        sc1 += "[" + rr[0]?.ToString() + "],";
+                        // Inside brackets a closing bracket is doubled, so a name like Vida [M8]
+                        // stays one column; the tp_ columns are named here, not by replacing "[".
+                        string ad = rr[0]?.ToString().Replace("]", "]]");
+                        sc2 += "sum(coalesce([" + ad + "],0.0))'" + rr[0]?.ToString().Replace("'", "''") + "',";
+                        sc3 += "coalesce([" + ad + "],0.0)+";
+                        sc1 += "[" + ad + "],";
+                        tp3 += "coalesce([tp_" + ad + "],0.0)+";
+                        tp1 += "[tp_" + ad + "],";
                     }
                 }
 
                 sirket.cmd.Parameters.AddRange(kos.KosulParams.ToArray());
-                sirket.cmd.CommandText = "SELECT tarih , " + sc2.TrimEnd(',') + ", sum(" + sc3.TrimEnd('+') + ")miktar, sum(" + sc3.TrimEnd('+').Replace("[", "[tp_") + ")net_tutar \nFROM \n(SELECT tarih, stok_adi, ('tp_' + stok_adi)'tp_stok_adi', miktar, net_tutar FROM vr_stok_ekstre_detay WHERE 0=0 " + jys + ") s \nPIVOT(sum(miktar) FOR stok_adi IN(" + sc1.TrimEnd(',') + ")) p1 \nPIVOT(sum(net_tutar) FOR tp_stok_adi IN(" + sc1.TrimEnd(',').Replace("[", "[tp_") + ")) p2 \nGROUP BY tarih";
+                sirket.cmd.CommandText = "SELECT tarih , " + sc2.TrimEnd(',') + ", sum(" + sc3.TrimEnd('+') + ")miktar, sum(" + tp3.TrimEnd('+') + ")net_tutar \nFROM \n(SELECT tarih, stok_adi, ('tp_' + stok_adi)'tp_stok_adi', miktar, net_tutar FROM vr_stok_ekstre_detay WHERE 0=0 " + jys + ") s \nPIVOT(sum(miktar) FOR stok_adi IN(" + sc1.TrimEnd(',') + ")) p1 \nPIVOT(sum(net_tutar) FOR tp_stok_adi IN(" + tp1.TrimEnd(',') + ")) p2 \nGROUP BY tarih";
                 sirket.dap.Fill(DsRapor, "stok");
 
                 #endregion
@@ -124,7 +129,7 @@ namespace VelroVia.MelnolinRapor
 
             if (dtprm == "Ozet")
             {
-                sirket.cmd.CommandText = "WITH recursives AS \n( \nSELECT carino,cari_kodu,cari_unvani,cari_tip,ust_carino,(SELECT cari_kodu FROM tb_cari WHERE carino= tb_cari.ust_carino)ust_cari,(0)seviye,cast(cari_kodu as varchar(max))cari_path FROM tb_cari \nWHERE kart_tip= " + ((int)KartTipi.Cari) + " AND ust_carino IS NULL \nUNION ALL \nSELECT c.carino,c.cari_kodu,c.cari_unvani,c.cari_tip,c.ust_carino,(SELECT cari_kodu FROM tb_cari WHERE carino= c.ust_carino)ust_cari,seviye+1,cari_path + '>' + cast(c.cari_kodu as varchar(max)) FROM tb_cari c \nINNER JOIN recursives r ON c.ust_carino = r.carino \n) \nSELECT r.*,coalesce(dborc,0)dborc,coalesce(dalacak,0)dalacak,coalesce(dbakiye,0)dbakiye,coalesce(borc,0)borc,coalesce(alacak,0)alacak,coalesce(bakiye,0)bakiye \nFROM recursives r \nLEFT JOIN ( \nSELECT gg_carino,sum(dborc)dborc,sum(dalacak)dalacak,sum(dbakiye)dbakiye,sum(borc)borc,sum(alacak)alacak,sum(bakiye)bakiye \nFROM (SELECT gg_carino,tarih,dovizno,iif(coalesce(dkur,0)=0,dbo.f_dkur(tarih," + kos["cmbDovizT"].Deger.IntX() + "," + (byte)P.AktifKur + "),dkur)dkur,sum(dborc)dborc,sum(dalacak)dalacak,iif(dovizno=0 OR sum(dbakiye)=0,sum(bakiye)/iif(dbo.f_dkur(tarih," + kos["cmbDovizT"].Deger.IntX() + "," + (byte)P.AktifKur + ")=0,1,dbo.f_dkur(tarih," + kos["cmbDovizT"].Deger.IntX() + "," + (byte)P.AktifKur + ")),sum(dbakiye))dbakiye,sum(borc)borc,sum(alacak)alacak,sum(bakiye)bakiye \nFROM vr_cari_ekstre_detaygg WHERE 0=0 " + kos.GetWhere(false, "cmbDovizT", "cmbCariTip") + " \nGROUP BY gg_carino,tarih,dovizno,dkur) x \nGROUP BY gg_carino) d ON r.carino= d.gg_carino \nWHERE cari_tip in (" + (int)CariTip.Gelir + "," + (int)CariTip.Gider + ") AND (coalesce(bakiye,0)<>0 OR coalesce(dbakiye,0)<>0 OR seviye in (0,1))";
+                sirket.cmd.CommandText = "WITH recursives AS \n( \nSELECT carino,cari_kodu,cari_unvani,cari_tip,ust_carino,(SELECT cari_kodu FROM tb_cari WHERE carino= tb_cari.ust_carino)ust_cari,(0)seviye,cast(cari_kodu as varchar(max))cari_path FROM tb_cari \nWHERE kart_tip= " + ((int)KartTipi.Cari) + " AND ust_carino IS NULL \nUNION ALL \nSELECT c.carino,c.cari_kodu,c.cari_unvani,c.cari_tip,c.ust_carino,(SELECT cari_kodu FROM tb_cari WHERE carino= c.ust_carino)ust_cari,seviye+1,cari_path + '>' + cast(c.cari_kodu as varchar(max)) FROM tb_cari c \nINNER JOIN recursives r ON c.ust_carino = r.carino \n) \nSELECT r.*,coalesce(dborc,0)dborc,coalesce(dalacak,0)dalacak,coalesce(dbakiye,0)dbakiye,coalesce(borc,0)borc,coalesce(alacak,0)alacak,coalesce(bakiye,0)bakiye \nFROM recursives r \nLEFT JOIN ( \nSELECT gg_carino,sum(dborc)dborc,sum(dalacak)dalacak,sum(dbakiye)dbakiye,sum(borc)borc,sum(alacak)alacak,sum(bakiye)bakiye \nFROM (SELECT gg_carino,tarih,dovizno,iif(coalesce(dkur,0)=0,dbo.f_dkur(tarih," + kos["cmbDovizT"].Deger.IntX() + "," + (byte)P.AktifKur + "),dkur)dkur,sum(dborc)dborc,sum(dalacak)dalacak,iif(dovizno=0 OR sum(dbakiye)=0,sum(bakiye)/iif(dbo.f_dkur(tarih," + kos["cmbDovizT"].Deger.IntX() + "," + (byte)P.AktifKur + ")=0,1,dbo.f_dkur(tarih," + kos["cmbDovizT"].Deger.IntX() + "," + (byte)P.AktifKur + ")),sum(dbakiye))dbakiye,sum(borc)borc,sum(alacak)alacak,sum(bakiye)bakiye \nFROM vr_cari_ekstre_detaygg WHERE 0=0 " + kos.GetWhere(false, "cmbDovizT", "cmbCariTip") + " \nGROUP BY gg_carino,tarih,dovizno,dkur) x \nGROUP BY gg_carino) d ON r.carino= d.gg_carino \nWHERE cari_tip in (" + (int)CariTip.Gelir + "," + (int)CariTip.Gider + ") AND (coalesce(bakiye,0)<>0 OR coalesce(dbakiye,0)<>0 OR seviye in (0,1) OR EXISTS (SELECT carino FROM tb_cari WHERE ust_carino= r.carino))";
                 DataTable dt = new DataTable();
                 sirket.dap.Fill(dt);
 
