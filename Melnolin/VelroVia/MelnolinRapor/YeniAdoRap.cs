@@ -219,10 +219,10 @@ namespace VelroVia.MelnolinRapor
             "WHERE o.tipi in (" + 542.ToString() + "," + 561.ToString() + ")" + sorgu;
             sirket.dap.Fill(DsRapor, "detay");
             sirket.cmd.Parameters.Clear();
-            // Headers are matched on tipi and fisno, but detail rows use bag_tipi and bag_fisno.
-            // Each detay row must point to a loaded header, or the constraint fails.
+            // Payment rows are kept under their invoice's tipi and fisno, so detail rows are matched
+            // on those. Each detay row must point to a loaded header, or the constraint fails.
             DataColumn[] baglar = new DataColumn[] { DsRapor.Tables["fis"].Columns["tipi"], DsRapor.Tables["fis"].Columns["fisno"] };
-            DataColumn[] ozeller = new DataColumn[] { DsRapor.Tables["detay"].Columns["bag_tipi"], DsRapor.Tables["detay"].Columns["bag_fisno"] };
+            DataColumn[] ozeller = new DataColumn[] { DsRapor.Tables["detay"].Columns["tipi"], DsRapor.Tables["detay"].Columns["fisno"] };
             DataRelation iliski = new DataRelation("detaylar", baglar, ozeller, true);
             DsRapor.Relations.Add(iliski);
             MailAyarla();
