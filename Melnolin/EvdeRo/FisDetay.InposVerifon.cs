@@ -231,8 +231,8 @@ namespace EvdeRo
                     // to two characters lets a one-character code such as "Q" still be matched.
                     string rspcode = (rsp.ResponseCode != null ? rsp.ResponseCode.Replace("\0","") : "Esc").PadRight(2);//00
                     // This is a substring test on the literal list, so any code found inside
-                    // "00,08,11,Q" counts as approved.
-                    if (rsp.InternalErrNum == "0" && "00,08,11,Q".Contains(rspcode))
+                    // "00,08,11,Q " counts as approved; "Q" is listed with its padding.
+                    if (rsp.InternalErrNum == "0" && "00,08,11,Q ".Contains(rspcode))
                     {
                         odek += dr["net_tutar"].DblX();
                         break;
@@ -389,16 +389,16 @@ namespace EvdeRo
             req.CashierPwd = "1234";
             ei.SendCmd2ECR(Tags.Login, req, ref rsp);
         }
-        void VerifonEcrMod(string md)
+        void VerifonEcrMod(string md, bool yeniden = true)
         {
             req = new Members();
             req.EcrMode = md; ei.SendCmd2ECR(Tags.EcrMode, req, ref rsp);
-            // On -6 the connection is reopened and the mode is set again. There is no limit on
-            // retries, so a device that keeps returning -6 recurses without end.
-            if (rsp.InternalErrNum.IntX()==-6)
+            // On -6 the connection is reopened and the mode is set again, once. A device that
+            // still returns -6 leaves that error in rsp.
+            if (rsp.InternalErrNum.IntX()==-6 && yeniden)
             {
                 VerifonBaglan();
-                VerifonEcrMod(md);
+                VerifonEcrMod(md, false);
             }
             // On 207 a Z report is printed, which itself switches the mode back to "02" when it
             // finishes.
