@@ -620,6 +620,17 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public PazaryeriUrunTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
 
+        private class Kopya { public int adet { get; internal set; } }
+
+        /// <summary>Özellik kopyalama iç (internal) yazıcılı özelliğe de değeri yazar.</summary>
+        [Fact]
+        public void OzellikKopyalamaIcYaziciliOzelligeYazar()
+        {
+            var k = new Kopya();
+            new { adet = 5 }.CopyProperties(k);
+            Assert.Equal(5, k.adet);
+        }
+
         [Fact]
         public void TicimaxUrunleriOkunurFiyatVeStokGonderilir()
         {
