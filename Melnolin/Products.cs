@@ -340,7 +340,7 @@ namespace Melnolin
                         // The description uses the same language-object round-trip as the name.
                         // Only TR is returned.
                         NameValue nv = Newtonsoft.Json.JsonConvert.DeserializeObject<NameValue>(Newtonsoft.Json.JsonConvert.SerializeObject(description));
-                        dn = nv.TR;
+                        dn = fn.StrX(nv?.TR);
                         break;
                     case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
                         dn = fn.StrX(description);

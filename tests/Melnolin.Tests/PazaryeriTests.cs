@@ -620,6 +620,13 @@ namespace Melnolin.Tests
         private readonly Veri veri;
         public PazaryeriUrunTests(Veri veri) { this.veri = veri; Pazar.Adres(veri); }
 
+        /// <summary>Açıklaması gelmeyen Market Pazarı ürününün tanımı boş okunur.</summary>
+        [Fact]
+        public void MarketPazariAciklamasizUrununTanimiBosOkunur()
+        {
+            Assert.Equal("", new Products { sm_tip = SMarketTip.MARKETPAZARI }.stok_tanim);
+        }
+
         private class Kopya { public int adet { get; internal set; } }
 
         /// <summary>Özellik kopyalama iç (internal) yazıcılı özelliğe de değeri yazar.</summary>
