@@ -1301,7 +1301,8 @@ namespace Melnolin
                             try
                             {
                                 // For Trendyol Yemek the discount is the sum of the seller share of
-                                // every item coupon across all product entries; any parsing error
+                                // every item coupon (of its first promotion when it has no coupon, as
+                                // the subtotal takes it) across all product entries; any parsing error
                                 // is swallowed and the sum built so far is returned.
                                 object[] jsonArray = JsonConvert.DeserializeObject<object[]>(product?.ToString());
                                 if (jsonArray != null && jsonArray.Length != 0)
@@ -1311,7 +1312,7 @@ namespace Melnolin
                                         var coupons = item.items;
                                         foreach (var c in coupons)
                                         {
-                                            indirim = indirim + (double?)(c.coupon.amount.seller);
+                                            indirim = indirim + (double?)(c.coupon == null ? c.promotions[0].amount.seller : c.coupon.amount.seller);
                                         }
                                     }
                                 }

@@ -151,6 +151,15 @@ namespace Melnolin.Tests
         {
             Assert.False(new SupplierOrderListWithBranch { sm_tip = SMarketTip.GetirYemek }.ileri_zamanli);
         }
+
+        /// <summary>Trendyol Yemek paketinde kuponsuz kalemin satıcı indirimi promosyonundan gelir, ardındaki kuponlar da toplanır.</summary>
+        [Fact]
+        public void TrendyolYemekKuponsuzKalemIndirimiPromosyondanToplanir()
+        {
+            var s = new SupplierOrderListWithBranch { sm_tip = SMarketTip.TrendyolYemek,
+                product = JArray.Parse("[{'items':[{'coupon':null,'promotions':[{'amount':{'seller':5}}]},{'coupon':{'amount':{'seller':10}}}]}]") };
+            Assert.Equal(15.0, s.ind_tutar);
+        }
     }
 
     /// <summary>Y1 diğer pazaryerleri: Migros Yemek (satır barkoduyla), Trendyol Yemek (ürün eşlemede açılan kartla), Çiçek Sepeti (her kalem bir fiş, barkoduyla) ve Ticimax (barkoduyla; kartı olmayan ürüne pazaryerinden kart açılır).</summary>
