@@ -216,7 +216,7 @@ namespace Melnolin
                 items.listPrice = cizili_fiyat == 0 ? satis_fiyat : cizili_fiyat;
                 items.salesPrice = satis_fiyat;
                 HttpClient client = await ALLFUNCTION.ClientBaglan(MarketBilgi.api_key, MarketBilgi.firma_id, ClientTipi.xapikey);
-                HttpResponseMessage response = await client.PutAsync(URL + "Order/statusupdatewithsupplierintegration/", new StringContent(JsonConvert.SerializeObject(items), Encoding.UTF8, "application/json"));
+                HttpResponseMessage response = await client.PutAsync(URL + "Products/price-and-stock/", new StringContent(JsonConvert.SerializeObject(new { items = new object[] { items } }), Encoding.UTF8, "application/json"));
                 result = await response.Content.ReadAsStringAsync();
             }
             catch (Exception ex)

@@ -211,16 +211,18 @@ app.MapPost("/ciceksepeti/api/v1/Order/GetOrders", async (HttpRequest r) =>
         return Results.Text(new JsonObject { ["supplierOrderListWithBranch"] = Dizi(liste.Skip(sayfa * boy).Take(boy)), ["orderListCount"] = liste.Count }.ToJsonString(), "application/json");
     }
 });
-// The same route takes both an order item status ({orderItemId, orderItemStatusId}) and a stock and
-// price push ({stockCode, StockQuantity, listPrice, salesPrice}; a negative quantity leaves the stock).
+// An order item status ({orderItemId, orderItemStatusId}).
 app.MapPut("/ciceksepeti/api/v1/Order/statusupdatewithsupplierintegration", async (HttpRequest r) =>
 {
     var g = await Govde(r);
-    if (g["orderItemId"] != null)
-    {
-        long kalem = (long)D(g["orderItemId"]);
-        return Durum("ciceksepeti", (kalem / 100).ToString(), S(g["orderItemStatusId"])) ? Results.Json(new { orderItemId = kalem, message = "success" }) : Results.NotFound(new { message = "orderItem not found" });
-    }
+    long kalem = (long)D(g["orderItemId"]);
+    return Durum("ciceksepeti", (kalem / 100).ToString(), S(g["orderItemStatusId"])) ? Results.Json(new { orderItemId = kalem, message = "success" }) : Results.NotFound(new { message = "orderItem not found" });
+});
+// A stock and price push ({items: [{stockCode, StockQuantity, listPrice, salesPrice}]}; a negative
+// quantity leaves the stock).
+app.MapPut("/ciceksepeti/api/v1/Products/price-and-stock", async (HttpRequest r) =>
+{
+    var g = (await Govde(r))["items"][0];
     return Degistir("ciceksepeti", m =>
     {
         var u = Urun(m, S(g["stockCode"]));
