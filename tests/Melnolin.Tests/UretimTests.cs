@@ -131,7 +131,6 @@ namespace Melnolin.Tests
             Assert.NotEqual(silinen, veri.sirket.GetirCmd(string.Format(kalan, "aciklama"), "@s", k.subeno, "@t", (short)k.tipi, "@f", fisno).StrX());
         }
 
-        /// <summary>Reçetenin işçilik satırı, satırın gösterilen Sil düğmesiyle silinir.</summary>
         /// <summary>Başlıkta döviz seçilmiş reçetede ürün kodu girilir: döviz kalır, kuru dövizin kurudur.</summary>
         [Fact]
         public void ReceteUrunuSecilinceBaslikDovizVeKuruKalir()
@@ -157,6 +156,7 @@ namespace Melnolin.Tests
             }
         }
 
+        /// <summary>Reçetenin işçilik satırı, satırın gösterilen Sil düğmesiyle silinir.</summary>
         [Fact]
         public void ReceteIscilikSatiriSilDugmesiyleSilinir()
         {
