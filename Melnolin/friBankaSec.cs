@@ -72,8 +72,8 @@ namespace Melnolin
 				foreach(GridEXColumn cl in grdGrid.RootTable.Columns)
 					cl.NullText=fn.StrX(grdGrid.FilterRow.Cells[cl.Key].Value);
 			}
-			// The dialog returns OK even when no record row is current, and BankaBilgi then keeps
-			// its earlier value.
+			// Without a record row (a group, total or filter row) the dialog stays open.
+			else return;
 			this.DialogResult=DialogResult.OK;
 		}
 

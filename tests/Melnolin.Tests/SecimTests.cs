@@ -886,24 +886,34 @@ namespace Melnolin.Tests
             }
         }
 
-        /// <summary>Depo seçiminde süzgeç satırına çift tıklanınca pencere açık kalır; depo sonra kayıt satırından seçilir.</summary>
+        /// <summary>Depo ve banka seçiminde süzgeç satırına çift tıklanınca pencere açık kalır; kayıt sonra kayıt satırından seçilir.</summary>
         [Fact]
-        public void DepoSecimindeSuzgecSatirinaCiftTiklamaPencereyiKapatmaz()
+        public void DepoVeBankaSecimindeSuzgecSatirinaCiftTiklamaPencereyiKapatmaz()
         {
-            bool kapandi = false;
-            var h = Kullanici<friDepoSec>(f =>
+            bool kapandi;
+            Action<frm_BSecY, string, string> cift = (f, alan, kodu) =>
             {
+                kapandi = false;
                 f.FormClosing += (o, a) => kapandi = true;
                 GridEX grd = Alan<GridEX>(f, "grdGrid");
                 grd.Row = -2;
                 GenelAEkran.Cagir(grd, "OnDoubleClick", EventArgs.Empty);
                 Application.DoEvents();
                 Assert.False(kapandi);
-                SuzVeSec(f, "depo_kodu", P.ADepoKodu);
-            });
+                SuzVeSec(f, alan, kodu);
+            };
+            var h = Kullanici<friDepoSec>(f => cift(f, "depo_kodu", P.ADepoKodu));
             string kod = new GenelLs(veri.sirket).DepoListe();
             Assert.Null(h());
             Assert.Equal(P.ADepoKodu, kod);
+            int bankano = veri.sirket.GetirCmd("SELECT coalesce(max(bankano),0)+1 FROM tb_banka").IntX();
+            veri.sirket.UpdateCmd("INSERT INTO tb_banka (subeno, bankano, banka_kodu, banka_adi, iptal, durum, banka_tip, dovizno) VALUES (0, @b, @k, N'Seçim Bankası', 0, 0, @t, 0)",
+                "@b", bankano, "@k", "SEC-BC" + bankano, "@t", (byte)BankTip.B);
+            TextBoxX tx = new TextBoxX();
+            h = Kullanici<friBankaSec>(f => cift(f, "banka_kodu", "SEC-BC" + bankano));
+            new GenelLs(veri.sirket).BankaListe(tx);
+            Assert.Null(h());
+            Assert.Equal(bankano, tx.Tag);
         }
 
         // ------------------------------------------------------------------ P3 açık belgeden satır aktarımı
