@@ -129,14 +129,14 @@ namespace VelroVia.MelnolinRapor
         }
 
         /// <summary>
-        /// Packs the local time into one int, one field per position: hour times 2^24, minute times
-        /// 2^16, second times 256, plus milliseconds. For 14:30:15.250 that is 234881024 + 1966080
-        /// + 3840 + 250 = 236851194. Hour is at most 23, so the result stays within int.
+        /// Packs the local time into one int, one byte per field: hour times 2^24, minute times
+        /// 2^16, second times 256, plus hundredths of a second. For 14:30:15.250 that is 234881024
+        /// + 1966080 + 3840 + 25 = 236850969. Hour is at most 23, so the result stays within int.
         /// </summary>
         public static int LogoTime()
         {
             DateTime dt = DateTime.Now;
-            return (dt.Hour * 16777216) + (dt.Minute * 65536) + (dt.Second * 256) + dt.Millisecond;
+            return (dt.Hour * 16777216) + (dt.Minute * 65536) + (dt.Second * 256) + dt.Millisecond / 10;
         }
     }
 }
