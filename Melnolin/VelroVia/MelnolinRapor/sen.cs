@@ -1138,15 +1138,14 @@ namespace VelroVia.MelnolinRapor
 
         /// <summary>
         /// Packs the time into one int, one byte per field: hour in the top byte, then minute, then
-        /// second. Example: 14:30:15.250 gives 14*16777216 + 30*65536 + 15*256 + 250 = 236855034.
-        /// Milliseconds above 255 spill into the second byte, so values within a second are not
-        /// strictly byte-separated.
+        /// second, then hundredths of a second. Example: 14:30:15.250 gives 14*16777216 + 30*65536
+        /// + 15*256 + 25 = 236850969.
         /// </summary>
         public static int LogoTime(DateTime dtm)
         {
             // Hour is at most 23, so 23*16777216 plus the lower fields stays under int.MaxValue
             // and never overflows.
-            return dtm.Hour * 16777216 + dtm.Minute * 65536 + dtm.Second * 256 + dtm.Millisecond;
+            return dtm.Hour * 16777216 + dtm.Minute * 65536 + dtm.Second * 256 + dtm.Millisecond / 10;
         }
 
         /// <summary>
