@@ -1347,12 +1347,13 @@ namespace Melnolin
                     btutar = StokListe().Where(i => i.barkodu == barkod && i.OrderIndex == ProductOrderId).ToList().Sum(t => t.satis_fiyat * t.Quantity);
                     break;
                 case SMarketTip.Getir: case SMarketTip.GetirYemek: case SMarketTip.GetirCarsi:
-                    // Getir and Ticimax take quantity from count, YemekSepeti and Trendyol from
-                    // Quantity; using the wrong field silently gives zero or null.
+                    // Getir takes quantity from count, YemekSepeti and Trendyol from Quantity;
+                    // using the wrong field silently gives zero or null. Ticimax's satis_fiyat is
+                    // already the line total (as its bfiyat and ara_tutar read it).
                     btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat * t.count);
                     break;
                 case SMarketTip.Ticimax:
-                    btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat * t.count);
+                    btutar = StokListe().Where(i => i.barkodu == barkod).ToList().Sum(t => t.satis_fiyat);
                     break;
                 case SMarketTip.MigrosYemek:
                     // Migros multiplies price, not satis_fiyat, unlike bfiyat and ara_tutar.
