@@ -132,9 +132,9 @@ namespace EvdeRo
                         // Substring would throw on a shorter string.
                         req.ItemName = kisim.TurkEng().PadRight(20).Substring(0, 20);
                         req.DepartmentId = pos_kisim.StrX().PadLeft(2, '0');
-                        // Amounts go to the register in hundredths and are zero-padded to 12
-                        // digits. For example, 12.5 becomes "000000001250".
-                        req.Amount = (tutar * 100).StrX().PadLeft(12, '0');
+                        // Amounts go to the register in whole hundredths and are zero-padded to
+                        // 12 digits. For example, 12.5 becomes "000000001250".
+                        req.Amount = (Math.Round(tutar, 2) * 100).StrX().PadLeft(12, '0');
                         // Quantity goes in thousandths and is padded to 8 digits. For example, 2.5
                         // becomes "00002500".
                         req.Quantity = (miktar * 1000).StrX().PadLeft(8, '0');
@@ -163,7 +163,7 @@ namespace EvdeRo
                     req.ProcessType = "A1";
                     req.ItemName = dr["aciklama"].TurkEng().PadRight(20).Substring(0, 20);
                     req.DepartmentId = dr["kisim_kodu"].StrX().PadLeft(2, '0');
-                    req.Amount = (dr["net_tutar"].DblX() * 100).StrX().PadLeft(12, '0');
+                    req.Amount = (Math.Round(dr["net_tutar"].DblX(), 2) * 100).StrX().PadLeft(12, '0');
                     req.Quantity = (dr["miktar"].DblX() * 1000).StrX().PadLeft(8, '0');
                     ei.SendCmd2ECR(Tags.SaleOperation, req, ref rsp);
                     iskyaz = 0; // 09.12.2019 işk yazmıyoruz
@@ -183,7 +183,7 @@ namespace EvdeRo
                 req.ProcessType = "A1";
                 req.ItemName = kisim.TurkEng().PadRight(20).Substring(0, 20);
                 req.DepartmentId = pos_kisim.StrX().PadLeft(2, '0');
-                req.Amount = (tutar * 100).StrX().PadLeft(12, '0');
+                req.Amount = (Math.Round(tutar, 2) * 100).StrX().PadLeft(12, '0');
                 req.Quantity = (miktar * 1000).StrX().PadLeft(8, '0');
                 ei.SendCmd2ECR(Tags.SaleOperation, req, ref rsp);
                 if (iskyaz > 0)
@@ -251,7 +251,7 @@ namespace EvdeRo
                     else if (new frmMBox(F.YesNo, B.Uyari, M.SistemSoru, "@1", dr["net_tutar"].DblX()).ShowDialog() == DialogResult.Yes)
                     {
                         onkt += dr["net_tutar"].DblX();
-                        odk.Add(dr["bankano"]);
+                        odk.Add(fs.Table.Rows.IndexOf(dr.Row));
                         odkt.Add(dr["net_tutar"].DblX());
                         break;
                     }
@@ -295,9 +295,9 @@ namespace EvdeRo
                             dr["isk_g1"] = dr["isk_g1"].DblX() + odkt.Sum();
                             dr["isk_g2"] = dr["isk_g2"].DblX() - odkt.Sum();
                         }
-                        // Rows are matched by bankano, so every row that shares a converted
-                        // bankano is turned into cash, even if that row was approved.
-                        if (odk.Contains(dr["bankano"]))
+                        // Rows are matched by their place: fs is a copy of DetayD in the same
+                        // order, so only the converted card rows are turned into cash.
+                        if (odk.Contains(fds.DetayD.Rows.IndexOf(dr)))
                         {
                             dr["bankano"] = DBNull.Value;
                             dr["kasano"] = VelroVia.P.AktifKasa;
