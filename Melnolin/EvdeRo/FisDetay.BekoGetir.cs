@@ -155,11 +155,11 @@ namespace EvdeRo
 								// Evet/Yes ödeme nakit olarak devam eder.. Hayir/No ile banka kartı ile devam eder.
 								// Evet/Yes denirse o taksiti nakit odeme olarak ata.
 								nakit += Fonksiyon.fn.DblX(dr["net_tutar"]);
-								// From here the line counts as cash. Its bank number and amount
-								// are kept so the stored payment rows can be rewritten after the
+								// From here the line counts as cash. Its place and amount are
+								// kept so the stored payment rows can be rewritten after the
 								// fiscal receipt closes.
 								oii = OdemeIslem.Pesin;
-								bankLst.Add(dr["bankano"]);
+								bankLst.Add(dg.Rows.IndexOf(dr.Row));
 								bankTut.Add(Fonksiyon.fn.DblX(dr["net_tutar"]));
 
 								break;
@@ -202,9 +202,9 @@ namespace EvdeRo
 							dr["isk_g2"] = Fonksiyon.fn.DblX(dr["isk_g2"]) - bankTut.Sum();
 						}
 
-						// Matching is by bank number, so every payment row with that bankano is
-						// converted, not only the one that failed.
-						if (bankLst.Contains(dr["bankano"]))
+						// Matching is by the row's place (dg is a copy of DetayD in the same
+						// order), so only the converted card lines are rewritten.
+						if (bankLst.Contains(fds.DetayD.Rows.IndexOf(dr)))
 						{
 							dr["bankano"] = DBNull.Value;
 							dr["kasano"] = P.AktifKasa;
