@@ -351,7 +351,7 @@ namespace Melnolin
         public async static Task<bool> AdisyonYazdir(Yazici ytip, string frxAdi, int fisno, EH kayit = EH.Hayir)
         {
             bool yazdi = false;
-            FisKey FKey = new FisKey() { tipi = FisTip.PaketServis, fisno = fisno };
+            FisKey FKey = new FisKey() { tipi = FisTip.PaketServis, fisno = fisno, arefno = GetConnection().Query<long>("SELECT arefno FROM te_arayan with(nolock) WHERE tipi= @tipi AND fisno= @fisno", new { tipi = (short)FisTip.PaketServis, fisno }).FirstOrDefault() };
             DataTableM dm = new DataTableM(sirket);
             dm.cmdSQL = "SELECT * FROM vw_fis_detay with(nolock) WHERE tipi= @tipi AND fisno= @fisno AND kayit= " + ((int)kayit) + " AND dr_tip in (" + ((int)DetayTipi.DETAY_SATIR) + ", " + ((int)DetayTipi.DETAY_AYRAC) + ", " + ((int)DetayTipi.DETAY_PAKET) + ")";
             dm.Getir("@tipi", FisTip.PaketServis, "@fisno", FKey.fisno);

@@ -620,6 +620,21 @@ namespace Melnolin.Tests
             Assert.Contains("Şalgam", adisyon);
             Assert.Equal("Soğansız", Oku("SELECT satir_not FROM te_fis_detay WHERE fisno= @f AND barkodu= N'2622021'", "@f", s.fisno).StrX());
         }
+
+        /// <summary>Masasız paket siparişinin adisyonu tek basılınca arayan satırı gelen ve adisyonu yazıldı olur.</summary>
+        [Fact]
+        public void MasasizPaketAdisyonuTekBasilincaArayanAdisyonuYazildiOlur()
+        {
+            veri.sirket.UpdateCmd("DELETE FROM tb_yazici WHERE yazicino= @p", new object[] { "@p", P.PaketY });
+            veri.sirket.UpdateCmd("INSERT INTO tb_yazici (yazicino, yazici_adi, paylasim_adi, adisyon) VALUES (@p, N'Paket22', N'', 1)", new object[] { "@p", P.PaketY });
+            Pazar.Stok(veri, "PZY-ISK", "22023", "İskender");
+            Pazar.Panel("getiryemek", "/urun", new { barkod = "22023", ad = "İskender", fiyat = 180, stok = 10 });
+            var s = Pazar.SiparisAl(veri, "getiryemek", "Adisyon Müşteri", "05321110056", new { barkod = "22023", adet = 1 });
+
+            Assert.True(ALLFUNCTION.AdisyonYazdir(Yazici.TEK, "PosSatis_AdisyonPaketS", s.fisno).Result);
+            Assert.Equal(1, Oku("SELECT ads_yaz FROM te_arayan WHERE tipi= @t AND fisno= @f", "@t", (short)FisTip.PaketServis, "@f", s.fisno).IntX());
+            Assert.Equal((int)PaketTip.Gelen, Oku("SELECT islem FROM te_arayan WHERE tipi= @t AND fisno= @f", "@t", (short)FisTip.PaketServis, "@f", s.fisno).IntX());
+        }
     }
 
     /// <summary>Y4 ürün ve kategori listeleri, stok ve fiyat gönderimleri.</summary>
