@@ -261,6 +261,19 @@ namespace Melnolin.Tests
             Assert.Equal(veri.sirket.GetirCmd("SELECT count(*) FROM vw_sube").IntX(), veri.sirket.GetirCmd(sorgu, kos.KosulParamo).IntX());
         }
 
+        /// <summary>Fiş numarasına sayı olmayan kodlar listesi: "içerir" fişi listelemez, "hariç" fişi listeler.</summary>
+        [Fact]
+        public void SayiOlmayanNumaraListesiKosulaYazilir()
+        {
+            int Say(DegerTip tip)
+            {
+                var kos = new VelroVia.MelnolinRapor.GetKosul("txtFisNoI", new VelroVia.MelnolinRapor.Kosul("A1,B2", tip));
+                return veri.sirket.GetirCmd("SELECT count(*) FROM (SELECT 7 AS fisno) f WHERE 0=0 " + kos.GetWhere(false), kos.KosulParamo).IntX();
+            }
+            Assert.Equal(0, Say(DegerTip.Icerir));
+            Assert.Equal(1, Say(DegerTip.Haric));
+        }
+
         /// <summary>Banka tanımları, iki hesap türüyle (koşul iki kez yazılır): listedeki türün bankası listelenir.</summary>
         [Fact]
         public void BankaTanimlariHesapTuruListesindekiBankayiListeler()

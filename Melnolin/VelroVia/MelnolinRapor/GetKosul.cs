@@ -553,13 +553,15 @@ public class GetKosul : Dictionary<string, Kosul>
 
     /// <summary>
     /// Turns "1, 2,x,-3.5" into "1,2,-3.5". Items that don't parse as a plain invariant-culture
-    /// decimal are dropped, so only numbers reach the inlined list.
+    /// decimal are dropped, so only numbers reach the inlined list. With no number left it gives an
+    /// empty subquery, so "in" matches no row and "not in" excludes none.
     /// </summary>
     private static string SayiListe(object deger)
     {
-        return string.Join(",", deger.StrX().Split(',')
+        string liste = string.Join(",", deger.StrX().Split(',')
             .Select(s => s.Trim())
             .Where(s => decimal.TryParse(s, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out _)));
+        return liste == "" ? "select null where 1 = 0" : liste;
     }
 
     /// <summary>
