@@ -351,7 +351,7 @@ namespace Melnolin
         public async static Task<bool> AdisyonYazdir(Yazici ytip, string frxAdi, int fisno, EH kayit = EH.Hayir)
         {
             bool yazdi = false;
-            FisKey FKey = new FisKey() { tipi = FisTip.PaketServis, fisno = fisno, arefno = GetConnection().Query<long>("SELECT arefno FROM te_arayan with(nolock) WHERE tipi= @tipi AND fisno= @fisno", new { tipi = (short)FisTip.PaketServis, fisno }).FirstOrDefault() };
+            FisKey FKey = new FisKey() { tipi = FisTip.PaketServis, fisno = fisno };
             DataTableM dm = new DataTableM(sirket);
             dm.cmdSQL = "SELECT * FROM vw_fis_detay with(nolock) WHERE tipi= @tipi AND fisno= @fisno AND kayit= " + ((int)kayit) + " AND dr_tip in (" + ((int)DetayTipi.DETAY_SATIR) + ", " + ((int)DetayTipi.DETAY_AYRAC) + ", " + ((int)DetayTipi.DETAY_PAKET) + ")";
             dm.Getir("@tipi", FisTip.PaketServis, "@fisno", FKey.fisno);
@@ -380,6 +380,8 @@ namespace Melnolin
                 // package order, is marked as served and printed (ads_yaz=1).
                 if (ytip == Yazici.TEK)
                 {
+                    // The caller row of a package order is found by the receipt's type and number.
+                    FKey.arefno = GetConnection().Query<long>("SELECT arefno FROM te_arayan with(nolock) WHERE tipi= @tipi AND fisno= @fisno", new { tipi = (short)FisTip.PaketServis, fisno }).FirstOrDefault();
                     if (fn.IntX(dm.DataRw["masano"]) > 0) sirket.UpdateCmd("UPDATE tb_masa SET m_durum= @m_durum, ads_yaz= 1 WHERE tipi= @tipi AND fisno= @fisno", new object[] { "@tipi", FisTip.PaketServis, "@fisno", FKey.fisno, "@m_durum", PaketTip.Gelen });
                     else if (FKey.arefno > 0)
                     {
